@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+public static partial class Inventory11Stock
+{
+    /// <summary>
+    /// Each call evaluates the collection expression again and hands back a new list of 40 entries.
+    /// Callers see it only as IReadOnlyList, so they read it and do not add to it.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch062() =>
+    [
+        new ItemSeederManifestEntry("item", "renaissance_medical_syrup_funnel", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "a0809f97d13461cd7a303914dc303f78a7bbd6d3ae483623149ca884b1a4e3bf"),
+        new ItemSeederManifestEntry("item", "renaissance_mesoamerican_broad_featherheadband", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "c4ff8e2b7ef88b01d5afb5d6fe2318a9bd11ba615239ff5ceb7f51e15e7cc766"),
+        new ItemSeederManifestEntry("item", "renaissance_mesoamerican_shellbead_apron", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "656f92b76af0c614d84c5be95458f416d66b8ff623f6b136352d2a2619a0d6ed"),
+        new ItemSeederManifestEntry("item", "renaissance_mesoamerican_triangle_shouldergarment", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "c58ebc70e0f5912e2f92ce3530f521ced81759f418be6cb3289a20a1b4a79a45"),
+        new ItemSeederManifestEntry("item", "renaissance_military_barding_flanchards", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "b4869f136b65b6e5abe7b81bc8bb0051d29a36fe7d477f8c00d52b3fb1e3b20d"),
+        new ItemSeederManifestEntry("item", "renaissance_military_half_harness", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "de329074050f2478e8bc74fc0345bd5ae4ed46ff2c6c80f186446560d165e547"),
+        new ItemSeederManifestEntry("item", "renaissance_military_janissary_vest_plated", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "8951e956d511fc6ede513020644e9e9bbb37c7652d07ea3a359fc9d2768f5f1f"),
+        new ItemSeederManifestEntry("item", "renaissance_military_katana_plain_mounts", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "f287ae0c25c74f4b2f051ef1605e53116d91aea19abce0c73a1121ee2c750990"),
+        new ItemSeederManifestEntry("item", "renaissance_military_kilij_yelman", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "eb0b9ef6922b386bef33c19e9daf22a9082f88571e6770f37173587965d46aa0"),
+        new ItemSeederManifestEntry("item", "renaissance_military_mail_sleeves_gusseted", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "0dd3db78ba3d3a39263d17f2d195b229106b0c1715a7fa47f7f3820f45dcd267"),
+        new ItemSeederManifestEntry("item", "renaissance_military_matchlock_jezail", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "137239e1fe7befcf6019b086a2daaadd7bd2ca9489a9a81695528091a52e43cd"),
+        new ItemSeederManifestEntry("item", "renaissance_military_talwar_disc_pommel", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "e154661643325b7fde67177c91dcd7b9a6d4941a7b6b68b9d505fcdd3c39bbcb"),
+        new ItemSeederManifestEntry("item", "renaissance_military_windlass_crossbow", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "a7bb55dc0ad610dbe222797d3273b4c17c8909e397a2e44ec51528b0b752bf57"),
+        new ItemSeederManifestEntry("item", "renaissance_ottoman_ankle_gathered_drawers", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "e2435e124fd527e468f7b677706b8ce76ac72572e2902ad682eab6a56067fcfc"),
+        new ItemSeederManifestEntry("item", "renaissance_ottoman_high_bath_sandals", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "e55100299701817a152c1c8172d9acc0229fd4c22cc9ac14420705277aa4b8d8"),
+        new ItemSeederManifestEntry("item", "renaissance_ottoman_sleeved_outer_robe", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "15a5c6d9b5021f8b09f3ea6dfee7bd76e0cde344ad70dd566dd099b38a03be11"),
+        new ItemSeederManifestEntry("item", "renaissance_ottoman_wrapped_cap_turban", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "3efa8bfe639bea1460e6ea7e2113d081f0fbfe227fe93d9bb18c52a3d83ef3bf"),
+        new ItemSeederManifestEntry("item", "renaissance_persianate_broadsleeve_scholarrobe", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "d2ed9af1d72b128d98b13007973512e5efc53120939acec511e92e0f1b4c0797"),
+        new ItemSeederManifestEntry("item", "renaissance_persianate_long_fitted_coat", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "a4e8df2ecbd9a8f0285717338aa7ff802fbe881be7e4c108d348090b2828e45f"),
+        new ItemSeederManifestEntry("item", "renaissance_personal_civic_guild_clerks_document_pouch", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "5d39188932ea70b1d6302079c37788ccd86e10c695629167723f563ba384648b"),
+        new ItemSeederManifestEntry("item", "renaissance_personal_south_asian_merchant_pilgrim_bag", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "50c9401654d3a12ee2b2e6fae75156abecbb1ae03039eb2644d17d50c077ecce"),
+        new ItemSeederManifestEntry("item", "renaissance_personal_southeast_asian_port_shoulder_basket", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "a53a6995382286ca02753e550ee51d9a9433dcfe031ba75c013d0646dd0eb413"),
+        new ItemSeederManifestEntry("item", "renaissance_personal_warehouse_dock_tallyman_satchel", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "bbebd26c6be0252b194cc847dd163cc471262f6ab207cd0619d7f3bcdb1c6020"),
+        new ItemSeederManifestEntry("item", "renaissance_repair_fine_optical_instrument_repair_kit", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "fa9e840018883e28f905f1983f191c22083e18434e8083ae5c21c425119daa64"),
+        new ItemSeederManifestEntry("item", "renaissance_shared_clothing_cloth_headwrap", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "cd61370a811276ddc4dc3c6a09ff104129238ccde6d44b4ff78a0e0047d4f18a"),
+        new ItemSeederManifestEntry("item", "renaissance_shared_clothing_full_trousers", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "2576c8d14e8e1facb7f425aa967ca785238b11f2fafaee2372cbf7aba9c34014"),
+        new ItemSeederManifestEntry("item", "renaissance_shared_clothing_wooden_soled_overshoes", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "27b0276c6268bfc4d5d1a88440088c19dead7f688d2593be3152e6018878a5d2"),
+        new ItemSeederManifestEntry("item", "renaissance_southasian_short_sideslit_tunic", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "611a8e4252a5d3ae6c47e0118f2e78e07780d61d043eebe9324e9d27f8b37872"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_apothecary_perfumer_vial_transport_case", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "9d253e4d2b550856e9ed306f90def98adfba92be39f5ec21f2289888fffd6fc5"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_japanese_ryukyuan_merchant_cash_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "c45179cdf74e076ab93181ed5893bf284231362f8632ef074246cf6104afc09c"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_mesoamerican_market_codex_transport_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "a969975088b6813d442738f7bbf2bb0a570643784c7890622f83b8a38a519253"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_mesoamerican_market_tribute_textile_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "75ee5eab95c870c20829d78e487be63551201a5338e0d13d668ed68ac9450526"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_sahel_redsea_indianocean_customs_seal_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "72cef01bef2bf41665e3347058775d199f596c611302d46afa64f1ca59dfd230"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_shipboard_purser_provision_rundlet", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "f99dffe43b1ca100f0667a39d9aca0bd0e8d26c17d48534115108c7a1549a473"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_tavern_inn_tavern_till_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "3878eadeb86b9e4dc77cdbe473f057bceca77137053c63c5bb9844b350122095"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_west_african_court_ivory_trade_casket", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "e4b25fd3316e85fba5b2c0a5df3f0b62a778cf377c6c110d2b116ace7eda8303"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_west_african_court_textile_sample_chest", "renaissance", ["renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "df5f394e589c690bd53840aada11b346885a4e75202b9fd90bfdf9709dfe120f"),
+        new ItemSeederManifestEntry("item", "renaissance_western_fitted_dress_gloves", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "79142de1c24b07270c5175487869b4a1b9db0cf58041e92a52e774b43f30b34c"),
+        new ItemSeederManifestEntry("item", "renaissance_western_high_collar_shirt", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "0610798d34bc3a907544558e7b33cc4d7fe3a48f98f94095613426e2b803bde3"),
+        new ItemSeederManifestEntry("item", "renaissance_western_joined_hose", "outfits", ["antiquity","earlymodern","medieval","renaissance"], Array.Empty<string>(), ItemSeederOwnershipPolicy.Create, "8e24a23186cf50b627d4f2ba63187ad65d3c827c5a3826e3da67712964390c83"),
+    ];
+}

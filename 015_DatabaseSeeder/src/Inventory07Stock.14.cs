@@ -1,0 +1,347 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder
+{
+    /// <summary>
+    /// Holds a fixed manifest batch for seeding. Batch014 takes no input, and its strings and their
+    /// order are written out in code.
+    /// </summary>
+    public static class Inventory07Stock
+    {
+        /// <summary>
+        /// Returns the 40 entries below. The outer array, each era array and each key array are
+        /// created anew on every call. A caller that casts the result back to an array and writes
+        /// to it therefore changes only its own copy, and later calls still get the values written
+        /// here.
+        /// </summary>
+        public static IReadOnlyList<ItemSeederManifestEntry> Batch014()
+        {
+            // Entries are kept in ordinal order of the descriptive path: style word first
+            // (geometric, knotted, leaf-scroll, radiating, reed), then material, then object. Put
+            // a new entry at its sorted place so the order holds.
+            return new[]
+            {
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make geometric carnelian belt ornament",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_saf_belt_ornament_236" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "b4790db76797dba112a0e62c440ed2bfefaa1d0a75ceb1b748e70b46f48781f8"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make geometric copper earrings",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_sai_earrings_489" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "767e3fdf187405d5f1bb42025b6f3f1ff635f177ec91de53692a1cfa1208db26"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make geometric coral anklet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_gmt_anklet_708" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "72cc11f973f84f7ed587901a72544980eabadb143dc07b8aa91c3672bad28c01"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make geometric pearl torc",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_sic_torc_299" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "f8047cd50228f2999f9a9614d11b936bccdf30d5faf03e02987e7db662feb53b"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make geometric shell devotional medal",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_sem_devotional_medal_382" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "8a553e132d689f287007bf4f5ac367cd95ebc18fd21ae8c8d2e9300e2b466df0"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted bone pendant",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_gmt_pendant_703" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "7d9004c12fdce4c97e48947748f53daee5e591dbed24125236e99b33e996681e"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted ivory badge",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_mea_badge_347" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "bcd71618694f3b64d6033c4ac5a692ad1e37d518e348a04cd245f448ec9941fc"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted lapis lazuli devotional medal",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_mes_devotional_medal_592" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "70c7cf6ff2a19a9a026f87923d9e530fe39c35e9433373f98fc1bf2ca98f6b22"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted lapis lazuli pendant",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_scb_pendant_123" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "390c00c98846f713c12b733e64595c33a775265497821c01519c7cb9ac536c59"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted pearl bracelet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_iba_bracelet_36" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "46afc78a5e7a81db2df681e4541c45e5debfb01db8ce55aa9a0b1d4f13168be0"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted pearl pendant",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_eon_pendant_153" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "9b933b1c15acccea342d289fe23b2b4db9d2af9333784c0b5d6d8fc65109912a"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted quartz armlet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_ina_armlet_627" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "f893296778b8cc5e82199b9c6a1960cc0df654a3a3c7b731c423f2d643ea1b1a"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make knotted shell circlet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_eal_circlet_283" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "75bfe0db04f2ea99aa03b1518849a0f91b83c428a0dcb74567f0d1750a636a34"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll bone small scripture box pattern 2",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_pip_scripture_box_236" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "9f5a7deecc2209339a9302c90cf28576ffea213bcfe410c8a53e3eddd8688f56"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll bone temple ring",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_wa_temple_ring_478" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "02872fb10359b88d601cdea42307f734fe778aabf55828206b49097d8b284c7f"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll copper diadem",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_bra_diadem_594" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "9cebb320f4d8d96276c7367d83986ba2ad68f7f504e6923b4d572d841a575761"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll faience circlet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_wer_circlet_13" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "76d1db98adf108c46733736bb327608d09128de8589880a0b5f993021ce235d1"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll ivory necklace pattern 2",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_common_bead_necklace_184" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "4e7cf852dae27c87876235e0f48be31a2fd9f52bd4fdc76201a9073ed1fba4db"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll pewter processional ornament",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_common_processional_ornament_120" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "3dfca8ceef669884e6999790f847d595f47b3aa824001adefa6a1f6fb3c3924e"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make leaf-scroll silver offering bowl",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_nac_offering_bowl_687" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "3da2f00150f3fa223049eec96f807100d9b03bf13d3971825369d96d98d82c3b"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating amber earrings pattern 2",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_pip_earrings_219" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "8db0a0883b5dc70b7b57e9a09732e2e2d108e7e67542400e7686acd741bb95eb"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating carnelian bracelet pattern 3",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_ott_bracelet_186" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "319fe7ebc149345fa49558375b7c3063013781b323aaeeda78f99b1792fe799d"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating copper hairpin",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_nl_hairpin_32" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "6c6142eebe696294e5d21d62267e94f94f61866e42b86bace00aab86b396c123"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating glass ring",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_iba_signet_ring_32" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "adc14cc86409deb8183e98510b68324d44443261f49bff70998518f7328253dc"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating pearl torc",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_ina_torc_639" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "99193d06411ce9e5d7c76784e4228c6411988fbb6e4d5748550a64eabfea03af"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating shell pendant",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_common_pendant_183" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "586d7ecbf0064333f9eb93cb1ec98ac09bfe5778f967c34bb3b87965c201e26d"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating silver wreath",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_ming_wreath_340" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "1e38d7a4c9e48162eed36c656ab8a3bafe0a577f8b4b69a72cedb14d6d6d3245"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make radiating wood small devotional panel pattern 3",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_rse_portable_panel_539" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "5d84dc78234e9e9265949987b6d230bffa6119adab4b732915f483d3da2f0ccf"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed amber votive token",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_sem_votive_token_385" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "ba7043590ea6dca1c70ab151e9e6f685d5b009e3966dedc9c0c9a1e58d6020eb"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed brass torc",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_mug_torc_259" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "8fb3e5bb2d7fadf2f8fc9d253d9a3941776ac95c883de9b08b32aa804d0f0878"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed faience pendant",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_car_pendant_633" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "f42ea3ce336cc83117aab680ec7e1cb754021557c173f9dece5768a57828b946"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed garnet torc",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_hre_torc_99" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "887d55427dbe69dbb445a87c4cd63f274d11b0aad426d8762a4dd952a34cd26f"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed glass temple ring",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_fr_temple_ring_18" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "4785da0e094c8608ca93743f8bf7e00ce29ac64f09248667dcad51b504549259"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed glass waist chain",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_ina_waist_chain_635" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "4fb43edb4c13b9b97a52481b2c829946fea0a5afb90a6f684fccc3fec2b9a797"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed ivory circlet",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_common_circlet_163" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "e733429e4929461b2756b15373cc72cf16bf16470687e9d2fe3f85b0c5e1231e"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed jade pin",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_eon_pin_161" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "d68d6592fbef3d9117b837038fc6d0b36a7c53ff9ef2fbf5b10d906937332ed9"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed lapis lazuli earrings",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_sem_earrings_369" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "fe8e5810d7d3c3340ca37bdbb228ec8e1bf847099000a840e57fef4066499fee"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed shell badge",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_eth_badge_537" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "cc336c7414bbc85da92109f7ce5de84b53fc8fbceb195fab3d8b9ac7d11eeb49"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed shell earrings",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:renaissance_jewellery_common_earrings_99" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "935e1ca86c215b980b054591cc8787377c74af3fa15eb12c45ff22f15fe21c60"),
+                new ItemSeederManifestEntry(
+                    "craft",
+                    "Jewellery and devotional work/make reed turquoise torc",
+                    "crafts",
+                    new[] { "earlymodern", "renaissance" },
+                    new[] { "item:earlymodern_jewellery_ott_torc_199" },
+                    ItemSeederOwnershipPolicy.Default,
+                    "0ec2834671297a477d6433bb2d82c50f708a7fd97894faed4e84f006fc09f20e")
+            };
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+public static partial class Inventory07Stock
+{
+    /// <summary>
+    /// Returns batch 036 of the catalogue as 40 entries. Every call builds a new array and new era
+    /// arrays, so callers never share a list instance from one call to the next. The empty
+    /// reference lists are the one exception: Array.Empty&lt;string&gt;() hands back the same
+    /// cached empty array each time. The array is exposed only as IReadOnlyList, which offers no
+    /// way to add, remove or replace entries.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch036() => new[] {
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_long_bladed_yari_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "6629fe1aa711eedb6c0fcf17d6602da6a152425837c1136311e0fa500bb42017"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_long_bladed_yari_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "a352414630491d89c292027cfa16145bfb2f78e44caae022d7de3d18430b04b6"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_long_company_pike_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "bbbbb13decb572771aaf7478e00ea21293c153f9f1553779816dde6d547a8691"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_long_shafted_war_hammer_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "ff2881b92236220681fff96eda3df6ad15ff0afd33925aa33c9bbeacac55dd4d"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_military_pick_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "2a72e2bd59076b2bbdc7e5413edcc97b36a4e91eba40cc14ddc49b45f4731f3f"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_military_pick_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "8b147d76ef7ddf771c9c2e1471e47f8ac1f0a1b8a37eb005142375aba35803f7"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_ono_war_axe_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "ed8f8927226a274c435953e5e03093dec3931ee5aaafea9cf96f53c3483d39d2"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_pulwar_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "557ea71092c6da88c4ace9bb9d34df4b6783b38100676e085a57a39158bd31c0"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_pulwar_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "c1fd455993534a33b60a5390be370b709d4c3c5f40b24a0f7193ebf0a4c321c9"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_sidesword_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "bed618ff926d5eb43470f26dde5f003b763345e923a24b9bedaaa350c4d9a331"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_square_faced_war_hammer_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "a947af5ca031fa79357cb911e2a67bdc671f92462d95c91ae1b9ce9fabb393d5"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_square_faced_war_hammer_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "65bf354e94b6182935368b4e2835421d649c424f130664b4bdc3c69fb2989c65"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_tabar_battle_axe_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "5d8d574ebb301d8818516a268c58971e2b77c829e26621877da0a45fa5bd2662"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_trophy_axe", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "cf2fccfaaa419f9f400c897539988f094461bc5912b1af3193a00afa17f198e3"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_weighted_war_club_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "ffd3d7f52e90d657c494e1cc6005eb4068e8ebabc55dd7ce184fdd9c0a0337af"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_weighted_war_club_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "062f756cf6d8ec526b75cf273b952e142d0c73a9120cb11e025e726faa3efcae"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_winged_war_spear_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "58e6720089dd91f713475f282fb1357dc9bcda449a5b41403c0550accb6d5f70"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_melee_winged_war_spear_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "507273755b0091cd19dfd44f735cc0a0bac2021361005f7d8a5087ed399ade15"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_naval_boarding_barricade_panel_issue", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "2df26a9e23f3f67d09ee7076af27e899e470789872fe38d322b2875311e2c3d0"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_naval_boarding_barricade_panel_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "e64e5c1489248e50fa7c005602ca241d8768d17347a2a37eb5f64b98a7bde662"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_naval_powder_carriers_box", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "fa2c7c05563c69be08244c8e3853183e40ea8db40b5bdac8f331d2ed350f5b95"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_naval_sailcloth_weapon_wrap_reinforced", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "3886bbf1a0694d07cb462632c2ecc71ba8f39f9bbb0711f2e7d857a118511e40"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_naval_sea_service_chest_reinforced", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "bb54fc9436ec31a1912f25c94eb2fa99940e9476f2daa3ec0276da75bac84d30"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_ranged_mughal_composite_bow_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "67721d7223e1d1d23e61b14b21403dbf313999186cdf69b013d0ed8b10523dc7"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_ranged_staff_sling_ornate", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "a3c4f173f55b5082d1c9c3d5824c0c2e5d3601cf3211d0792aa99c86c2735112"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_ranged_staff_sling_service", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "f68c57cab53b535521cce5910b71d03560646f1dd4df9128f84aeea9c687ae7d"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_ranged_wall_crossbow_fine", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "83a22efa1c45aae694b85e8cdee159d5101492edce3a99bb87ec91d6fc6711d5"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_rank_braided_shoulder_cord", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "a77fba913bef354ef1d5d2fcb567cad9e5cdef58e614abf5ab1ffae8977e1d73"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_rank_wool_service_sash", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "e8d17696b70abdbefbab067750b53c2bb155bc5cebbcfabdcb71237196934741"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_tool_spanning_lever", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "4db9ecbc363c228641991964e8afa69e7ebc1c0b7b06a8538b83cffda749fade"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_training_practice_lance_sound", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "390fcf558b08e12993bd826ab721ca21a3937fe1d3b8d96ecd70d401ab722ffe"),
+        new ItemSeederManifestEntry("item", "earlymodern_military_training_practice_pike_sound", "earlymodern", new[]{"earlymodern"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "c6238b3699cc1fe781df412d91483278b89aae805cea80e1b9c37d14541db5e5"),
+        new ItemSeederManifestEntry("item", "earlymodern_mughal_noble_female_court_gown", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "de39a92f9fba9fc049b067ef4867a35fa6db638811d1a11fd847eda8dded7649"),
+        new ItemSeederManifestEntry("item", "earlymodern_mughal_noble_female_travel_outerwear", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "ff5600c7bf2d3d567e7a59df1ff7eb695ecd543c49c8bf7399e39f9fdf45d319"),
+        new ItemSeederManifestEntry("item", "earlymodern_northamerican_noble_jewellery", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "2fecdd058e9d1dbd2a4288525df3f797167f64dfe57e51d9997c30e4ff71534c"),
+        new ItemSeederManifestEntry("item", "earlymodern_ottoman_military_braided_cavalry_jacket", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "5262ba37aadebe4fa9ef7a8aefc81d5fe604178ad26d683f59ec3913629a5f91"),
+        new ItemSeederManifestEntry("item", "earlymodern_ottoman_noble_female_court_gown", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "ebf94909a93f96625d7f48c1862f328ae0ae17c2fca4fca57aeb4f724a1f3764"),
+        new ItemSeederManifestEntry("item", "earlymodern_ottoman_noble_female_travel_outerwear", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "56971366950a1a406f558686155f7615e0c0a508247fd4697c97f240b2f95b5b"),
+        new ItemSeederManifestEntry("item", "earlymodern_persianate_noble_male_court_garment", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "a2807ff2c09e2479309c9041ec5a7ad4ab63c5914e9991a91ebd90ad0e981753"),
+        new ItemSeederManifestEntry("item", "earlymodern_qing_clothing_fine_sidefastened_robe", "outfits", new[]{"antiquity","earlymodern","medieval","renaissance"}, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), "9eec598183f3617f6d32fa66049c9a02cd0179b2c192f4fdd36f129a5e57347e"),
+    };
+}

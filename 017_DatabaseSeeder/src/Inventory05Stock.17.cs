@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using DatabaseSeeder;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Entries are kept in ordinal order of their name string, so the '$' placeholder sorts before
+/// capitals and capitals before lower case. For example, "prepare $colour tablion cloak" precedes
+/// "prepare Buddhist vegetable baozi", which precedes "prepare angled scripture lectern". A new
+/// entry belongs at its ordinal position, not its alphabetical one.
+/// </summary>
+public static class Inventory05Stock
+{
+    /// <summary>Batch 021, 40 compiled entries.</summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch021() =>
+    [
+        new("craft", "Residual Stock/prepare $colour tablion cloak", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tablion_cloak"], ItemSeederOwnershipPolicy.RecipesOnly, "3f4c72dbd641bfa499ce68b5ee3d69437d44a7a2d29ae3fe5bacda61b1eb302c"),
+        new("craft", "Residual Stock/prepare $colour wool market headcloth", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_wool_market_headcloth"], ItemSeederOwnershipPolicy.RecipesOnly, "80012600177f2a9c71697d21382dcb58f83c6631654369faecbfc90ce2665b7e"),
+        new("craft", "Residual Stock/prepare $colour woven kosode sash", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_woven_kosode_sash"], ItemSeederOwnershipPolicy.RecipesOnly, "c587a89ad79a9c8065a7fd5b1bf7182169f4c19f9f1e0dab1aef68a637b6cae3"),
+        new("craft", "Residual Stock/prepare Buddhist vegetable baozi", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_food_buddhist_vegetable_baozi"], ItemSeederOwnershipPolicy.RecipesOnly, "2028285f3b5a9e23272792426346bf963d5c36e70d23789221c124794d7fe7a8"),
+        new("craft", "Residual Stock/prepare Byzantine monastic lentil paste", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_food_byzantine_monastic_lentil_paste"], ItemSeederOwnershipPolicy.RecipesOnly, "b6a6e5a8855035eed7c06f59cb1ae8cd9103e69d2698c188ba49a92f25a3e89b"),
+        new("craft", "Residual Stock/prepare New Year crescent dumplings", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_food_new_year_crescent_jiaozi"], ItemSeederOwnershipPolicy.RecipesOnly, "a1f8bbde88319cf7e113277fe966a1631d2bfed426ec73fddb136c0369fa0665"),
+        new("craft", "Residual Stock/prepare Persianate herb kuku", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_food_persianate_herb_kuku"], ItemSeederOwnershipPolicy.RecipesOnly, "4cd2077d5c2e5b50f67792147c1c018193f56d67af76eebd9e75d65ab771e63e"),
+        new("craft", "Residual Stock/prepare Torah scroll cabinet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewish_scroll_cabinet"], ItemSeederOwnershipPolicy.RecipesOnly, "c00c3ffd22b12352e20dd7b7b91417be8e37f8916eaa52dff210496b35c5d5d2"),
+        new("craft", "Residual Stock/prepare angled scripture lectern", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_religious_angled_scripture_lectern"], ItemSeederOwnershipPolicy.RecipesOnly, "ccb4edfeead82f86a17809f3fa7a6c2c38a16452d529da17bc6d3ab985febad4"),
+        new("craft", "Residual Stock/prepare bamboo household shelf", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_song_china_bamboo_household_shelves"], ItemSeederOwnershipPolicy.RecipesOnly, "531ea0597e6285d75263ac277e05465b0ab52a2a86e1be53d451cc827a88a940"),
+        new("craft", "Residual Stock/prepare black wool friar's cappa", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_latin_black_friar_cappa"], ItemSeederOwnershipPolicy.RecipesOnly, "895d4ad7bf9b7970893086e7133900592c73b7f65fe057580154114e49eb9def"),
+        new("craft", "Residual Stock/prepare black wool scapular", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_latin_black_scapular"], ItemSeederOwnershipPolicy.RecipesOnly, "9afd376bb6aa018a1bedcc4f3ff429114b5bccfd425d9d29dba080cff70a9916"),
+        new("craft", "Residual Stock/prepare bone hairpin", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_bone_hairpin"], ItemSeederOwnershipPolicy.RecipesOnly, "ae8c9c84b56baa6daf73bcdb88148c3a4a427b796d1a8753fb44668323eea723"),
+        new("craft", "Residual Stock/prepare boxwood pen case", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_abbasid_reed_pen_case"], ItemSeederOwnershipPolicy.RecipesOnly, "eb533de95bc306117d5caa729d306ac538f6298354c0f91039cc962280a5c1d1"),
+        new("craft", "Residual Stock/prepare brass cup oil lamp", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_light_south_asian_brass_cup_lamp"], ItemSeederOwnershipPolicy.RecipesOnly, "00a8633249fcb69c9ecc4eb969a7fd223c98dbf7a68bb2a2312131ed4e2f37e7"),
+        new("craft", "Residual Stock/prepare brass drinking cup", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_brass_drinking_cup"], ItemSeederOwnershipPolicy.RecipesOnly, "50921c1549a0feced7225518ee8644b31721c4bdc12c62271d9fcdf1e6053393"),
+        new("craft", "Residual Stock/prepare broad cheese board", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_cheese_board"], ItemSeederOwnershipPolicy.RecipesOnly, "4efc4e4fda3ed83bd5b43b152831a5a11e8c5f8517dab7afc2cff3762199d0ec"),
+        new("craft", "Residual Stock/prepare bronze ingot tray", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_trade_bronze_ingot_tray"], ItemSeederOwnershipPolicy.RecipesOnly, "2fe797d52dfa29561b30a8be06f3136ce8d6804929a7bc20d8967f7e97df57ca"),
+        new("craft", "Residual Stock/prepare bronze keyring", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_shared_bronze_keyring"], ItemSeederOwnershipPolicy.RecipesOnly, "927d172070d1a564d3159f48c9b6ade06ec89a92efbea9b8678744f6e233dd5c"),
+        new("craft", "Residual Stock/prepare bronze temple oil lamp", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_hindu_bronze_oil_lamp"], ItemSeederOwnershipPolicy.RecipesOnly, "fb60f8eb0162adad8077507d07d07581348f40740a3e01b6942e8ef0db4671f1"),
+        new("craft", "Residual Stock/prepare brown wool friar's habit", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_latin_brown_friar_habit"], ItemSeederOwnershipPolicy.RecipesOnly, "8b5d40eb48fd81a0128072d6f2047b182550a3c89101aad46f7a63c821863300"),
+        new("craft", "Residual Stock/prepare candle-stock crate", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_trade_candle_stock_crate"], ItemSeederOwnershipPolicy.RecipesOnly, "88f6a8d31a31482ad7fa8195580035a0ae446d58be0e807384b97a2b891e5376"),
+        new("craft", "Residual Stock/prepare canvas travel pack", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_canvas_travel_pack"], ItemSeederOwnershipPolicy.RecipesOnly, "0f9a2a895173c9e9a8581f26d85c48545eb7c07c0324d4ff9a6dbdef1a1fa86a"),
+        new("craft", "Residual Stock/prepare cheese plate", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_cheese_plate"], ItemSeederOwnershipPolicy.RecipesOnly, "5e940997ea0603f2ea3b8215a46f08079bc6cbeac319d031c66fe8024b1160e4"),
+        new("craft", "Residual Stock/prepare clean $colour linen shop turban", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_linen_shop_turban"], ItemSeederOwnershipPolicy.RecipesOnly, "c6d216cb7abadc6a76558b06507614bc26cdfe2b188bb16dbcf7b8f6ed196b85"),
+        new("craft", "Residual Stock/prepare controlled stone water basin", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_water_controlled_stone_basin"], ItemSeederOwnershipPolicy.RecipesOnly, "b5538fdb49a7a6525dfc15cb80236b3ee782b2c8951623e68f3ffad54dcb4252"),
+        new("craft", "Residual Stock/prepare cooper's jointer plane", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tool_coopers_jointer"], ItemSeederOwnershipPolicy.RecipesOnly, "1758cfe6c5a7f5131492a246a6f14750c747599a6fc04c8d16895d6ad6d45b1c"),
+        new("craft", "Residual Stock/prepare corded wooden platter", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_corded_wooden_platter"], ItemSeederOwnershipPolicy.RecipesOnly, "f41f43c077ea7b875f5f3accb1931791777c0d53cd305fd6d270c43d6d680763"),
+        new("craft", "Residual Stock/prepare cotton canopy cloth", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_decor_islamicate_cotton_canopy_cloth"], ItemSeederOwnershipPolicy.RecipesOnly, "0b408f69fed636fff845dd9978b288f7ce4c6d7f2f458320b241495104489ec4"),
+        new("craft", "Residual Stock/prepare dark wool scholar's jubba", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_islamic_scholars_jubba"], ItemSeederOwnershipPolicy.RecipesOnly, "078a5c3dc2deb29d23aa30046e09b34dfe040f0ae7a2800d0b20e3a7dffe9305"),
+        new("craft", "Residual Stock/prepare deep willow hamper", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_trade_deep_willow_hamper"], ItemSeederOwnershipPolicy.RecipesOnly, "32cde7bb44b70f3aa688f60bc1d7ab7b42c5bb1355357084c40d6b4474fbe7b6"),
+        new("craft", "Residual Stock/prepare earthenware flagon", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_earthenware_flagon"], ItemSeederOwnershipPolicy.RecipesOnly, "977859880dab5129aa7cb231fd631e6791412610f973ee6f9c9455571703f3d5"),
+        new("craft", "Residual Stock/prepare earthenware wine amphora", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_wine_amphora"], ItemSeederOwnershipPolicy.RecipesOnly, "579cb6eb1e8302b2ecebe2f2537a106eeb22224afc822c44649b348adf4ea332"),
+        new("craft", "Residual Stock/prepare egg basket", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_egg_basket"], ItemSeederOwnershipPolicy.RecipesOnly, "d89725af6b676fba85333149cef798037ba37cc7edc99a5665af156a40436134"),
+        new("craft", "Residual Stock/prepare fasting fruit couscous mound", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_food_fasting_couscous_fruit_mound"], ItemSeederOwnershipPolicy.RecipesOnly, "cda2f0d2d277a0e34bf7f026cf348487e5885c3568c0ec23ac994afcdd0fd73b"),
+        new("craft", "Residual Stock/prepare fine $colour silk hair ribbon", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_silk_hair_ribbon"], ItemSeederOwnershipPolicy.RecipesOnly, "10dcf0009b336f4ff14957e7cdaa6479a67b527c63c0cd73656a3bc01cd5d06b"),
+        new("craft", "Residual Stock/prepare fine $colour wool saya", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_wool_saya"], ItemSeederOwnershipPolicy.RecipesOnly, "da32d44753ed8cd4fe758831f633990d913a84fece2dce1648d52d208b0bd48a"),
+        new("craft", "Residual Stock/prepare fine brass chamber latch", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_shared_fine_chamber_latch"], ItemSeederOwnershipPolicy.RecipesOnly, "d6754352b35c5ecab6b268df08097216273dc8797733a2cc07b10405e96cf5c4"),
+        new("craft", "Residual Stock/prepare fine iron bone saw", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tool_bone_saw"], ItemSeederOwnershipPolicy.RecipesOnly, "b8d1e85a9fcdd2914f6ddbb47d49ea01b2516ae19348ad907e57ea1b5fadef4f"),
+        new("craft", "Residual Stock/prepare fine silver-mounted belt", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_silver_mounted_leather_belt"], ItemSeederOwnershipPolicy.RecipesOnly, "7294c8baca846a5c8c8eb6bee66637247ec106d2b915fec57cea66a70f9de14d")
+    ];
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// A static class with no fields, so the only data it holds is the batch that Batch063 builds on
+/// each call.
+/// </summary>
+public static class Inventory05Stock
+{
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch063() =>
+    [
+        new ItemSeederManifestEntry("item", "renaissance_trade_elite_household_portrait_casket", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "491b6605cf4352421b738b5db6c1e2f4127806c297c2a52a37c1da9791f1cff1"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_mesoamerican_market_shell_ornament_box", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "e581eaa5003ff6bbba42d366537dd3e3425ff31f93b236576791f7df532b8826"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_sahel_redsea_indianocean_ivory_parcel_lockbox", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "c67cee65d258f9caaea8e70d50ba9d9ee15d2fad12cfd1f4c399776895ee2750"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_shipboard_purser_pursers_till_chest", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "f15e556fbc552b984899ce9564b1aa88164ad9768ec40da5dafb7f134a806e63"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_south_asian_merchant_cash_chest", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "ac3ad97f4bf7ce542fe92f8584a71c5f06dca83424069b79cce7f06953974119"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_steppe_caravan_coin_weight_casket", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "33acb03fe92fac60073832aaecf79680bc3ff6042fbdb79ba2bc5f496ecb5979"),
+        new ItemSeederManifestEntry("item", "renaissance_trade_tavern_inn_cask_sample_case", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "de17dff08bb5a07270b4a77985c411d29697f805a9a3c74fcdbb84f5a471da00"),
+        new ItemSeederManifestEntry("item", "renaissance_western_full_circle_cloak", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "7a55bfc2047d132bff151658914ebcd1698892405ba3a03e9c6b984bc3d0f528"),
+        new ItemSeederManifestEntry("item", "renaissance_western_open_neck_work_shirt", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "76b99b114113750e65da2c46b7248910f87c6eac0bc5b2f08180b0f7cf9ec084"),
+        new ItemSeederManifestEntry("item", "renaissance_western_paned_trunk_hose", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "b27f237005604e7667f4eb149564d3b832eaeb8d0b7dcf09150c384b16bedb58"),
+        new ItemSeederManifestEntry("item", "renaissance_western_sleeveless_doublet", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "bd03aede917755a43081774a4767b0e1daada8be70c5d78afe21a17725eadcbe"),
+        new ItemSeederManifestEntry("item", "renaissance_western_sugarloaf_felthat", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "a0ed014a6c18a8cd3224600cb4b02d0b467101b6dc3d23cd01d09795cab07683"),
+        new ItemSeederManifestEntry("item", "renaissance_western_work_smock", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "ef22596ef9743249a9b3ecbdf8b049a86eb73f17b022be7b23ea44261a5a9c84"),
+        new ItemSeederManifestEntry("item", "renaissance_writing_seal_matrix", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "62305840591ca9d8da9c77dfef59d74a846dff9c5d72ab8c177c7d43bc7d16cc"),
+        new ItemSeederManifestEntry("knowledge", "Ancient Weaponcrafting", "crafts", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "63cc017dbef760d78e7054be81437b9d9ba29065296066167e2f439986f82703"),
+        new ItemSeederManifestEntry("knowledge", "Antiquity Foodways", "crafts", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "a033e0b46fef80fcba7e4e5ac28e42db6bab6e3a289d46e885e12158c52a5e1d"),
+        new ItemSeederManifestEntry("knowledge", "Celtic Foodways", "crafts", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "b31a54aaca3b93905ffdc056543a166c5997f6bf2145c6b312b73faeda26877a"),
+        new ItemSeederManifestEntry("knowledge", "Hellenic Foodways", "crafts", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "3729ad785d3781e49d11f0e691450a8d27ab5f00b24d17b09c51c4948a39bd61"),
+        new ItemSeederManifestEntry("knowledge", "Medieval Repair Crafting", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "e6cb7f1b300143098e9652bc293ff7b01e5946ec6fd5d453c19ab7bd4e79de81"),
+        new ItemSeederManifestEntry("liquid", "Ming fermented-black-bean cooking liquor", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "52ba38afe77efd267f78180dd3d0074645950559c817ac952b9608bd07239a4d"),
+        new ItemSeederManifestEntry("liquid", "achiote-red cacao drink", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "0a33bd2900ab35bb93feb021813198b12d2c9d4cbce5f4fb08f34f73e9bb8941"),
+        new ItemSeederManifestEntry("liquid", "ale-onion pottage liquor", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "53a04749a2cf92c06dbfadda10683b34a1175bc7a368611df29b4cfea68750b7"),
+        new ItemSeederManifestEntry("liquid", "apple reduction syrup", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "1046f1701002ae17a182229255f2b52b835203b6323aede7a7b2219703a1ddb8"),
+        new ItemSeederManifestEntry("liquid", "apple vinegar", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "e9ea3fc4dc0966dba8d1ef0419868b4bd7908802fd46a78c15783171e4606648"),
+        new ItemSeederManifestEntry("liquid", "barley water drink", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "9faa0004f2eb29eb18525b051ea328bf64ab8f272d46302fe1a0a1b300d47d4d"),
+        new ItemSeederManifestEntry("liquid", "berry reduction syrup", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "fb70f030d7c786a9c18db81f0ae8b1f2833b4967dd8f6216f70c801a5f365ab2"),
+        new ItemSeederManifestEntry("liquid", "berry vinegar", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "5fecd084754772712f67f5131543f08a973d318f8614d0527ca680564aba41a5"),
+        new ItemSeederManifestEntry("liquid", "brown meat sauce", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "e687c47758523544bb8b95b42cbf09982c8ae4896bcae7b99b296d94b887b60a"),
+        new ItemSeederManifestEntry("liquid", "cream-bound mushroom sauce", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "595922fbcdc367b2cd78d6167cdfedc2dc016d6acefb97d275e0f0578751367a"),
+        new ItemSeederManifestEntry("liquid", "cultured cow dairy drink", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "55b669d27cbf204bdf69443dc91bb2bc26777ec042c72129f0762e119774fd1f"),
+        new ItemSeederManifestEntry("liquid", "fermented apple drink", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "f8904665221970f7636b5586645b870eab5eb67e6e7bf078be8725ac7cbb88da"),
+        new ItemSeederManifestEntry("liquid", "flower infusion", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "a7459ebc2906b7af1782409e8c2a10b1323e998fae84121552a0487be4996e84"),
+        new ItemSeederManifestEntry("liquid", "game cooking stock", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "21605b000e7090c6abe33aa86a53ab6a8f1620470661121f7bca44e4dafb37e6"),
+        new ItemSeederManifestEntry("liquid", "grapeseed cooking oil", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "8b6fc99fd53a7a73b4b8ec4209e19c223c376ed86173ca44557504646fd91836"),
+        new ItemSeederManifestEntry("liquid", "green vegetable stock", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "c40a73b2440d9df7da460d0033c48ea1c3155eaea9e25f51a2296559d84499cd"),
+        new ItemSeederManifestEntry("liquid", "herbed yoghurt drink", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "9435f85c0787841d3ffbb4920edf36572b7f73cbc57d87469a0df38b4ce745be"),
+        new ItemSeederManifestEntry("liquid", "honey spirit", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "338ed0d2fd8f413ba664492ea8adcc21cfffdc8b72d8361d4936ee04fb538476"),
+        new ItemSeederManifestEntry("liquid", "mushroom cooking stock", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "49eb21e94ffe2ab1af46db7b15de46280ec6615259612e9679b0d07127cf1a54"),
+        new ItemSeederManifestEntry("liquid", "pork cooking stock", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "69f34dd492d89dab539c946c583b91fdc0864a3b3126540f3b554f2ea51df13f"),
+        new ItemSeederManifestEntry("liquid", "pressed pineapple drink", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.StrictExact, "a7169946f870850ed3446d334e6b48ab7aa8fb81dda59aaf4d9aba90b432b80f")
+    ];
+}

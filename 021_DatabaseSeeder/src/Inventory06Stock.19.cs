@@ -1,0 +1,347 @@
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds one fixed batch of 40 seed entries, all built from literals, with no state and no input.
+/// Every entry follows the same shape. The kind is "craft" and the category is "crafts". The name
+/// starts with "Residual Stock/prepare ". The eras are always "earlymodern", "medieval" and
+/// "renaissance", in that alphabetical order. Each entry names exactly one output with an "item:"
+/// prefix, uses the Unassigned ownership policy, and ends with a 64-character lowercase hexadecimal
+/// string. A new entry that breaks this pattern stands out from the rest of the batch, so check
+/// that the difference is intended.
+/// </summary>
+public static class Inventory06Stock
+{
+    /// <summary>
+    /// Each call evaluates the collection expression again, so every caller gets its own freshly
+    /// built list of new entries, and nothing is cached or shared between calls. The IReadOnlyList
+    /// return type lets callers read and index the 40 entries but not add, remove or replace them
+    /// through that interface. The name carries the batch number 022, and nothing in this method
+    /// derives or checks that number.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch022()
+    {
+        return
+        [
+            new(
+                "craft",
+                "Residual Stock/prepare game-piece pouch",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_game_piece_pouch"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "42381e62ba01b4f09d9db1043b3506e5e1f4eff833a6a8b5dbdb1fbdf6c55ea6"),
+            new(
+                "craft",
+                "Residual Stock/prepare glass display case",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_glass_display_case"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "bc6d3d20148d5935fab7f02edc8c61b9209d772e35664bebf5894ae68b7f5a0e"),
+            new(
+                "craft",
+                "Residual Stock/prepare glass drinking cup",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tableware_glass_drinking_cup"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "84ff746d4647d318ea47aff1232f88fd1aa92f0f2873cddce2f71ebf798c0e5a"),
+            new(
+                "craft",
+                "Residual Stock/prepare green nut court halwa",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_food_pistachio_like_nut_halwa"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "c63f4f1fc9767332d14d00bb5b99e0901d5af202e8d79b8f29a1cfb3136f3650"),
+            new(
+                "craft",
+                "Residual Stock/prepare hall sideboard",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_hall_sideboard"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "e9d4c56b36cca656da0b08ae3f67b637c279eb6a018a6467569d056741dcf954"),
+            new(
+                "craft",
+                "Residual Stock/prepare heavy meat platter",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tableware_meat_platter"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "26fdff2864cadf8a7da41cbe302ca02d2e90fa0e8c3fb702cce40b24ca011888"),
+            new(
+                "craft",
+                "Residual Stock/prepare heavy winter wall drape",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_decor_winter_wall_drape"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "e11c222e0c95c3c9cf714fd026fb4369ef1721a82f7e9894220195015f3cb784"),
+            new(
+                "craft",
+                "Residual Stock/prepare heirloom coffer",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_locking_domestic_heirloom_coffer"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "861714596271c1a385d1064b56a7f9b08d1ddf7711b9155f866cc84631de60d0"),
+            new(
+                "craft",
+                "Residual Stock/prepare heraldic jellied meat dish",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_food_heraldic_jellied_meat"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "659029711e825f58d704bc39d618a50179781a0ac471f7f4b2d375d3f4319c68"),
+            new(
+                "craft",
+                "Residual Stock/prepare incense boat box",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_church_incense_boat"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "bca8e196de9f02396271ec744c8a41e6b95a24a22f934a28530b8a072ecc4d3a"),
+            new(
+                "craft",
+                "Residual Stock/prepare incense casket",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_eastern_christian_incense_casket"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "cd811a9d76a513ba93fa8ad8c745e0c2aba1bdd969703f1578109e2eccba837c"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron blade blank",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_industry_stock_blade_blank"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "f0b01bdb85dcb0f1eab720e06a45dd771ae40a3ca048c4d80934337129d55ef1"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron door hasp set",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_shared_door_hasp_set"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "501ba37c20643717b24c2edadfadbf2686bc5f7440b755668a2ba6905a156cde"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron fuller tool",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_fuller_tool"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "592dd4a4fe882dc0f700fcdb915c23316b732b2304459ffe7895d53bb4c6292a"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron point chisel",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_point_chisel"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "12421fa594c0c5cc80a4bc199469bd50da7ebda446d6a173345b2cd9e3c778c4"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron ropemaking hook",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_rope_hook"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "a6e7410f9b735c10c70fda78862f74b6ad2b49b34c776be314969b2b1e659cbb"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron splitting axe",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_splitting_axe"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "950ae1075466901ef3b43d6edd0b07a68f4ae5ffd25bb4238b09bed9f2967755"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron trunk hasp latch",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_shared_trunk_hasp_latch"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "57c23dc9b380cd72331c793f7b03ab7b0e0a105aec8665ddd52e3a719af58fee"),
+            new(
+                "craft",
+                "Residual Stock/prepare iron woodworking adze",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_adze"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "f0bf444e5abcb33b1d25274af95af83017ffa65c9c90b681ebba09a64a20f0e7"),
+            new(
+                "craft",
+                "Residual Stock/prepare ivory comb case",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_ivory_comb_case"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "07146a09de9e1196c5466f09fae936a027324875f5fbe4d8cc300a5c1d656fc1"),
+            new(
+                "craft",
+                "Residual Stock/prepare kick-driven potter's wheel",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tool_potters_wheel"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "54dd067b00693ba43e0d7335e8746fc78eb1d5f4ebe63c298bf93eed69df9597"),
+            new(
+                "craft",
+                "Residual Stock/prepare lacquered offering tray",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_buddhist_offering_tray"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "01b61b5b1992bff770747e8e1e19920c7bf9f4007cb65fcd1a0090f192bd0e25"),
+            new(
+                "craft",
+                "Residual Stock/prepare large hall platter",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tableware_large_hall_platter"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "2c31ca91a01f7f2d8e4bd1bf76baedb1deaf33c73f48c2d35bee4d31c4382519"),
+            new(
+                "craft",
+                "Residual Stock/prepare large walnut cabinet",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_large_walnut_cabinet"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "5c0e90bcab0724d5446f109871eb94c046b97f2e6dd1c4927a3a38486f935898"),
+            new(
+                "craft",
+                "Residual Stock/prepare lead-lined canister",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_trade_lead_lined_canister"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "5b973deb2760cd9f61090256aaea8ded3d3f77d1c127e344c13baedc893b7c72"),
+            new(
+                "craft",
+                "Residual Stock/prepare leaf sachet",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_tea_leaf_sachet"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "52eaac79c22b4d0d290b12da5a5155bbc81b042fe47a43bff35dea5ed56c6523"),
+            new(
+                "craft",
+                "Residual Stock/prepare leather writing wallet",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_leather_writing_wallet"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "01c428b5ee1cf08052d136956cfc0be73c6e1a88754e0b251785d7fc33710894"),
+            new(
+                "craft",
+                "Residual Stock/prepare linen strong chest",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_locking_domestic_linen_strong_chest"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "5d514952f285efbe6bb7cefa8e201df68aa8b6ca0d8aeebf125daf2c8673421b"),
+            new(
+                "craft",
+                "Residual Stock/prepare linen wall curtain",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_decor_linen_wall_curtain"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "e4043d5a03834f7b333228b29fea19d487eecfc86ca7f75b3f7cc514c32726d6"),
+            new(
+                "craft",
+                "Residual Stock/prepare long congregation bench",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_religious_long_congregation_bench"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "7d00afdbd2b87c35e50e0f14d4a6e8293a783affeed3e5b8d0acb395c4f0182b"),
+            new(
+                "craft",
+                "Residual Stock/prepare low floor offering stand",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_hindu_floor_offering_stand"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "10a4605e962e2b4a65826c6d5c3f43227ac66bb089a4c5134dd9560ced6ff870"),
+            new(
+                "craft",
+                "Residual Stock/prepare low lacquered tray",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_tableware_shared_east_asian_low_lacquered_tray"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "6f218fe6e8c22f7b3a89d993211f6d28989fedc9a3d5b23e563d3c8fc9024d70"),
+            new(
+                "craft",
+                "Residual Stock/prepare low pine lamp stand",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_light_east_asian_pine_lamp_stand"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "6a0be6f1f2ec9075aa6e4fef4f76ac2598e4abfc4b0213eeb98ba40a3291f22b"),
+            new(
+                "craft",
+                "Residual Stock/prepare medicine nightstand",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_medicine_nightstand"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "1294f3b8ad735d1f19e7acf63e386dd843570d235b272fdb8a6c98b7ffc91e28"),
+            new(
+                "craft",
+                "Residual Stock/prepare mending satchel",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_mending_satchel"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "33be5c8b61aac2a72b4ffbe7ce8551e3c799a0136e15bbf58e820adf652b4185"),
+            new(
+                "craft",
+                "Residual Stock/prepare miniature sewing box",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_domestic_miniature_sewing_box"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "871e9e29dfb54b84fa57885b731e5915069e69ac99be07cd1d8e0f82e6b9a8bc"),
+            new(
+                "craft",
+                "Residual Stock/prepare monastery honey wafer",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_food_monastery_honey_wafer"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "4fc0ee05a6b412fddee0d5e8028bddc47d7ee51350a1e5f5e5f69ad1c8ab91f0"),
+            new(
+                "craft",
+                "Residual Stock/prepare mosaic tile panel",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_decor_mediterranean_mosaic_tile_panel"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "d33fe925676b5703dfaca1faa041389a4d4d0f77c4208e708e079a931e0cc885"),
+            new(
+                "craft",
+                "Residual Stock/prepare neat $colour shopkeeper's robe",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_song_shopkeeper_robe"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "b8e260cb80ab9147ed62c5374fcbf189ee59e9a38a30b27cdae07b5b5e7c010a"),
+            new(
+                "craft",
+                "Residual Stock/prepare neat $colour wool shop gown",
+                "crafts",
+                ["earlymodern", "medieval", "renaissance"],
+                ["item:medieval_plain_wool_shop_gown"],
+                ItemSeederOwnershipPolicy.Unassigned,
+                "6ce3a186f48e2976e2c235bdfc5b7fb631920b424208dc2d9bf5e81e7ab044f4")
+        ];
+    }
+}

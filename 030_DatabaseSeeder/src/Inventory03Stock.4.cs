@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds one fixed batch of craft recipe entries for seeding the item catalogue. Every entry is a
+/// literal, and nothing here reads input or depends on other state, so the batch is identical on
+/// every run. Each entry follows the same shape. The first field is always "craft" and the third is
+/// always "crafts". The second is a "Category/name" path such as "Bonecarving/make polished packing
+/// bone". Then come the eras, the produced item ids (each prefixed "item:"), the ownership policy,
+/// which is Exclusive throughout this batch, and a 64-character lowercase hex checksum.
+/// </summary>
+public static class Inventory03Stock
+{
+    /// <summary>
+    /// Builds a new array of 40 entries on every call, so no two callers share an instance, and
+    /// calling it repeatedly allocates each time. The entries run in ascending ordinal order of
+    /// their second field, with "heavily" sorting before "heavy" because 'i' precedes 'y'. Nothing
+    /// in this file depends on that order, but inserting new entries in sequence keeps it. Two
+    /// entries, the bronze and wrought iron metal stock preparations, pass an empty array for
+    /// produced items rather than null, so code reading that list can iterate it without a null
+    /// check. Where an entry spans two eras they are listed "earlymodern" then "renaissance", and
+    /// an era word inside an item id is part of the id and is not derived from the era list. For
+    /// example, "item:preindustrial_door_panel_door_29" sits under earlymodern and renaissance. The
+    /// checksums are stored exactly as written, and nothing here computes or compares them, so
+    /// editing an entry's other fields leaves its checksum untouched.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch005() => new[]
+    {
+        new ItemSeederManifestEntry("craft", "Blacksmithing/make bronze spiral bracelet", "crafts", new[] { "antiquity" }, new[] { "item:jewellery_bronze_spiral_bracelet" }, ItemSeederOwnershipPolicy.Exclusive, "9c7e7ed06f1a8e0211cd629b74565caf173af9d68f05c12bc41cb8b366ae7ae5"),
+        new ItemSeederManifestEntry("craft", "Blacksmithing/make long warded gate key", "crafts", new[] { "antiquity" }, new[] { "item:antiquity_long_iron_gate_key" }, ItemSeederOwnershipPolicy.Exclusive, "084be194f9377dddcd211783f18decd58a55e2faeb0cfcd71f71f2b00678e870"),
+        new ItemSeederManifestEntry("craft", "Blacksmithing/prepare bronze jewellery metal stock", "crafts", new[] { "antiquity" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Exclusive, "3d6cbf6998657f3d63d020a105fea72f587e4d7115936c8baf8bdeaf2088038f"),
+        new ItemSeederManifestEntry("craft", "Blacksmithing/prepare wrought iron jewellery metal stock", "crafts", new[] { "antiquity" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Exclusive, "705a59fb922747a1058f33939d45bb95508792c94b9026793ae436d97963a2c4"),
+        new ItemSeederManifestEntry("craft", "Bonecarving/make polished packing bone", "crafts", new[] { "antiquity" }, new[] { "item:antiquity_packing_bone" }, ItemSeederOwnershipPolicy.Exclusive, "368e90a051e1a94ae4712be4b7e9709590e4c71c0e656a0b8985562884fe5b52"),
+        new ItemSeederManifestEntry("craft", "Bonecarving/make smooth papyrus burnishing shell", "crafts", new[] { "antiquity" }, new[] { "item:antiquity_papyrus_burnishing_shell" }, ItemSeederOwnershipPolicy.Exclusive, "c92e04762e69c68dc6e5879ccaa0f6013e7758f662f1b01ba2a962186c347308"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build bird cedar courtyard gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_sahel_courtyard_gate_483" }, ItemSeederOwnershipPolicy.Exclusive, "1d4358b7de6debf9984465d80de238e2dd88fab6e6fca04cd38c440df606e075"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build bird cedar door leaf", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:preindustrial_door_panel_door_29" }, ItemSeederOwnershipPolicy.Exclusive, "a92a34b4e540270e18e46af3d2fc3ed71c2545b24e0dcdbd95f25c654b66b54c"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build bird teak screen door", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_ind_screen_510" }, ItemSeederOwnershipPolicy.Exclusive, "803578b35ff5c5ed9cbf38726c51464579e1581e6f7435bf1ac4f3b98833ecd5"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build bird teak shuttered opening", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_plh_shutter_138" }, ItemSeederOwnershipPolicy.Exclusive, "81f3b42cfa99db4a4effe24a1799f8bf520f72550d477882a7e2910ad3852852"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build braided oak garden gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_ind_garden_gate_514" }, ItemSeederOwnershipPolicy.Exclusive, "4e34f2035bb53e4cdccf999d42e36fb5ee933f9317ad0d723a5ca68d13cdf07f"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build braided oak warehouse gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_sic_warehouse_gate_275" }, ItemSeederOwnershipPolicy.Exclusive, "53939802f21e84b6cdd8850118a9101ca5e3c7aac5861efc8acde489c7f2666b"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build braided pine secure door", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_jpn_secure_door_284" }, ItemSeederOwnershipPolicy.Exclusive, "c7ddadaca053ebcce3c0f5d451c087d7a5ff439f562dc6bc1a8aebfc8ff329f3"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build braided teak wicket gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_mes_wicket_546" }, ItemSeederOwnershipPolicy.Exclusive, "2babe99f74e982724737ac8b437c0b0c6b30e3a876c9258b080b2fb87519eebd"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build checker oak garden gate pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_eal_garden_gate_262" }, ItemSeederOwnershipPolicy.Exclusive, "e901ccb227bbf79dec6175903b182f6ffd52ec7d02286ada09f543d249e412bb"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build checker pine braced door", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_hre_braced_door_78" }, ItemSeederOwnershipPolicy.Exclusive, "3be16aeb9d9d70625a33bc7106ff7a82478e4cc6460802a2036057fb711f458b"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build cloud cedar screen door pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_ias_screen_424" }, ItemSeederOwnershipPolicy.Exclusive, "961e930f73815a33502248889f1ed8ca568a6c2cedfe4e5e009842ae28850b5a"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build cloud teak garden gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_scb_garden_gate_124" }, ItemSeederOwnershipPolicy.Exclusive, "919828fd2c9d6e99bb5a01c9626eb586618e0d0d06bc5c8043a32a8c97f3261f"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build cloud teak warehouse gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_gmt_warehouse_gate_674" }, ItemSeederOwnershipPolicy.Exclusive, "48296a5b655375d44539d79535514dd807901b94c1f20281465a355cd9244a56"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build cloud wrought iron barred barrier", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_common_barrier_68" }, ItemSeederOwnershipPolicy.Exclusive, "486c229dcb4e9f490fa57c3741c265d709cc70eb0a85e283a88a2154f21e868f"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build deep inn service cupboard", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_furniture_tavern_inn_service_cupboard" }, ItemSeederOwnershipPolicy.Exclusive, "8f7f0fe35fb656c20e6ff2c4b76b43cde82cb94c5320d771bf3e3060cd65dea2"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build flower-head bronze garden gate pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_stp_garden_gate_402" }, ItemSeederOwnershipPolicy.Exclusive, "bbd42928df706e9067ad7eaff632cf8cb8069639192c881410b6ef7a2751df33"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build flower-head bronze metal grille", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_cen_grille_67" }, ItemSeederOwnershipPolicy.Exclusive, "dbf330f5642f01d8a2c0d3a7d2d9fddc566db93162f3cf8dad343ead78e91a1b"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build flower-head oak secure door pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_aca_secure_door_424" }, ItemSeederOwnershipPolicy.Exclusive, "8871fe85245c3476994f5b8804d4b69ed3e908bf03b1b830a635f505a8a62b7b"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build flower-head teak braced door pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_nac_braced_door_632" }, ItemSeederOwnershipPolicy.Exclusive, "5d651cafeecd0dceba3c830f611d13d84c6f1217e7f30eb2019527eab11e3c36"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build flower-head wrought iron metal grille", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_and_grille_638" }, ItemSeederOwnershipPolicy.Exclusive, "316fd871bcbe8e6b065e6356dfad042307193152e5c9fcdaa2c93329850e7b4f"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build folding painter's easel", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_art_painter_easel" }, ItemSeederOwnershipPolicy.Exclusive, "e7ee69b0a2cbfa20457ef0c1d461d8239b9dc2b08cf8dc291928d96d75e157cf"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build geometric bronze barred barrier pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_stp_barrier_404" }, ItemSeederOwnershipPolicy.Exclusive, "847c6dab32ca320ac4aca93256ee21580e86a5c6e7bf7d1ef5e5d5291b3c1b28"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build geometric teak garden gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_nac_garden_gate_626" }, ItemSeederOwnershipPolicy.Exclusive, "d8556a0f95c28db665ba5a92eca5d7241fa590d3ce748205d4d3904bb70bfdf6"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build geometric teak warehouse gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_sahel_warehouse_gate_484" }, ItemSeederOwnershipPolicy.Exclusive, "58629690e16dad37707493c8e5e30ba0000f9edf80904dd2d7f6d82a430791de"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build heavily secured bonded cargo coffer", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_trade_warehouse_dock_bonded_cargo_coffer" }, ItemSeederOwnershipPolicy.Exclusive, "cc3aa0959e2f131b67b6c2a240d8a4136e5b7b42daeda801a67c62dfdef1e419"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build heavy cask-cradle rack", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_furniture_warehouse_dock_cask_cradle_rack" }, ItemSeederOwnershipPolicy.Exclusive, "439d6d7ac7196b88e9f6a7507e97887bc48557795da0677a855f8a9c0a1cf6ec"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build high openwork wood chest of drawers", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_furniture_sai_chest_of_drawers_01" }, ItemSeederOwnershipPolicy.Exclusive, "b58d67682ebd4bace0dfda473b91ad3e1cd6f209c3862ad788522242eda8a57a"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build knotted bronze lattice gate", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_scb_lattice_gate_121" }, ItemSeederOwnershipPolicy.Exclusive, "310ccc9f3e0368e35903e541a5d7f91cdc0d09eb0565d21523a67a49460c78fe"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build knotted bronze metal grille pattern 3", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_rse_grille_487" }, ItemSeederOwnershipPolicy.Exclusive, "c1fb4bce4633f92780422965daa7b0a9919881dad473eda0ec2653768e3c943c"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build knotted pine braced door", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:earlymodern_door_saf_braced_door_211" }, ItemSeederOwnershipPolicy.Exclusive, "e0bccb93cbb018b91eddbe044abe4c85ba8c8e07bda13ab2e00c7545b9ab955f"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build knotted pine door leaf pattern 3", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_common_panel_door_57" }, ItemSeederOwnershipPolicy.Exclusive, "78cb765a6a1c715febf74760ee89c9f8c5790804b4b9723218187dc46f6e1620"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build leaf-scroll oak lattice gate pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_mes_lattice_gate_539" }, ItemSeederOwnershipPolicy.Exclusive, "44eb880154e78b3a35b36f594cab28aeb937628f98514c540337ccb6cfb1813e"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build leaf-scroll oak lockable door", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_sai_lockable_door_465" }, ItemSeederOwnershipPolicy.Exclusive, "6241fa02f02cca9ea6602f713fd1bfe61b3f90b0c7d9523b7f0c674a483cada3"),
+        new ItemSeederManifestEntry("craft", "Carpentry and joinery/build leaf-scroll oak service hatch", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_jpn_hatch_293" }, ItemSeederOwnershipPolicy.Exclusive, "205ca4ce8e7609f1ae1217d88913b053b367241b6571c3709d3a5dfd04d68be1")
+    };
+}

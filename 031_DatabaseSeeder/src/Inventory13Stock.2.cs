@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds one fixed batch of 40 prepared-food catalogue entries for seeding. Every entry shares the
+/// same kind "component", the group "shared-preindustrial", the era list ["earlymodern",
+/// "medieval", "renaissance"], an empty extra list and
+/// ItemSeederOwnershipPolicy.ReplaceExactOwnedFields. Only the identifier and the content hash
+/// differ from entry to entry.
+/// </summary>
+public static class Inventory13Stock
+{
+    /// <summary>
+    /// Because the body is an expression, every call builds a new list and new entries, so changes
+    /// made by one caller never reach another. The IReadOnlyList return type gives callers no way
+    /// to add or remove entries through it. Entries are in alphabetical order of the part of the
+    /// identifier after "PreparedFood_Catalogue_preindustrial_food_", running from
+    /// honey_smoked_fish_slice to savoury_mushroom_grain_cake. A new entry should go in that order
+    /// so the list stays easy to scan. Each identifier appears only once in this batch, and a
+    /// duplicate should not be added. The era names inside each entry are also in alphabetical
+    /// order and are spelled in lowercase with no separators, so a new entry should match that
+    /// spelling exactly. Every content hash is 64 lowercase hexadecimal characters and is kept
+    /// exactly as given. The extra list is the empty collection expression [], not null.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch003() =>
+    [
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_honey_smoked_fish_slice", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "ef9d8b625d71795497d785770105ea2c06bad1a74de1dfeba654c06d33b773e7"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_knotted_feast_roll", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "2d107a348b13f28dce56e58b181d21d31910c96b83af96f32da89065b3c04554"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_layered_steamed_bread", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "6e0053896678742da4cbd8006acd634442de7ef115208c1eb7c022f6ee593c37"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_leaf_wrapped_rice_bread", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "3ad69e8571e6cf896f51d4f86b2d3a233329937adb0dfdbca735a1e16d8ceab8"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_leek_and_cabbage_mash", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "58fc5e75b65f3ece98581b4f784367de080b215d92b74ce74d543bf5b71b27b7"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_lentils_with_wilted_greens", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "668895ffe65e0ef468387ac6de70685e98caada2e64ce896c4f210c1ad08b897"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_lidded_bread", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "30255656986be90f7f41f9e74c1b66faa33a9fbcd89149469052917bcfe30f1a"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mallow_greens_broth", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "1860c1aa6429fa9e363ed3fc776d5f7a824b4cf19b6d6077ce0f708862fb75b6"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_meat_conserve", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "2e95ad3c4f4f9ba37730e8a4ab83737fd1b0d835ca84fb19e7ac038491e779a8"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_meat_herb_spread", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "a5d4435dac2346f3d674586b9cf6d98ccf83f13a01d32efe90eb0fd23aea2f21"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_meat_omelette", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "81e9622cbd284b6202aaecf3088605dcc611a30449b3ab6142a3e92bec5a7199"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_meat_scrap_gruel", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "185c8d5d5e101d9e95900a56f8921465b84c24a1296e3f397a5c05e2b464b6cc"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mixed_grain_pancake", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "ab6f393a64c1ab77a3cfb0891b605e87d50953f53a641ae96519ac1181d32ed7"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mixed_meal_flatbread", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "9fe096eb0ca40b856e553a778cb1e096186556d0e23ac5d960ac00cca24d0188"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mushroom_filled_crepe", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "7b79c27a8fa2301c3ff1d2db020e34ee223a703eaa80923a4984f4ad966adc94"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mussel_broth", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "f07fcec805f77024fe4c2776e0b8b1d8805fb4f3b292da3b3c2bbcf5b9273160"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_mustard_greens_pot", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "edd6727943ed3c8c7ee7e2c8849ddf04a0b60c4bc550535fea4c1ac3ce49e9f4"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_nut_meat_paste", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "9b0c559df3c50bda61af82ca89564d386f9ef6944f98a015b356ed3aefdb8099"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_offal_feast_platter", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "41e98b0678d06104fed4d189024b6fe3efecab95ee1f605f968879bd4af7de6c"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_parched_barley_ration", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "599566a6dd9be172c17e3cae5f0fabc58d86b67d36f1ae19e6dcca40a68f4030"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_parched_oat_groats", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "0e34526c125294b7fd4df0ea9bac48574dc9938d2c6aca85bccbc866c0800428"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_parsnip_and_onion_stew", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "23eb6552722039daf9ebdd23764056ca71d78c347accda20961c7ae3925d6c7d"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_pastoral_dairy_platter", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "37e6f7f018da0e3a25ea647eb7f2d2b83e96726051062bcfb5aa54c5ec412b26"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_peppered_beetroot_hash", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "1be8d614cdc05643595d690060b8f067785de29ab1b7ef08b070d78a2e3cb648"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_peppered_gruel", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "067a5ea55562ab068d2372fa03f7029502e767daacf9ecf43ea10a7bcdf21ea2"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_plain_bean_soup", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "18bcc1851e76f91df8fef99a96b062abad16a45604bc7af62dca44a74ee35a55"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_plain_clotted_cream", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "dab68adb938ef09c281c3acd84655a07a860d1e90ea3760a6d9188e0d141e8dd"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_plain_salted_pork", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "0118efb978276175e9234fcfac45f0106e748fba4651b4d5430c11ba282cf109"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_plain_sugar_candy", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "a7b2c80f8cb44b41a91aabc35f0e9b10f4a054655e0737206f90a22c00484471"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_pork_and_turnip_pot", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "e578f84311b9faf8e02cda6d143326c6e25d86b108a828aa67685f118eff2fd8"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_potted_beef", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "9eaee6d9cd659d994c023fce8a83d4deb0e115f915e0de3866e8e1446d2cbafa"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_rice_garden_stew", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "92665eeec0ac763521a1f93d02238632becd3b7bc2a90e94e4334850aaa02ff9"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_roasted_carrots_with_herbs", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "74ae780ed7a3e9a56d913ec3902c4f8790ed2d929540536612995ab1f1a57bad"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_roasted_field_mushrooms", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "aefa1ebdbab86a6ad4f53d21dde4e9b999b88087868463d0ec5839977c13c390"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_roasted_fish_soup", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "b7794b5ab501b8719ca7d5219d7c3f3440d894bddab1821e56168f2864d3c8de"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_rose_nut_dumplings", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "ba44fc5a0ce4d869efa12a70198ab76cf3d0e859b85aa6804e62d8b8d099668e"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_rye_greens_broth", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "4c8ab5038fdb36d53190d7a6fc44bebb722113a8f796ee6f546d4b936e3aaebf"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_saffron_chicken", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "04b2c14c3648e1f327dbba06163a8e7be395bf4f3a3f7e302f7889fd7f6893c8"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_salted_broad_bean_mash", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "f6ada557b0861b1f1f32ea7a3843d21151cca99d2a397dda988a25ae060eaa6a"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_savoury_mushroom_grain_cake", "shared-preindustrial", ["earlymodern", "medieval", "renaissance"], [], ItemSeederOwnershipPolicy.ReplaceExactOwnedFields, "cb483b6f5fd31a5e29acfa5db10e6d96f6bc9bdb89d4aefa9a5e49b694157403")
+    ];
+}

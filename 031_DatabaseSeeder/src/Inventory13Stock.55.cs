@@ -1,0 +1,351 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Inventory 13 seeder stock (manifest entries).
+/// </summary>
+public static class Inventory13Stock
+{
+    /// <summary>
+    /// Returns the forty outfit entries of batch 065. Every entry passes its seven constructor
+    /// arguments in the same positional order: kind, identifier, group, eras, item references,
+    /// ownership policy and content hash. No argument is named, so a value in the wrong slot still
+    /// compiles whenever the types line up. The kind, identifier, group and hash are all strings,
+    /// and the eras and item references are both string arrays, so swapping two of these produces
+    /// no error. Across the batch the kind is always "outfit", the group is always "outfits" and
+    /// the policy is always AuthorSelection. Only the identifier, the item list and the hash differ
+    /// from one entry to the next.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch065()
+    {
+        // The collection expression is target-typed to IReadOnlyList<ItemSeederManifestEntry>, so
+        // each entry's `new(...)` resolves to that type. Every call builds a fresh list and fresh
+        // inner arrays, and nothing is cached between calls. Callers get the list only through the
+        // read-only interface. The rules below hold for every shown entry, and a new or edited
+        // entry should keep them so the batch stays uniform.
+        return
+        [
+            new(
+                "outfit",
+                "earlymodern_outfit_0235",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:earlymodern_westcentralafrica_clothing_short_tradecloth_coat", "item:renaissance_africancourt_longsleeve_sideslit_tunic", "item:renaissance_africancourt_soft_embroideredcap", "item:renaissance_shared_clothing_full_trousers", "item:renaissance_shared_clothing_shoulder_shawl", "item:renaissance_shared_clothing_soft_slippers", "item:renaissance_shared_clothing_wrapped_loincloth" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "1d1c80b142a045b5b1bc518aaeccd93cc7cfd57f3d7b48ac161b8f967d5ed5b1"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0244",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_westcentralafrica_clothing_short_tradecloth_coat", "item:earlymodern_westcentralafrica_clothing_tradecloth_shirt", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_felt_brimmed_hat", "item:renaissance_shared_clothing_low_leather_shoes" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "8a295708585541633cb6fb177d7279008cba8d18a94bb683118077fc4aa50580"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0257",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_africancourt_broad_waistwrapper", "item:renaissance_sahel_narrow_longtunic", "item:renaissance_shared_clothing_breast_wrap", "item:renaissance_shared_clothing_cloth_headwrap", "item:renaissance_shared_clothing_leather_sandals", "item:renaissance_shared_clothing_rectangular_mantle" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "5bd36348c92cb0ae3f7ad609ffbc8a931583946c307d0b013532964c94d7f537"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0271",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_indianocean_embroidered_roundcap", "item:renaissance_indianocean_short_coastaltunic", "item:renaissance_shared_clothing_leather_sandals", "item:renaissance_shared_clothing_rectangular_mantle", "item:renaissance_shared_clothing_wrapped_loincloth" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "7668640172323703f9f9fa7a45b30046eb95911b2eb9fa6aa701907273986992"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0280",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_indianocean_clothing_light_cotton_head_veil", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_indianocean_long_coastalrobe", "item:renaissance_indianocean_open_merchantcoat", "item:renaissance_indianocean_sewn_wrapskirt", "item:renaissance_shared_clothing_breast_wrap", "item:renaissance_shared_clothing_shoulder_shawl", "item:renaissance_shared_clothing_soft_slippers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "513a624af2ce19015888cc4eca39d98d455207b6e00f0907d4e9fd3280e57240"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0293",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_colonial_clothing_short_wool_jacket", "item:earlymodern_iberian_clothing_broad_crowned_felt_hat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_footed_stockings", "item:renaissance_shared_clothing_low_leather_shoes" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "57d5efc7343324f81c9b4f8b2803bdaf48b21ad0b969f79c9ab25179b359e54b"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0301",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_colonial_clothing_short_wool_jacket", "item:preindustrial_clothing_plain_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_footed_stockings", "item:renaissance_shared_clothing_low_leather_shoes" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "b539f8d1c942ef5f94891ceed132a4836fdc4b3dd3071c044582b2e10874fb85"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0327",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_cotton_headwrap", "item:renaissance_mesoamerican_long_wrapskirt", "item:renaissance_mesoamerican_rectangular_blouse", "item:renaissance_mesoamerican_triangle_shouldergarment", "item:renaissance_mesoamerican_woven_fibresandals", "item:renaissance_shared_clothing_breast_wrap" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "5b82435c69c1efc5a9e5a560c870cfc1f525cea290711d7834f0ad1251a31161"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0334",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_andeancolonial_clothing_shaped_wool_hat", "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:preindustrial_clothing_plain_leather_belt", "item:renaissance_andean_braided_fibresandals", "item:renaissance_andean_paired_shouldermantle", "item:renaissance_andean_straight_sleevelesstunic", "item:renaissance_shared_clothing_footwraps" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "028036cd256c29000fbb0f17994fb9657a599597d509b648f8d79d256ed21233"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0345",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_italian_clothing_light_short_coat", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_plain_wool_waistcoat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_felt_brimmed_hat", "item:renaissance_shared_clothing_footed_stockings" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "806bb27e95590f5a028bb9f84491586c9a21874d8541d5173aa93c9bfe49b303"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0352",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_wool_service_sash", "item:earlymodern_military_uniform_white_leather_crossbelt", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_military_canvas_gaiters", "item:earlymodern_western_military_fitted_waistcoat", "item:earlymodern_western_military_leather_neck_stock", "item:earlymodern_western_military_long_uniform_coat", "item:earlymodern_western_military_mitre_grenadier_cap", "item:renaissance_shared_clothing_drawstring_drawers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "609c830a8583ff7e2e8d366676d98c2d4657b68cc8270514e9a69f648412fc96"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0378",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_military_buff_leather_coat", "item:earlymodern_western_military_cocked_uniform_hat", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_high_riding_boots" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "1a64153a8517bd18aebd1841e39e31824c52531c63cd9f65abb6a195b6a37c3a"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0389",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_northern_clothing_fur_lined_wool_coat", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_military_cocked_uniform_hat", "item:earlymodern_western_military_fitted_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_high_riding_boots" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "b5dcd7089db82b64a1c41818c9395c2aaf5773a6ffc816f8f3ebbc4ffb34ec75"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0396",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_frontier_military_braided_dolman", "item:earlymodern_frontier_military_folded_felt_cap", "item:earlymodern_military_rank_wool_service_sash", "item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_western_clothing_plain_linen_shirt", "item:renaissance_frontier_split_skirt_riding_boots", "item:renaissance_frontier_wide_hungarian_trousers", "item:renaissance_shared_clothing_drawstring_drawers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "ebe5c74e99fba930111478c1982d42462a3ee2d5174e20f5ee60c1a611f2f236"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0411",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_maghrebi_clothing_full_cotton_trousers", "item:earlymodern_maghrebi_clothing_pointed_leather_slippers", "item:earlymodern_maghrebi_clothing_round_felt_cap", "item:earlymodern_maghrebi_clothing_short_fitted_caftan", "item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ottoman_collarless_inner_shirt" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "4c55f5f47f07af1693484ea825466dee9bf4739435ebb76feb5aed61741f9aa6"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0424",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_mughal_military_fan_crested_turban", "item:earlymodern_mughal_military_flared_jama", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_southasian_bunched_ankletrousers", "item:renaissance_southasian_curvedtoe_shoes", "item:renaissance_southasian_short_sideslit_tunic" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "8e78075ea68a3a7856a0b0bc781fb031d8b8af1eeaae45f73c740f7e33d01b99"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0437",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_southasian_clothing_chintz_merchant_jacket", "item:earlymodern_southindian_military_folded_command_turban", "item:renaissance_southasian_long_sideslit_tunic", "item:renaissance_southasian_pleated_waistcloth", "item:renaissance_southasian_toepost_woodensandals" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "ecaaefb2fecdea3e61d6bcaed0a7ddc2a07dfe8124fc708affef96c389d153cb"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0442",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_short_riding_jacket", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_banner_coat", "item:earlymodern_qing_military_conical_felt_hat", "item:preindustrial_military_support_simple_sword_belt" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "be1c9277957c1b45b11854da9b5093effa045762b30c0a33c54f3b21537d02a2"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0455",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:earlymodern_joseon_military_brimmed_felt_hat", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_joseon_long_crossfront_jacket", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_white_clothshoes" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "21ce371c41a70662a263d66eebc279a60dd17594cb6e61cb83e3b9317cc03f10"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0468",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_ryukyu_clothing_broad_woven_sash", "item:earlymodern_ryukyu_clothing_tied_headcloth", "item:earlymodern_ryukyu_clothing_woven_fibre_sandals", "item:earlymodern_seasia_clothing_light_shoulder_cloth", "item:renaissance_ryukyu_short_wrapjacket", "item:renaissance_seasia_short_maritime_trousers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "40fcc73af84152526e5858523c1c837fde52cc47f13b4c76ea2931b247c2b5eb"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0486",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_silk_command_scarf", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_persianate_long_inner_shirt", "item:renaissance_steppe_fur_earflaphat", "item:renaissance_steppe_sidefastened_furcoat", "item:renaissance_steppe_soft_highboots", "item:renaissance_steppe_wide_ridingtrousers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "44f62a8445c5cd18c0a2e9dcc8f2fa38a94349db29a9ab231604cc113155e01a"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0499",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_military_rank_silk_command_scarf", "item:earlymodern_westcentralafrica_clothing_tradecloth_shirt", "item:earlymodern_westcentralafrica_military_long_tradecloth_coat", "item:earlymodern_westcentralafrica_military_service_cap", "item:renaissance_africancourt_broad_waistwrapper", "item:renaissance_shared_clothing_low_leather_shoes" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "c49052bf421acf0215069835429b3b5a6d89a4b347649a7f3bbd80e652b0183f"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0507",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_ethiopian_military_highland_war_cloak", "item:earlymodern_ethiopian_military_service_headcloth", "item:earlymodern_redsea_clothing_narrow_cotton_trousers", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_redsea_narrow_cotton_tunic", "item:renaissance_shared_clothing_leather_sandals" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "06c11d15858bdd798214b1be64f74607f62177c341a5647ac3e3547485a6a3a3"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0514",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_swahili_military_coastal_guard_coat", "item:earlymodern_swahili_military_service_turban", "item:renaissance_indianocean_long_coastalrobe", "item:renaissance_indianocean_toeloop_sandals", "item:renaissance_seasia_short_maritime_trousers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "c75b568776075d8e6f0f2cd70e2b6aaa3a5a44e3a49a805b07593649c478632b"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0521",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_colonial_clothing_short_wool_jacket", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_wool_service_sash", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_high_riding_boots" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "a5b1f94e4c22f2d84cbfa2fbb47bbc7bbe116c3f68a895a18d8746bd19ddd157"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0558",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_caribbean_military_light_militia_coat", "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_military_rank_braided_shoulder_knots", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_brass_officer_gorget", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:renaissance_shared_clothing_drawstring_drawers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "07070666d4f52c52f40117d09e4010b00e388b1433fba1f3c01b2fac258eb4c5"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0565",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_globalmaritime_officer_tropical_company_coat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_plain_linen_shirt", "item:renaissance_shared_clothing_drawstring_drawers" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "521ca7d082c0a8f6fdea52f33f88d2b2053d05aa9267c17a6f87087de2e6b41a"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0572",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_french_noble_court_headwear", "item:earlymodern_french_noble_jewellery", "item:earlymodern_french_noble_male_court_garment", "item:earlymodern_french_noble_male_travel_outerwear", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_linen_drawers", "item:earlymodern_noble_shared_fine_linen_shirt", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_knee_breeches", "item:earlymodern_noble_shared_silk_stockings" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "1c365618ef5847cdf4c2121a448a505e9995ead1f2319f2cc0510956dd16b741"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0626",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_ottoman_noble_court_headwear", "item:earlymodern_ottoman_noble_jewellery", "item:earlymodern_ottoman_noble_male_court_garment", "item:earlymodern_ottoman_noble_male_travel_outerwear" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "ccb3cc01a244bab859f456ba6ad8035b770a9acdc970ad6bc7044b4f1aaccba9"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0639",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment", "item:earlymodern_persianate_noble_male_formal_mantle", "item:earlymodern_persianate_noble_regalia" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "5f4d707eabd7b11191de1a70a71dab99d2127375962b5d01905645f7a66ae791"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0640",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_lace_head_veil", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_female_court_gown", "item:earlymodern_persianate_noble_jewellery" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "712ccfb6e690ad2be71eaaeedb7605fd51e2413092e3d53d5b90aac11050479d"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0653",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_deccan_noble_female_court_gown", "item:earlymodern_deccan_noble_female_travel_outerwear", "item:earlymodern_deccan_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_jewellery_hair_ornament", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_petticoat" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "136214ba20436a4dcc49beea712b2fadb3845c5b8fc60b6bed781e5a852915e4"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0684",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_edo_noble_female_formal_gown", "item:earlymodern_edo_noble_jewellery", "item:earlymodern_edo_noble_regalia", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_jewellery_hair_ornament", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_petticoat" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "36fc6c243469a90796efa009f26c8571ace923ec51a80da67cce52f588d81fff"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0697",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_maritimeseasia_noble_court_headwear", "item:earlymodern_maritimeseasia_noble_jewellery", "item:earlymodern_maritimeseasia_noble_male_court_garment", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_waistcloth" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "998ca71dabab6eb0fa2cca7fa1f3a6f12d8776bcb3be9f6a7b1146f5922d77d4"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0705",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_steppe_noble_court_headwear", "item:earlymodern_steppe_noble_jewellery", "item:earlymodern_steppe_noble_male_court_garment", "item:earlymodern_steppe_noble_male_formal_mantle", "item:earlymodern_steppe_noble_regalia" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "1a4d0ceab61f01ed9e8bed68dbb8392d1a99ec510ad80412315505aee3cea269"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0712",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_jewellery_hair_ornament", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_waistcloth", "item:earlymodern_westafrican_noble_female_court_gown", "item:earlymodern_westafrican_noble_jewellery" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "97b4e21b4f9612e605fd5bb3c805267ac0ce257f976fb6be5f9f382cb9060815"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0738",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_jewellery_hair_ornament", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_waistcloth", "item:earlymodern_swahili_noble_female_formal_gown", "item:earlymodern_swahili_noble_jewellery", "item:earlymodern_swahili_noble_regalia" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "69e78b30c433172ae8a031f60a76341771152989e98f4b47a417f6b5979d4b11"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0741",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_buckled_court_shoes", "item:earlymodern_noble_shared_fine_linen_drawers", "item:earlymodern_noble_shared_fine_linen_shirt", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_knee_breeches", "item:earlymodern_noble_shared_silk_stockings", "item:earlymodern_spanishcolonial_noble_jewellery", "item:earlymodern_spanishcolonial_noble_male_court_garment", "item:earlymodern_spanishcolonial_noble_male_formal_mantle", "item:earlymodern_spanishcolonial_noble_regalia" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "3c0379d143e27856b461baee4c3db0751c6de36d1418cf318589b42c56293ea6"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0767",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_mesoamerican_noble_female_court_gown", "item:earlymodern_mesoamerican_noble_female_travel_outerwear", "item:earlymodern_mesoamerican_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_jewellery_hair_ornament", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_waistcloth" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "13ab93123fc3ae5742ce0faf233875eb2a5eecd401acde6243e1c83b67e9b6da"),
+            new(
+                "outfit",
+                "earlymodern_outfit_0774",
+                "outfits",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                new[] { "item:earlymodern_andean_noble_female_formal_gown", "item:earlymodern_andean_noble_jewellery", "item:earlymodern_andean_noble_regalia", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_fine_leather_sandals", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_fine_wool_wrap_lower" },
+                ItemSeederOwnershipPolicy.AuthorSelection,
+                "8fb0601193cb02919c55db843bc7b2541fb99f3c1d5bc1a52ea58609bdcc2ed1"),
+        ];
+    }
+}

@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+public static partial class Inventory13Stock
+{
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch040()
+    {
+        // Every entry with a prerequisite uses CreateIfMissingDoNotTakeOwnershipIfPresent, and
+        // every entry without one uses ManageIfPresentInManifest. Four entries follow the first
+        // rule: 0205_plain_valve, 0155_field_fuse, 0170_countertop_transformer and
+        // 0110_precision_sign. Keep that pairing in mind when adding or removing a prerequisite,
+        // because the ownership policy changes with it throughout this batch. Prerequisites are
+        // written as "kind:key", for example
+        // "item:industrialised_electrical_power_lighting_0001_plain_scrap". None of them names a
+        // key seeded in this list: they point to the 0001 entries of their own category, and no
+        // 0001 entry is seeded here. Two entries share the scrap prerequisite for the electrical
+        // category. An empty [] means no prerequisites; it is not null. The hash is always 64
+        // lowercase hex characters. Because it is used for change detection, any edit to a
+        // record's kind, key, group, tags, prerequisites or policy should come with a new hash.
+        // Otherwise the edit may go undetected.
+        return
+        [
+            new("item", "industrialised_construction_utilities_0116_economy_fitting", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "db677f0dd1f56579977388506507a02f460db197bd7d8f84a3ede6472fc5b4d0"),
+            new("item", "industrialised_construction_utilities_0129_lined_grate", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "08d4695bab5533d985f71506b81eb52f96db2a65315ed11b69c9c6a600ae83d6"),
+            new("item", "industrialised_construction_utilities_0156_field_fitting", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "3b2cd2ad503bcc847792505d5d853520c378f7293cb1f6f1d26c0024eb60f237"),
+            new("item", "industrialised_construction_utilities_0179_wall_mounted_grate", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "1ff16e3baa920d8b9511b418ca860a4936780083b5388a7deb59730680d2883e"),
+            new("item", "industrialised_construction_utilities_0196_utility_fitting", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "240e4f3a7be68475467fde25133cd7d46eea84204789906d0eec7f1ad9cb90ad"),
+            new("item", "industrialised_construction_utilities_0205_plain_valve", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_construction_utilities_0001_plain_rubble"], ItemSeederOwnershipPolicy.CreateIfMissingDoNotTakeOwnershipIfPresent, "61864b625810320a448cec588f63e65474aadd9cec520bcc8ae3dc286a83ba3c"),
+            new("item", "industrialised_electrical_power_lighting_0011_reinforced_scrap", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "367bbdf89c533819730494ecce568e7689af98641a748da3e2fceebbb678348f"),
+            new("item", "industrialised_electrical_power_lighting_0067_workshop_lead", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "ef1dd5870975aba89be6f910214ad7e553fd446adbf386f1c91690d32917bbf4"),
+            new("item", "industrialised_electrical_power_lighting_0084_weatherproof_switch", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "4dc73fea9aeb4ac71da9a6dbcf9e4eb8144851c6ff6b926f56af837632b31309"),
+            new("item", "industrialised_electrical_power_lighting_0094_service_switch", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "b0f11d802701c9ddf678a9029c44dcde3e7c48089da502f905e7a6a9c96b5738"),
+            new("item", "industrialised_electrical_power_lighting_0096_service_lantern", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "647570d297a46cb7589d4479b7006be0f61e42bc800ec0abddbb7242ddae0839"),
+            new("item", "industrialised_electrical_power_lighting_0098_service_junction", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "276790e019c9c4d681666e72e1ed1729082aafc1a2cfe71d6ca5b10698373e64"),
+            new("item", "industrialised_electrical_power_lighting_0099_service_meter", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "2882d3a3d17cf7722d345197d82c9b7f2742e2835d6aa54abfcd1df77c24af3d"),
+            new("item", "industrialised_electrical_power_lighting_0111_economy_scrap", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "a6b32d435aa245eb8a809c21d2052f55457c530dcb0bb055c16f057fcce126d0"),
+            new("item", "industrialised_electrical_power_lighting_0132_ventilated_lamp", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "925a98f4ab61d0aa9c1efe73f78071b735ba7315fd7296cead1e647891e0694f"),
+            new("item", "industrialised_electrical_power_lighting_0134_ventilated_switch", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "6a2ff30cb19ccdfec52c80f9791e8eba72d8c8343b4b16690672477492538c81"),
+            new("item", "industrialised_electrical_power_lighting_0136_ventilated_lantern", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "23bbb96ff83bce68a12769cda5f4ead24aea33e2e0cab88b671c9e40e4cc0091"),
+            new("item", "industrialised_electrical_power_lighting_0155_field_fuse", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_electrical_power_lighting_0001_plain_scrap"], ItemSeederOwnershipPolicy.CreateIfMissingDoNotTakeOwnershipIfPresent, "609cd07603a133ca3747da2745f7c640eb3b3c9a8a8e6c21a213e8f5b8469388"),
+            new("item", "industrialised_electrical_power_lighting_0159_field_meter", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "ec21ba517fe9dd96f40614dc1f646688708efd79827ef9b0f0f2b1caee97ea7c"),
+            new("item", "industrialised_electrical_power_lighting_0170_countertop_transformer", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_electrical_power_lighting_0001_plain_scrap"], ItemSeederOwnershipPolicy.CreateIfMissingDoNotTakeOwnershipIfPresent, "c29d5621541145899f4aea492abbb8759d4f3d451c866b431672a0846428b692"),
+            new("item", "industrialised_electrical_power_lighting_0191_utility_scrap", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "ba56e03522556308794d8e81f4b8dfb21430eba8489c49754cb2747cb55caa1a"),
+            new("item", "industrialised_electrical_power_lighting_0202_plain_lamp", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "093fb696da0886c839133df9277af68ab83a62ef3dfcc6356010c8e858adb464"),
+            new("item", "industrialised_electrical_power_lighting_0206_plain_lantern", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "6d7ef579a93baa16236d795968062c3eff19d7c7153faebcea4be4a96867834b"),
+            new("item", "industrialised_electrical_power_lighting_0218_reinforced_junction", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "d3c9d114951d491b594d0247403e74297b2621c9291fe9ee7b34437c63510a1a"),
+            new("item", "industrialised_emergency_rescue_civic_0003_plain_ladder", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "94061a2a619e4df1fea2f4a52ac097d106b72a745b74bc8d4cb3bbaa493d1c0e"),
+            new("item", "industrialised_emergency_rescue_civic_0006_plain_helmet", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "f058678575ceb2fc70050b0261a385e9e1a3f7db643d486d2603d2c23bda3189"),
+            new("item", "industrialised_emergency_rescue_civic_0031_heavy_duty_scrap", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "7e841f11103274fea993adf4d6f28d0ca6188ab2ac737a706ca766f29437551f"),
+            new("item", "industrialised_emergency_rescue_civic_0073_institutional_ladder", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "20ab8e03f2ec3831eaccb5dd0392f92103bb1b9d95f8fabf3d0b0545eb933dca"),
+            new("item", "industrialised_emergency_rescue_civic_0094_service_bell", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "be8f80bce3a598d8a8c6004849979a0d4585f4feaf25455b79a5b383eb58252a"),
+            new("item", "industrialised_emergency_rescue_civic_0108_precision_lamp", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "530343e50e17d51cb93463ea55cd80c59041241bcf98288ae27f38b0d43f5717"),
+            new("item", "industrialised_emergency_rescue_civic_0110_precision_sign", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_emergency_rescue_civic_0001_plain_scrap"], ItemSeederOwnershipPolicy.CreateIfMissingDoNotTakeOwnershipIfPresent, "c300c49522752cce09c8f9842d21b8043520499061d12607a0575d2123ab0d8a"),
+            new("item", "industrialised_food_drink_packaged_0012_plain_packet", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "0bf7c454fcf568ff5a9d6b666380af02f7784f427ec89d9d6f17c617cd1894e4"),
+            new("item", "industrialised_food_drink_packaged_0023_reinforced_cracker", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "31f360de1e62df98e7f9c5dc6a78e2ed409f5fae81f8e3dadb6e71471f757e58"),
+            new("item", "industrialised_food_drink_packaged_0024_reinforced_packet", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "47658a2a2c28ff9cf79b949bafbc805d796fbb938ccce35c347d80bb6ba83f60"),
+            new("item", "industrialised_food_drink_packaged_0044_heavy_duty_sausage", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "476dd3b1363fe1936c4c8c42fe64a7c097b9a3f9ecd80823002d0da1950cf6a8"),
+            new("item", "industrialised_food_drink_packaged_0057_folding_pickle", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "7fb56a450e295ce3d29d3d320e216c1b479d8bf976b72b3f4769fda2c19b4981"),
+            new("item", "industrialised_food_drink_packaged_0067_portable_pudding", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "cf97042a9b3e9134f8c95ee619b7273a7e05606e8c17b6491c2209d460f5e287"),
+            new("item", "industrialised_food_drink_packaged_0088_institutional_preserve", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "0814834767cef796ce158c937ca88e069e9a0bfb21e6f4d06e4882b42bd81a2e"),
+            new("item", "industrialised_food_drink_packaged_0109_service_crumbs", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "cdde8df14fda85641bb692d4c91d068b23363a606341941ee8126ffd53367303"),
+            new("item", "industrialised_food_drink_packaged_0167_ventilated_cracker", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ManageIfPresentInManifest, "b3493c2cb58ca0abaa301bdae7b6b46df2f502e9f701da78d5c4b09bb26ba4f9"),
+        ];
+    }
+}

@@ -1,0 +1,14 @@
+using DatabaseSeeder.Catalogue.Contracts;
+
+namespace DatabaseSeeder.Seeders;
+
+public static class Authored02Stock
+{
+    /// <summary>
+    /// Returns null for every key, null or empty included; callers must check.
+    /// </summary>
+    public static CatalogueItemDefinition Find(string key)
+    {
+        return null!;
+    }
+}

@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Static holder for one batch of seed manifest entries. It keeps no fields or state, so calling
+/// Batch019 any number of times or from several threads yields equal content.
+/// </summary>
+public static class Inventory15Stock
+{
+    /// <summary>
+    /// Builds a new array on every call, so each caller gets its own 40 entries, and nothing is
+    /// cached between calls. The returned list is typed read-only, but its backing store is that
+    /// fresh array. Every entry uses kind "craft", category "crafts" and
+    /// ItemSeederOwnershipPolicy.AnyTrackedOwner. Only the name, eras, produced items and
+    /// fingerprint vary. All food entries share the same three eras and exclude "antiquity". All
+    /// pottery entries use "antiquity" alone. The primary-production steps span all four
+    /// pre-industrial eras. The printed-signage entries use "industrial", "information", "modern"
+    /// and "nuclear" instead.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch019()
+    {
+        return new[]
+        {
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pottery/make plain earthenware plate",
+                "crafts",
+                new[] { "antiquity" },
+                new[] { "item:antiquity_tableware_italic_plain_earthenware_plate" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "f34d81597e3832ab92873439612c88849dcaf6b3c08d351a453f5d663073e7e0"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pottery/make sealable grain amphora",
+                "crafts",
+                new[] { "antiquity" },
+                new[] { "item:antiquity_grain_amphora_seal" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "38ecf2564009b322d96c656fb7c85f02765505b55afcd99f2d0b216ac19baa67"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pottery/make unlit clay smelting furnace",
+                "crafts",
+                new[] { "antiquity" },
+                new[] { "item:antiquity_clay_smelting_furnace" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "37c7bf23330562c339706c8ef9c023d650a63b60948e2b29d35b5e14cfee14b2"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pottery/throw ceramic wet vessel blank",
+                "crafts",
+                new[] { "antiquity" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "bd672e98c19c3b143241005030c81d32d7f80ac09f17e9ae0d50117c31eb1e54"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid earlymodern_food_liquid_cherry_ratafia",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "ac647f3be56b6b696fd257fb5b43bb56e4aa5e099cb0a5a53d4574366ee26ec9"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid earlymodern_food_liquid_company_bohea_tea",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "42923ac9aa2cb6dcc49eafe30f862277590eed88815bf6aa6db78cf4650fff4c"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid medieval_food_liquid_ale_mustard_sauce",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "eec74f6b6be5685740f877851e9d1dc388f12b4444a7096022fb2f1b913d6f08"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid medieval_food_liquid_quince_honey_syrup",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "d1a6616204878c523cda4550523eb6f64fa8ffaa118ac9154a1210c3356c5d88"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_buttermilk_table_drink",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "930968320007a320469841ac7ccf7bb6a77285cd49b995aae7aedeab6aa57fec"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_coconut_cooking_oil",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "2afce6b66be25d6f5b0561b81339a6348582fea9bb57a899434b724c1e7b79ad"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_fish_savour_sauce",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "5c6e8ca1c2509f65f38479e1a3d8ff1f7ff4b4321aa23110b2f1e24cb16480a2"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_flower_infusion",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "821d3cab63a259f35ca12943750e7f2180b3c98622ba2543e9be7ac265296af2"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_honeyed_coffee_infusion",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "33ef9be6db1f09fb75c866b3cb89b79f5f46cc3842d960b8cc8eb0a4ccf7eb02"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_light_roast_coffee",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "dba324559e693a0ffb86e1cda87b70240732f60b137efb021a35096b7c98754e"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_nut_sauce",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "e2a530587fe57fc641532274c53e924a9636fa04641b6683f1a46cc23deb85aa"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_onion_gravy",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "0b9422afb4c21638dacf39939a42aa6f1a156de9d84a5f6658ca243064bf0f98"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_pressed_apple_must",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "b0e079a74b07a950201c5440160b133c9aef3790e53083e111d4cdc42df1306a"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_raisin_restored_grape_wine",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "add6d7be6943459987b1762d7836af20bae65f195acd027617baa419e505568f"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_smoked_malt_strong_beer",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "6f6f8f66e5f8ce2a6433ae3d33673337249b1586629afd8463503c0c17ea9bce"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_spiced_coffee_infusion",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "645d6aa71690826a8cb098518fc385428637752b7ef639559430a00e630ea692"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/fill catalogue liquid renaissance_food_liquid_bitter_orange_agrodolce",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                new[] { "item:preindustrial_food_catalogue_liquid_amphora" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "ffef2031798778a76784d696bc70a290e2648194cf7d3f4cc5d499b1b30b48a5"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make EarlyModern Prepared sweet dough catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "1ab1b4a0d0521e8b3b8b85e51d2aeae3b286635850540986dc01d7f834c11e00"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make EarlyModern Prepared sweet honey catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "866d2f20a2395e1a7e4b1e1318cee2ed0a0bdced9ef16f53535b1b90562fde38"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Renaissance Prepared meat food catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "4872c5b1ec7ac23b5eead31442717a2b8ac1cf67f46f8f14d131aea9398b0b28"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Renaissance Prepared offal meat catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "96e2744a729c52408c23f8643866a52c7dd7a7ca0b9052e588e53537f86e876d"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Renaissance Prepared vegetable corn catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "897571ac9386a17e3dec3c0eeff04e124cd76fb32a67b4c8c72f3ea2da75b224"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Shared Prepared bread corn catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "09f77b46437359ce7ce5fafc24054139e4ab6d348ad8ac5992b5e5e56e2c1719"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Shared Prepared poultry meat catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "ae19a06cc0eaaf20451db28cd1c041bd9ed756c14ee210c51c6501f1f4bbc3f0"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Shared Prepared stew cheese catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "49edde6e92ca17ae0804fbb66e69ca6b8e4774e9f1cccf6eccd4988e861a6bc7"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Shared Prepared stew vegetable catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "2b8b14a15e58dc9083c4347e6a55171214656ac6d99e23a32b71b44209e24549"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Pre-Industrial Foodmaking/make Shared Prepared sweet oat catalogue stock",
+                "crafts",
+                new[] { "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "cdad6b5be44bac6e9aa57d10c481f66481471fdb9272b90add4aa703b7957dce"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Alkali/wash kelp ash alkali",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "543f0223b8125745ad1d347ecafa14a25cab520aeea2e353127510bf67dfcf66"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Binders/burn coral quicklime",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "71ad42f248e1ad87555cf364fa51885c5f456494998eb31c1dc351669f718ad8"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Ironworking/consolidate iron bloom",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "568f6a7a59b6d1bd81badd94e9a3217dbe2aea599e294524e19ebef64140601e"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Ore Preparation/sort broken copper ore",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "453f4998b54680cbeb6558a1c23c1fb4c8462b84cd008804a39c96766e0b81d3"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Ore Preparation/wash sorted iron ore",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "272f84abf4a09b6d1b49d5eb40f8ab6b5ad7ae1799cc3d9f4314e751e0623f17"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Pigment/grind ochre pigment",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "d166255d9b21782891b265811fb176bb1af40a9311227924a22b29f13c4beb6b"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Primary Production / Regional Stone/quarry obsidian blade cores",
+                "crafts",
+                new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Array.Empty<string>(),
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "03cbdba1a668d91d9e5175851e9cc6a20974e2d7a19248ba1e312ddc5182193f"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Printed media and signage/make compact cotton ticket for domestic public display [craft_industrialised_printed_media_signage_0028_compact_ticket]",
+                "crafts",
+                new[] { "industrial", "information", "modern", "nuclear" },
+                new[] { "item:industrialised_printed_media_signage_0028_compact_ticket" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "37a429d4b83e3a7dab4c5417c5f0282800efa7e4dadb7f04a4db01611e38bf4d"),
+            new ItemSeederManifestEntry(
+                "craft",
+                "Printed media and signage/make compact paper pamphlet for domestic public display [craft_industrialised_printed_media_signage_0027_compact_pamphlet]",
+                "crafts",
+                new[] { "industrial", "information", "modern", "nuclear" },
+                new[] { "item:industrialised_printed_media_signage_0027_compact_pamphlet" },
+                ItemSeederOwnershipPolicy.AnyTrackedOwner,
+                "588e94595886af26221a67055a75ce7e17e0c2110818909d59747e754a1a7747"),
+        };
+    }
+}

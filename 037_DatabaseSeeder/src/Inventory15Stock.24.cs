@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>Catalogue Inventory batch definitions for seeder batch 27.</summary>
+public static partial class Inventory15Stock
+{
+    /// <summary>Returns the batch manifest entries for seeder batch 27.</summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch027() => new[]
+    {
+        new ItemSeederManifestEntry("item", "adjacent_antiquity_patterned_riding_trousers", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "20f4fb693c1797dddc6d6d319aff2175e3e94cadee74ca66c443c5b6fc22051b"),
+        new ItemSeederManifestEntry("item", "adjacent_antiquity_wool_wrapped_skirt", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "f3251c37cabd1f8ef2bcdf6a84f0bbfb3bb15c65b8379f56bffc4da6968d0753"),
+        new ItemSeederManifestEntry("item", "antiquity_accessory_celtic_decorated_sword_scabbard", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "e96c7afd0d7bb154f2cc419ff516355c0365632e69ec5ca0f307bc5ed05bf6f0"),
+        new ItemSeederManifestEntry("item", "antiquity_accessory_hellenic_xiphos_scabbard", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "bfe905b5273523c17797ff6b5c00efdce17606afe167decb47f415c08199507a"),
+        new ItemSeederManifestEntry("item", "antiquity_accessory_persian_gorytos_quiver", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "d7e8062ca9ab8ee276537bad6b998b73cce89d4808218259ae87fae364f58f60"),
+        new ItemSeederManifestEntry("item", "antiquity_ammo_kushite_cane_arrow", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "00b7e14ace9142f97a57d55cc4a7ea7ea002ec06dfe2add551c7bf25a8f7c5f4"),
+        new ItemSeederManifestEntry("item", "antiquity_basket_knife", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "0ce4627623f47cd5d91e94470aa0034b6d82364b2f01790722f434306f79316e"),
+        new ItemSeederManifestEntry("item", "antiquity_bookbinders_needle", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "37f9f594746482aeaf492a81d59819c6ad813643a336741f3815b956390f12d8"),
+        new ItemSeederManifestEntry("item", "antiquity_bronze_household_figurine", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "e31cddfa79d90e939bb3219f6ded537e73f417ac8d45e5d251df8d158303a8e9"),
+        new ItemSeederManifestEntry("item", "antiquity_bronze_leather_gouge", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "82be41209c37b27cdb09f4e14b3e69acd66cb2a1f3de0c936b3d95dd574f4231"),
+        new ItemSeederManifestEntry("item", "antiquity_carved_prosthetic_foot", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "d62c12ca02b02919c7970606c6ab9477ac681df7c9f3cd57ec5e14636fceb32f"),
+        new ItemSeederManifestEntry("item", "antiquity_cedar_scribe_box", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "5a98d333ee371650d4cf50c8c797ab0b657def8961412d2b48a037910a2f32c4"),
+        new ItemSeederManifestEntry("item", "antiquity_cedar_trade_casket", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "5f446a63e2f9e8dd5d178770f0d21ab2539f086519e9d79745ae923c6ca2a207"),
+        new ItemSeederManifestEntry("item", "antiquity_celtic_fur_lined_war_boots", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "505a121cbf912b1c109bb6e3fa7752246934a1e7085d2d331076b84c46277680"),
+        new ItemSeederManifestEntry("item", "antiquity_celtic_leather_war_bracers", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "93b31ff024c4bb2d1b1fa24aac7560793e6345c1b9918914dcfd616b3e69e415"),
+        new ItemSeederManifestEntry("item", "antiquity_cylinder_seal", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "33dc82cc9a4e863fc6b1885befb49ed391c60185933b47f9691777b06034e17f"),
+        new ItemSeederManifestEntry("item", "antiquity_drawered_desk_chest", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "80bda20c5a3115761328839b56268d413699542334494ddbd9c54c04cebe22af"),
+        new ItemSeederManifestEntry("item", "antiquity_egyptian_linen_corselet", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "3071c7bde6a426fdd83cc7adde14bb5d78ae27edea1b6890ed5b6f9e3488da9a"),
+        new ItemSeederManifestEntry("item", "antiquity_felt_nomad_bundle", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "a019277146c409d60329856b411325f85c33a4de3ef3efb559ee732333107129"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_banquet_couch", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "833ddfe9bcff6a9af9ef60bf4a01afefd164e9cd883d68eff6e038d1820b14cb"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_embroidered_hanging", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "6d371929f531bd07f7fa8bcd750593e363c315512750680d522b5537bcd85fd9"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_full_wool_himation", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "a1fab54dec6f84b968d149ce77fe5bd7b83013a58cdf3e102f81a4886fa261e2"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_pleated_court_gown", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "6f375d3491f1b9db10bbec7f64cba68c35bfbbb617f656f48056eafbbf42c3a1"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_pleated_kalasiris", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "c12b1587c5d175c69b13d53e779c6ef48bf1899d7195a4a55c60f0e4821c354c"),
+        new ItemSeederManifestEntry("item", "antiquity_fine_ritual_wool_peplos", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "03493f0d056b376588c6b4ad840e974b16fc3db283ccc6df2094823c6d743fdc"),
+        new ItemSeederManifestEntry("item", "antiquity_food_egyptian_pulse_stew", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "5f39c85fff61b2715467db17c6fb151ed07d3869e78c6109c5025a08fcbaa639"),
+        new ItemSeederManifestEntry("item", "antiquity_food_etruscan_fruit_platter", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "0948e5f9b6dc51b696f05f508ca5b9a2f8434709080fd3e8a55d60e639790a9d"),
+        new ItemSeederManifestEntry("item", "antiquity_food_finished_red_wine_amphora", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "0b0a2c19e5ce277d1fa78df7f03d8dc77c08d1c0ead0269f9d06ecff4fee241f"),
+        new ItemSeederManifestEntry("item", "antiquity_food_germanic_fish_sauce_relish", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "163e91d88bc12f3ef2280387c84e1a9c55be9837ec0a10f1f632654cb873c7c6"),
+        new ItemSeederManifestEntry("item", "antiquity_food_germanic_porridge", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "2921ca641331d15222ef3e2b2b253ba9312038de607286ec397eaeee00aacd0f"),
+        new ItemSeederManifestEntry("item", "antiquity_food_hellenic_meat_dish", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "0117467793e436795f5f17f9ed968291253555d7bff3e29e0893f034392f9151"),
+        new ItemSeederManifestEntry("item", "antiquity_food_hellenic_preserved_meat", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "9bd8c6e57b37986773d6e21b85069e2ada83155c6f5045a1f7d201ec2882b06f"),
+        new ItemSeederManifestEntry("item", "antiquity_food_kushite_fruit_platter", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "b45fed7cc61b58df1d520778b22e7e9b12b18fb224b041bfeab3e7df0e0a0b73"),
+        new ItemSeederManifestEntry("item", "antiquity_food_roman_fruit_platter", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "57fc3fd8cee4476cd08e8a06ba1b10fc29dfc87091e4a5f8f12b85deaa6f1a83"),
+        new ItemSeederManifestEntry("item", "antiquity_fortified_compound_gate", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "8d1aba6dcedccef823c7b56e5bd1c145b3c645a8d82757f3d0ad03477db0df08"),
+        new ItemSeederManifestEntry("item", "antiquity_glassworking_jacks", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "f677930ea7abe5a41886239f8acd2e7ae383d76df1140bdbea4f6816a1850cb9"),
+        new ItemSeederManifestEntry("item", "antiquity_hard_organic_repair_kit", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "5bd9b660bb1c25077707a6d9d54b22478b0c516aa1760ac84fb0a1041b45ce5c"),
+        new ItemSeederManifestEntry("item", "antiquity_hellenic_bronze_vambraces", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "311da18132eb4d77d0847ffb5f008dbe34dd0431f1d5e3aef8c6d599f1e060b4"),
+        new ItemSeederManifestEntry("item", "antiquity_indigo_beating_paddle", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "9daa34b4b104b5ac31dfc855269c4135796881dc96fb53d53cae4cde7bac9d46"),
+        new ItemSeederManifestEntry("item", "antiquity_kushite_reinforced_linen_corselet", "antiquity", new[] { "antiquity" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.EvidenceBoundShared, "e2a3b7de1b92fca1c81c4642b59a2f6a45e8246fe912f554c0da27021e10ffeb")
+    };
+}

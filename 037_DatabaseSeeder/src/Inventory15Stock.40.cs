@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using DatabaseSeeder.Catalogue.Contracts;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// This class holds one fixed batch of seed entries and no state of its own. The arguments to each
+/// entry follow the order kind, key, group, era tags, dependencies, ownership policy and checksum.
+/// </summary>
+public static class Inventory15Stock
+{
+    /// <summary>
+    /// Every entry that lists a dependency uses SupplierQuadruple, and every entry with an empty
+    /// dependency list uses GiveawayShared. Each dependency is written as "item:" plus a key,
+    /// matching the "item" kind in the first argument. It always points at the 0001 plain scrap key
+    /// of the entry's own family. For example, the 0210 wall mounted vise depends on
+    /// "item:industrialised_tools_repair_machinery_0001_plain_scrap". None of the three 0001 scrap
+    /// keys appears as an entry in this list, so resolving these dependencies means looking beyond
+    /// this batch. Keep the pairing of policy and dependency, and the family match, when adding or
+    /// moving entries.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch045() => [
+        new("item", "industrialised_telecom_media_photography_0085_weatherproof_tripod", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_telecom_media_photography_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "6204b9284523c9ff8d652c8030495724434d9f46de88a7264643b11d8f7dec28"),
+        new("item", "industrialised_telecom_media_photography_0087_weatherproof_recorder", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "49e31074d6016ceacbe81a6e56c82bf1162696fad7daa62161b630cdff5eb45f"),
+        new("item", "industrialised_telecom_media_photography_0097_service_recorder", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "8e1030b4709d6522057f3281f06d04d8e3096c85e41640e7bb2ae4172638887b"),
+        new("item", "industrialised_telecom_media_photography_0103_precision_receiver", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "0a4318e243e197944123262f104cdbd0c03b0be8e9eb43077d8ed4741655c2b6"),
+        new("item", "industrialised_telecom_media_photography_0134_ventilated_camera", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "281759a334a7cc3047ba83cd04c068bf5d718087d0c6927068a0ddba821d47cc"),
+        new("item", "industrialised_telecom_media_photography_0136_ventilated_speaker", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "19d99fe93283ef74fd2904e1f410ccefcf5216e24b4130cd9e5fd7ce7a86dc4a"),
+        new("item", "industrialised_telecom_media_photography_0150_stackable_cable", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_telecom_media_photography_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "2b1d602f73c9cca55026b236a35e92e2ba99d21fabf64198908dd41b8c0f8bd0"),
+        new("item", "industrialised_telecom_media_photography_0155_field_tripod", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_telecom_media_photography_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "1e8d9048db48c730d4a6ce7857c0b1dd25cc8c7656885f17db0815739a9072ef"),
+        new("item", "industrialised_telecom_media_photography_0173_wall_mounted_receiver", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "a86f46d13cc688c9459a41f5e3a422e33967023ee579ba6ff30c7b5d4988dc5c"),
+        new("item", "industrialised_telecom_media_photography_0209_plain_microphone", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "020517179133a314687c89de0e5edf1a4b9ad1f740cfbff67bd6ed2f9fa23341"),
+        new("item", "industrialised_telecom_media_photography_0214_reinforced_camera", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "587756b8cbc188464eca6aaf8ee2099339f303e6fe09afd0ae3786d4f43cfac2"),
+        new("item", "industrialised_telecom_media_photography_0216_reinforced_speaker", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "78341337e9c2b08a861a181596d8f3f7fe57b132b1fad7e72f9933634771aef4"),
+        new("item", "industrialised_telecom_media_photography_0217_reinforced_recorder", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "518a4313459cb8989e58e3c1e03c3945d8a6df8610e49ecfd41c87087cdb21c8"),
+        new("item", "industrialised_telecom_media_photography_0219_reinforced_microphone", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "b2f16f366e67d7dba3b5f24ba3bae96d31ecf1a6d5cdb9a5c36f8d6aca516361"),
+        new("item", "industrialised_tools_repair_machinery_0076_workshop_drill", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "3d577ea40840ef3fe5717fab5c2d3f89e5580114d93b8b0ebd28bed705b1803e"),
+        new("item", "industrialised_tools_repair_machinery_0131_precision_anvil", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "f0008483941b1d37b9c40cc45e38f0b5c2709c146f0afec1ab19a8f046b638f2"),
+        new("item", "industrialised_tools_repair_machinery_0174_stackable_vise", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "2062f762b6ef5bfc530aee8e1298b03a6480e72f016919d305b7c8f0f1c6a923"),
+        new("item", "industrialised_tools_repair_machinery_0210_wall_mounted_vise", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_tools_repair_machinery_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "0a74c3a04ae3f48e1bbb99662b28f5755451c9f9f0ae6ba42f17f4446609c315"),
+        new("item", "industrialised_tools_repair_machinery_0217_travel_scrap", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "4f90d10e4ee310f3abeb0f422812721600f580e41a1b8b304adc189c6c11ff2b"),
+        new("item", "industrialised_tools_repair_machinery_0221_travel_lathe", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "ae26229da6cbc1855eb2b9c50f50c7e49723c260f3fc07e5de8b104cf51b2ab2"),
+        new("item", "industrialised_tools_repair_machinery_0278_heavy_duty_hammer", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "234efa9862f0c7ea1d97d314621213e00f57c574e4693a6298915b0211670216"),
+        new("item", "industrialised_tools_repair_machinery_0280_heavy_duty_drill", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_tools_repair_machinery_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "b80fbb8b57f8ee07fafd69023319a2105939fa44e1ee1a4fdd21b79fc9546604"),
+        new("item", "industrialised_tools_repair_machinery_0283_heavy_duty_plane", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "933573f4a7df007273c8b5617b6bec414f507996dc93be69a86b4f1f9723cc11"),
+        new("item", "industrialised_tools_repair_machinery_0296_folding_saw", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "ed887ce148ec6809922cec8dbe5790e46ef5600a0345cfe7d7c905d8f88c3f42"),
+        new("item", "industrialised_tools_repair_machinery_0300_folding_grinder", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_tools_repair_machinery_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "1578a52c094304b97dffb6cb3524ee68c7a2c15391b2fefa78d890ae790fe7a5"),
+        new("item", "industrialised_tools_repair_machinery_0351_service_wrench", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "8cdccfc576354eb6d2c4dafa83ad3cde64c43c014a4993c0a78d2b228f3b6572"),
+        new("item", "industrialised_tools_repair_machinery_0357_service_press", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "4e1f0aab6fb52e80a423c7332d6760f81da0c40ef969445e320af6bf9e73a567"),
+        new("item", "industrialised_tools_repair_machinery_0360_service_grinder", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_tools_repair_machinery_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "4376017cee7ddb896c339f6460c9318def46aaa0a17135f6434f6f2e4b7efd9a"),
+        new("item", "industrialised_tools_repair_machinery_0362_precision_hammer", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "70def35b293ed89f03a032e26fb8f00344759f7b6f55917d705730fd608aee27"),
+        new("item", "industrialised_tools_repair_machinery_0376_economy_drill", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "e19c4fd257c0eeb13702c5367f06683a1cd97d7cb91c819893b199f349069b9c"),
+        new("item", "industrialised_tools_repair_machinery_0385_lined_scrap", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_tools_repair_machinery_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "a02abbb0b14e3fec9fa6ac9fe223316d2c70585185d8d4343fc676fdccaac107"),
+        new("item", "industrialised_transport_support_spares_0003_plain_axle", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "60ff4fd35ad510c97495ba3ecd22ac4d46356071504ed3b349c8fcf8c7e6150a"),
+        new("item", "industrialised_transport_support_spares_0007_plain_pump", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "44dcba3bb3e2c3d5e90ae37ac8c6303d81ce7eaeb96ed68b602d86f0e37a1127"),
+        new("item", "industrialised_transport_support_spares_0024_compact_bearing", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "9f0f965a5f627edabcf8bbb7f2bf66d7443b1ce8fde79196f77bb579d7617bd3"),
+        new("item", "industrialised_transport_support_spares_0025_compact_spring", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_transport_support_spares_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "4becc629663fcb367953cceb018a81f8c3b94f995390f2b5d296111a82fa8719"),
+        new("item", "industrialised_transport_support_spares_0065_workshop_spring", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_transport_support_spares_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "d6dad8298eb3240e517fd988d400ca34ec606ff207d5016d1f60a90bffadf972"),
+        new("item", "industrialised_transport_support_spares_0098_service_jack", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "d5e65d68f4c713e8039a46117bb09e0cf3f1d297a4c0467dc5b936ec379ab8e2"),
+        new("item", "industrialised_transport_support_spares_0105_precision_spring", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_transport_support_spares_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "18935f3c6e22d05d22f3de015bfdea778f9856080b2c253ac36e29b14ad06076"),
+        new("item", "industrialised_transport_support_spares_0106_precision_lamp", "shared-industrialised", ["industrial","information","modern","nuclear"], [], ItemSeederOwnershipPolicy.GiveawayShared, "7c334b63eec567772292c771b175d84af54f9ab9afe455cc315926db55e77e4e"),
+        new("item", "industrialised_transport_support_spares_0120_economy_tyre", "shared-industrialised", ["industrial","information","modern","nuclear"], ["item:industrialised_transport_support_spares_0001_plain_scrap"], ItemSeederOwnershipPolicy.SupplierQuadruple, "bf37552b09234d4a06c6ad82a3166d6f226b2330a70c03a8584c04fc4334fd15")
+    ];
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+public static partial class Inventory10Stock
+{
+    /// <summary>
+    /// Returns batch 038 of industrial-era stock: 40 entries, 2 for access control, 7 for cleaning
+    /// and personal care, and 31 for clothing, footwear and uniforms. The collection expression is
+    /// evaluated on every call, so each caller gets a new list holding new entry instances rather
+    /// than a shared cached one. The method takes no input and reads no state, so repeated calls
+    /// return equal content. The result is typed as a read-only list, so callers cannot add or
+    /// remove entries through it. Keys within the batch are unique. Seven entries are Dependent and
+    /// the other 33 are Independent.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch038()
+    {
+        return
+        [
+            new("item", "industrialised_automation_access_control_0081_weatherproof_scrap", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "a01a506c7efa0752cd745c802b9b75a01744d7b32e8926021467e58378a9435e"),
+            new("item", "industrialised_automation_access_control_0086_weatherproof_sensor", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "3688520638c2cafddd6f334bf0141f4b0b6dfd3b3ef81b5b0a7203c577acbf3b"),
+            new("item", "industrialised_cleaning_personal_care_0002_plain_brush", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "951fb1a9a3b2488163581261ebe2cdb6c50675d8310e30fce68dcfb9b194bf31"),
+            new("item", "industrialised_cleaning_personal_care_0014_reinforced_razor", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "891cecfcca0ae37bd3d46dc7db72745bf99eba5ae34daff9c26523fe927de306"),
+            new("item", "industrialised_cleaning_personal_care_0021_compact_waste", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "1ef349910a111482a8f2848b66d5934da639b5353196c1018146a8f24952cb18"),
+            new("item", "industrialised_cleaning_personal_care_0076_institutional_cloth", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "454fc8bea13cea8e0b7d520a45e6b484cc37e2ab538b518b4dd8790ff4d6219a"),
+            new("item", "industrialised_cleaning_personal_care_0086_weatherproof_cloth", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "cc68a23dc6f4f8bab1162f66a652b66b9a1736741b75254c7015148466b071b7"),
+            new("item", "industrialised_cleaning_personal_care_0105_precision_sponge", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_cleaning_personal_care_0001_plain_waste"], ItemSeederOwnershipPolicy.Dependent, "7e81561581f681d52ca073677c25f25a4c735ae9ff73f4d8f131d5b44e6742ed"),
+            new("item", "industrialised_cleaning_personal_care_0118_economy_mop", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "848df4910ad0c04072b22dcd8751cba5f2d59bfd1228d6943971291cd257c54a"),
+            new("item", "industrialised_clothing_footwear_uniforms_0019_reinforced_trousers", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "95032c80c34222ca4b825c31c65ed2a9447e457ab457428ef051a41e4a245424"),
+            new("item", "industrialised_clothing_footwear_uniforms_0035_compact_boots", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "ecd172854ef7b1eb69c76addb900ce45dbc05cabd76141d7e21a61b3a77b2b48"),
+            new("item", "industrialised_clothing_footwear_uniforms_0040_compact_scarf", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "f2a7493005b5db8178d4bcfee619e0ad47f8e5660c721915bdc76f9f3a6886d5"),
+            new("item", "industrialised_clothing_footwear_uniforms_0044_compact_coat", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "d3e36b6345bf13a4dd266fdd58c0c2c13a8cfd26f41cbdd26f964565dedcbfdf"),
+            new("item", "industrialised_clothing_footwear_uniforms_0067_folding_jacket", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "40cc2735baeee6ca6e27ba5bf92e0c9db6764300636881bceb1ceb83462a1bc4"),
+            new("item", "industrialised_clothing_footwear_uniforms_0076_portable_rag", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "14db48b42bfb17316922c9ce1455cc0ff914ebeba71ef08bb0b0da22b9e24aba"),
+            new("item", "industrialised_clothing_footwear_uniforms_0080_portable_boots", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "bafd1947438764fcfce63cef22c6c39f9aaef1c85d09c91357e72b105045d7b6"),
+            new("item", "industrialised_clothing_footwear_uniforms_0086_portable_skirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "05d9bcd2d215f5b5c0c5d3f181c7bd6352f5ee8916cc6ab258c1b3aa28238e9d"),
+            new("item", "industrialised_clothing_footwear_uniforms_0105_workshop_smock", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "eaa7c63ca3cf4e8a953b719a817894928fb7fad433496d82b6b5b9692b8ab130"),
+            new("item", "industrialised_clothing_footwear_uniforms_0106_institutional_rag", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "abe5b8a70a05d300c7ab355e93922e864b65fb7a7e279627438717722d662113"),
+            new("item", "industrialised_clothing_footwear_uniforms_0123_weatherproof_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "11f227d295add73c9a251195b9a2125519af35e493be28da59d56902cf01af4e"),
+            new("item", "industrialised_clothing_footwear_uniforms_0142_service_jacket", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "504e5841cc2ae6c46a11b8b3e6c6c706406373ff6033f86083d5b8cfde5031f3"),
+            new("item", "industrialised_clothing_footwear_uniforms_0167_economy_apron", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "b47c5660acc74f44d94daa661f189aadab384ed90ea9c43b4cb895dd01faf034"),
+            new("item", "industrialised_clothing_footwear_uniforms_0181_lined_rag", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "3362006d5d7c8bacb18a9d0ecf954294f375ee62bcec3785d7fd8247c7fb6ba1"),
+            new("item", "industrialised_clothing_footwear_uniforms_0183_lined_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "a30c038f3312934717cbcc0cb47f50b6abf4df19bcb826642e26ad49f4ded554"),
+            new("item", "industrialised_clothing_footwear_uniforms_0189_lined_gloves", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "f938d56cd0bf0414685228f624bd2eb90deaf2da33c3fe1612117e84f12c60cf"),
+            new("item", "industrialised_clothing_footwear_uniforms_0191_lined_skirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "e047d67507c4515a957fb43cdfad5c0a9eb540d75eb6ee5bb7c80f01a1bf8bd8"),
+            new("item", "industrialised_clothing_footwear_uniforms_0207_ventilated_socks", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "108ef861b035659520d63467535e16a1e896c09d2c97c8aac66030232ee0d140"),
+            new("item", "industrialised_clothing_footwear_uniforms_0228_field_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "6f25e6afcbb8379618d6c253e1e181716f1f914ec11462d240476eb529a95462"),
+            new("item", "industrialised_clothing_footwear_uniforms_0260_wall_mounted_boots", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "343e6f960f613c572a76c51249e58e60c444e1a90f9f4db24992b4ea5ea119a8"),
+            new("item", "industrialised_clothing_footwear_uniforms_0276_travel_dress", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "421b5468af54d4d8765d1c747b753f7f99f0c395ebe033470f999e87ecee73b4"),
+            new("item", "industrialised_clothing_footwear_uniforms_0278_travel_hat", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "ab558a37e8582369caee03dcc29bb6588cfa0bbbf27bfd7b4a614303caa37461"),
+            new("item", "industrialised_clothing_footwear_uniforms_0315_plain_smock", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_clothing_footwear_uniforms_0001_plain_rag"], ItemSeederOwnershipPolicy.Dependent, "f0edbb50feaf38fa4c303e253b1a0153f836f9702257d6e7d771dea6d19a721a"),
+            new("item", "industrialised_clothing_footwear_uniforms_0337_compact_jacket", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "d1cd5c0403891345f04c69e10bf1705d3c1565ef14a8b2372aa8d5070f8bdea5"),
+            new("item", "industrialised_clothing_footwear_uniforms_0373_folding_vest", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "1e633df2ed17b46b7be0828bb247b7d7bd8aa933f72835dc0e61781220dbd378"),
+            new("item", "industrialised_clothing_footwear_uniforms_0384_portable_gloves", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "23752d310769580031781e9f834aa196f0e4b7d56f866a90a337cc8fc665ce16"),
+            new("item", "industrialised_clothing_footwear_uniforms_0414_institutional_gloves", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "de9ffbaf4c3e88617a7ee9584487cfc411782b4d3c7eae1cfe8c696577e01072"),
+            new("item", "industrialised_clothing_footwear_uniforms_0418_institutional_vest", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "7bc146f4120e91869624eaf2f89264fbe57f209d69112db38b4233e5c84cfb81"),
+            new("item", "industrialised_clothing_footwear_uniforms_0438_service_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "2903986d1f6062d545b3629d7f3e8f4bc3a6776c560ccbd27405360c1d736a45"),
+            new("item", "industrialised_clothing_footwear_uniforms_0453_precision_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "3b9c410c6eb99d482d00e338f1f8a8fb5f80c335d5571b68a1870e45d1fb58cb"),
+            new("item", "industrialised_clothing_footwear_uniforms_0458_precision_hat", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.Independent, "632e0f978348939686ee5623428dcee3e820ca9516e341e064ac6ab96672d5df")
+        ];
+    }
+}

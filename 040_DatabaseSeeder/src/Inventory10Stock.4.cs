@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds one fixed batch of seed manifest entries as literal data with no state and no logic. Every
+/// entry is passed positionally in the same order: kind, name, group, eras, linked items, ownership
+/// policy and checksum. Moving an argument to another position silently changes what the seeder
+/// stores, because most of these fields are strings and still compile when swapped.
+/// </summary>
+public static class Inventory10Stock
+{
+    /// <summary>
+    /// Returns forty entries: twenty-seven "component" foods in the "shared-preindustrial" group,
+    /// eleven "component" foods in the "renaissance" group, and two "craft" entries in the "crafts"
+    /// group. Each call builds a new list, so callers never share an instance. The list is typed as
+    /// read-only, so callers cannot add or remove entries through it. Every entry uses
+    /// ReplaceExisting.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch004()
+    {
+        return
+        [
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_smoked_fresh_cheese",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "6523a54fa2d920f03616afb1fd082d534cb29c3235794fb16763a714f3d04daf"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sorghum_and_bean_stew",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "b4871b268904d78d317f34ca5b5ca10455185ac8d3793baa8b352de185ee0464"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sour_lentil_broth",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "13bdc847df5cf76ed5831901861772e18e373b4358f3fd8decba641909af30d4"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sour_shellfish_soup",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "7784a8214739870a0074910fb1fb5be499164b9c01159d027b0d5438d05680d1"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_dried_fish_sheet",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "89ba17f2a580a2df3fa0c10c901ad552a207e420f15e8a6d9ab31b28db316673"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_dried_game",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "4f3e3d951097e91763c80a942c8f89de9ae6cd754fc7980d0d96f401703dd04a"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_fresh_fruit",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "fe9df071bdb9899f925e7e86a454aa9d4b46f54809131a050f19fdb0c0894b2d"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_gruel",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "e6567f699cdd3da9aab629c0433139e71f47f3af5a16426d6c38ca82fc9ca17e"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_herb_paste",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "0c0fc7ef7aa0a267bdbaaf24e43a5f63e1e1f0e3ecd11fbfcdb3c8f305b95c8d"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_salted_meat",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "7a8af3aafe5e2c5be6fdc4b06def22216eb3c27b2f7977b64061857f371150ad"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_spiced_sweet_egg_cake",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "9764f3cd15d0f9aaaf1821a47b00f82b9955157b50fd07c7139ffe2d0f8435d5"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sprouted_pulse_salad",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "6d3520c4d45ebc1d4d9b1b085dd1f6f03526397f600dfca4c14d8c30c00a8505"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_steamed_whole_fish",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "8617998f743eb3a607ba5fcb7a1d67eba3daff0dcccde6f4705b6974e7772edd"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sugar_almond_paste",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "684b3f05ea0caac2d3b29d62badabb502e5051b4c2bf7f59581a7daea37c7dd2"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_sun_dried_root_slices",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "6aec74e32cbb1ce26eb4fef15a767627974e593da6de7c9e82abfab0551c657e"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_tail_stew",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "2cdfb5cb1be29f42c6e9e6da602457ef06c1866bda872ef280ae7ac7dccc1b94"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_thick_beetroot_stew",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "c820422d32ce3451cd97b0daf273015fa00754dd455e7eff09f5e2e184188cbb"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_thick_pea_pot",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "8a95ccc2e0ad4ea9c309e575a8b028dd020ece683d328f6e0cbc6570489b6666"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_thick_split_pea_pottage",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "bc7074b3422bc4d3d82070da28932b313dbe473fca12462e66942c8890885b87"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_toasted_wheat_stew",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "6f704e48b922215dee8f1857839f7a3ea767f69f6eea1e220407d57d877df069"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_vinegar_asparagus_salad",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "30bc877615c44ac532ac2a106f4f34b5429b878109815aa4abd6d0b3c00f5983"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_vinegar_cabbage_salad",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "3a18c6e05735ecdbac653931a4da0543aa89b2779e5c887e09ff9dba00514896"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_vinegar_dressed_broad_beans",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "ad982466452729d7eda3e424582df28e96d03b202b20ebce30ff7bd58a685fc3"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_vinegar_dressed_parsnips",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "ed069629cd21f292513bfe10fac3ec797fdec8d580389e1aa2a9c4aa84d47f8a"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_vinegar_onion_relish",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "db785b0213c58db6587b9e721308942951dc1d38aab57853157914f4859d403f"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_wheat_mushroom_soup",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "6e9a9ac60f47929b21f68c3b083d312011a66b8ccc62a3aa0a0063f44ca9f222"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_preindustrial_food_winter_stored_loaf",
+            "shared-preindustrial",
+            ["earlymodern", "medieval", "renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "e070e46c1f078ed4c8707d3d568641b75028bfd7d9736881e7c64efe73ff2c18"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_andean_sun_dried_fish_maize_cake",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "ef4831be4905acfb378de19e5d2801623951fde7d069c234a3427263150cfb49"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_aztec_hominy_pozole_feast",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "2a01578eaa52086180e737cf20d748433d2645143f798a676123e7854a4f2449"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_german_egg_noodle_tangle",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "ad5bd241eca9c2cfb1f96b3736222f42543ab6c68469e17b58825c597d79aaef"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_italian_candied_green_walnuts",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "30c0dde3f27dc4350921ebdf049d380e9c267528884a0cfef2657b6253e810bf"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_italian_fried_liver_croquettes",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "e7d29a446594945a4f275e5119a9d02b91edf972ac34ae86b9e80cee6c110d5c"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_japanese_mochi_tea_sweet",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "da7673f8ae159a4baf509c76f46a4ec3c8bf6a13d550d0efc237a8e0cfb3663c"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_japanese_shojin_sesame_dressing",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "14954f26eaa8f75c31d229e7c0d4e686be410a9a848dd33d81d1739078acd1c0"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_ming_glutinous_rice_pearls",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "ea975896f74e9e2b81191d006ba28a824f8ab6765edf0ca0e3b90707fd8d948a"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_ottoman_janissary_rice_meat_bowl",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "d1dcccfb3724678017c19b68fdb7d36bda7d83d5411718a3c99881711e3c4cce"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_ottoman_palace_rice_pilav",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "d15f6426abff0dd9a3ded7eaf7985f6c36a77bb72f659a7e9ea8043ca91e565f"),
+            new(
+            "component",
+            "PreparedFood_Catalogue_renaissance_food_spanish_cacao_spice_tablet",
+            "renaissance",
+            ["renaissance"],
+            Array.Empty<string>(),
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "4ca83ec61dcfc47d85c4cec15bb797962e8617fefc3de8a1ef836fb8230f4ae2"),
+            new(
+            "craft",
+            "Agriculture, forestry and fishing/make heavy-duty cotton rake for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake]",
+            "crafts",
+            ["industrial", "information", "modern", "nuclear"],
+            ["item:industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake"],
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "b253bef28cf8dac5e97a071d7388fae99c159ce668b28ce1e355c1f26ae58514"),
+            new(
+            "craft",
+            "Agriculture, forestry and fishing/make plain oak trap for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0008_plain_trap]",
+            "crafts",
+            ["industrial", "information", "modern", "nuclear"],
+            ["item:industrialised_agriculture_forestry_fishing_0008_plain_trap"],
+            ItemSeederOwnershipPolicy.ReplaceExisting,
+            "d0324041177bdf7b0958e14bf38799495d07a261a28a31c4d4f058b8345303b2")
+        ];
+    }
+
+}

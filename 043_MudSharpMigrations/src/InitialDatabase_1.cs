@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace MudSharp.Migrations
+{
+    public partial class InitialDatabase : Migration
+    {
+    }
+}

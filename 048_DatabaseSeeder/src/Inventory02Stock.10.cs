@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using DatabaseSeeder.Catalogue.InventoryContracts;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// This class holds fixed seed data only: it keeps no fields and touches no state, so its batch
+/// methods can be called in any order and any number of times with the same result.
+/// </summary>
+public static class Inventory02Stock
+{
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch012() => [
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build patterned felt cushion", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_steppe_fine_cushion_seat"], default, "fafde9047a52fa877764b08696ba3ec8986f5285d5bccb9ed0766340f604fdb6"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build plain high seat", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_plain_high_seat"], default, "d2dbe2d46543a3e76234123e4c51dc21689c436dd3ea0f34ad85e8adb715fef8"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build plain small wooden table", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_plain_small_table"], default, "041ccaf50439157b51ba41d9b21930f9a39efbe088550d5d150feb7dc975dca9"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build plain wash table", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_wash_table"], default, "bb1a3bc0dc10bda38639c52c324298cd81f871a7c4dfc33bed05b1c333faf7f2"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build plain wooden chair", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_plain_single_chair"], default, "9ca8067e4cb25bbc4bac6cc9150444f742ce343e47930f1268178c84d990b959"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build plank household door", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_door_shared_plank_household_door"], default, "ad07a1d89c97f4a79c98618bbb6a2451a0b82e2348429f4ee2e05f13ff83dde9"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build scarred kitchen prep table", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_kitchen_prep_table"], default, "27b90f88ff0c8b23d07ea2979a1047a78b6352794220e02ca4f2d8692e1822bb"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build simple cottage door", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_door_shared_simple_cottage_door"], default, "d8a934b11dccf92f047a4137334c51e849f46979551b666fbe6779383c6f9ff8"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build timber compound gate", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_door_east_asian_compound_gate"], default, "2f796e581f06f6e37e3f58f562a5de7fe5925b6b4d376f0df5a48bf03c38db7a"),
+        new ItemSeederManifestEntry("craft", "Furniture and Containers/build woven bamboo sitting mat", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_east_asian_reed_like_mat"], default, "88f788a4ca12195e8984c818c8e202c7ba64cfc47d2109fc027e2e76b8b42641"),
+        new ItemSeederManifestEntry("craft", "Gemcraft/cut emerald jewellery setting stock", "crafts", ["antiquity"], [], default, "1f3b4bff58043b56821358b8841390838afb10907613b34c1ba6641df3f369ba"),
+        new ItemSeederManifestEntry("craft", "Gemcraft/drill turquoise jewellery bead stock", "crafts", ["antiquity"], [], default, "76c75fed5db69769d75b07bb20d683485cbde453f3831ba3a7dc2a15ff55eea1"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour close tarred canvas deck cap", "crafts", ["renaissance"], ["item:renaissance_shared_clothing_tarred_canvas_deckcap"], default, "47bbeafd5f4ff7ba4bd13a2d2dc079a7e38e48eddc98ae7d0cf513036211dfa5"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour extremely full gathered breeches", "crafts", ["renaissance"], ["item:renaissance_western_pluderhosen"], default, "59baef297da6c2e28cf66593b7cc092dcaa73dad9d1fed193a5592a3707e8d0b"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour feather-edged woven crown", "crafts", ["renaissance"], ["item:renaissance_mesoamerican_featheredge_crown"], default, "234f300559e9ad045b7827e6a49fd4a759da68753db7c7b06a0421deffe451ae"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour feather-panelled ceremonial tunic", "crafts", ["renaissance"], ["item:renaissance_andean_featherwork_tunic"], default, "12a3d1c9f64089987797b2d214644c013a9800ba8c6dd8802cfb615a8dd32c33"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour high-waisted fitted gown", "crafts", ["renaissance"], ["item:renaissance_western_high_waisted_gown"], default, "4fac6939b5582e727752570cc35aec96871bd17b6552bd566bc8ab27c283b05e"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour long furred overcoat", "crafts", ["renaissance"], ["item:renaissance_frontier_long_furred_overcoat"], default, "1a2d7c03b5b2f2d2e805713a0e5d612dca6d4d2520cda72566f79eb612d19d3a"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour long robe-style gown", "crafts", ["renaissance"], ["item:renaissance_western_robe_style_gown"], default, "1fa45f2667014485d559e8d49abca72382f076439605523076d95e31c4372311"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make $colour soft hide winter hood", "crafts", ["renaissance"], ["item:renaissance_northamerican_soft_hide_winterhood"], default, "e1092923869cc1b44976d62c7e11d8e671178da084407a5eb6706d892a36e229"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make Burmese rattan cuirass", "crafts", ["renaissance"], ["item:renaissance_military_cuirass_burmese_rattan"], default, "10ee217406e18a5a90467df82b6b59099165d8430956aedf37ccc1b2662cc2bd"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make arched-top stepped reed wall weapon rack", "crafts", ["renaissance"], ["item:renaissance_furniture_mes_wall_weapon_rack_02"], default, "bfe499e8d5a17f4313c7f180cd14b48e037f8224c32d8c6c78b1e60c306eeca2"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make asymmetrical pine stepped plinth", "crafts", ["renaissance"], ["item:renaissance_furniture_jpn_stepped_plinth_01"], default, "086d7ed3e730c10a3420d5bd1b0970ed26a6e0348760273f5b4ab1270ce2167e"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make brass fermented milk large storage jar", "crafts", ["renaissance"], ["item:renaissance_container_stp_liquid_large_storage_jar_01"], default, "cdbee2699c9d215280bfa98f47d9df7ae76f66f5d2f76aa26d479e911c1335e1"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make brass metal-sample strong trade chest", "crafts", ["renaissance"], ["item:renaissance_container_cen_trade_strong_trade_chest_01"], default, "8f8ddd6787906cce076170e834c933f80fb586d07156a3b6da3bfc6925f98c2e"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make broad lattice-fronted boxwood helmet-and-cuirass stand", "crafts", ["renaissance"], ["item:renaissance_furniture_ott_helmet_cuirass_stand_01"], default, "6bfa7d90ba7951cc19839273f1b68682e74cd2564f35261b9638cf26fe888038"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make broad pine ration tray", "crafts", ["renaissance"], ["item:renaissance_domestic_warehouse_dock_ration_tray"], default, "9098861f879065d24c2f06669a0cfac085faea696ef892e7389eb46e3149fb4c"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make broad-bladed halberd", "crafts", ["renaissance"], ["item:renaissance_military_halberd_axe_spike"], default, "8b4278bcc6c6650fe40843f75a0126bf52878a7588c1e3c459f1c2e35fba4879"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make canister of light grapeshot", "crafts", ["renaissance"], ["item:renaissance_military_artillery_grapeshot_light"], default, "d4362121e4699c9517904429efde482cd36434b4aae9fc8c52b2c36a1566aaf2"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make clear lead-glass goblet", "crafts", ["renaissance"], ["item:renaissance_domestic_elite_household_crystal_goblet"], default, "605380d682a38955da4069d8292b29a39316b4d5622dd35b5702278d76f0ce09"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make compact lashed wicker lamp table", "crafts", ["renaissance"], ["item:renaissance_furniture_nac_lamp_table_02"], default, "2d351d23b1f8f99daf6cd93ec094cfdad400e8585c98ae679e0b55131642c565"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make copper wine large storage jar", "crafts", ["renaissance"], ["item:renaissance_container_col_liquid_large_storage_jar_01"], default, "c87e815545ba9872568b631f7f2149e77390a9a2318665f1f9420f779a1b90ef"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make cypress scent-water great storage vat", "crafts", ["renaissance"], ["item:renaissance_container_mea_liquid_great_storage_vat_02"], default, "2445f8a3b2f6f21bfa517a991fb113424faa21bd7e80d4fd99fc2722eeddeb0f"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make deep-carved wicker lock-fitted cupboard", "crafts", ["renaissance"], ["item:renaissance_furniture_aca_lock_fitted_cupboard_01"], default, "93147cb28316640312b489fcd658915e41678eea7622e9314a6a838fbe8555f2"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make faulded field cuirass", "crafts", ["renaissance"], ["item:renaissance_military_faulded_cuirass_german"], default, "20449d1f3088b5146d86fc8c2e4256f7a0cbb951a46ba9f703fd51dc5e140b04"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make fixed flour-and-meal bin", "crafts", ["renaissance"], ["item:renaissance_furniture_urban_kitchen_flour_meal_bin"], default, "40c4f5b77a3649e29b98964a31cca72ed8b81cfb58c5fb265926ffb68ac85cbb"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make high iron-bound walnut metal armour display", "crafts", ["renaissance"], ["item:renaissance_furniture_wer_metal_armour_display_02"], default, "463cab0a77ba5e72ca5dea3505c49092c9c55f466ecc6333e9cb3622f8cfd5e7"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make lacquered sandalwood lock-fitted desk", "crafts", ["renaissance"], ["item:renaissance_furniture_pip_lock_fitted_desk_02"], default, "e8fe6826f2155138fe1d0ba9c7fad152e20b94382c190ce2ebcbb037b8373e57"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make lidded rattan lacquerware-sample shoulder basket", "crafts", ["renaissance"], ["item:renaissance_container_mea_personal_shoulder_basket_02"], default, "806dfabe5b34435b69815abc73074d56d3213b995274d1b2dc7777869cb35723"),
+        new ItemSeederManifestEntry("craft", "General craftwork/make lidded rattan rice basket", "crafts", ["renaissance"], ["item:renaissance_domestic_southeast_asian_port_rice_basket"], default, "8c7ebd2a331514500c2478000ab9f308d804cb7c2d837deff92842922e112509"),
+
+    ];
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds no state and only hands out fixed seed data. Each batch method is pure, so a batch can be
+/// read any number of times and in any order without side effects.
+/// </summary>
+public static class Inventory02Stock
+{
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch062() => new[]
+    {
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_offering_bowl_27", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "3fcffaab42190af36eea148fef038fa9a5b8c84b5a56b86020a1e4c2b8d107cd"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_pendant_93", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "f77909cc1d05a0d2d4ad01d6bc8d2a38bdf04235a60e90866357ce1cd185d396"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_pin_41", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "d7cbee1e9600cbce39f986b5a812dd18853296f21d64ca77067720167cc2ce48"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_portable_panel_59", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "2f70fc8675c1e7c2c10025dd4c62274f170235eaefa45596efa263b5d1c6199c"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_prayer_beads_111", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "682824ee134e62e800ac55dcbaa194b85f73398e25369a473030e52e43050f17"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_prayer_beads_81", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "993b938fc0e1d3f1774ab65ae760e46078e0fc88c73268753c8409c8c1836201"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_prayer_cord_204", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "0fd025f0d09b560cf1927fe0ef0f8d4d09b6e2abb7b076eeb5c770e79e039caa"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_processional_ornament_210", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "1dda938bbc3ad08eb0b384c587f0bcb9d951d0f9eb0b0c594d7be0ee10d75969"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_ring_121", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "0f2a45fa2089219ce47c8dfcba1031dc4aedce46bb4623b5bd998a995b499050"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_common_ring_91", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "229b9fb07a079fad9ccc624af4f8d413432d82c03a159a8cf7a3e8d6bc54471c"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eal_bracelet_276", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "ba99d0587df232317201744bb338885f3ffbadc17777bf38b150de6774ba88d4"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eal_votive_token_295", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "cfe4583e330f3c96cc032168b37cf274d948ad890e8e01cbf6c2b4cc3cef78f4"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eon_bead_necklace_154", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "d032450ab6b4a654f3b1e8debfa92073421354de345791800a5cd0775e32876a"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eon_ring_151", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "2d8c9e9cbf5e18aae89ab8aa1738f8db912ae15187fa3001ea4966b9ca306d33"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eon_signet_ring_152", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "ec063267e36aacb3299dd4a8ade9ad5963f8e62cf5ce5ba558f87ccdb7861522"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_eon_wreath_170", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "7c1a9920ff58b1b7444df335ce669e02d1021f50ac07f7e8506b3d0944f0be27"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_iba_earrings_39", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "46c997ee6c6deb28d07bebd7fe6745487a6551426deb173bae59231274b35839"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_ind_anklet_548", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "9d1947347eff5a4c2c1f4c17f72867c52c552a5521955b0ab15c941a2efae80f"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_ind_pendant_543", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "3e38fe5f3088c3338d1be901786746857714305072767de04402d4550b88aff7"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_ind_wreath_560", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "6beb291449b04025c22eee32532963b322a02fe90da3ad0fb9f3d9ff9f7dffbc"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_jpn_earrings_309", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "2982ad27902d97ceccdd712fb47af98ff737b15f9ffc245fb7562c6144b5c4bb"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_jpn_hairpin_312", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "e59533ec77b769dc53f18e28f952078734027135c6b577398ececc833956b8e0"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_jpn_waist_chain_315", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "9e82e630722fc6f199a3d115f5cddbdebf72e609c22433700522bdbe47ae70ed"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_mea_incense_holder_358", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "70f297fd7f7d67fcccfa4b0a65d62312f6d794c803e92e6d8cc8624b2854ca81"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_mea_waist_chain_345", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "259e4159a42d8912c32507fa6d0e5ef27329f111e4f6f9ee7116233728eb7fd8"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_mes_incense_holder_598", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "03bf7556dcf64549b24c4a67ba5e61d5bb91d35825e1176c9ae6d1e8350212ec"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_mes_waist_chain_585", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "40674b6a33718b914a97bd111c6da067b583d501ccefdb5a53e022692fc8d966"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_msea_circlet_403", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "cc7e8df6564b478da3f7e7edd4ad6875b1478fb9c2547b0df0fa3d486130e720"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_nba_circlet_103", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "9a335961016ddf2da627274b799657365f70edeed3318b553f27147ad3f2e8df"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_nba_signet_ring_92", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "5a4ba3a5de1f39fb39a60bc00b850f9c4580aaf58e3f11985aee4dc88a88d167"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_ott_anklet_188", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "333d04b9573df97fa98e37927ebc06c330f4470fdf82e7da719b5cc9156deedb"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_sai_wreath_500", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "315b938038a6c33ec8da8d552b3d5fe42fc4ceb7c3398b86791dff2f0cabb165"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_sem_devotional_medal_382", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "474391ba935fa30435b2c39ec5faa5fcee27b342d2cfae61ab39a84f24e0395f"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_sem_pin_371", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "f78005d31415787d42e886a863545ae0a1d3a5eafd34b84667d5caaebabe5e7c"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_sem_signet_ring_362", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "2aca35f26898e4637294972fa3dd9c1cac44c685277d6e62350e8738a3c440bd"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_stp_devotional_badge_443", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "a62276859f87092ed0af1162da946e8db6f8796f1de724397b9d89ed3c32992d"),
+        new ItemSeederManifestEntry("item", "renaissance_jewellery_wer_chain_necklace_05", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "12582e7171f967c22477aaba347a959b2c984dda9a5ae07c043b74a788f37bea"),
+        new ItemSeederManifestEntry("item", "renaissance_joseon_white_leather_courtboots", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "5f319e95c0272a6b5c5770f58629ad45d36fbf1dcd57255748a12c52c56bbf37"),
+        new ItemSeederManifestEntry("item", "renaissance_medical_barber_surgeon_case", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "1aa3899e137bed9d0a5d9b738160b7f39ae89091efc646d6a674933206d54939"),
+        new ItemSeederManifestEntry("item", "renaissance_medical_casualty_litter", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.Reserve, "e445a3cf7382c084bb1b9c72433e46e2d09402aa6fe4119f0686bfee8097d04f")
+    };
+}

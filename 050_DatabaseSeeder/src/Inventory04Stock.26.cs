@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Static holder for fixed seed data with no state of its own. Each batch method returns a
+/// complete, self-contained list, so batches can be read in any order without setup. When adding an
+/// entry, keep its key unique across the batch and insert it at its ordinal position so the list
+/// stays sorted.
+/// </summary>
+public static class Inventory04Stock
+{
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch032() => new[]
+    {
+        new ItemSeederManifestEntry("item", "earlymodern_door_mug_screen_234", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "7e197ef8d6a1de301777d43cb7d74d6a2232b64e9bd38675fa3f1973cddb924f"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_nl_courtyard_gate_27", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "5cd7c8b659cbc4d549feeec4d74796b7da399a9a848842271ce8b5d711fa15b0"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_nl_grille_30", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "e988bdffea2d9b2d28039a4995ca52caa0c0e57ff3dbb7a94e257526b77146eb"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_nl_lockable_door_22", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "3878bbc7c1a28569724236347d4eccc00fb59b78bb31e49b65552c3af74c06dc"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_ott_shutter_176", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "31355f1c792970150ff670d82188232cd5dafdbe144857bedba40b69f4ed1d64"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_ott_strike_plate_183", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "8ad13a892de225eba8e5c07f0d8222a3298e39619bea4a384ed7d01c94d590f4"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_plh_lockable_door_136", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "f7d91ba0cb54f44f241d59bd4f4bc8a731aee0df657d2ca68da3fa3fbb862fca"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_rus_courtyard_gate_160", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "48b5b75f269f31564533d9c32dd802eecd2b0a73119353c74aa29184ca6e0d8d"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_saf_hinge_pair_222", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "680ed4f3f360f6cd9c0d1d5d8474c05432f9892a1394e3c4f3c49dd5ec0bbc83"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_saf_warded_lock_225", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "edb4f90debb8d533e4d55a5ffd266f83bd2698f1da15a96e03ac1cd8975da526"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sahel_warehouse_gate_484", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "6a876e4bc630d8b2ff921269e957d9fa567c2fd1d2766ec1e9e0ed8a510da8ff"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_scb_courtyard_gate_122", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "33110bb570a77ec5927f01a0e2071e327e15abadad353a712cdf740cf5001949"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_scb_hinge_pair_127", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "c50455aa5f42ff57ddd4aef4b0e19be58ee5a45a4026d3f687dcb9bb42611876"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sea_braced_door_382", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "bb2c98db7406454cd8ab1416f87cbbf244a2f68db120e33968fd9eeb1d01fba7"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sea_garden_gate_390", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "635daa0c75befe7bb38d2745f7f0821107ef27304a4960ab2888300453fddf04"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sea_hinge_pair_393", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "d22eb95a6415e1e7c2742dcf7925cbe8ba5f47121fc75631cdce5478e14ab6c0"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sic_screen_272", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "c87b40098a310a44ac113a68fb1998d7133c89a4bd04c10344e2ee5fb89262b0"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_sic_shutter_271", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "cea318c3c33cfe5da9c710def74a951b0b14c5b9bc88276e0addb2454e1fb1b4"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_spa_garden_gate_542", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "2e32875e81c1bc43b46137083d3953fb16012401333169a792ffbb5f3751c9d2"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_swa_braced_door_515", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "dd1c7a41401c6b7aee345be3e4d020e063502205eb9bd93da9f43f404eefef02"),
+        new ItemSeederManifestEntry("item", "earlymodern_door_swa_strike_plate_525", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "d59d4408debb2a83448a77dbe94c7bf3cd9dff294ad060dd725c241f963aea86"),
+        new ItemSeederManifestEntry("item", "earlymodern_drug_godfrey_s_cordial_bottle", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "4ef5bf3476fd88cb4b2a375fcb6771d81b75ba4325a8b197c11532e117319b2a"),
+        new ItemSeederManifestEntry("item", "earlymodern_drug_rhubarb_tincture_vial", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "58a26c11408cf832e41bb0a4215f0eb3898372dc767adf506c55198ff4e5b168"),
+        new ItemSeederManifestEntry("item", "earlymodern_dutch_clothing_white_linen_cap", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "40b521d052d7bc16bf079f48111e12f2fb2fc477bf63a415d1abe7345432afe2"),
+        new ItemSeederManifestEntry("item", "earlymodern_edo_clothing_tied_cotton_headcloth", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "a7b5a50c3d2d9a26bd0839bdae66317e77c16fa9944f770b9679b8d00037b3c7"),
+        new ItemSeederManifestEntry("item", "earlymodern_edo_noble_jewellery", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "ac3460ff6c2c32ea00b0afe203096903e65059e6ebd5cc2d0e334f23dd9c311f"),
+        new ItemSeederManifestEntry("item", "earlymodern_edo_noble_regalia", "outfits", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "cd5851855d2145084036a0bef05c47bf1f0abdd539953b3702c38afbf04fe481"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_brazilian_sugar_egg_convent_sweet", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "d94a6da0f3602580accbea2bbe609da6924df818100261d02192a8944ad1b544"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_british_bath_sugar_bun", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "7b532bd3ec141ebacfb9825727e92aa14e2198609e2dcb4ec38ae98e1106dd9b"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_cape_malay_spiced_meat_pie", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "d7be87ca9b018aedc43958fbe5633c86a02ee16d81c4d9dd32e54a7e7fa17298"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_cassava_detox_press_cake", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "60c0ab65b58c37eccbda8bdddb3b5d70d0d628c87e54d82f6eb274a2bf7ccc9b"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_gold_coast_maize_kenkey_like", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "75559a1d4aa57f51212b1532337425a69e610d090dbd6fa804b359cb9dff75f7"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_joseon_chile_cabbage_kimchi", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "270682b97f4764700fcba8e2f2f53518b4fcf14c2f3f7d2b65ebaf2a3156e55d"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_mughal_chile_lamb_skewers", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "1a17200b149a55ab769e0d7cfc84c53d051d2128f4ac14d4bbfb6f8e769f5f45"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_mughal_silver_leaf_barfi", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "c82a20fd28fb10fb11a9158df79484a61641d75a86b358eec9a4fca108304206"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_ottoman_tea_sesame_biscuit", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "9fe4506be41bd2a99b0d15c37c151d13f5369522ef7b735c94f55a10ca3d7455"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_qing_peking_duck_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "d330a88c4ba6f22e516d6dc1f94167559ab0458747eb6d48ba2d6406a793afd9"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_safavid_jeweled_fowl_rice", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "0bf4ad315fff6ce19bd349aa7b5159e979479b4aaa4eaa7f1baa02497f9ff5a7"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_safavid_stuffed_fruit_platter", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "26262ab68882cd950709536a57609536aaa7aa3bb83b4e352af0f52bf52b04f0"),
+        new ItemSeederManifestEntry("item", "earlymodern_food_tokugawa_miso_pickled_fish", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveOwnRuntimeRows, "ff48196849c071ce8608d286e356ab9d4237ca4c1b91ca11493743ad8f3f76c5"),
+    };
+}

@@ -1,0 +1,347 @@
+using System.Collections.Generic;
+
+namespace DatabaseSeeder;
+
+/// <summary>
+/// Holds only fixed seed data for one inventory batch. It has no state and no instance members, so
+/// it can be called from any thread without setup. All entries use
+/// ItemSeederOwnershipPolicy.Global, so nothing in this batch is scoped to a narrower owner.
+/// </summary>
+public static class Inventory04Stock
+{
+    /// <summary>
+    /// Builds the whole batch of forty entries on every call. No field caches the list, so each
+    /// caller gets its own instance and repeated calls allocate again. The return type is
+    /// IReadOnlyList, and the collection expression fills it from the literal. Callers read the
+    /// entries in the listed order and index them from zero; there is no way to add or remove
+    /// entries through this type. The batch number is only part of the method name. Nothing inside
+    /// the method refers to it or checks it against other batches, so keeping batch numbers unique
+    /// and in sequence is up to whoever adds the next one.
+    /// </summary>
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch007()
+    {
+        return
+        [
+            new(
+                "craft",
+                "Carpentry and joinery/build divided shell-ornament trade box",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_trade_mesoamerican_market_shell_ornament_box"],
+                ItemSeederOwnershipPolicy.Global,
+                "41e1dbbf781d262d50902e2c7640a0ac8bfbcc35f970d6678643c6b3a2481c59"),
+            new(
+                "craft",
+                "Carpentry and joinery/build fitted ship's bottle-tally case",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_trade_shipboard_purser_bottle_tally_case"],
+                ItemSeederOwnershipPolicy.Global,
+                "c833b8df917964b9c6c297f6bb11d47d81fbe0dc51a68034914f4c2ae6247b9e"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head bronze lattice gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_jpn_lattice_gate_287"],
+                ItemSeederOwnershipPolicy.Global,
+                "ef72bd285981ff0a1021c50fa88dc3d1de95a30a825ae417621d84adcf8ae5c3"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head cedar wicket gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:preindustrial_door_wicket_28"],
+                ItemSeederOwnershipPolicy.Global,
+                "d5a4315c7d1cc5dea5876c36291bcec77248cecf1eafea0bc5b33a06f8032b93"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head oak door leaf",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_qing_panel_door_286"],
+                ItemSeederOwnershipPolicy.Global,
+                "e2370df088b13be08f5465fd1f7edf4421f58aaaf155f3c79b80cb466b73a80e"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head pine lockable door pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_sai_lockable_door_451"],
+                ItemSeederOwnershipPolicy.Global,
+                "376469a0dcacb7137c3ae3100dc824327c47c15a30af24d72b3d9d3b0992ecbf"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head teak screen door",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:preindustrial_door_screen_20"],
+                ItemSeederOwnershipPolicy.Global,
+                "a59553447b88b280fd58e2b4f5f5099dce97501c7d9e9b64b11b84281dc685ab"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head teak shuttered opening",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_it_shutter_100"],
+                ItemSeederOwnershipPolicy.Global,
+                "350ee68dea036b0d9e3d27821563346436d7282f05c67b58fb9c7c7ab20cb462"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head wrought iron lattice gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_sea_lattice_gate_387"],
+                ItemSeederOwnershipPolicy.Global,
+                "2b278f24a5439fddcc85a3b05dd4ad1afe3afee26ec2d445d087f1667acae8e5"),
+            new(
+                "craft",
+                "Carpentry and joinery/build flower-head wrought iron metal grille pattern 3",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_sai_grille_459"],
+                ItemSeederOwnershipPolicy.Global,
+                "1e41fdb3e1b649e6c2d3ed51496f769a9439b963bd6f6467a2f63e75a51b5ad9"),
+            new(
+                "craft",
+                "Carpentry and joinery/build gabled ash shield rack",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_cen_shield_rack_01"],
+                ItemSeederOwnershipPolicy.Global,
+                "7a1582ea2524b68f2b207a5ac5a05f2fcad893df550947096049a8169639b5be"),
+            new(
+                "craft",
+                "Carpentry and joinery/build geometric wood lockable door pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_jpn_lockable_door_297"],
+                ItemSeederOwnershipPolicy.Global,
+                "fe2c57ab9fa902146655a8029d2ef511aaafef384abf54be16e95a5d4d363bb0"),
+            new(
+                "craft",
+                "Carpentry and joinery/build geometric wood service hatch",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_cen_hatch_69"],
+                ItemSeederOwnershipPolicy.Global,
+                "f08c71ea180d1cd7cc18b0dabbc346539fb018cf01ec3e247e75052574754e5c"),
+            new(
+                "craft",
+                "Carpentry and joinery/build high saddle-narrow cedar mail stand",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_stp_mail_stand_01"],
+                ItemSeederOwnershipPolicy.Global,
+                "0d2c5080df15d2d1de788f6f9b49f561590f2872c82cad4f8d4db5655003becd"),
+            new(
+                "craft",
+                "Carpentry and joinery/build knotted bronze warehouse gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_gb_warehouse_gate_47"],
+                ItemSeederOwnershipPolicy.Global,
+                "8a0220fad18b438d8cb0163743e81186ee5f4a77340f066f4828902f69c6581c"),
+            new(
+                "craft",
+                "Carpentry and joinery/build knotted oak lattice gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_nba_lattice_gate_91"],
+                ItemSeederOwnershipPolicy.Global,
+                "d40066d5879474396909a3ecbafc9b2dc2426e352dc28fb0e6f22aa8b5431789"),
+            new(
+                "craft",
+                "Carpentry and joinery/build leaf-scroll cedar garden gate pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_aca_garden_gate_430"],
+                ItemSeederOwnershipPolicy.Global,
+                "1e0d10061510cf586d94c8f8561acc9b3f82830835328d9a67612b2ed68d51eb"),
+            new(
+                "craft",
+                "Carpentry and joinery/build leaf-scroll teak warehouse gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_rus_warehouse_gate_161"],
+                ItemSeederOwnershipPolicy.Global,
+                "e16a274361610be9f3e3eb8eb6b10303e9b6c8e4beebb8aa8d2fc48af1fc3394"),
+            new(
+                "craft",
+                "Carpentry and joinery/build long ash pike",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_military_pike_ash_issue"],
+                ItemSeederOwnershipPolicy.Global,
+                "289be95da28a28d33e3480ba02e3a843d56b39aa527435dca8fdd38f92645a83"),
+            new(
+                "craft",
+                "Carpentry and joinery/build low palm-leaf manuscript cupboard",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_south_asian_merchant_palm_leaf_cupboard"],
+                ItemSeederOwnershipPolicy.Global,
+                "dcb006283760b2089f7bfe072aa99b944078793f1302c1b397f19dd8eedcacf4"),
+            new(
+                "craft",
+                "Carpentry and joinery/build narrow studded ash urn stand",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_cef_urn_stand_01"],
+                ItemSeederOwnershipPolicy.Global,
+                "f2cf89b708b2aa1b41febf88353f0b2d6014b4dacf4a91df9f6d92376f79c4c8"),
+            new(
+                "craft",
+                "Carpentry and joinery/build octagonal painted bamboo open display cabinet",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_eal_open_display_cabinet_02"],
+                ItemSeederOwnershipPolicy.Global,
+                "9f12fa5867280b7f8748c2b964dc9bbeb6953a60a9f0390baa7bea63d36833fa"),
+            new(
+                "craft",
+                "Carpentry and joinery/build pale-boarded ash linen press",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_nba_linen_press_01"],
+                ItemSeederOwnershipPolicy.Global,
+                "ff1613a3ff3a7cd3c8f13fad1ad8d68041449072c2864f24701eec1532f3a639"),
+            new(
+                "craft",
+                "Carpentry and joinery/build plain-joined oak map drawers",
+                "crafts",
+                ["renaissance"],
+                ["item:renaissance_furniture_col_map_drawers_01"],
+                ItemSeederOwnershipPolicy.Global,
+                "a9f5b9bbf2d202ab00bd834f407d2dc480b17777f613a89086556551659787e5"),
+            new(
+                "craft",
+                "Carpentry and joinery/build radiating cedar lattice gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_common_lattice_gate_07"],
+                ItemSeederOwnershipPolicy.Global,
+                "14ad58911e0bf0a07b099a7734254bab8f76e5db409b617446a4943a11d730c2"),
+            new(
+                "craft",
+                "Carpentry and joinery/build radiating teak lattice gate pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_swa_lattice_gate_520"],
+                ItemSeederOwnershipPolicy.Global,
+                "ef2e4072c94bdf4a779ea32c0ef7e753d69eedd6568124d2d8bb90a8da54ef18"),
+            new(
+                "craft",
+                "Carpentry and joinery/build radiating wood lockable door pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_mea_lockable_door_311"],
+                ItemSeederOwnershipPolicy.Global,
+                "4eb3d5ce60cb9b2b06a33450a29351c3553821f71f1ce61cdaee25d42879ab23"),
+            new(
+                "craft",
+                "Carpentry and joinery/build radiating wood service hatch",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_common_hatch_55"],
+                ItemSeederOwnershipPolicy.Global,
+                "963cd5b5f0929f670567427c028c0dd218d78c5d4e27cb107cb9ce0ec84af5b2"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed brass metal grille",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_scb_grille_125"],
+                ItemSeederOwnershipPolicy.Global,
+                "3fb2d675ce611b017ff41edd3a8a8b9c3632b2c8ccddba33cd840d5cea0668d3"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed cedar door leaf pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_mea_panel_door_309"],
+                ItemSeederOwnershipPolicy.Global,
+                "907382fe09c9df2889e8c953d445a79f0af54286a3a4a41bd022159a7cbf203f"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed cedar screen door",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_spa_screen_538"],
+                ItemSeederOwnershipPolicy.Global,
+                "f4ead9fecbf8df1f65454f01f9896cb2c56dca10a21eb2918355364e2ca19e94"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed cedar shuttered opening",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_bra_shutter_556"],
+                ItemSeederOwnershipPolicy.Global,
+                "89b04ca298e5fed0d8a8c0fb3bb446da12605df0e69228005df890bedc2eebc0"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed oak courtyard gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_ott_courtyard_gate_179"],
+                ItemSeederOwnershipPolicy.Global,
+                "85ede89bcd01cc2fb7c43fded1e8d0aea675b363999d94d02cdb6d0ed4189ebd"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed oak door leaf pattern 4",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_sas_panel_door_225"],
+                ItemSeederOwnershipPolicy.Global,
+                "468a6a573736af4d7071c507ca06c7d9da712220ff4afc7392c7268bc4628b7e"),
+            new(
+                "craft",
+                "Carpentry and joinery/build reed wood door leaf",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_common_panel_door_85"],
+                ItemSeederOwnershipPolicy.Global,
+                "e1e9597b552c73a9dcaf685de1d837354c02c9b838d1350ef63664606e8633bd"),
+            new(
+                "craft",
+                "Carpentry and joinery/build rosette brass metal grille pattern 2",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_cef_grille_123"],
+                ItemSeederOwnershipPolicy.Global,
+                "d36b14134f55f2959a23b4fab1d09fc457508c255751f271c9ddf6265121f9c5"),
+            new(
+                "craft",
+                "Carpentry and joinery/build rosette bronze barred barrier",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_and_barrier_572"],
+                ItemSeederOwnershipPolicy.Global,
+                "f55d017869e4d4321fbb891462722342cc81443d7575dbf49c01eda98a1c1dc6"),
+            new(
+                "craft",
+                "Carpentry and joinery/build rosette pine secure door",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_nac_secure_door_620"],
+                ItemSeederOwnershipPolicy.Global,
+                "96d58390d114f86098e7cc3eb056d98c713e85f92c8cb265e0116e6ff583fcf9"),
+            new(
+                "craft",
+                "Carpentry and joinery/build rosette teak courtyard gate",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:earlymodern_door_fr_courtyard_gate_08"],
+                ItemSeederOwnershipPolicy.Global,
+                "6fae1cd8e31e92ff13696b9395cce995415266666352c4b783fda451f16e2d59"),
+            new(
+                "craft",
+                "Carpentry and joinery/build rosette wood screen door",
+                "crafts",
+                ["earlymodern", "renaissance"],
+                ["item:renaissance_door_ott_screen_174"],
+                ItemSeederOwnershipPolicy.Global,
+                "2c3a1dcdc9d1e723372e81e599f6e0c4fce7c0fd97f07a49fc1085813f13ed08")
+        ];
+    }
+}

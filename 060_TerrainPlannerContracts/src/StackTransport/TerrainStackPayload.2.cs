@@ -1,0 +1,1 @@
+namespace TerrainPlanner.Contracts.StackTransport;
