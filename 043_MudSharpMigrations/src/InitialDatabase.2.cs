@@ -6,8 +6,6 @@ using MudSharp.Database;
 
 namespace MudSharp.Migrations
 {
-	[DbContext(typeof (FuturemudDatabaseContext))]
-	[Migration("20200626070704_InitialDatabase")]
 	public partial class InitialDatabase : Migration
 	{
 		private class ForagableProfileMaximumYieldColumns

@@ -16,6 +16,10 @@ public partial class InitialDatabase : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)
     {
+        CreateReferencedTables(migrationBuilder);
+        CreateBatchTables(migrationBuilder);
+        CreateConstrainedTables(migrationBuilder);
+
         migrationBuilder.CreateTable(
                 "GameItemProtos_OnLoadProgs",
                 table => new

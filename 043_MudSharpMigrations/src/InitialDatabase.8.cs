@@ -8,8 +8,7 @@ namespace MudSharp.Migrations;
 /// <inheritdoc />
 public partial class InitialDatabase : Migration
 {
-	/// <inheritdoc />
-	protected override void Up(MigrationBuilder migrationBuilder)
+	private void CreateBatchTables(MigrationBuilder migrationBuilder)
 	{
 		#region Batch 0001 of Up method
 
@@ -21,7 +20,7 @@ public partial class InitialDatabase : Migration
 			{
 				BodyProtoId = table.Column<long>("bigint", nullable: false),
 				BodypartId  = table.Column<long>("bigint", nullable: false),
-				Usage = table.Column<string>("longtext", nullable: false)
+				Usage = table.Column<string>("varchar(255)", maxLength: 255, nullable: false)
 					.Annotation("MySql:CharSet", "utf8mb4")
 			},
 			constraints: table =>
@@ -384,7 +383,7 @@ public partial class InitialDatabase : Migration
 			.Annotation("MySql:CharSet", "utf8mb4");
 
 		migrationBuilder.CreateTable(
-			"Organs",
+			"Organs_BodypartProtos",
 			table => new
 			{
 				BodypartProtoId = table.Column<long>("bigint", nullable: false),
@@ -584,7 +583,7 @@ public partial class InitialDatabase : Migration
 
 		migrationBuilder.CreateIndex(
 			"IX_Organs_OrganId",
-			"Organs",
+			"Organs_BodypartProtos",
 			"OrganId");
 
 		// This index serves fetching the special attributes of one race and the cascade on its
