@@ -1,7 +1,7 @@
 using DatabaseSeeder;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.Extensions.DependencyInjection;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using MudSharp.Database;
 using Xunit;
 
