@@ -25,14 +25,18 @@ public sealed record IndustrialisedFoodServingEntryRow(
     double Quantity,
     string Unit);
 
+/// <summary>
+/// Outfits that list only the item leave the rest at these defaults: no skin, entry, wear profile,
+/// container or load arguments, worn in the usual way.
+/// </summary>
 public sealed record CatalogueOutfitItem(
     string ItemStableReference,
-    string SkinStableReference,
-    string EntryKey,
-    string WearProfile,
-    MudSharp.GameItems.OutfitTemplateItemPlacement Placement,
-    string ContainerKey,
-    string LoadArguments);
+    string SkinStableReference = null,
+    string EntryKey = null,
+    string WearProfile = null,
+    MudSharp.GameItems.OutfitTemplateItemPlacement Placement = MudSharp.GameItems.OutfitTemplateItemPlacement.Worn,
+    string ContainerKey = null,
+    string LoadArguments = null);
 
 public sealed record CatalogueOutfitDefinition(
     CatalogueMetadata Metadata,

@@ -8,48 +8,48 @@ namespace DatabaseSeeder.Seeders;
 /// Record equality compares the list properties by reference, so two definitions with equal list
 /// contents but different list instances are not equal.
 /// </summary>
-public sealed record CatalogueRecipeDefinition
+public sealed partial record CatalogueRecipeDefinition
 {
-    public required CatalogueMetadata Metadata { get; init; }
-    public required IReadOnlyList<string> RequiredAnyEra { get; init; }
-    public bool IndustrialCaptureOnly { get; init; }
-    public bool UseExplicitStableReference { get; init; }
-    public bool PreserveAuthoredText { get; init; }
+    public CatalogueMetadata Metadata { get; set; }
+    public IReadOnlyList<string> RequiredAnyEra { get; set; }
+    public bool IndustrialCaptureOnly { get; set; }
+    public bool UseExplicitStableReference { get; set; }
+    public bool PreserveAuthoredText { get; set; }
     /// <summary>
     /// Defaults to 1 when an initializer omits it.
     /// </summary>
-    public int QualityPolicyVersion { get; init; } = 1;
+    public int QualityPolicyVersion { get; set; } = 1;
 
-    public required string Name { get; init; }
-    public required string Category { get; init; }
-    public required string Blurb { get; init; }
-    public required string Action { get; init; }
-    public required string ActiveCraftItemSdesc { get; init; }
-    public CatalogueRecipeGate Gate { get; init; }
+    public string Name { get; set; }
+    public string Category { get; set; }
+    public string Blurb { get; set; }
+    public string Action { get; set; }
+    public string ActiveCraftItemSdesc { get; set; }
+    public CatalogueRecipeGate Gate { get; set; }
     /// <summary>
-    /// Optional strings stay null when an initializer omits them; the required members must be set
-    /// or the initializer does not compile.
+    /// Optional strings stay null when an initializer omits them. Every member can also be set after
+    /// construction, as parts that fill an empty definition do.
     /// </summary>
-    public string Trait { get; init; }
+    public string Trait { get; set; }
     /// <summary>
     /// Defaults to an empty array rather than null.
     /// </summary>
-    public IReadOnlyList<string> CheckTraitChoices { get; init; } = Array.Empty<string>();
-    public string AppearProg { get; init; }
-    public string CanUseProg { get; init; }
-    public string WhyCannotUseProg { get; init; }
-    public string OnStartProg { get; init; }
-    public string OnFinishProg { get; init; }
-    public string OnCancelProg { get; init; }
-    public Difficulty Difficulty { get; init; }
-    public Outcome Threshold { get; init; }
-    public int FreeChecks { get; init; }
-    public int FailPhase { get; init; }
-    public bool Interruptable { get; init; }
+    public IReadOnlyList<string> CheckTraitChoices { get; set; } = Array.Empty<string>();
+    public string AppearProg { get; set; }
+    public string CanUseProg { get; set; }
+    public string WhyCannotUseProg { get; set; }
+    public string OnStartProg { get; set; }
+    public string OnFinishProg { get; set; }
+    public string OnCancelProg { get; set; }
+    public Difficulty Difficulty { get; set; }
+    public Outcome Threshold { get; set; }
+    public int FreeChecks { get; set; }
+    public int FailPhase { get; set; }
+    public bool Interruptable { get; set; }
 
-    public required IReadOnlyList<CatalogueRecipePhase> Phases { get; init; }
-    public required IReadOnlyList<CatalogueRecipeInput> Inputs { get; init; }
-    public required IReadOnlyList<CatalogueRecipeTool> Tools { get; init; }
-    public required IReadOnlyList<CatalogueRecipeProduct> Products { get; init; }
-    public required IReadOnlyList<CatalogueRecipeProduct> FailProducts { get; init; }
+    public IReadOnlyList<CatalogueRecipePhase> Phases { get; set; }
+    public IReadOnlyList<CatalogueRecipeInput> Inputs { get; set; }
+    public IReadOnlyList<CatalogueRecipeTool> Tools { get; set; }
+    public IReadOnlyList<CatalogueRecipeProduct> Products { get; set; }
+    public IReadOnlyList<CatalogueRecipeProduct> FailProducts { get; set; }
 }

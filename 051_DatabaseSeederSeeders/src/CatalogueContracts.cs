@@ -23,5 +23,5 @@ public sealed record CatalogueKnowledgeRecipeGate(string Trait, int? MinimumTrai
     MudSharp.RPG.Checks.Difficulty LearnDifficulty, MudSharp.RPG.Checks.Difficulty TeachDifficulty,
     MudSharp.RPG.Knowledge.LearnableType Learnable) : CatalogueRecipeGate(Trait, MinimumTraitValue);
 
-public sealed record CatalogueRecipePhase(int Seconds, string Echo, string FailEcho,
-    MudSharp.Body.ExertionLevel Exertion, double Stamina);
+public sealed partial record CatalogueRecipePhase(int Seconds, string Echo, string FailEcho,
+    MudSharp.Body.ExertionLevel Exertion = MudSharp.Body.ExertionLevel.Stasis, double Stamina = 0.0);

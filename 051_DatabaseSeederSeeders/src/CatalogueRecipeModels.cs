@@ -5,8 +5,8 @@ namespace DatabaseSeeder.Seeders;
 
 public sealed record CatalogueItemRecipeProduct(
     string ItemStableReference,
-    int Quantity,
-    string? SkinStableReference) : CatalogueRecipeProduct;
+    int Quantity = 1,
+    string? SkinStableReference = null) : CatalogueRecipeProduct;
 
 /// <summary>
 /// Record equality compares Ingredients by list reference, so equal slots held in separate lists

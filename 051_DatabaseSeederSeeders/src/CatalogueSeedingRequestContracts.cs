@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// A structured, parsed representation of one crafting or production statement, capturing
 /// its semantic intent so consumers do not need to re-interpret the raw text.
 /// </summary>
-public sealed record CatalogueImportProjection(
+public sealed partial record CatalogueImportProjection(
     string Details,
     IReadOnlyList<string> Options);
 
@@ -17,10 +17,10 @@ public sealed record CatalogueImportProjection(
 public abstract record CatalogueRecipeInput
 {
     /// <summary>The structured projection of the statement this input was parsed from.</summary>
-    public CatalogueImportProjection? Compatibility { get; init; }
+    public CatalogueImportProjection? Compatibility { get; set; }
 
     /// <summary>The weight, default one, given to this input.</summary>
-    public double QualityWeight { get; init; } = 1.0;
+    public double QualityWeight { get; set; } = 1.0;
 }
 
 /// <summary>
@@ -34,7 +34,7 @@ public sealed record CatalogueCharacteristicRequirement(string Definition, strin
 /// A resolved commodity input: a number of grams of commodity, optionally restricted to a
 /// named material, a pile tag and characteristic requirements.
 /// </summary>
-public sealed record CatalogueCommodityRecipeInput(
+public sealed partial record CatalogueCommodityRecipeInput(
     double Grams,
     string? Material,
     string? PileTag,
@@ -45,7 +45,7 @@ public sealed record CatalogueCommodityRecipeInput(
 /// A resolved commodity input: a number of grams of commodity whose material carries the
 /// given material tag, optionally restricted to a pile tag and characteristic requirements.
 /// </summary>
-public sealed record CatalogueCommodityTagRecipeInput(
+public sealed partial record CatalogueCommodityTagRecipeInput(
     double Grams,
     string MaterialTag,
     string? PileTag,

@@ -12,16 +12,16 @@ public sealed record CatalogueLiquidTagRecipeInput(
 public abstract record CatalogueRecipeTool(
     DesiredItemState State)
 {
-    public CatalogueImportProjection? Compatibility { get; init; }
+    public CatalogueImportProjection? Compatibility { get; set; }
     /// <summary>
     /// These defaults apply to every tool built without an initialiser: a weight of 1.0, with tool
     /// duration counted.
     /// </summary>
-    public double QualityWeight { get; init; } = 1.0;
-    public bool UseToolDuration { get; init; } = true;
+    public double QualityWeight { get; set; } = 1.0;
+    public bool UseToolDuration { get; set; } = true;
 }
 
-public sealed record CatalogueTagRecipeTool(
+public sealed partial record CatalogueTagRecipeTool(
     string Tag,
     DesiredItemState State) : CatalogueRecipeTool(State);
 
@@ -31,12 +31,12 @@ public sealed record CatalogueItemRecipeTool(
 
 public abstract record CatalogueRecipeProduct
 {
-    public CatalogueImportProjection? Compatibility { get; init; }
-    public bool IsFailProduct { get; init; }
+    public CatalogueImportProjection? Compatibility { get; set; }
+    public bool IsFailProduct { get; set; }
     /// <summary>
     /// Null means no input index is set; products default to non-failure.
     /// </summary>
-    public int? MaterialDefiningInputIndex { get; init; }
+    public int? MaterialDefiningInputIndex { get; set; }
 }
 
 public sealed record CatalogueIngredientSlot(

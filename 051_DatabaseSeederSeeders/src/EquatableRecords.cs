@@ -6,45 +6,45 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
-/// Required members must be set in the object initializer. The others default to null, zero or
-/// false, except ProfileBindings, which starts as an empty list.
+/// Members may be set in the object initializer or after construction. They default to null, zero
+/// or false, except ProfileBindings, which starts as an empty list.
 /// </summary>
 public sealed record CatalogueItemDefinition
 {
-    public required CatalogueMetadata Metadata { get; init; }
-    public required string Noun { get; init; }
-    public required string ShortDescription { get; init; }
-    public string LongDescription { get; init; }
-    public required string FullDescription { get; init; }
-    public SizeCategory Size { get; init; }
-    public ItemQuality Quality { get; init; }
-    public double WeightInGrams { get; init; }
-    public decimal Cost { get; init; }
-    public bool Skinnable { get; init; }
-    public bool HiddenFromPlayers { get; init; }
-    public required string Material { get; init; }
+    public CatalogueMetadata Metadata { get; set; }
+    public string Noun { get; set; }
+    public string ShortDescription { get; set; }
+    public string LongDescription { get; set; }
+    public string FullDescription { get; set; }
+    public SizeCategory Size { get; set; }
+    public ItemQuality Quality { get; set; }
+    public double WeightInGrams { get; set; }
+    public decimal Cost { get; set; }
+    public bool Skinnable { get; set; }
+    public bool HiddenFromPlayers { get; set; }
+    public string Material { get; set; }
     /// <summary>
     /// Record equality compares these lists and ProfileBindings by reference, so two definitions
     /// holding separate lists with the same items are not equal.
     /// </summary>
-    public required IReadOnlyList<string> Tags { get; init; }
-    public required IReadOnlyList<string> Components { get; init; }
-    public string MorphToStableReference { get; init; }
-    public string MorphEmote { get; init; }
-    public int? MorphSeconds { get; init; }
-    public string DestroyedItemStableReference { get; init; }
-    public string BuilderNotes { get; init; }
-    public bool AllowLegacyShortDescriptionMatch { get; init; }
-    public IReadOnlyList<string> ProfileBindings { get; init; } = [];
-    public CatalogueIndustrialItemDetails Industrial { get; init; }
-    public string MedicalCategory { get; init; }
-    public CatalogueHistoricalItemDetails Historical { get; init; }
+    public IReadOnlyList<string> Tags { get; set; }
+    public IReadOnlyList<string> Components { get; set; }
+    public string MorphToStableReference { get; set; }
+    public string MorphEmote { get; set; }
+    public int? MorphSeconds { get; set; }
+    public string DestroyedItemStableReference { get; set; }
+    public string BuilderNotes { get; set; }
+    public bool AllowLegacyShortDescriptionMatch { get; set; }
+    public IReadOnlyList<string> ProfileBindings { get; set; } = [];
+    public CatalogueIndustrialItemDetails Industrial { get; set; }
+    public string MedicalCategory { get; set; }
+    public CatalogueHistoricalItemDetails Historical { get; set; }
 }
 
 public sealed record CatalogueHistoricalItemDetails(
-    string Category,
-    string Admission,
-    string Family);
+    string Category = null,
+    string Admission = null,
+    string Family = null);
 
 public sealed record CatalogueIndustrialItemDetails(
     int SourceLine,

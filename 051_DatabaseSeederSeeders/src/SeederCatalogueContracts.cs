@@ -20,7 +20,7 @@ public sealed record CatalogueRecipeProgSupport(
     string? Text,
     IReadOnlyList<CatalogueRecipeProgParameter> Parameters);
 
-public sealed record CatalogueMetadata(
+public sealed partial record CatalogueMetadata(
     string StableKey,
     string Module,
     IReadOnlyList<string> EraAdmissions,

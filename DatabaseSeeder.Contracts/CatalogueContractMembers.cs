@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using MudSharp.GameItems.Inventory.Plans;
+
+namespace DatabaseSeeder.Seeders;
+
+/// <summary>
+/// The shorter forms and factories that the catalogue parts build the metadata with. Lists a call
+/// leaves out are empty, and the ownership policy and readiness it leaves out are the first of each.
+/// </summary>
+public sealed partial record CatalogueMetadata
+{
+    public CatalogueMetadata(string stableKey, string module, IReadOnlyList<string> eraAdmissions,
+        IReadOnlyList<string> dependencies = null,
+        ItemSeederOwnershipPolicy ownershipPolicy = ItemSeederOwnershipPolicy.SeederOwned,
+        CatalogueReadiness readiness = CatalogueReadiness.Ready, string source = null)
+        : this(stableKey, module, eraAdmissions, dependencies ?? Array.Empty<string>(), ownershipPolicy,
+            readiness, source, Array.Empty<string>())
+    {
+    }
+
+    /// <summary>
+    /// Metadata for one era and one dependency, such as a recipe and the item it makes.
+    /// </summary>
+    public static CatalogueMetadata StableSource(string stableKey, string module, string era, string dependency,
+        string source = null) =>
+        new(stableKey, module, new[] { era }, new[] { dependency }, source: source);
+}
+
+/// <summary>
+/// The parts name the projection of an imported statement after where its text came from; every
+/// one of these holds the text alone, with no options.
+/// </summary>
+public sealed partial record CatalogueImportProjection
+{
+    public CatalogueImportProjection(string details) : this(details, Array.Empty<string>())
+    {
+    }
+
+    public static CatalogueImportProjection Exact(string details) => new(details);
+    public static CatalogueImportProjection Projection(string details) => new(details);
+    public static CatalogueImportProjection Authored(string details) => new(details);
+    public static CatalogueImportProjection FromSource(string details) => new(details);
+    public static CatalogueImportProjection FromOriginal(string details) => new(details);
+    public static CatalogueImportProjection ImportedLiteral(string details) => new(details);
+    public static CatalogueImportProjection UnaryStructured(string details) => new(details);
+    public static CatalogueImportProjection Translation(string details) => new(details);
+    public static CatalogueImportProjection None(string details) => new(details);
+}
+
+public sealed partial record CatalogueRecipeDefinition
+{
+    /// <summary>The import projection of a statement kept word for word.</summary>
+    public static CatalogueImportProjection Literal(string details) => new(details);
+}
+
+/// <summary>
+/// A phase given one echo uses it for failure too, at Stasis exertion with no stamina cost.
+/// </summary>
+public sealed partial record CatalogueRecipePhase
+{
+    public CatalogueRecipePhase(int seconds, string echo) : this(seconds, echo, echo)
+    {
+    }
+}
+
+/// <summary>
+/// Commodity inputs given without characteristics require none.
+/// </summary>
+public sealed partial record CatalogueCommodityRecipeInput
+{
+    public CatalogueCommodityRecipeInput(double grams, string? material, string? pileTag = null,
+        CatalogueCharacteristicMode characteristicMode = CatalogueCharacteristicMode.None)
+        : this(grams, material, pileTag, characteristicMode, Array.Empty<CatalogueCharacteristicRequirement>())
+    {
+    }
+
+    public static CatalogueCommodityRecipeInput FromExactWeight(double grams, string material,
+        CatalogueImportProjection compatibility = null, double qualityWeight = 1.0) =>
+        new(grams, material) { Compatibility = compatibility, QualityWeight = qualityWeight };
+}
+
+public sealed partial record CatalogueCommodityTagRecipeInput
+{
+    public CatalogueCommodityTagRecipeInput(double grams, string materialTag, string? pileTag,
+        CatalogueCharacteristicMode characteristicMode = CatalogueCharacteristicMode.None)
+        : this(grams, materialTag, pileTag, characteristicMode, Array.Empty<CatalogueCharacteristicRequirement>())
+    {
+    }
+
+    /// <summary>
+    /// One kilogram of a material carrying the tag, taken from a pile with the pile tag, as the
+    /// shared intermediate food recipes ask.
+    /// </summary>
+    public static CatalogueCommodityTagRecipeInput Create(string materialTag, string pileTag) =>
+        new(1000.0, materialTag, pileTag)
+        {
+            Compatibility = new CatalogueImportProjection($"1 kilogram of a material tagged as {materialTag}",
+                new[] { $"piletag {pileTag}" })
+        };
+}
+
+public sealed partial record CatalogueTagRecipeTool
+{
+    /// <summary>
+    /// A tool found in the room by its tag, as the food recipes use the Cooking tag.
+    /// </summary>
+    public static CatalogueTagRecipeTool Create(string tag) =>
+        new(tag, DesiredItemState.InRoom)
+        {
+            Compatibility = new CatalogueImportProjection($"InRoom - an item with the {tag} tag")
+        };
+}

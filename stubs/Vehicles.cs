@@ -1,0 +1,13 @@
+// Stand-in for the engine that the seeder was written for. The engine is not rebuilt here: this
+// file declares only the members that the catalogue parts name.
+
+namespace MudSharp.Vehicles
+{
+    public enum VehicleOccupantSlotType
+    {
+    }
+
+    public enum VehicleAccessPointType
+    {
+    }
+}
