@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// creating an instance and no state is shared between callers. The method is expression-bodied, so
 /// every call rebuilds the list from scratch.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch056() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// This class holds a single fixed batch of recipe entries for seeding. It has no state, and its
 /// only member is Batch011.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// The body is an expression, so every call builds a new list and 40 new entries; callers that

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields, so every call to a batch method returns the same records in the
 /// same order.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Returns this fixed batch as a read-only view. Callers cannot add or remove records through

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state; its only member returns seed batch Batch019, so nothing here depends on call
 /// order or on other batches being loaded first.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
 	/// <summary>
 	/// Builds the 40 entries anew on every call, so callers never share one list instance. The

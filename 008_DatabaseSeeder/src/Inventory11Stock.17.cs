@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds catalogue seed batches as static methods with no state, so calling one has no effect on
 /// the others.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a new list and new entries, so callers may keep or compare results without
@@ -18,7 +18,7 @@ public static class Inventory11Stock
         // One era-tag collection is built per call and the same instance is passed to every entry
         // below. Anything that mutates one entry's tags through a cast would change them all. The
         // three tags are listed in alphabetical order.
-        IReadOnlyCollection<string> Home = ["earlymodern", "medieval", "renaissance"];
+        IReadOnlyList<string> Home = ["earlymodern", "medieval", "renaissance"];
         // Entries are sorted by ordinal comparison of the name, so capitals sort before lower case
         // and a space or hyphen sorts before a letter. That is why "Sahel" and "Swahili" come
         // before "ale-cup", "bed-linen" before "bedding", and "felt riding" before "felt-lined".

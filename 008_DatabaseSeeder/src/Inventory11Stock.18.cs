@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Emits item batches directly as manifest entries.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a new outer array and new era and product arrays, so no list instance is

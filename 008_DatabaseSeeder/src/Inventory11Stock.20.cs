@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// vessel blank. Every other entry names exactly one item id, and each of those ids starts with
 /// "item:".
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => new[]
     {

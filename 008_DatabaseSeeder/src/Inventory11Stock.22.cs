@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// category. Linked ids carry an "item:" prefix. Each entry ends with a 64-character hex content
 /// hash.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Builds a new array on every call, so a caller that casts and changes the result affects no

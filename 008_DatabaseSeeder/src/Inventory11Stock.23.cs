@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds fixed data only, with no fields or state. Batch028 can be called any number of times and
 /// from any thread and returns equal contents each time.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() =>
     [

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Holds only seed data for one batch. It has no state and no logic beyond building the entry list,
 /// so calling it more than once always yields equal content.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a new array and new entry objects, so no two callers ever share a list

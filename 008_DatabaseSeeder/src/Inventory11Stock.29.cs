@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using CoreInterface = DatabaseSeeder.Catalogue.Contracts;
-using InventoryInterface = DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 /// <summary>
@@ -9,7 +7,7 @@ namespace DatabaseSeeder;
 /// every call. The batch method's number is part of its name, so adding another batch means adding
 /// another method rather than growing this one.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() => [
         new("item", "industrialised_clothing_footwear_uniforms_0573_travel_shirt", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.ReserveCandidate, "367d913ea5bcde8eeba4f65eba4e81fe48ce5db4646925e6b19e015b0d52f0ae"),

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of item manifest records. It has no state of its own;
 /// everything comes from the literal list below.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a new list of 40 records: 9 electrical-power-lighting, 7

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds no fields or state. Batch041 is its only member, and it returns a fixed set of
 /// catalogue entries.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// A new list is built on every call, so each caller gets its own instance and its own arrays,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// from literals, so the output never depends on configuration, time or the order in which batches
 /// are called.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Pairing rule kept by every entry here: an entry with a dependency uses OwnedMerge, and an

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue item records as literals. Nothing is read or computed at run
 /// time, so any change to the data means editing this file.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Every call runs the collection expression again and returns a fresh list of 40 new records.

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// use. It has no dependencies beyond the entry and ownership types named in its method body. Each
 /// batch method stands alone, so editing an entry here changes only what Batch045 returns.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Returns the forty records of this batch as a read-only list. The method takes no input and

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Because of this, a batch can be read any number of times and in any order without affecting the
 /// others.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch046() => new[]{
         new ItemSeederManifestEntry("item","industrialised_weapons_police_military_0012_reinforced_holster","shared-industrialised",new[]{"industrial","information","modern","nuclear"},Array.Empty<string>(),ItemSeederOwnershipPolicy.UniqueByContent,"288b268cca7d42d279d1e422692db02fcf17ab9a1a1ada86f66de665f9eb1a65"),

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// This class holds no fields of its own. Its batch method builds its result only from the literal
 /// values written in it, so two calls give lists with the same contents in the same order.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Batch055 returns the entries as IReadOnlyList, so callers can read them by index and Count

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Changing an entry means editing its literal arguments in place, keeping kind, group, tags,
 /// links, policy and hash in the positions the constructor expects.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Returns the whole fixed batch of 40 entries. Nothing is cached, so the collection expression

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Inventory 11 item stock (renaissance batch).</summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch058() =>
     [

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// category is "outfits" and it lists four eras. Its key still starts with "renaissance", so the
 /// key prefix does not tell you the category.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 entries: 10 doors, 10 foods, 1 outfit and 19 furniture

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds no fields or other state, so concurrent calls to Batch064 share nothing and always return
 /// equal content.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Takes no input and has no branches. The only way a call can fail is if the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// before the first call and nothing carried from one call to the next. Batch065 is its only
 /// member, and every entry it returns is written out in full inside that method.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Builds the whole batch as one collection expression of 40 entries: 36 outfits and 4 progs.

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// method depends only on its own literals, so calling it repeatedly or from several threads yields
 /// equal contents every time.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Each call builds a fresh array of 40 entries, so a caller that casts the result back to an

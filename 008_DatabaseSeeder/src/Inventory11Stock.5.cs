@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory stock batch 11 — crafts only (barrels, rundlet, joinery, doors).
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch006() =>
     [

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +5,7 @@ namespace DatabaseSeeder;
 /// Holds no fields and keeps no state between calls, so Batch067 yields equal content each time it
 /// runs. The returned list keeps the order in which the entries are written below.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch067() => new[]
     {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// "tag" entries use slash-separated paths, and "vehicle" entries use a lowercase "vehicle_" name
 /// that includes an era word.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch068() =>
     [

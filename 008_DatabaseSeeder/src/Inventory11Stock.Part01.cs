@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Content;
-using DatabaseSeeder.Catalogue.Primitives;
 
 namespace DatabaseSeeder;
 

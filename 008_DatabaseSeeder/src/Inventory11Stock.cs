@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Compact machine-readable item manifest for inventory 11.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Returns the entries in source order as one sequence.

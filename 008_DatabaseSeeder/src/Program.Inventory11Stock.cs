@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch as code, so the entries ship with the build. The class has no state,
 /// and every value comes from literals inside the method.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Returns 40 entries: 39 food items and one firearm accessory. Each call builds a new array,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// kind, category path and recipe text, "crafts", eras, produced item ids, ownership policy and a
 /// hex content hash.
 /// </summary>
-public static class Inventory11Stock
+public static partial class Inventory11Stock
 {
     /// <summary>
     /// Builds a new 40-entry array on every call, so a caller that casts the result back to an
