@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// and the SourceBranchMembershipOwnsJsonTruth policy. Only the key, the owning branch, the member
 /// eras and the checksum vary.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() =>
     [

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// "shared-industrialised" and the same four era tags in the same order. An entry that differs in
 /// either will stand apart from the rest of this batch.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Builds a new list on every call, so callers never share entries between calls. The

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// uses the kind "craft", the source "crafts" and ItemSeederOwnershipPolicy.Missing. A new entry
 /// that differs in any of these stands out from the rest of the batch.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch010()
         => [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static class with no fields; it only hands out this batch through Batch012, so the result never
 /// depends on call order or on earlier calls.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds a fixed manifest batch for seeding. Batch014 takes no input, and its strings and their
     /// order are written out in code.
     /// </summary>
-    public static class Inventory07Stock
+    public static partial class Inventory07Stock
     {
         /// <summary>
         /// Returns the 40 entries below. The outer array, each era array and each key array are

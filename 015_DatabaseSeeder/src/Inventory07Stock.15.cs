@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed batches for the catalogue as static methods with no state, so nothing needs to be
 /// constructed or shared between calls.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Returns one fixed batch of crafting recipe seed records covering jewellery and devotional

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Batch017 name suggests that other batches are numbered in sequence, so a new batch would get its
 /// own method instead of being added to this list.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Builds a new array on every call, so callers never share one instance, and a caller that

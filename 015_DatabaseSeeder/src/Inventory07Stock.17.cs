@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch and keeps no state, so every call to its method returns entries with
 /// the same contents in the same order.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
 	/// <summary>
 	/// Each call builds a new array, so no two callers share one instance. The result is typed as a

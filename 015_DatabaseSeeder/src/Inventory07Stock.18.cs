@@ -13,7 +13,7 @@ namespace DatabaseSeeder;
 /// prosthetic uses antiquity alone. The raw-materials recipes use industrial, information, modern
 /// and nuclear.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch020() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds a single fixed batch of seed entries as data only, with no state, so calling it repeatedly
 /// or from several threads always yields equal contents.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022() => new ItemSeederManifestEntry[]
     {

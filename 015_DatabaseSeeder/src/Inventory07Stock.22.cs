@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// thread. Loading, deduplication and hash checking happen in whatever consumes the returned list,
 /// not here.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
   public static IReadOnlyList<ItemSeederManifestEntry> Batch025() => new[]
   {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// are built from literal values only, so editing one means changing the source and rebuilding.
 /// Whatever consumes the batch sees exactly the order written here.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch027() => [
         new("craft", "Writing and administration/bind fitted palm-leaf document chest", "crafts", ["renaissance"], ["item:renaissance_trade_southeast_asian_port_palm_leaf_document_chest"], ItemSeederOwnershipPolicy.BaselineOnly, "b07e2fb3570ebb4ffe272d96c3abfde31571888261a27a79c56463557f1013db"),

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of antiquity-era item records for seeding. It is static and has no fields,
 /// so the data lives only inside Batch028 and is rebuilt on each call rather than cached.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Returns this batch's forty item records as a read-only list, in the order written below. The

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// records is harmless. Keys are unique within this batch. Each hash is a 64-character lowercase
 /// hex string.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Each call builds a new array and new era-tag arrays. A caller that casts the result back to

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// "item" kind, an empty second string array and the Unowned ownership policy, so a record that
 /// differs in one of these would stand out against the rest of the batch.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch033() => [
         new("item", "earlymodern_jewellery_gb_wreath_60", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Unowned, "58f8fbba3bf7bd0bfa9f5e2e131832bca117539ef504a644bf9fb2f202523017"),

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Static, stateless holder for one fixed batch of catalogue items. It only supplies data, and
     /// all values are fixed at compile time.
     /// </summary>
-    public static class Inventory07Stock
+    public static partial class Inventory07Stock
     {
         /// <summary>
         /// Each call builds a new list from the collection expression, so callers that keep the

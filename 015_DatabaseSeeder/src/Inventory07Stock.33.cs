@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Holds one fixed batch of item records as code, so seeding needs no file or network read. The
 /// class has no state, which lets callers use it from any thread.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch038() =>
         [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// gets seeded, and a changed tag, prerequisite or policy is not checked against the fingerprint at
 /// this point.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() =>
     [

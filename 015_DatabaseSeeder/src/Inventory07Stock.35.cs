@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// 40-row catalogue slice of item seeder manifest entries.
 /// </summary>
-public static class Inventory07Stock {
+public static partial class Inventory07Stock {
     /// <summary>
     /// Returns exactly forty entries, matching the Batch040 name and the summary, so adding or
     /// removing a row breaks that count. The `new` expressions are evaluated on every call, so each

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// and needs no instance. The batch is built from literal data alone. The file imports
 /// System.Collections.Generic only for IReadOnlyList and System only for Array.Empty.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Each call builds and returns a new array of 40 entries, so one caller's changes to its

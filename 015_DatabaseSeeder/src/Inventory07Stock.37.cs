@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// tags and the prerequisites are both string collections, so swapping those two would be just as
 /// quiet.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch044() =>
     [

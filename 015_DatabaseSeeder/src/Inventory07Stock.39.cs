@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds one fixed seeding batch. Entries are rebuilt on each call rather than cached.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// The collection expression builds a new list on every call, so callers never share an
@@ -67,7 +67,7 @@ public static class Inventory07Stock
     {
         // Only null means no partner. An empty string still yields a one-element list and, below,
         // Shared ownership.
-        IReadOnlyCollection<string> partnerIds = partnerId is null ? [] : [partnerId];
+        IReadOnlyList<string> partnerIds = partnerId is null ? [] : [partnerId];
         // Ownership is derived from the partner argument alone, so the policy and the partner list
         // never disagree: no partner gives Owned with an empty list, and one partner gives Shared
         // with a one-element list.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of item records. It has no state, so any number of calls
 /// return equal contents.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() =>
     new ItemSeederManifestEntry[]

@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// member builds the batch on demand, so there is nothing here to initialise, reset or share
     /// between callers.
     /// </summary>
-    public static class Inventory07Stock
+    public static partial class Inventory07Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch052() => new[]
         {

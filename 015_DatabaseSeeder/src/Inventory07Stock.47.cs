@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// "item", the group "shared-preindustrial", the same three era tags and CanonicalScientific, and
 /// each has an empty exclusion list.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Because this is an expression-bodied member with a collection expression, every call builds

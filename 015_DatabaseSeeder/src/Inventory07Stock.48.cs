@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// keeps no fields, so Batch057 can be called any number of times and returns equal content on
 /// every call.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch: 19 foods, 7 jewellery pieces, 3 military support

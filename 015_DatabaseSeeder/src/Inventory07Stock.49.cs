@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// methods cannot affect one another. The batch number is part of the method name, so any code that
 /// gathers the batches has to name Batch058 itself.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch058() =>
     [

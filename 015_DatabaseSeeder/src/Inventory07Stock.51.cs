@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Codegen batch for Batch060/label: Door, Drug, Food.</summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Returns the forty entries of this batch: thirty door and fitting items, one drug item and

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// calls. Every entry here passes "item" as its first argument, and every key begins with
 /// "renaissance_", whatever eras the entry lists.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Each call builds a new list and new era arrays, so two calls never return the same instance,

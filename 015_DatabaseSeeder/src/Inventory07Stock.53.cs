@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// is a pure factory that returns the same literal data on every call. Field order for each entry:
 /// kind, name, category, eras, components, ownership policy, content hash.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch064() => new[]
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of outfit seed records and no state. Its only member builds and returns
 /// that batch.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// The body is an expression, so every call builds a new list with new entries. Nothing is

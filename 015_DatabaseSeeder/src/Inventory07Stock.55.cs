@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder;
 /// give no error here. Adding an entry means following the same argument order and the ordering
 /// rules described on the method below.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch066() =>
     [

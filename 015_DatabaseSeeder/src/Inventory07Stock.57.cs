@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// builds its entries from literals alone, and calling it any number of times gives the same
 /// content.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Returns batch 068 of the seed records. Every entry has "prog" as its first argument and

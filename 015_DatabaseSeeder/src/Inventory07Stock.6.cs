@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It keeps no fields, so there is nothing to initialise or
 /// reset, and calls from several threads do not interfere with each other.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so it builds a new list and new entry

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seeding batch. It keeps no state, so each call to Batch007 depends
 /// only on the literals written here.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch007() =>
     [

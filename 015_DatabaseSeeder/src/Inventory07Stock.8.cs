@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds only fixed seed data and keeps no state, so reading a batch has no side effects.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch008() =>
         [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds the seeding data for one inventory batch as a static method. There is no state, so calling
 /// Batch009 has no side effects beyond allocating the returned list.
 /// </summary>
-public static class Inventory07Stock
+public static partial class Inventory07Stock
 {
     /// <summary>
     /// Builds a new list on every call, including fresh era and item arrays for each entry. Callers
