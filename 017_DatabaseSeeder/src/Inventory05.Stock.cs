@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed catalogue data and keeps no state. Its batch method can be called any number of
 /// times and yields entries with the same contents on each call.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch009() => new[]
     {

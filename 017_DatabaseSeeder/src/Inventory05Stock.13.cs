@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Stateless holder for one fixed batch of seed entries. It keeps no cache, so every call to
 /// Batch017 allocates all of its entries again.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Builds a new array on every call, so two calls return distinct lists with equal contents and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// One fixed batch of crafting-recipe seed entries. All entries use kind "craft", category "crafts"
 /// and ItemSeederOwnershipPolicy.Reserved, and the class holds no state between calls.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
 /// <summary>
 /// Twenty-two "fill catalogue liquid" entries all produce the same item,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// same field order: kind, name, group, eras, produced items, ownership policy and hash. A new
 /// entry must follow that order, and its name should be placed in sorted order among the others.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch020() =>
     [

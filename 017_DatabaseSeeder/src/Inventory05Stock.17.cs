@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// "prepare Buddhist vegetable baozi", which precedes "prepare angled scripture lectern". A new
 /// entry belongs at its ordinal position, not its alphabetical one.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>Batch 021, 40 compiled entries.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch021() =>

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It has no fields or state, so Batch024 returns the same
 /// content on every call.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => [
         new("craft", "Residual Stock/prepare tablet-woven pouch", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_tablet_woven_pouch"], ItemSeederOwnershipPolicy.AllowReusedReference, "11cbb60c8a1134382ff50fafcb7297b3f243a70652ec2cbe2fe1a5e3e836f556"),

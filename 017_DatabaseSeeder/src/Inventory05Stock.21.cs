@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// method twice returns two separate lists with equal contents. Sections covered are telecom,
 /// textile and leather work, toolmaking, and tools, repair and machinery.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch025() =>
     [

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Batch031 can be called any number of times and in any order relative to other batches without
 /// changing what it returns.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch031() => new[]
     {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// order of their id, and no id appears twice. Inserting a new entry at its sorted position keeps
 /// both of those easy to check by eye.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() =>
     [

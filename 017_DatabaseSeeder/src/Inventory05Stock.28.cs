@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// batch within the wider set; nothing in this class orders or checks it against any other batch.
 /// Keeping each batch as its own method keeps every list short enough to edit by hand.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch034() => new[]
     {

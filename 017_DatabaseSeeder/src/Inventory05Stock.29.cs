@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch as a static method rather than a stored field. Each call to
 /// Batch035 builds a fresh list, so no caller can change what the next caller receives.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Every entry has the same shape. The kind is "item", then a unique key, then the era

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// and in any order with other batches. Each record keeps its data as literals rather than
 /// computing it, so the output is the same on every run.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() =>
     [

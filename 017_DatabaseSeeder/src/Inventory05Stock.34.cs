@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue item seed records. There is no state and no input, so the
 /// result depends only on the entries written here.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so it builds a new list and new entry

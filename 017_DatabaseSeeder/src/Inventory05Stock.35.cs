@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries as static data, with no state and no setup. The batch
 /// number is part of the method name, and the class only returns data.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Builds the batch anew on every call, with new arrays for the tags and sources of each entry.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch of catalogue item records. Every record here is written out in
 /// full, with no shared constants or helpers between entries.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch043() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds the stock manifests for inventory 05. The class has no state and only returns fixed data,
 /// so each batch method gives the same contents every time it is called.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Returns batch 046, which holds 40 entries: 10 industrialised police and military items, 8

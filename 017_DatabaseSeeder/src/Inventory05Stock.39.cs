@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy.None. A new entry that breaks this pattern will stand out against the
 /// rest of the batch.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 047. The body is an expression-bodied collection expression,

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of prepared-food manifest entries and has no state of its own, so the same
 /// data comes back however often or in whatever order its batch is requested.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Each call builds and returns a new list of 40 entries, so a caller that changes its result

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of "medieval" catalogue entries. Every entry uses "item" as its first
 /// argument, "medieval" as the third, and the single tag "medieval".
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Only the last two entries differ in shape: each names one legacy alias and uses

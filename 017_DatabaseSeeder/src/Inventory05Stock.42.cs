@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch of 40 medieval catalogue entries. It has no state, so calling it does
 /// not depend on anything seeded earlier.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Builds the whole batch on every call. Each call allocates a new array and new entry objects,

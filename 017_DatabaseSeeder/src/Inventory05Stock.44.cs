@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder
 {
@@ -8,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of item catalogue records as code, so seeding needs no external data
     /// file. There is no state; the batch is rebuilt each time it is asked for.
     /// </summary>
-    public static class Inventory05Stock
+    public static partial class Inventory05Stock
     {
         /// <summary>
         /// Each call builds a new list of new entries, so callers do not share one instance. The

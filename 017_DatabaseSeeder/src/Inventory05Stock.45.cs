@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries. It has no state, so calling it from several threads
 /// at once needs no locking, and its output depends only on the literals below.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Each call runs the array initializer again and returns a new array of new entries with new

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// policy and an empty fifth list. Only the key, group, eras and hash differ from one entry to the
 /// next.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Returns 40 entries, sorted by key in ordinal order. The collection expression runs again on

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// "component" or "craft" here. Every entry in this batch uses
 /// ItemSeederOwnershipPolicy.AdoptableOwned.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// The expression body builds a new array on every call, so each caller gets its own list.

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// fifth argument. Only the identifier, the category, the era list and the checksum differ between
 /// entries.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Builds a new read-only list of the same 40 entries on every call, so callers cannot change

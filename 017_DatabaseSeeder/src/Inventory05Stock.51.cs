@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// hash differ from entry to entry. A row that breaks this pattern will stand out among the other
 /// rows of this batch.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 new entries, so callers never share an instance, and

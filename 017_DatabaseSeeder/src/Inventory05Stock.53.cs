@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no state and no logic. The class name and method name locate a
 /// batch, so renaming either breaks every caller that asks for this batch by name.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch062() => [
     new("item","renaissance_maritime_loose_decktrousers","outfits",["antiquity","earlymodern","medieval","renaissance"],[],default,"8f33d5c2d6f2292105dfbe42cced0e9518f51b1377ccda99244c45549dfaf58f"),

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// A static class with no fields, so the only data it holds is the batch that Batch063 builds on
 /// each call.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch063() =>
     [

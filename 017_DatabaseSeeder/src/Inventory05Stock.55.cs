@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// change to these values needs a rebuild. The class keeps no state; the batch method builds its
 /// entries only when it is called.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch064() { return new[]
         {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed outfit batches for seeding the item catalogue. It has no state; each batch method
 /// builds its list from literals every time it runs.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Returns the 40 outfit entries of this batch: 19 earlymodern, 6 industrialised, 11 medieval

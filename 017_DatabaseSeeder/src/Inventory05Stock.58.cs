@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue seed records. It has no fields, so calls share no
 /// state. The item names are opaque keys and are used exactly as written.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch067() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of craft recipes for seeding the item database. There is no state and
     /// no setup, so Batch006 can be called at any time and in any order relative to other batches.
     /// </summary>
-    public static class Inventory05Stock
+    public static partial class Inventory05Stock
     {
         /// <summary>
         /// Each call builds a new outer array and new inner era and item arrays, and nothing is

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only, with no state. Each BatchNNN method returns one fixed block of manifest
 /// entries, and the number in the name orders the batch.
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     /// <summary>
     /// Returns the seventh seeder batch for this inventory group. The contents are fixed at compile

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// and there is no other state, so the class can be read from any thread. Every record has the kind
 /// "craft" and the group "crafts".
 /// </summary>
-public static class Inventory05Stock
+public static partial class Inventory05Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch011() => new[]
     {
