@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Batch 010 rows for 'inventory_00'.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns the 40 crafting rows of this batch, with paths in ordinal order, so "Furniture and

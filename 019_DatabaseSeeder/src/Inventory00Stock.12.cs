@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one numbered batch of catalogue seed entries. It has no state, so reading a
 /// batch has no side effects and may be repeated.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() => new ItemSeederManifestEntry[]
     {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// kind "craft", a display name of the form "Group/recipe text", the collection "crafts", the era
 /// list, the yielded item ids, the ownership policy and the checksum string.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch016() => new ItemSeederManifestEntry[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds a single batch of seed records and keeps no state, so calling Batch018
 /// repeatedly returns equal content each time.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// This method returns the 40 fixed recipe records of this batch. Every record has the kind

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for seed batches. Batch019 has no instance state and no side effects, so it can be
 /// called any number of times and from any thread without coordination.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 entries: nine industrial ones (four signage, four raw materials, one religious

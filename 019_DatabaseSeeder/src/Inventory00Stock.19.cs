@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one batch of inventory entries for seeding. The class is static and keeps no state, so
 /// each batch method stands alone and can be called in any order.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() =>
     [

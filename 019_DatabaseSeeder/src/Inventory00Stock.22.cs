@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It has no state, so Batch032 gives the same 40 entries,
 /// in the same order, on every call.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 item definitions. Each entry has the kind "item", an identifier, the era

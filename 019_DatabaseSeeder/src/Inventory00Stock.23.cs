@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Static holder for a fixed batch of seed manifest entries. It has no fields, so calling it is
     /// free of side effects and has no ordering requirements with other batches.
     /// </summary>
-    public static class Inventory00Stock
+    public static partial class Inventory00Stock
     {
         /// <summary>
         /// Builds and returns a new array on every call, with no caching and no shared state. Two

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// without creating an instance. The class has no state, which means calling Batch034 more than
 /// once returns equal contents each time.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch034() { return
     [

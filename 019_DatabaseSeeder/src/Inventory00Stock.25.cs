@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only. The class keeps no state between calls, and the entry values appear
 /// in the code as literals.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. Every call builds a new outer list and new inner era

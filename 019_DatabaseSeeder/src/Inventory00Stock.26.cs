@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue item records for seeding. It has no state, so the batch
 /// depends only on the literal records below.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns the 40 records of this batch in the order written. Each call builds a new list and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only and has no state, so calling Batch038 again yields equal content and
 /// has no side effects.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so every caller gets a new list of 40

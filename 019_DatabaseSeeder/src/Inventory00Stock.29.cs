@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds this inventory's seed data as static factory methods, with no fields, so it keeps no state
 /// between calls. Each method returns one fixed batch of manifest entries.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() =>
     [

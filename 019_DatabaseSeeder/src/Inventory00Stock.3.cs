@@ -12,7 +12,7 @@ using DatabaseSeeder;
 /// differs in namespace or policy would break that uniformity and would no longer match its
 /// neighbours in the batch.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Builds and returns the fixed third batch of 40 prepared-food rows. Because the body is a

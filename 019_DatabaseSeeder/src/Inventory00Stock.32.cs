@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// the batch number, so other batches are expected as sibling methods or types. Renaming the method
 /// breaks every place that refers to it by name.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch042() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// no state and no setup, so the batch can be read at any time and in any order relative to
     /// other batches.
     /// </summary>
-    public static class Inventory00Stock
+    public static partial class Inventory00Stock
     {
         /// <summary>
         /// Returns the forty records of this batch, sorted by identifier in ordinal order. Each

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Inventory00 stock manifest batch.
 /// Items use archetype-base plus source-equals-root ownership, or a material-class shared owner where they reference a scrap root.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
 	/// <summary>
 	/// Returns the fixed batch of 40 item entries: 9 tools and repair machinery, 13 transport

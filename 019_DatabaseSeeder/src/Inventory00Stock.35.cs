@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +5,7 @@ namespace DatabaseSeeder;
 /// Holds no state. It only hands out the literal rows of batch 046, so the list can be read again
 /// at any time without side effects.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch046() =>
         [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries. It has no fields or state, so the batch depends only
 /// on the code in its method.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 entries, all for the medieval era. Each call builds a new list and new tag

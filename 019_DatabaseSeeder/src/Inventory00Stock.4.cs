@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Manifest for shared preindustrial, renaissance and medieval prepared-food outputs.</summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>Returns manifest entries for kitchen output batch 4.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch004()

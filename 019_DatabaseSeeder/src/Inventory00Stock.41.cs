@@ -3,7 +3,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Content-hash manifest slice <c>inventory_00</c>, batch 052.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so it builds a new list of forty

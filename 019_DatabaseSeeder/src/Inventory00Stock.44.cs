@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seeder manifest entries and keeps no fields, so its only output is the
 /// list returned by Batch055.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 entries: 37 whose ids start with preindustrial_food_, 2 with

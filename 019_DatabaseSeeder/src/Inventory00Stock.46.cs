@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for seed batches; it keeps no state, so calling its methods in any order or more
 /// than once gives the same data.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns batch 058: 40 item entries covering doors, foods, caps and furniture. Every entry

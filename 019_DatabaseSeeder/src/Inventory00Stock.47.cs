@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one static method per batch of seed manifest entries. This class has no fields, so a batch
 /// method's result depends only on its literal data.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns this batch's 40 manifest entries in a fixed order. The method has no inputs and no

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries for seeding. It has no state, so calling it twice
 /// yields the same entries.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 entries: 36 of kind "item", 1 of kind "item-skin" and 3 of kind "knowledge". A

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds data only, with no fields or state, so Batch062 yields the same contents on every call.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
 	/// <summary>
 	/// Builds a new array on every call, so two callers never receive the same instance. The

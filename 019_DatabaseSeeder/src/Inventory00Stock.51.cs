@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only: no fields, no state and no logic beyond building the lists, so reading it
 /// from several threads at once can't interfere.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// The body is an expression, so every call builds new arrays and returns a separate list. One

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields: the batch lives entirely in source, and its only member returns
 /// it. Every entry in it uses ItemSeederOwnershipPolicy.Ordinary, and none uses any other policy.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Each call builds a fresh array and constructs every entry again, so one caller's result is

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// Natural Materials" tag that sorts after the last tag of Batch066. An entry added in the wrong
 /// batch or position breaks that order.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns 40 entries: 18 of kind "prog" followed by 22 of kind "tag", with no "vehicle"

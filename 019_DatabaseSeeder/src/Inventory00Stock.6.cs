@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds a fixed set of seeder manifest entries as static data. It has no state or setup, so
 /// calling it any number of times gives entries with the same values.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. A new list is built on every call, so one caller's

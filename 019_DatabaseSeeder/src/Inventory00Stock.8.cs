@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one numbered batch of seed entries. It has no state and no constructor, so
 /// calling Batch008 has no side effects beyond allocating the returned list.
 /// </summary>
-public static class Inventory00Stock
+public static partial class Inventory00Stock
 {
     /// <summary>
     /// Returns the fixed batch of 40 recipe entries, 39 of which name an output item. A new list
