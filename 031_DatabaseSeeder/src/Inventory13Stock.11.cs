@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// This static class holds no state and only serves Batch015, so callers can read the batch at
     /// any time without setting anything up first.
     /// </summary>
-    public static class Inventory13Stock
+    public static partial class Inventory13Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch015() => new[]
         {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of craft recipe rows for seeding the item catalogue. There is no state:
 /// each call builds its rows again from literals, so nothing carries over between calls.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch016() => new List<ItemSeederManifestEntry>
     {

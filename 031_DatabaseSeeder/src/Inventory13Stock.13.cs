@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// so each batch method only returns data. A record describes a crafting action by name, category
 /// and eras, and lists the items that action produces.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Builds a new array on every call, so a caller that casts the result back to an array and

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// "crafts" and ItemSeederOwnershipPolicy.Create, so any entry that differs in one of these stands
 /// out from the rest of the batch.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
 	/// <summary>
 	/// Builds a new array on each call and returns it as IReadOnlyList. One caller's list is never
@@ -37,364 +37,364 @@ public static class Inventory13Stock
 		return new ItemSeederManifestEntry[]
 		{
 			new(
-				source: "craft",
-				categoryPath: "Military Equipment/make worn military pick",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:medieval_military_worn_military_pick"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "70e22dbe76ad3c599771a144f5ece85169a2ddb0139f6389f273787cbbbbe67b"
+				Kind: "craft",
+				Key: "Military Equipment/make worn military pick",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:medieval_military_worn_military_pick"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "70e22dbe76ad3c599771a144f5ece85169a2ddb0139f6389f273787cbbbbe67b"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Military Equipment/make worn small targe",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:medieval_military_worn_small_targe"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "06a22fda99c3e4dcc6775e46c37d264de132a13cf77e61e072c75a9a26876475"
+				Kind: "craft",
+				Key: "Military Equipment/make worn small targe",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:medieval_military_worn_small_targe"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "06a22fda99c3e4dcc6775e46c37d264de132a13cf77e61e072c75a9a26876475"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Office, school, mail and payment/make plain paper wastepaper for domestic administration [craft_industrialised_office_school_mail_payment_0001_plain_wastepaper]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_office_school_mail_payment_0001_plain_wastepaper"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "68bf5e68b9ad586e49e1589fdee05b06fc6768dc43e9e3db0478753b5c0a207c"
+				Kind: "craft",
+				Key: "Office, school, mail and payment/make plain paper wastepaper for domestic administration [craft_industrialised_office_school_mail_payment_0001_plain_wastepaper]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_office_school_mail_payment_0001_plain_wastepaper"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "68bf5e68b9ad586e49e1589fdee05b06fc6768dc43e9e3db0478753b5c0a207c"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Office, school, mail and payment/make portable paper wastepaper for domestic administration [craft_industrialised_office_school_mail_payment_0061_portable_wastepaper]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_office_school_mail_payment_0061_portable_wastepaper"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "4af3db5f4fa884e1ce5309036c32ec9c746ccc243f846e0c2bede4be30074671"
+				Kind: "craft",
+				Key: "Office, school, mail and payment/make portable paper wastepaper for domestic administration [craft_industrialised_office_school_mail_payment_0061_portable_wastepaper]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_office_school_mail_payment_0061_portable_wastepaper"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "4af3db5f4fa884e1ce5309036c32ec9c746ccc243f846e0c2bede4be30074671"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Office, school, mail and payment/make reinforced mild steel tray for domestic administration [craft_industrialised_office_school_mail_payment_0019_reinforced_tray]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_office_school_mail_payment_0019_reinforced_tray"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "5cdea2a0fe620fef6b4dc3fd21165cd22a5420b7c6f915ff57781fc583231e42"
+				Kind: "craft",
+				Key: "Office, school, mail and payment/make reinforced mild steel tray for domestic administration [craft_industrialised_office_school_mail_payment_0019_reinforced_tray]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_office_school_mail_payment_0019_reinforced_tray"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "5cdea2a0fe620fef6b4dc3fd21165cd22a5420b7c6f915ff57781fc583231e42"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Office, school, mail and payment/make travel mild steel tray for domestic administration [craft_industrial_office_school_mail_payment_0003_travel_tray]",
-				kind: "crafts",
-				tags: ["industrial"],
-				targets: ["item:industrial_office_school_mail_payment_0003_travel_tray"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "75d5ca3c2f61396bc9aa25fa50a511865695bb4424d2cb6ea3e33a9ac46c04e8"
+				Kind: "craft",
+				Key: "Office, school, mail and payment/make travel mild steel tray for domestic administration [craft_industrial_office_school_mail_payment_0003_travel_tray]",
+				Module: "crafts",
+				Eras: ["industrial"],
+				Dependencies: ["item:industrial_office_school_mail_payment_0003_travel_tray"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "75d5ca3c2f61396bc9aa25fa50a511865695bb4424d2cb6ea3e33a9ac46c04e8"
 			),
 			new(
-				source: "craft",
-				categoryPath: "PPE and ballistic protection/make field mild steel mask for domestic protection [craft_industrial_ppe_ballistic_0007_field_mask]",
-				kind: "crafts",
-				tags: ["industrial"],
-				targets: ["item:industrial_ppe_ballistic_0007_field_mask"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "65a407904b90ce2164d59cc0073e40c53162f766f688a8e2fd546ab1ef06e9c5"
+				Kind: "craft",
+				Key: "PPE and ballistic protection/make field mild steel mask for domestic protection [craft_industrial_ppe_ballistic_0007_field_mask]",
+				Module: "crafts",
+				Eras: ["industrial"],
+				Dependencies: ["item:industrial_ppe_ballistic_0007_field_mask"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "65a407904b90ce2164d59cc0073e40c53162f766f688a8e2fd546ab1ef06e9c5"
 			),
 			new(
-				source: "craft",
-				categoryPath: "PPE and ballistic protection/make folding leather apron for domestic protection [craft_industrialised_ppe_ballistic_0042_folding_apron]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_ppe_ballistic_0042_folding_apron"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d7a82bf849b6b29b95c11216e01cba2f19470dac0ad482acd4c6ef4aecc33210"
+				Kind: "craft",
+				Key: "PPE and ballistic protection/make folding leather apron for domestic protection [craft_industrialised_ppe_ballistic_0042_folding_apron]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_ppe_ballistic_0042_folding_apron"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d7a82bf849b6b29b95c11216e01cba2f19470dac0ad482acd4c6ef4aecc33210"
 			),
 			new(
-				source: "craft",
-				categoryPath: "PPE and ballistic protection/make reinforced cotton vest for domestic protection [craft_industrialised_ppe_ballistic_0019_reinforced_vest]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_ppe_ballistic_0019_reinforced_vest"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "2b2d53278c16337f8e264b4edcc7406603d855266c74cb3bcc51a466466541c1"
+				Kind: "craft",
+				Key: "PPE and ballistic protection/make reinforced cotton vest for domestic protection [craft_industrialised_ppe_ballistic_0019_reinforced_vest]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_ppe_ballistic_0019_reinforced_vest"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "2b2d53278c16337f8e264b4edcc7406603d855266c74cb3bcc51a466466541c1"
 			),
 			new(
-				source: "craft",
-				categoryPath: "PPE and ballistic protection/make reinforced mild steel mask for domestic protection [craft_industrialised_ppe_ballistic_0017_reinforced_mask]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_ppe_ballistic_0017_reinforced_mask"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "0699c1cdec3476d91d17657aba92edb22783567289a6ea8cf8d8130e499bab37"
+				Kind: "craft",
+				Key: "PPE and ballistic protection/make reinforced mild steel mask for domestic protection [craft_industrialised_ppe_ballistic_0017_reinforced_mask]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_ppe_ballistic_0017_reinforced_mask"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "0699c1cdec3476d91d17657aba92edb22783567289a6ea8cf8d8130e499bab37"
 			),
 			new(
-				source: "craft",
-				categoryPath: "PPE and ballistic protection/make some reinforced mild steel gloves for domestic protection [craft_industrialised_ppe_ballistic_0013_reinforced_gloves]",
-				kind: "crafts",
-				tags: ["industrial", "information", "modern", "nuclear"],
-				targets: ["item:industrialised_ppe_ballistic_0013_reinforced_gloves"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "ae423aa89fde3034864aac7634eb47ba57ee92b4512b63aa47f64946e1d464e9"
+				Kind: "craft",
+				Key: "PPE and ballistic protection/make some reinforced mild steel gloves for domestic protection [craft_industrialised_ppe_ballistic_0013_reinforced_gloves]",
+				Module: "crafts",
+				Eras: ["industrial", "information", "modern", "nuclear"],
+				Dependencies: ["item:industrialised_ppe_ballistic_0013_reinforced_gloves"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "ae423aa89fde3034864aac7634eb47ba57ee92b4512b63aa47f64946e1d464e9"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/bisque fire terracotta vessel blank",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "112c4408fcaca79a96df024cb4604ef89b8d97b5ab59d0def746d6dbe891dad8"
+				Kind: "craft",
+				Key: "Pottery/bisque fire terracotta vessel blank",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "112c4408fcaca79a96df024cb4604ef89b8d97b5ab59d0def746d6dbe891dad8"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/make broad-bellied trade amphora",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: ["item:antiquity_liquid_common_trade_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "4ce9fd58de475bdee9777dca0d1319ba1287969814b7bb0d210d4a5e7f85c863"
+				Kind: "craft",
+				Key: "Pottery/make broad-bellied trade amphora",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: ["item:antiquity_liquid_common_trade_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "4ce9fd58de475bdee9777dca0d1319ba1287969814b7bb0d210d4a5e7f85c863"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/make clay loom weight",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: ["item:antiquity_clay_loom_weight"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "a2c601f0637951ab3910fe4def843e22fa8339ffd18527258a2a4627e6dee0e1"
+				Kind: "craft",
+				Key: "Pottery/make clay loom weight",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: ["item:antiquity_clay_loom_weight"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "a2c601f0637951ab3910fe4def843e22fa8339ffd18527258a2a4627e6dee0e1"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/make red slipped drinking cup",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: ["item:antiquity_tableware_punic_red_slip_cup"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "643591580decf4dca73236ae18033c02bf75606ee069a3ae56b0f140de48d61f"
+				Kind: "craft",
+				Key: "Pottery/make red slipped drinking cup",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: ["item:antiquity_tableware_punic_red_slip_cup"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "643591580decf4dca73236ae18033c02bf75606ee069a3ae56b0f140de48d61f"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/make red-and-black ceramic goblet",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: ["item:antiquity_tableware_nubian_red_black_goblet"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "ef73a048a39224dbf170be8dce279cfd3b4e03023061b8c57cfe53a73b8c2134"
+				Kind: "craft",
+				Key: "Pottery/make red-and-black ceramic goblet",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: ["item:antiquity_tableware_nubian_red_black_goblet"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "ef73a048a39224dbf170be8dce279cfd3b4e03023061b8c57cfe53a73b8c2134"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pottery/make white-ground oil lekythos",
-				kind: "crafts",
-				tags: ["antiquity"],
-				targets: ["item:antiquity_liquid_white_ground_lekythos"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "ea8389121215b559ec53b8f82dec35956d771ebe24d77064343361ba7fe0b213"
+				Kind: "craft",
+				Key: "Pottery/make white-ground oil lekythos",
+				Module: "crafts",
+				Eras: ["antiquity"],
+				Dependencies: ["item:antiquity_liquid_white_ground_lekythos"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "ea8389121215b559ec53b8f82dec35956d771ebe24d77064343361ba7fe0b213"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid medieval_food_liquid_convent_walnut_milk",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "3a1edd693867ef826b39b9ffbcb92e31b10fcae3fb34bfc45b8e7ab4851ef611"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid medieval_food_liquid_convent_walnut_milk",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "3a1edd693867ef826b39b9ffbcb92e31b10fcae3fb34bfc45b8e7ab4851ef611"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_amber_grape_wine",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "46c3fea8c0efcef622334dcf5fce2aaa28eea5ca8a2e112a2ccc25a1e60f1b0f"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_amber_grape_wine",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "46c3fea8c0efcef622334dcf5fce2aaa28eea5ca8a2e112a2ccc25a1e60f1b0f"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_dark_grain_vinegar",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "45be999ad06623fce424912475c1d71f3e494e442eea7c3c9e733c01321fb946"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_dark_grain_vinegar",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "45be999ad06623fce424912475c1d71f3e494e442eea7c3c9e733c01321fb946"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_date_water_drink",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "17ce8ff9609ee85604647471d3eab78d75ed3731dbf667711b2ad4b4173d6a96"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_date_water_drink",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "17ce8ff9609ee85604647471d3eab78d75ed3731dbf667711b2ad4b4173d6a96"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_grape_reduction_syrup",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "5f8199673f918cb27d7fc410ec7b889e88b66bce518fab7737ef218f45cb5830"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_grape_reduction_syrup",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "5f8199673f918cb27d7fc410ec7b889e88b66bce518fab7737ef218f45cb5830"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_grape_spirit",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "5c28633f68cba71517cf580e5782ea92903ac203c370b7ebf097b22979a3aaec"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_grape_spirit",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "5c28633f68cba71517cf580e5782ea92903ac203c370b7ebf097b22979a3aaec"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_honey_ferment",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "11a386c96d4cfbc34cf7b8719171635802a169cfdb35755461ed300ebd829e62"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_honey_ferment",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "11a386c96d4cfbc34cf7b8719171635802a169cfdb35755461ed300ebd829e62"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_pear_vinegar",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "6cfd8e462f2aced2aa8a7d8eac9567b86aa8cf14f6d11c1d659d3890562cae27"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_pear_vinegar",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "6cfd8e462f2aced2aa8a7d8eac9567b86aa8cf14f6d11c1d659d3890562cae27"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_pomegranate_wine",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d6fd3cf2ed1f072e13167168ce65e9def9ba4b425d04e3cfb59f72cfc992b0a4"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid preindustrial_food_pomegranate_wine",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d6fd3cf2ed1f072e13167168ce65e9def9ba4b425d04e3cfb59f72cfc992b0a4"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/fill catalogue liquid renaissance_food_liquid_ottoman_sour_cherry_sherbet",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: ["item:preindustrial_food_catalogue_liquid_amphora"],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "e6565eb792de923d300ac42840350e5f9ccbfb489d94926fcf3cce9f12d42567"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/fill catalogue liquid renaissance_food_liquid_ottoman_sour_cherry_sherbet",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "e6565eb792de923d300ac42840350e5f9ccbfb489d94926fcf3cce9f12d42567"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make EarlyModern Intermediate intermediate corn catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d749298cb7a80d0c34c3092db4050fe8cac8b4eb60ade4038722620c277d92fd"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make EarlyModern Intermediate intermediate corn catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d749298cb7a80d0c34c3092db4050fe8cac8b4eb60ade4038722620c277d92fd"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make EarlyModern Intermediate intermediate fish catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "b6d094dfb1ed870e059ce70847c335eff6cf7727c59c3d8f6ef6d55b926e4cfb"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make EarlyModern Intermediate intermediate fish catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "b6d094dfb1ed870e059ce70847c335eff6cf7727c59c3d8f6ef6d55b926e4cfb"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make EarlyModern Prepared meat food catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "4badde7c09faaf2df4a0145e01e82615d56ad3eef73738ca883134ac938954a7"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make EarlyModern Prepared meat food catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "4badde7c09faaf2df4a0145e01e82615d56ad3eef73738ca883134ac938954a7"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make EarlyModern Prepared vegetable bread catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d48cecc36fa353bb7ad3ba6488c4129ab9d605c49de45d511c23b9c3aedd1f18"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make EarlyModern Prepared vegetable bread catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d48cecc36fa353bb7ad3ba6488c4129ab9d605c49de45d511c23b9c3aedd1f18"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared dairy cheese catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "4c62c162db5e6bb1253eb502df126b91259d4b7b88406be313c8dca9ba0bfe30"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared dairy cheese catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "4c62c162db5e6bb1253eb502df126b91259d4b7b88406be313c8dca9ba0bfe30"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared egg egg catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "cd46f5ba0af6a5ce6a9968c8527f75089d4e34f7f5250e57d2539916f50ca742"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared egg egg catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "cd46f5ba0af6a5ce6a9968c8527f75089d4e34f7f5250e57d2539916f50ca742"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared noodle wheat catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d9e0a82dee9daae23f2b2c8c9f575b518a4a26baf331d268cc5548bcbe114da6"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared noodle wheat catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d9e0a82dee9daae23f2b2c8c9f575b518a4a26baf331d268cc5548bcbe114da6"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable rice catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "6482945ddf150a1a4b2c450351ede848a036323aa6d3c92471ebdde99685e634"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable rice catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "6482945ddf150a1a4b2c450351ede848a036323aa6d3c92471ebdde99685e634"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable vegetable catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "d3ce21358025bfdeebd9be9550845b9e43d7cd4a79c5de12669bf4bc6efc05d2"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable vegetable catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "d3ce21358025bfdeebd9be9550845b9e43d7cd4a79c5de12669bf4bc6efc05d2"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable wheat catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "c0e73908337e3eed0f2b1c0be36c25562faf0ed1ee057fb05b5ab62d67b54ffb"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Medieval Prepared vegetable wheat catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "c0e73908337e3eed0f2b1c0be36c25562faf0ed1ee057fb05b5ab62d67b54ffb"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Renaissance Intermediate intermediate food catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "2fdb65e4d749ee9523da54dc2f28c21fa9af84a5144ce3079ee6c017df5c6e23"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Renaissance Intermediate intermediate food catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "2fdb65e4d749ee9523da54dc2f28c21fa9af84a5144ce3079ee6c017df5c6e23"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Renaissance Prepared preserved vegetable catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "6205841188b85f254ad563721c823ee5f01decbf985f6df60a5cc69200e3875e"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Renaissance Prepared preserved vegetable catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "6205841188b85f254ad563721c823ee5f01decbf985f6df60a5cc69200e3875e"
 			),
 			new(
-				source: "craft",
-				categoryPath: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet rice catalogue stock",
-				kind: "crafts",
-				tags: ["earlymodern", "medieval", "renaissance"],
-				targets: [],
-				ownershipPolicy: ItemSeederOwnershipPolicy.Create,
-				sourceHash: "0b46fd51598470d293a3f645cd9dc6e724ed7229f8e3ee9a45f9f6ce00553ed4"
+				Kind: "craft",
+				Key: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet rice catalogue stock",
+				Module: "crafts",
+				Eras: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
+				ContentHash: "0b46fd51598470d293a3f645cd9dc6e724ed7229f8e3ee9a45f9f6ce00553ed4"
 			),
 		};
 	}

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// content hash. In this batch every record has kind "craft" and category "crafts" and uses
 /// PreserveCurrentOwner. Each hash is a 64-character lowercase hexadecimal string.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch019() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// literals only, so each call gives the same 40 entries in the same order and nothing is shared
 /// between calls.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static System.Collections.Generic.IReadOnlyList<ItemSeederManifestEntry> Batch020() =>
     [

@@ -1,7 +1,7 @@
 namespace DatabaseSeeder;
 
 /// <summary>Manifest source for one batch of craftable items.</summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>Returns the batch-owned manifest rows.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022() => new[]

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// state, so calling it twice, or calling it alongside other seeders, reads nothing shared and
 /// changes nothing shared.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch023() =>
     [

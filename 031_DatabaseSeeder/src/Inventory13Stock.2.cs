@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy.ReplaceExactOwnedFields. Only the identifier and the content hash
 /// differ from entry to entry.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Because the body is an expression, every call builds a new list and new entries, so changes

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// instance. It holds only data; any validation of paths, eras, item ids or checksums happens
     /// in the code that consumes the returned entries, not here.
     /// </summary>
-    public static class Inventory13Stock
+    public static partial class Inventory13Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => new[]
         {

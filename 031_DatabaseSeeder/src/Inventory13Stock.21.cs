@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Each method returns one batch, and the batches are kept as plain literals so the seeded content
 /// can be compared line by line.
 /// </summary>
-public static class Inventory13Stock {
+public static partial class Inventory13Stock {
     /// <summary>
     /// Returns the twenty-fifth fixed batch for this stock set, and the result does not depend on
     /// any input or state. The collection expression is evaluated on each call, so every caller

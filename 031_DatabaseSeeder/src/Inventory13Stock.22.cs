@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one batch of catalogue seed data as fixed literals, with no state, so every call yields
 /// the same entries in the same order.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Because the member is expression-bodied, each call builds and returns a new list, so callers

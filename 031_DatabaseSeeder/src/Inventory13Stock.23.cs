@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Stock-lane batch 028: item seeder manifest declarations, each with its
 /// category, era tags, ownership policy and checksum.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() =>
     [

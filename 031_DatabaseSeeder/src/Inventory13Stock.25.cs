@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds fixed seed data as static members, so it needs no instance and keeps no state between
     /// calls.
     /// </summary>
-    public static class Inventory13Stock
+    public static partial class Inventory13Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch030() => new[]
         {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// position to keep that order. Each content hash is 64 lowercase hex characters. When an entry's
 /// data changes, its hash has to be replaced with the new value rather than kept.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns a new array on every call, so a caller that casts the result back to an array and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only: it has no state, and Batch032 takes no input and reads nothing from
 /// outside, so the same entries come back on every call.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() => [
         new("item", "earlymodern_jewellery_car_torc_699", "earlymodern", ["earlymodern"], Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceZoneDefinition, "d11613530e2c817ddb601dec313025735c85e90404f2c439fe267b8af7c4d3a1"),

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only. The class takes no input and keeps no state, so Batch033 yields the
 /// same keys, groups, eras and checksums in the same order on every call.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// A new array is built on every call, with new era arrays for each entry, so no call shares

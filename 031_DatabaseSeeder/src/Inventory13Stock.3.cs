@@ -1,13 +1,12 @@
 namespace DatabaseSeeder;
 
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 /// <summary>
 /// Static holder for one fixed batch of craft seed entries. It keeps no state and reads nothing at
 /// run time, so the result depends only on the literals below.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch005() => new ItemSeederManifestEntry[]
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds a fixed batch of item manifest entries and no state, so calling it from several threads at
 /// once needs no locking.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns all 40 records in this batch and takes no input, so the result is the same on every

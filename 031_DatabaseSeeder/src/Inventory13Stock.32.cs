@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// clothing, footwear and uniforms. The class keeps no state. Its batch method returns a freshly
 /// built list, so callers may hold or enumerate the result without affecting later calls.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch038() => new[]
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory 13 curated industrialised generic stock.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Batch 39: 40 industrialised generic items across clothing/

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// and the same group, "shared-industrialised". Every record also carries the same four era tags in
 /// the same order. A record added here that differs in any of these breaks that uniformity.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch041() =>
     [

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// dependencies, policies and checksums in the same order. Nothing here reads the database or any
 /// other state.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch044() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed records and nothing else. The method takes no input and
 /// reads no state, so it returns the same 40 entries in the same order on every call.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Every AssemblyMember entry lists exactly one dependency: the item numbered 0001 with the

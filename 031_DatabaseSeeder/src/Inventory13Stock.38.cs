@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// setup, so the batch method can be called at any time and in any order relative to other batches.
 /// The method returns only fixed literal data and reads nothing from outside.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch046() =>
     [

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// several threads gives the same entries each time. The class declares only Batch048, which
 /// returns the same forty records whenever it is called.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one seed batch of item records as plain data. The class keeps no state, so reading the
 /// batch has no side effects and the order in which batches are called does not matter here.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns 40 records, all with kind "item", era "medieval", the single tag "medieval", no

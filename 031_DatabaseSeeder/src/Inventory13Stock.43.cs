@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds only static data for the inventory 13 stock. There is no state and nothing to construct,
 /// and the single method can be called any number of times.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns one fixed batch of 40 item definitions. A new array is built on every call, so a

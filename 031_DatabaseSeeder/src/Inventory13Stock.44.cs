@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds a fixed list of seed records and no state. Output depends on nothing but the literals
 /// below.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns the 40 records of this batch: 26 medieval workshop and writing items, then 14 shared

@@ -12,7 +12,7 @@ namespace DatabaseSeeder;
 /// that a key is unique, either within the batch or against other batches, so a duplicate key would
 /// be passed on as it stands.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch054() => new[]
     {

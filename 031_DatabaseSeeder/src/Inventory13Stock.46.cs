@@ -5,7 +5,7 @@ namespace DatabaseSeeder
     /// <summary>
     /// Static holder that only supplies catalogue data. It keeps no state between calls.
     /// </summary>
-    public static class Inventory13Stock
+    public static partial class Inventory13Stock
     {
         /// <summary>
         /// Returns the fixed contents of batch 055 in the order listed. The result is typed as

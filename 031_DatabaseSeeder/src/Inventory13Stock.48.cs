@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// changes what that batch yields and nothing else in this class. The keys in this batch are all
 /// distinct, and a new key has to be checked against them.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch057() =>
     [

@@ -2,12 +2,11 @@ namespace DatabaseSeeder;
 
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 /// <summary>
 /// Seed manifest entries for renaissance-era items (batch 58).
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Builds the whole batch on every call: each invocation allocates a new list, forty new

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch of 40 records. It has no state, so every call to Batch059 builds its
 /// list again and the results do not depend on call order.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch059()
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// <summary>
     /// Inventory-stock manifest entries for the inclusive batch 0063–0063.
     /// </summary>
-    public static class Inventory13Stock
+    public static partial class Inventory13Stock
     {
         /// <summary>
         /// Returns the stock manifest for batch 0063–0063.

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory 13 seeder stock (manifest entries).
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns the forty outfit entries of batch 065. Every entry passes its seven constructor

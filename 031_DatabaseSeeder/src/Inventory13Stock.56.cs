@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// component items, plus early-antiquity craft progression records. The class has no fields, so the
 /// batch is rebuilt from literals on every call.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Each call builds a new array and a new set of entries, so two calls never return the same

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// describes itself through its data: 40 entries, all with source "prog", all with an empty
 /// required-tag list, and all with ItemSeederOwnershipPolicy.SeedOwned.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch068() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seeder manifest entries. The class has no fields, so the entries are
 /// rebuilt on every call and nothing is shared between callers.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     /// <summary>
     /// Returns 37 entries: 13 "prog", 17 "tag", 1 "variable" and 6 "vehicle". A new array is

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 namespace DatabaseSeeder;
 /// <summary>
 /// Holds one numbered batch of craft recipe records. Every record uses "craft" as its first field,
 /// "crafts" as its third field and ItemSeederOwnershipPolicy.AddOnly, so the records differ only in
 /// path, eras, outputs and hash.
 /// </summary>
-public static class Inventory13Stock{
+public static partial class Inventory13Stock{
 /// <summary>
 /// Each call builds and returns a new 40-element array, so a caller that casts the result back to
 /// an array and edits it changes only its own copy; the next call returns the records unmodified.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// field, so each caller gets its own copy of the records. Because this class keeps no state,
 /// calling the method more than once or from several threads gives equal results.
 /// </summary>
-public static class Inventory13Stock
+public static partial class Inventory13Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() =>
     [
