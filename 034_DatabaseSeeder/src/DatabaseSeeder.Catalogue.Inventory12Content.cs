@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no fields and no inputs, so every call yields entries with the
 /// same content in the same order.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns 40 entries: 1 liquid, 4 materials and 35 outfits. A new outer array, with new era

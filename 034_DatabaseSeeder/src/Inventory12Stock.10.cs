@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one batch of crafting-recipe seed entries. The class has no state, so each batch method
 /// only builds and returns data.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
 	public static IReadOnlyList<ItemSeederManifestEntry> Batch010()
 		=> new ItemSeederManifestEntry[] {

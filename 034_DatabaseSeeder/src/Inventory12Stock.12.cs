@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and exposes one method, so the batch can be read any number of times without
 /// anything being shared between callers.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 entries, along with new era and product arrays inside

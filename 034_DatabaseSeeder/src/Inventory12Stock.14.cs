@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds only stateless factory methods, one per batch of seed entries.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Builds a new list on every call and keeps no cache, so repeated calls cost the same each

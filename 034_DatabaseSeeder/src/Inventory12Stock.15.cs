@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory12 craft entries (batch 15).
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch015() =>
     [

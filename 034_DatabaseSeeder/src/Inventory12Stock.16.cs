@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data and has no state, so calling it from several threads at once shares
 /// nothing between the calls.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns 40 entries in three groups: 9 kitchen appliance recipes that span the industrial,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of crafting recipe entries as code, with no state and nothing read from
 /// outside. The only way to change what gets seeded is to edit the rows below.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch017() =>
     [

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// ItemSeederManifestEntry. Argument order must therefore match that constructor: kind, name,
 /// group, eras, produced items, ownership policy, checksum.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch019() =>
     [

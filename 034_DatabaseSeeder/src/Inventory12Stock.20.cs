@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of crafting entries used to seed the item catalogue. The class has no
 /// state, so every call returns equal contents.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Each entry follows one pattern: kind "craft", a name prefixed "Residual Stock/", group

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// contents each time. Names and item ids must stay unique within the batch, because the seeder
 /// loads these records into the catalogue as given.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022() => new[]
     {

@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 using System.Collections.Generic;
 
 namespace DatabaseSeeder;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder;
 /// them, so editing one entry cannot change another. The batch has 40 entries, and each one yields
 /// exactly one item.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch023() =>
     [

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds batch 024 of the stock entries in one static method, so there is no state to set up and
 /// nothing to dispose.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so every caller gets a new 40-entry

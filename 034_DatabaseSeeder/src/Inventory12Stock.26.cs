@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of seed manifest entries. It keeps no state, so the batch can
 /// be read from any thread and reads cost nothing beyond building the list.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 
 {
 

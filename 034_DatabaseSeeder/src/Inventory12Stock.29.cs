@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// result from the literals below and nothing is shared between calls except the empty array from
 /// Array.Empty.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns 40 entries: 38 containers, one headwear outfit and one door. Each call allocates a

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// method builds its records from literals alone. Nothing here reads a file or a database, or
 /// depends on when it is called.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns the forty prepared-food records of this batch. Every call builds a new array and new

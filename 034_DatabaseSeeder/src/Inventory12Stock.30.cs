@@ -3,7 +3,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Generated item manifest for the earlymodern batch.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns the fixed batch 32 for this inventory group. It takes no input and reads no state,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// member builds manifest entries and does no database work itself, so it can be called from any
 /// thread or at any time.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch, in source order. Each call builds a new outer array

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only and keeps no fields. Batch035 depends on nothing else in the class, so it
 /// can be called at any point in a seeding run and any number of times.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 035: 9 outfits, 1 medical item, 14 military accessories, 4

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds only a static batch factory and no state, so calling it more than once, or alongside
     /// other batches, gives the same result each time.
     /// </summary>
-    public static class Inventory12Stock
+    public static partial class Inventory12Stock
     {
         /// <summary>
         /// Takes no input and returns the same keys, groups, tags, policies and hashes on every

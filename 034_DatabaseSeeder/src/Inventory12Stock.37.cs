@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// method returns the same content on every call. The batch number in the method name is
 /// independent of the number in the class name.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch040() => new ItemSeederManifestEntry[]
     {

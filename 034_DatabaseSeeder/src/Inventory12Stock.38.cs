@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
 /// <summary>
 /// Holds no state and has one member, which returns a fixed batch of item records for seeding.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// The collection expression is evaluated anew on every call, so each caller gets its own list

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seeding batch. It has no state and no constructor, so the method
 /// below returns the same content on every call and in any order relative to other batches.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch043() =>
     [

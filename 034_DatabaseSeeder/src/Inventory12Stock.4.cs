@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// every call. To keep this batch in step, add or change entries inside the array and keep its
 /// grouping and sort order.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch004() => new[]
     {

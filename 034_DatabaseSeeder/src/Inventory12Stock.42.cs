@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// policies and checksums can change only by editing this class. The class has no state; Batch047
 /// is its only member and returns a freshly allocated list each time it is called.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
 
     public static IReadOnlyList<ItemSeederManifestEntry> Batch047() => new ItemSeederManifestEntry[]

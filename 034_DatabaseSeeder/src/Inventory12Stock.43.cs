@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed entries and no state. Each call to the batch method builds its
 /// list afresh from literals, so nothing here is cached or shared between callers.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() =>
         [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue seed entries. It has no state and no fields, so
 /// calling it from several threads at once needs no locking.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns a batch of 40 entries built fresh on every call, with a new array and new entry

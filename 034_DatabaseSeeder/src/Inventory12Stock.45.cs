@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed entries. The class keeps no state, and the entries are
 /// written inline rather than loaded from anywhere, so the batch is the same on every run.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch050() =>
     [

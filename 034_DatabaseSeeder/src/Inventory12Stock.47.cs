@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// The group after that prefix (jewellery, latin, light, linen, locking, medical, military and so
 /// on) is what the rows are grouped and sorted by.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch052() => new[]
     {

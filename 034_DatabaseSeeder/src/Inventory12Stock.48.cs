@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed records and nothing else. There is no state, no input
 /// and no branching, so the same forty records come back on every call.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Emits the Batch 053 canonical item manifest.

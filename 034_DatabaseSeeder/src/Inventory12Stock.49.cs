@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue records. It has no state, so calling it from
 /// several threads needs no locking.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch054() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no state and no side effects. Batch005 is the only member, and
 /// it takes no input, so the same entries come back on every call.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 entries, so one caller's result is never shared with

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data for the item catalogue. The class has no state, and every batch method
 /// returns a fresh collection, so callers can share and call these methods freely.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns this batch's 40 item entries. Every entry uses the kind "item", the group

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Item seeder manifest entries for batch 059.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Builds a new array on every call, so each caller gets its own 40 entries and its own era

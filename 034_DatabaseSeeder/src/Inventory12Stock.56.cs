@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item seed entries as literal data. The class has no state, so calling
 /// Batch063 any number of times or in any order gives entries with the same values.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch063() =>
     [

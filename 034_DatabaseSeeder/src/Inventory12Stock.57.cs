@@ -1,7 +1,7 @@
 namespace DatabaseSeeder;
 
 /// <summary>Manifest stock (id + template checksum).</summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
 	/// <summary>
 	/// Every call builds a new list of forty new entries, because the expression body runs again

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue seed entries. It keeps no state, so each batch is
 /// rebuilt only from the literals in its method.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Each call builds and returns a new list of 40 entries. No entry depends on another or on

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// method name does not come from anything in this file, and any other batch has to be a method of
 /// its own, since this one takes no arguments.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch007() =>
     [

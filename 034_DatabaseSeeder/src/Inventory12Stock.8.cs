@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// the batch method. The batch holds forty records, all in the "crafts" domain. Every record has
 /// the kind "craft" and the policy DefaultCanonContender.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
 	public static IReadOnlyList<ItemSeederManifestEntry> Batch008() => new ItemSeederManifestEntry[] {
 	new("craft", "Carpentry and joinery/build vine teak courtyard gate pattern 2", "crafts", new[] { "earlymodern", "renaissance" }, new[] { "item:renaissance_door_car_courtyard_gate_596" }, ItemSeederOwnershipPolicy.DefaultCanonContender, "2f1cefed89aa1c3ecce4daf233c58d847707068ea140385028a0154081b219f5"),

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// calls to its method. Every value it hands out is written directly into the returned collection
 /// expression.
 /// </summary>
-public static class Inventory12Stock
+public static partial class Inventory12Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch: 13 clothing, 4 computing and networking, 6
