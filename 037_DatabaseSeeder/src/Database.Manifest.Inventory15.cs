@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed records and has no state of its own, so repeated calls to Batch066
 /// always return equal contents.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch066() => new[]
     {

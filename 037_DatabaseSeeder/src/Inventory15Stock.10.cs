@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.InventoryContracts;
 using System.Collections.Generic;
 
 namespace DatabaseSeeder
@@ -7,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds no state, so every call to its one member gives the same records in the same order,
     /// however often the seeder runs.
     /// </summary>
-    public static class Inventory15Stock
+    public static partial class Inventory15Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch011() => new[]
         {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for seed batch 15. It has no fields or state, and its only member returns the
 /// fixed list of crafting recipes for jewellery, kitchen appliances, lacquer, leather and locks.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Every call evaluates the array expression again, so each caller gets a new outer array and

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// hex checksum. An entry that breaks this shape would be the only one in the batch that does. In
 /// this batch no two entries share a display name or a produced item id.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch016() => new[]
     {

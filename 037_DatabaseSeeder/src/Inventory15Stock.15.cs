@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// "craft", category "crafts" and the InventoryOnly policy, and differs from the others only in
 /// name, eras, outputs and hash.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Each call builds a new outer array and new inner era and output arrays, so a caller that

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one batch of seed manifest entries. It keeps no fields or state, so calling
 /// Batch019 any number of times or from several threads yields equal content.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Builds a new array on every call, so each caller gets its own 40 entries, and nothing is

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// class keeps no state, and its method takes no input, so every call returns the same entries
     /// in the same order.
     /// </summary>
-    public static class Inventory15Stock
+    public static partial class Inventory15Stock
     {
         /// <summary>
         /// Returns the 40 entries of this batch. Every entry has kind "craft", group "crafts",

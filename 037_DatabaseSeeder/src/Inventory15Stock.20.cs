@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// static and has no fields, so it keeps no state between calls and needs no instance before a
     /// batch can be requested.
     /// </summary>
-    public static class Inventory15Stock
+    public static partial class Inventory15Stock
     {
         /// <summary>
         /// Returns this batch typed as IReadOnlyList, so callers can read entries by index and

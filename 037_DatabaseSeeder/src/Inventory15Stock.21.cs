@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue seed entries. It keeps no state, and all its data
 /// sits in the literal returned by its method.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns a new collection on every call, because each run of the collection expression builds

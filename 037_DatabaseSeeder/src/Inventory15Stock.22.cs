@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// every value is a literal, so calling Batch024 any number of times returns lists with equal
 /// contents.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Entries are listed in ordinal order of their path, from "Residual Stock/..." through

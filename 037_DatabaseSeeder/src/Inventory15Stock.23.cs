@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one seed batch, and it keeps no state between calls. Batch026 is its only
 /// member, so the batch is rebuilt each time it is requested rather than cached.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch026() => [
         new("craft", "Weaponcrafting/make bronze khopesh sword", "crafts", ["antiquity"], ["item:antiquity_weapon_egyptian_khopesh"], ItemSeederOwnershipPolicy.LegacyAuto, "773bd652235f93ab334aaea8352273a75e7defe527238bad1bff2003e851bdc3"),

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Generated authored Inventory15 manifest entries. No database access or procedure execution occurs here.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the fixed batch of 40 entries: 13 antiquity goods, 4 outfits, 21 early-modern

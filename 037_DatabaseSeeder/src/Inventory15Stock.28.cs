@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +7,7 @@ namespace DatabaseSeeder;
 /// Stateless holder of one seed batch. It has no fields, so the batch method reads nothing shared
 /// and builds its result only from the literals written inside it.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the full batch as a read-only list of 40 entries. It never returns null or an empty

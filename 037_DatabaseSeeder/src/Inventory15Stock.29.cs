@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// keeps no state between calls, so calling Batch033 more than once yields equal but separate
 /// lists.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch033() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. The class has no fields or state, so calling a batch method repeatedly or
 /// from several threads always yields equal, independent lists.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Each call builds a new array, so a caller that casts the result back to an array and edits

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// built entries. Nothing here writes to a database. This type only supplies entry values for other
 /// seeder code to use.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns this batch's entries as a read-only list. The list is never null or empty, and it

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for a batch of item seed entries. The class holds no fields and its only member,
 /// Batch035, has no side effects, so it can be called from any thread any number of times.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns one fixed batch of seed entries. The result is typed as IReadOnlyList so callers see

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// method name is the only thing that tells this batch apart. The records themselves carry no batch
 /// marker.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch036() =>
     [

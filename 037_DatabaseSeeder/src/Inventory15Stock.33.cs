@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// checksum. Records are built positionally, so swapping two string arguments still compiles but
 /// puts the values in the wrong fields.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch037() =>
     [

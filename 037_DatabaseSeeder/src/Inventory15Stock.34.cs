@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// work itself. Nothing here caches the result, so every caller pays for building the full
     /// list.
     /// </summary>
-    public static class Inventory15Stock
+    public static partial class Inventory15Stock
     {
         /// <summary>
         /// Builds a new array on every call, and every non-empty tag or dependency array inside it

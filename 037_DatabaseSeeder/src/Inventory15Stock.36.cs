@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one numbered batch of seed data and no state, so its output never depends on when or how
 /// often it is called.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch040() =>
     [

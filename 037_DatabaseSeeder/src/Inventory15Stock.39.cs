@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// builds its entries when called, so reading a batch never depends on what an earlier call or
 /// another batch did.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 044. The expression body runs on every call, so each call

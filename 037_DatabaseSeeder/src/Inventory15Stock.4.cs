@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -16,7 +14,7 @@ namespace DatabaseSeeder;
 /// mail cuirass". A record added here goes at the point its name sorts to, which keeps that
 /// grouping intact.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch005() => new[] {
         new ItemSeederManifestEntry("craft", "Armourcrafting/make gilded scale lorica", "crafts", new[] { "antiquity" }, new[] { "item:antiquity_roman_lorica_squamata_gilded_cuirass" }, ItemSeederOwnershipPolicy.PublicStock, "2e75125adc52045dacd6c3fce07946d3357b6da41bd3388354e7fbe10d0b326f"),

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// This class holds one fixed batch of seed entries and no state of its own. The arguments to each
 /// entry follow the order kind, key, group, era tags, dependencies, ownership policy and checksum.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Every entry that lists a dependency uses SupplierQuadruple, and every entry with an empty

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue records and has no state of its own. Every call gives the
 /// same contents, so the batch can be read any number of times without side effects.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns 41 records, all of kind "item": 25 in the "shared-industrialised" group, 14 in

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// meaning depends on the order of ItemSeederManifestEntry's constructor parameters. Reordering
 /// those parameters would silently shift every value here.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Builds a new list on every call, because the expression body re-evaluates the collection

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of seed entries. It has no state, and the batch is rebuilt
 /// from the same literals on every call, so each call returns equal content in the same order.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch050() =>
     [

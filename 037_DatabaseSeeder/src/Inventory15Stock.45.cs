@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class keeps no fields, and Batch051 allocates everything it returns, so concurrent callers
 /// cannot see each other's data.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the same 40 records in the same order on every call. The list is never empty and

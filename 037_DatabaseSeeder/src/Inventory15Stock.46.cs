@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of forty medieval catalogue entries for the seeder. The class has no
 /// state, so calling it any number of times gives the same content.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Every call builds a new array, so a caller that casts the result back to an array and writes

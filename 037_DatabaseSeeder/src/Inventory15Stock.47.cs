@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds no state. The batch is rebuilt from literals each time it is requested, so
 /// repeated calls give entries with the same values in the same order.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns 40 entries: 9 medieval writing items, 5 pre-industrial doors and 26 pre-industrial

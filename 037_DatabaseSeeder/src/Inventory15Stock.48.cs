@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// preindustrial pack for the early modern, medieval and renaissance eras. Entries are added or
 /// changed only by editing the literals below.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch055() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// A static class has no instances and keeps no fields here. Batch056 is its only member and
 /// depends only on the literals written in it.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Every call builds a new array and 40 new entries, so two calls never return the same list

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// content hash differ from entry to entry. Each hash is a 64-character lowercase hex string. A new
 /// entry should follow the same shape unless the consumer is meant to treat it differently.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the batch as a read-only list. Because the collection expression sits in an

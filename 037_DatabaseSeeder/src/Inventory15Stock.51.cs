@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// rule. Only the key and the checksum differ from one record to the next. A record added with
 /// other values breaks that pattern, and nothing in this file checks for it.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Builds the list anew on every call, so each caller gets its own list and its own entry

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder with no state. It only exposes Batch062, one fixed batch of catalogue item entries
 /// for seeding.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Returns the same 40 entries, in the same order, on every call. The first argument is always

@@ -15,7 +15,7 @@ namespace DatabaseSeeder;
 /// this file computes or checks the hash strings, so editing a name, era or component leaves the
 /// stored hash unchanged. Each hash is 64 lowercase hexadecimal characters.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch064() =>
     [

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy.CreatorPlayerThenCustodyById. A new entry that differs in any of these
 /// three values is the only one of its kind in this batch.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch065()
         =>

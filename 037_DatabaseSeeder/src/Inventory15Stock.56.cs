@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// is caught only by whatever reads the record. Every hash here is 64 hex characters, which is 32
 /// bytes. The item keys are opaque identifiers and are copied exactly as given.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     /// <summary>
     /// Because this is an expression-bodied member, each call evaluates the collection expression

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// For example, "Market" covers four eras, while "Market / Religious Goods" covers only
 /// "antiquity".
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static System.Collections.Generic.IReadOnlyList<ItemSeederManifestEntry> Batch068() => new ItemSeederManifestEntry[]
     {

@@ -5,7 +5,7 @@ using DatabaseSeeder;
 
 namespace DatabaseSeeder
 {
-   public static class Inventory15Stock
+   public static partial class Inventory15Stock
    {
       public static IReadOnlyList<ItemSeederManifestEntry> Batch007()
       {

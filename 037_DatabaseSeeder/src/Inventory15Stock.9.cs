@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// and renaissance clothing and household goods. The class has no state, and its only member
     /// returns the literal list.
     /// </summary>
-    public static class Inventory15Stock
+    public static partial class Inventory15Stock
     {
         /// <summary>
         /// Builds the tenth batch of manifest entries. A new array is created on every call, so

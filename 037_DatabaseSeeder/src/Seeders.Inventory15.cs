@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one seed batch as static data only. The class has no state and no other members, so
 /// Batch012 depends on nothing outside its own literals.
 /// </summary>
-public static class Inventory15Stock
+public static partial class Inventory15Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() =>
     [
