@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// ItemSeeder exact leaf manifests.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch010() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// This static class keeps no state; it only supplies fixed seed data. Each batch method returns a
 /// new IReadOnlyList of ItemSeederManifestEntry values built from literals.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() => [
 new("craft", "General craftwork/make wide red-lacquered pine open display cabinet", "crafts", ["renaissance"], ["item:renaissance_furniture_jpn_open_display_cabinet_03"], ItemSeederOwnershipPolicy.Page, "b7dedf568d3bada22c16acfa90f11c05849602aaaa6c7d52cfb1d17ea387e89a"),

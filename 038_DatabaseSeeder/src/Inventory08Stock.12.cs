@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Generated stock from the combinatorial crafting catalogue.</summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>Returns the generated batch 013 stock.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch013()

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Static holder with no fields, so calls to Batch015 share no state and cannot affect one another.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Takes no input and has no branches, so it always returns the same forty entries in the same

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Adding or changing an item means editing the literals inside the batch method. Nothing here
 /// loads or derives entries at run time.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns the fixed set of entries numbered as batch 016. It takes no input and reads no

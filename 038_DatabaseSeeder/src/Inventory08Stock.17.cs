@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds this inventory's fixed recipe batches. It keeps no state, so the batch method can be
 /// called repeatedly and from any thread.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
 /// <summary>
 /// Returns the 40 recipe entries of this batch: four protective-gear recipes, fourteen pottery

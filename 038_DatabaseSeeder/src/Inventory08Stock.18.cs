@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds a single fixed batch of recipe manifest entries. The class keeps no state, so calling
 /// Batch020 any number of times always returns the same entries in the same order.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Entries are kept in ordinal order of the name path, so uppercase sorts before lowercase and

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Residual stock /prepare craft entries for the item seeder manifest, each bound to a
 /// single item and carrying a preseeded ownership policy and a sha256 checksum.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Batch 21: /prepare craft entries in the "crafts" category, tagged for the

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// inventory. Any further batches added here should follow the same argument layout, so the seeder
 /// reads every entry the same way.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again and builds a new list of 40 new entry

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// 64 hex characters and sits beside the fields it belongs to. Edit a path, an era list or the
 /// items and the checksum on that entry no longer matches what was shipped with it.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => new[]{
         new ItemSeederManifestEntry("craft", "Residual Stock/prepare wool bench cover", "crafts", ["earlymodern", "medieval", "renaissance"], new[] { $"item:medieval_decor_wool_bench_cover" }, ItemSeederOwnershipPolicy.PublicCatalogue, "f125d779090495393a372a97bf6965d495c581aee953536d020fd67de3a5959b"),

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// identifies the set. Keep a given batch's contents stable, because the checksums and ownership
 /// policies are stored per entry, alongside the keys they belong to.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Builds a new array of 40 entries on every call, so a caller that casts the result back to an

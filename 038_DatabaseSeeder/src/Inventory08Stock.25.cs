@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// add, remove or replace entries through it. Any change to the data therefore has to be made in
 /// this source file.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch029() =>
     [

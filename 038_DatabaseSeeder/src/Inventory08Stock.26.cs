@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// This holds one fixed batch of seed entries and keeps no state between calls. Batch030 is its
 /// only member, and nothing in it reads input or depends on when or how often it is called.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 new entries with their own tag arrays, so lists returned

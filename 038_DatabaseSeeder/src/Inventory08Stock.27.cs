@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds seed batch 031 as a static factory with no fields or other state, so it can be called
     /// from any thread without locking.
     /// </summary>
-    public static class Inventory08Stock
+    public static partial class Inventory08Stock
     {
         /// <summary>
         /// Each call evaluates the collection expression again and returns a new list of 40 new

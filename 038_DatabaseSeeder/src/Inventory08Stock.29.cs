@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Item manifest batch.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns the fixed batch of 40 entries: 2 ammunition, 24 armour, 4 artillery, 7 firearm and 3

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 /// <summary>Stock batch 038 of industrial and shared-industrialised item manifest entries.</summary>

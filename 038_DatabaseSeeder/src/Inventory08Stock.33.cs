@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory-08 item manifest for industrialised clothing and computing stock.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// The expression body rebuilds the list and every entry on each call, so every caller gets

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// "item" and group "shared-industrialised", and each identifier starts with "industrialised_"
 /// followed by its category, number and descriptor.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch: 3 computing and networking, 10 construction utilities,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System.Collections.Generic;
 
 namespace DatabaseSeeder;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// threads can call it at once. All of its data comes back from Batch041 as literal values, and
 /// nothing is read from outside the type.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch041() =>
     [

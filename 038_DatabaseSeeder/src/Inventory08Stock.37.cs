@@ -6,7 +6,7 @@ namespace DatabaseSeeder
 /// Holds one fixed batch of catalogue item records for the seeder. The class has no state, so
 /// Batch044 gives the same entries every time it is called.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
 public static IReadOnlyList<ItemSeederManifestEntry> Batch044() => new[]
 {

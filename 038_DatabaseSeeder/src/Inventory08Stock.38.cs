@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// entries can be passed anywhere an ItemSeederManifestEntry is expected. The class keeps no state,
 /// and Batch045 is its only member, so the whole batch lives in that one list.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<CatalogueManifestEntry> Batch045() =>
     [

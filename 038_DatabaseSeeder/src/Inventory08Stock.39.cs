@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no state and no dependencies. Each batch method returns its own
 /// entries and does not rely on any other batch method.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns a fresh list of newly constructed entries on every call. Each key appears only once

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Everything it returns is built from compile-time literals, so the contents can only change by
 /// editing this file. Calling it twice produces equal but separate lists.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch047() => new[] {
         new ItemSeederManifestEntry("item", "jewellery_shell_bead_anklets", "antiquity", new[]{"antiquity"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.ManifestOnly, "66afc2819138d77c19665e9b7e2f9122dd589e7dbafdf4657833f9263084c735"),

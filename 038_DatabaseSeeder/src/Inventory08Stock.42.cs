@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder of fixed seed batches for the item database. It keeps no state, and each batch
 /// method builds its entries from literals only.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns batch 049 as a read-only list of 40 entries. Entries are listed in ordinal order of

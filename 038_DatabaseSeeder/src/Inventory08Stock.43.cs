@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeding;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// keeps no state, and the batch method is a pure factory with no inputs. It cannot fail or return
 /// an empty or null list, and its content is the same on every call.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Builds a new array on every call, so each caller gets its own forty entries. The result is

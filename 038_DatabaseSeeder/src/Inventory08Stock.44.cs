@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// an item may be changed only while it is still unexposed. The key is the only field that differs
 /// apart from the hash. Each key begins with "medieval_", matching the era and tag given beside it.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns 40 entries, and no two share a key. They are sorted in ascending ordinal order by

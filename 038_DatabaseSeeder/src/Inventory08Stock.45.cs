@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries and no state. The method number is part of its name,
 /// so a caller has to name the batch explicitly.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Each call builds a new list of 40 entries and a new one-element tag array per entry, so

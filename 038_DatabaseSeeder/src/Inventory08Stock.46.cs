@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// validation, deduplication or checksum computation, and it leaves those to whatever consumes the
 /// entries.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch053() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// A static class with no fields, so reading Batch054 has no side effects and depends on no setup
 /// order. It only supplies manifest entries and does not write to the database itself.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch054() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed catalogue batch and keeps no state, so every call builds its result from the
 /// literals below and calls never affect each other.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns 40 entries for the "item" table, all from the "shared-preindustrial" pack and all

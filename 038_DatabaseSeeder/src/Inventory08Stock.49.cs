@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// extra tags and use the shared ownership policy. Only their key, period list and checksum differ
 /// from one to the next.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch056() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and exists only to hand out fixed seed data. Each batch method builds its records
 /// from literals alone, so calling it has no side effects and always yields the same content.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns all 40 recipe records of this batch. The list comes back as written, with no

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Static holder with no state. Its only job is to return one fixed batch of seed entries.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so callers get a new list of 40 new

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// input, so it cannot fail on empty or null arguments, and every call returns the same keys in the
 /// same order.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// This method returns 40 entries: 5 containers, 9 domestic items and 26 pieces of door

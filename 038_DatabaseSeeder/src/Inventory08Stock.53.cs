@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch and keeps no state of its own, so Batch060 can be called any
 /// number of times, from any thread, and always yields the same forty records.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch060() =>
     [

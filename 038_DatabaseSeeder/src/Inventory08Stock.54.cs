@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds one fixed seeding batch and no state. Every value is a literal, so nothing here is
     /// computed, read from storage or changed at run time.
     /// </summary>
-    public static class Inventory08Stock
+    public static partial class Inventory08Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch061() => new[] {
             new ItemSeederManifestEntry("item","renaissance_jewellery_cen_temple_ring_78","renaissance",new[] {"renaissance"},Array.Empty<string>(),ItemSeederOwnershipPolicy.WriteIfOwned,"07510689654cb7fb580b890a835468b12322534003fb5ebd33cedd756fc766b7"),

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item seed entries as literal data. Nothing in this class reads or
 /// writes a database; the entries are only constructed and handed back to the caller.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 062. The result is a fresh collection on every call, so a

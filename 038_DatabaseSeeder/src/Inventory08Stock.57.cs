@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// output does not depend on call order, on the calling thread or on earlier calls. System
     /// supplies Array.Empty, and System.Collections.Generic supplies IReadOnlyList.
     /// </summary>
-    public static class Inventory08Stock
+    public static partial class Inventory08Stock
     {
         /// <summary>
         /// The array comes back typed as IReadOnlyList, so callers see a fixed-length list with no

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// 64-character lowercase hex content hash. A new entry that breaks this form will stand out from
 /// the rest of the batch.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// The expression body builds a new array of 40 entries, each with its own tag and item arrays,

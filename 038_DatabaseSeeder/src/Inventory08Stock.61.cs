@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// rather than at the end of the file. All 56 entries use ItemSeederOwnershipPolicy.CreateOnly and
 /// pass an empty array as the fifth argument.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns 40 entries: 28 programs followed by the first 12 tags. Each call builds a new outer

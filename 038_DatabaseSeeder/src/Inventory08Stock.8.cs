@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds no fields and no state, only the one batch method, so every call yields the same entries
 /// in the same order, whichever thread makes it.
 /// </summary>
-public static class Inventory08Stock
+public static partial class Inventory08Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. The method body runs every constructor on each call,
