@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// A static holder with no fields, so calls share no state and need no setup. Its only member
 /// returns one fixed batch of 40 seed entries for jewellery and devotional craft recipes.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch014() =>
     [

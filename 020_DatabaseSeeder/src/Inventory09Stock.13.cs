@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// 64-character hexadecimal content hash. Every entry in this batch uses the same kind, group and
 /// policy, Shared.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch015() => new[]
     {

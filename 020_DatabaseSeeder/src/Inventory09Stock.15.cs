@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// so the batch always has the same forty entries in the same order. It changes only when this
 /// source text is edited.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch018() =>
     [

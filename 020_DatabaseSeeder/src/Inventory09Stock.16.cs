@@ -13,7 +13,7 @@ namespace DatabaseSeeder;
 /// sorts before "Pottery" because uppercase letters come before lowercase ones. A new record placed
 /// in sequence keeps that order. All 40 records use ItemSeederOwnershipPolicy.Normal.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch019()
         => new ItemSeederManifestEntry[]

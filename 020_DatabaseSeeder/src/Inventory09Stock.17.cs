@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of recipe manifest entries and keeps no state, so callers always get the
 /// same contents back.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Because the body is an expression-bodied collection expression, each call builds a new list,

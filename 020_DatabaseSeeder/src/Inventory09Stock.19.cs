@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
 /// <summary>Craft-source inventory seed batch.</summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>Gets craft-source inventory seed batch.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022()

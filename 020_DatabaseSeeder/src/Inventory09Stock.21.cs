@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields or state. Batch024 only builds and returns data, so calling it any
 /// number of times has no effect beyond allocating a new list.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => new ReadOnlyCollection<ItemSeederManifestEntry>(new ItemSeederManifestEntry[]
     {

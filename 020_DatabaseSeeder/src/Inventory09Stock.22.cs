@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// independent lists with identical contents. This file supplies one batch of crafting recipes for
 /// the item catalogue.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Returns the 40 recipes of this batch, so the result is never empty. The array and every

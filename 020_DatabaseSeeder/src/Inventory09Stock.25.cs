@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// the same content. The "09" in the class name and the "028" in the method name are labels in the
 /// seeding sequence and carry no count used by this code.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() => new[]
     {

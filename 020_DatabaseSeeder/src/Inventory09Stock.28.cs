@@ -12,7 +12,7 @@ namespace DatabaseSeeder;
 /// is edited by hand so it has a different length or uses uppercase letters no longer matches that
 /// pattern.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch031() => new[]
     {

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// call to the batch method builds identical data, so the seeder gets the same records on every
 /// run.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() => new[]
     {

@@ -12,7 +12,7 @@ namespace DatabaseSeeder;
 /// entries are built eagerly when the method runs. The cost of the call does not depend on how many
 /// of the entries a caller goes on to read.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch004()
         => new[]

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -10,7 +8,7 @@ namespace DatabaseSeeder;
 /// keeps no fields, so the batch method can be called from several threads at once without locking,
 /// and repeated calls give equal results.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Builds a new array on every call, so each caller gets its own 40 entries. Between calls the

@@ -3,7 +3,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Declarative mechanical stock manifest for Inventory batch 009.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again and returns a new list, so callers never

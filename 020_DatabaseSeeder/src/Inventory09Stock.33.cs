@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Holds fixed seed data only. The class has no fields and no state, so calling Batch038 any number
 /// of times gives equal content and no side effects.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch: 5 agriculture, 10 access-control, 11 cleaning and 14

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch and no state. It only builds ItemSeederManifestEntry values, and the
 /// number in the method name sets which batch this is.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() => [
         new("item", "industrialised_clothing_footwear_uniforms_0261_wall_mounted_dress", "shared-industrialised",

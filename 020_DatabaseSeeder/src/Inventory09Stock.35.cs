@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. It has no state, so the batch method can be called any number of times.
 /// Each call gives the same entries in the same order.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch040() =>
     [

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Holds a single fixed batch of catalogue entries for seeding the inventory database. The class
 /// keeps no state, and the entries exist only in the list that Batch045 returns.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Each call builds a fresh list with new entries, so a caller that holds one result never

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// so swapping two string arguments compiles silently. Check the order when editing: kind, key,
 /// group, era tags, requirements, ownership policy, checksum.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch046() => new[]
     {

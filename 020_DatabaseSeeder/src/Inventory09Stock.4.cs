@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// inside each entry are also in ordinal order. Keeping new entries in this order keeps the batch
 /// in the same sequence as the entries already here.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch005() => new ItemSeederManifestEntry[] {
     new("component","PreparedFood_Catalogue_preindustrial_food_thickened_bread_sauce_cake","shared-preindustrial",new[]{"earlymodern","medieval","renaissance"},Array.Empty<string>(),ItemSeederOwnershipPolicy.DeclarativeOnly,"0d651a785166f21e17e9b355dca7c4a03f710591c643254ef895d3afec1fb391"),

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no state. It is static, so the batch is reached through the
 /// method below without creating an instance.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch047() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It keeps no state, so the batch can be read any number
 /// of times and in any order relative to other batches.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of medieval item entries for seeding. The class is static and has no
 /// fields, so it keeps no state between calls.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Returns this batch as a read-only list of 40 entries. It has no parameters, reads no state

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields, so nothing is kept between calls and Batch052 is the only member.
 /// The 052 in the method name matches the batch number in the file name.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch052() =>
     [

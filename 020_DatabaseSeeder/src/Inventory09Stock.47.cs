@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no fields and no state. Its only member is the fixed batch below, so calling it needs no
 /// setup and has no ordering requirement against other code.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Builds and returns a new array of 40 entries on each call, so one call shares no entry or

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of item manifest entries. It has no state of its own, so
 /// calling Batch057 more than once, or from several threads, always yields equal contents.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch057() => new[]
     {

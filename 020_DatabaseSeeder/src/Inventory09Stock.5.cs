@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// calls. Each batch method stands on its own, and callers can ask for a batch at any time without
 /// setting anything up first.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Returns the sixth batch of this stock. The entries are built in place on each call, so

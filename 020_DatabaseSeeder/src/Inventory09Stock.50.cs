@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Inventory09 batch-058 stock (40 catalogue rows).</summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch058() =>
         new ItemSeederManifestEntry[]

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of 40 item entries. No method reads external state, so the same entries
 /// come back on every call.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// A new List is built on each call, so a caller that casts the result back to List and changes

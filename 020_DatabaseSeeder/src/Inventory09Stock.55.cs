@@ -14,7 +14,7 @@ namespace DatabaseSeeder;
 /// are unique and rise from row to row. Every entry here uses GlobalStock. A new row that needs a
 /// different ownership rule must name another ItemSeederOwnershipPolicy member explicitly.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch064() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one batch of outfit seed entries and keeps no fields, so every call to Batch065 starts
 /// from the same literal data.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Returns this batch as a list in the fixed order written below. A new array and new entry

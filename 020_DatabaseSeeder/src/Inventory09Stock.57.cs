@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of seed records. The class keeps no state, and Batch066 is its only
     /// member.
     /// </summary>
-    public static class Inventory09Stock
+    public static partial class Inventory09Stock
     {
         /// <summary>
         /// Builds a new list of 40 entries on every call: 11 with kind "outfit", then 29 with kind

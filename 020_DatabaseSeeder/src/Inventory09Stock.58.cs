@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// rather than computed, so an edit to any key, category, era list or checksum is a direct change
 /// to the seeded data.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch067() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of seed records. It keeps no state between calls, so calling
 /// Batch068 more than once, or from several threads, always yields the same contents.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// Builds a new array on every call, including every era array inside it. Callers therefore

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds data only. It has no fields and no state, and every call to its single method gives the
 /// same entries in the same order.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch008() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds the item seeder entries for this stock group. It keeps no state, and each batch
 /// is exposed as a static method that returns a fixed set of entries.
 /// </summary>
-public static class Inventory09Stock
+public static partial class Inventory09Stock
 {
     /// <summary>
     /// The expression body runs again on every call, so each call builds a new list of 40 new
