@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -11,7 +9,7 @@ namespace DatabaseSeeder;
 /// part matches the existing spellings exactly, including capitalisation such as "Furniture and
 /// Containers".
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Takes no input and reads no state, so the result depends only on the literals below. Two

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. The class has no state and no members other than the batch method, so
 /// calling it has no side effects and depends on nothing outside the shown constructor and enum.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns the fixed entries of batch 011 as a read-only view. Callers cannot add or remove

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed batches of item manifest entries. The class keeps no state, so each batch
 /// method builds its whole result from literals on every call.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns a new list on each call, holding 40 entries in call order. In every entry the
@@ -26,7 +25,7 @@ public static class Inventory06Stock
             // directly with this argument order would mismatch. No call passes a policy, so every
             // entry in this batch gets GmOnly.
             void Add(string category, string internalName, string skill,
-                IReadOnlyCollection<string> aliasOverrides, IReadOnlyCollection<string> tags, string hash,
+                IReadOnlyList<string> aliasOverrides, IReadOnlyList<string> tags, string hash,
                 ItemSeederOwnershipPolicy ownershipPolicy = ItemSeederOwnershipPolicy.GmOnly)
                 => entries.Add(new ItemSeederManifestEntry(
                     category, internalName, skill, aliasOverrides, tags, ownershipPolicy, hash));

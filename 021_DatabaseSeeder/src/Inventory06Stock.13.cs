@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Stateless holder for a single seed batch. It has no fields, so calling Batch013 from several
 /// seeding runs or threads shares nothing between them.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
   public static IReadOnlyList<ItemSeederManifestEntry> Batch013() => new ItemSeederManifestEntry[]{
 new("craft","Jewellery and Devotional Goods/make gilded copper bangle","crafts",new[]{"earlymodern","medieval","renaissance"},new[]{"item:medieval_jewellery_limb_gilded_copper_bangle"},ItemSeederOwnershipPolicy.SpawnOwned,"210cfefed0ed9b3b4ee9209f1554f066d0c17c562f508e993f3b73cb0c0b8ec8"),

@@ -3,7 +3,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory batch 15: crafts.
 /// </summary>
-public static class Inventory06Stock {
+public static partial class Inventory06Stock {
   /// <summary>
   /// Gets Inventory batch 15: crafts.
   /// </summary>

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds only the entry data for this batch; being static, it has no instances and keeps no state
 /// between calls.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns one fixed batch of forty recipe entries. It takes no input and reads no mutable

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// class has no state, and the batch is built from literals only, so the same content comes back on
 /// every call.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch017() =>
     [

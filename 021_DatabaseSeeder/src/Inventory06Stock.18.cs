@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,14 +6,14 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue entries; it keeps no state beyond the shared era
 /// roots below.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// The three era roots every entry in this file is valid for, listed alphabetically. This one
     /// instance is handed to each entry rather than a fresh collection per entry, so all entries
     /// refer to the same set of eras.
     /// </summary>
-    private static readonly IReadOnlyCollection<string> ParentRoots = new[] { "earlymodern", "medieval", "renaissance" };
+    private static readonly IReadOnlyList<string> ParentRoots = new[] { "earlymodern", "medieval", "renaissance" };
     /// <summary>
     /// Builds a new array of 40 entries on every call, so each caller gets its own list. Every
     /// entry has the same shape: kind "craft", a name under the "Residual Stock/" prefix, category

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// string. A new entry that breaks this pattern stands out from the rest of the batch, so check
 /// that the difference is intended.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so every caller gets its own freshly

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// referencing the class allocates no entries. The entries are plain literal data with no lookups
 /// or computation, so the same values come back on every call and on every machine.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch002() =>
     [

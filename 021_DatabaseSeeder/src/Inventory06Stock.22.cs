@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.InventoryContracts;
 using System;
 using System.Collections.Generic;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder
     /// uses the kind "craft", the category "crafts" and ItemSeederOwnershipPolicy.Shared. Only the
     /// title, eras, outputs and hash differ between records.
     /// </summary>
-    public static class Inventory06Stock
+    public static partial class Inventory06Stock
     {
         /// <summary>
         /// Each call builds a new array of 40 records, and new era and output arrays inside them,

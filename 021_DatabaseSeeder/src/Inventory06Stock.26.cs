@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// An entry's text and its hash are changed only by hand, and the code does not check that they
 /// still match.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call builds a new list of 40 new entries, so callers never share one instance between

@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// Their identifiers still start with "earlymodern_". Going by the prefix alone would therefore
 /// give the wrong category and eras for those six entries.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call runs the constructors again and returns a new list of new entries. Callers do not

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// builds its entries from literals alone, so it gives the same data on every call and in any order
 /// of calls.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() => new[]
     {

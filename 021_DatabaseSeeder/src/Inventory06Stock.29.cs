@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This static class holds no fields and caches nothing. Each batch is built from literals inside
 /// its method, so the class has no setup order to respect and gives the same content on every call.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch033() =>[
         new ItemSeederManifestEntry("item",

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// affecting another. Records are plain constructor calls with string literals, so a misspelt
 /// identifier, category or era is not caught at compile time.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns batch 035 of this stock file as a read-only list of 40 records. The method takes no

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch of catalogue item records. There is no state, so every call yields
 /// the same records in the same order.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call builds a new list of 40 entries, 26 in the "industrial" group and 14 in

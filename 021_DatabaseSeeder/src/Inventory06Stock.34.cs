@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// same result each time. The class name and the batch number are the only things that set this
 /// batch apart from the others. Renaming either changes how callers find it.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch038() =>
     [

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// of the id ascends, but the numbers skip, so the gaps are not missing rows of this list. Keep
 /// that order when adding a record, so that the batch stays easy to compare against its category.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns a new collection on every call, because the collection expression is evaluated each

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Generated Batch041 stock manifest for the industrialised-era household catalogue (40 slots).
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>Manifest entries for catalogue shard Batch041.</summary>
     public static System.Collections.Generic.IReadOnlyList<ItemSeederManifestEntry> Batch041() =>

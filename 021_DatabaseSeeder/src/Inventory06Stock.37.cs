@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// matches numeric order. For example, "0062" sorts before "0145". Without the padding, "62" would
 /// sort after "145".
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch042() => [
         new ItemSeederManifestEntry("item", "industrialised_kitchen_appliances_0186_field_whisk", "shared-industrialised", ["industrial", "information", "modern", "nuclear"], [], ItemSeederOwnershipPolicy.None, "64121758aa0481298da8d81190dd3a38aae28efd3013c535f768c7e958409e16"),

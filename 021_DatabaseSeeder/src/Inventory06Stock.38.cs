@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// religious/institutional waste-style shared items. Entries that replace a
 /// plain base item reference it and use the upgrade ownership policy.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call builds a new array of 40 entries, so a caller that casts the result back to an

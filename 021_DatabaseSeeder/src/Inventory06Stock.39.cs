@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds fixed catalogue data only. It has no state, and each batch method builds its entries from
 /// literals, so the same call always yields equal contents.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch044() =>
     [

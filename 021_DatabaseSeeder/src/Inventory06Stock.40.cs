@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// number 045 appears in the method name alone. The entries are stored as constants, so the class
 /// reads nothing from outside and every call yields the same content.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch045() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Stateless static holder whose only member, Batch046, supplies one fixed batch of item seed
 /// entries.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 046: 13 in group shared-industrialised, 7 in antiquity and

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// lights and locking chests. The class has no state, so calling it from several threads at once is
 /// fine.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch049() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// is ever needed, and nothing is cached between calls. Each batch is a self-contained literal
 /// list.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns the fixed entries of batch 053 with no parameters, state or side effects. The result

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory06 stock pack definitions.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch054() =>
         [

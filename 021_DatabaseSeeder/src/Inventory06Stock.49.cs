@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one seed batch as a static method. The class has no fields, so nothing in it carries over
 /// between calls.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Builds a new list of 40 entries on every call and caches nothing. Callers receive read-only

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// literal list of manifest entries, so the entries are fixed when the program is built rather than
 /// read at run time.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch056() =>
     [

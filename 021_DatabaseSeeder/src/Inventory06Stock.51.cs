@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ItemSeederOwnershipPolicy = DatabaseSeeder.Catalogue.Contracts.ItemSeederOwnershipPolicy;
+using ItemSeederOwnershipPolicy = DatabaseSeeder.ItemSeederOwnershipPolicy;
 
 namespace DatabaseSeeder;
 
@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy.None. Any entry that differs in one of these is the exception, not the
 /// rule.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch057() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds no fields or state. Batch058 depends on nothing but its own literals, so it gives the same
 /// data however often or in whatever order it is called.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns a new collection on every call, and each call also builds new single-element tag

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// here is cached or shared between calls, and reading a batch cannot change what a later read
 /// returns.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch060() => new[]
     {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// Every entry here passes all seven by position, so swapping two adjacent string arguments, such
 /// as kind and key or key and owner, would still compile.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch061() => new[]{
         new ItemSeederManifestEntry("item","renaissance_jewellery_nba_prayer_beads_111",

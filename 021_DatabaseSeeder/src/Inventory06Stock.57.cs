@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields, so it has no state shared between calls and nothing to initialise
 /// or reset. Each batch method stands alone and returns its own list.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch063() =>
     [

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no fields or other state, and all of its data sits in the literal inside Batch064. The
 /// class has nothing to initialise, and separate calls share no objects.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns one fixed batch of outfit seed records. It takes no parameters and reads nothing

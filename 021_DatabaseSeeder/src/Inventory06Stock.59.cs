@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// batch can be read from any thread and any number of times. The result is the same content each
 /// time.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Each call runs the array expression again, so it builds 40 new entries and new era and item

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// times with the same result. The batch number in the class and method names must be changed
     /// together with the folder if the batch is renumbered.
     /// </summary>
-    public static class Inventory06Stock
+    public static partial class Inventory06Stock
     {
         /// <summary>
         /// Builds a new array on every call, so each caller gets its own instance in the same fixed

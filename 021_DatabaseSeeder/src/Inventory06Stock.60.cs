@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Manifest factories for catalog inventory batch 06.</summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>Catalog batch 066 — 40 ready-made items.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch066() =>

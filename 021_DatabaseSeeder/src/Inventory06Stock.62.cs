@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// This class holds only data and no state, and Batch068 is its only member.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// The collection expression is evaluated on every call, so each caller gets a new list of new

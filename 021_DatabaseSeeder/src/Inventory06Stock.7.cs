@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Declares no fields. Batch007 reads only literals, so repeated calls build entries from identical
 /// arguments in the same order.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns this batch's 40 carpentry entries. Each is a "craft" in the "crafts" category that

@@ -12,7 +12,7 @@ namespace DatabaseSeeder;
 /// literals on each call, it has no setup order to respect and no cached state to invalidate.
 /// Calling it twice yields two equal but separate lists.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch008() => new[]
     {

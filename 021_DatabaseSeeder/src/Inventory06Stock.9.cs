@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds one fixed batch of seed data with no state of its own. Batch009 is its only member.
 /// </summary>
-public static class Inventory06Stock
+public static partial class Inventory06Stock
 {
     /// <summary>
     /// Returns the 40 recipe entries of this batch. Being expression-bodied, it builds a new list
