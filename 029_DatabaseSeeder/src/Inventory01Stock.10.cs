@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// here, only literal data, so the only things to keep consistent are the patterns the entries
 /// share.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Each call builds a new list from the literals, so callers get a fresh read-only view every

@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// furniture..." comes after "Glassworking/..." and before "Jewellery and Devotional Goods/...".
 /// The era arrays are also alphabetical, such as "earlymodern","medieval","renaissance".
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// forty rows. Adding or removing a row changes the count of forty that the summary below
     /// states.
     /// </summary>
-    public static class Inventory01Stock
+    public static partial class Inventory01Stock
     {
         /// <summary>
         /// Forty single-job craft rows for jewellery and devotional goods. Each row names

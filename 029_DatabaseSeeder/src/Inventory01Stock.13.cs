@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. The class has no fields and no state, so calling its methods in any order
 /// or any number of times gives the same content.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Every entry passes its fields in the same positional order: kind, display path, section, era

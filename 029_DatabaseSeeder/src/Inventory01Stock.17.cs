@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -6,7 +5,7 @@ namespace DatabaseSeeder;
 /// Holds the fixed recipe data for this stock batch. It has no state and no dependencies beyond the
 /// entry contract, so seeding reads only the literals below.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Builds the 40 recipe entries of this batch. Every call creates a new collection and new

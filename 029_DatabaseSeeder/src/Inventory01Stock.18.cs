@@ -1,6 +1,6 @@
 namespace DatabaseSeeder;
 
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch026() =>
     [

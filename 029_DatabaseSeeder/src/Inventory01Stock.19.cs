@@ -1,4 +1,3 @@
-using Items;
 
 namespace DatabaseSeeder;
 

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// argument, and the batch mixes single-era entries for antiquity tools and furniture and
 /// early-modern containers with multi-era outfit entries.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch029() =>
     [

@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// Holds the fixed record batches for this inventory group. It has no state, so calling any
     /// batch method in any order or more than once gives the same records.
     /// </summary>
-    public static class Inventory01Stock
+    public static partial class Inventory01Stock
     {
         /// <summary>
         /// Returns batch 032 as a list that cannot be changed through IReadOnlyList. Each call

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Contracts;
 using System.Collections.Generic;
 
 namespace DatabaseSeeder;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// era, an empty dependency list, the SeederOwned policy and a 64-character hexadecimal hash. An
 /// entry that breaks that shape stands out against the rest when reviewed.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so every caller gets a newly built list

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// construction and electrical categories. The class has no state, and its only member returns the
 /// entries for this batch.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Builds a fresh array, and fresh tag and prerequisite arrays, on every call, so no two calls

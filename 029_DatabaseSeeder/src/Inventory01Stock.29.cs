@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 namespace DatabaseSeeder
 {
 /// <summary>
@@ -13,7 +12,7 @@ namespace DatabaseSeeder
 /// Keys then carry a family name, a four-digit number and a descriptive suffix, as in
 /// "industrialised_emergency_rescue_civic_0013_reinforced_ladder".
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch040() => new List<ItemSeederManifestEntry>
     {

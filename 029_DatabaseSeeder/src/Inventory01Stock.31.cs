@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// same contents. The method name carries the batch number, so a second batch from this inventory
 /// would sit beside this method rather than replace it.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns the whole batch of 40 entries in one list. The collection expression and every

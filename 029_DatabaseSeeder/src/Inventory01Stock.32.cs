@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed catalogue seed data and no state. Its only member is a static method, so nothing
 /// needs to be created or disposed before the batch is read.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns all 40 entries of this batch, in the order they are listed. The count and contents

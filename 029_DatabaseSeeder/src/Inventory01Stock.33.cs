@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// method that returns a read-only list of manifest entries. The class keeps no state between
 /// calls.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns batch 044 of the industrial-era catalogue seed data. Every call builds a new array,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory01 receives deterministic batches as broad repair, ownership and bounded inventory pressure expands.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Adds repair machinery, transport spares and police and military entries with their ownership policies.

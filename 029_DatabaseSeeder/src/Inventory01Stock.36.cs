@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// whose identifiers start with "jewellery_", then 29 medieval entries whose identifiers start
     /// with "medieval_". Each identifier appears once.
     /// </summary>
-    public static class Inventory01Stock
+    public static partial class Inventory01Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch047() =>
         [

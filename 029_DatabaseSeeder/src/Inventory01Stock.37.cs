@@ -4,7 +4,7 @@ using DatabaseSeeder;
 namespace DatabaseSeeder;
 
 /// <summary>Item manifest batches for inventory seeding.</summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>Batch 048 — medieval doors, remedies, foods, furniture and workshop stock (dependency manifest).</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() =>

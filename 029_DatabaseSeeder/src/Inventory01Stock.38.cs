@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of medieval catalogue records for seeding. The class has no state, so
 /// nothing here changes between calls or depends on call order.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns the same 40 records on every call. Each call evaluates the collection expression

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// text before the slash matches one of the trades such as Blacksmithing or Bonecarving. Kind is
 /// either "component" or "craft" throughout this batch.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch005() =>
     [

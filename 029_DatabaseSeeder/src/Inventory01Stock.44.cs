@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This static class holds no fields, so calls to its batch method do not depend on call order or
 /// on earlier calls.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns the 40 manifest entries of batch 055 for the item catalogue. The method takes no

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Renaissance-style door and gate items. Every value is a literal, so the batch never varies
 /// between runs.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns 40 entries. Each call builds a new array and new tag arrays, so a caller that casts

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of seed entries. It keeps no state, so every call to Batch060
 /// returns the same data.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch060() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of jewellery records for the seeding tool. The data is static and the
 /// class keeps no state between calls.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch061() => new[]
     {

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.InventoryContracts;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of seed entries as static data, with no fields and no instance state.
     /// The method here can be called any number of times and from any thread without setup.
     /// </summary>
-    public static class Inventory01Stock
+    public static partial class Inventory01Stock
     {
         /// <summary>
         /// Returns the whole fixed batch of 40 entries: one knowledge entry, 14 liquids, 2

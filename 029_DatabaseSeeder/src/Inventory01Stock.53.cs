@@ -15,7 +15,7 @@ namespace DatabaseSeeder;
 /// alphabetically. Outfit components carry the "item:" prefix, while progressions use
 /// Array.Empty&lt;string&gt;(). The entry also needs its own 64-character hash literal.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch065() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// batch method builds its entries from literals alone. The batch number in a method name, such as
 /// 066, is part of that name only and is not stored in any entry.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Each call re-evaluates this collection expression and hands back a new list of 40 entries,

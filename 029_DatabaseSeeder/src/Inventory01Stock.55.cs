@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// therefore leaves its Sha256 exactly as it was. Across both batches, the fifth argument is an
 /// empty list and the ownership policy is ItemSeederOwnershipPolicy.None in every entry.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Builds 40 entries: 28 of kind "prog" followed by 12 of kind "tag". The collection expression
@@ -34,7 +34,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "9f528c29d15cff1468bb359ce37d6996626707c8ba22fab08a83e354a41b01f6"),
+        ContentHash: "9f528c29d15cff1468bb359ce37d6996626707c8ba22fab08a83e354a41b01f6"),
 
         new(
         "prog",
@@ -43,7 +43,7 @@ public static class Inventory01Stock
         [],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "f6d223a0465070c8c99f3137d52446b2e232115c4b5fbc092d5f62528a688d9b"),
+        ContentHash: "f6d223a0465070c8c99f3137d52446b2e232115c4b5fbc092d5f62528a688d9b"),
 
         new(
         "prog",
@@ -52,7 +52,7 @@ public static class Inventory01Stock
         [],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "7e13476925634632e650b6b229bfeda7da2b06205a29ea3a54db1c485d06a9f1"),
+        ContentHash: "7e13476925634632e650b6b229bfeda7da2b06205a29ea3a54db1c485d06a9f1"),
 
         new(
         "prog",
@@ -61,7 +61,7 @@ public static class Inventory01Stock
         [],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "1b1ad94dd361e3029635c59682510e25207f824058698c78d5c0674709bfca29"),
+        ContentHash: "1b1ad94dd361e3029635c59682510e25207f824058698c78d5c0674709bfca29"),
 
         new(
         "prog",
@@ -70,7 +70,7 @@ public static class Inventory01Stock
         [],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "863a82c99876937c7163358e9e2be852086ada74f2a0c63cf9776857729d56b3"),
+        ContentHash: "863a82c99876937c7163358e9e2be852086ada74f2a0c63cf9776857729d56b3"),
 
         new(
         "prog",
@@ -79,7 +79,7 @@ public static class Inventory01Stock
         [],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "6c6c14fe3081df88e0b8d7d31744c94f0dae3d27faea446fcd711d24e6d21504"),
+        ContentHash: "6c6c14fe3081df88e0b8d7d31744c94f0dae3d27faea446fcd711d24e6d21504"),
 
         new(
         "prog",
@@ -88,7 +88,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "ed20839ac9de6493da87088acfa675aeddb73e4ad142169d8131cff8ed7194e7"),
+        ContentHash: "ed20839ac9de6493da87088acfa675aeddb73e4ad142169d8131cff8ed7194e7"),
 
         new(
         "prog",
@@ -97,7 +97,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "703ce28f762e74300626fc06a3373ad50d84f6a09fea3bfae01b21faab703052"),
+        ContentHash: "703ce28f762e74300626fc06a3373ad50d84f6a09fea3bfae01b21faab703052"),
 
         new(
         "prog",
@@ -106,7 +106,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "6640b0638724915842d0af857309d4fee04b70d676f7a126a2ffef5dd3761255"),
+        ContentHash: "6640b0638724915842d0af857309d4fee04b70d676f7a126a2ffef5dd3761255"),
 
         new(
         "prog",
@@ -115,7 +115,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "627783d007af54146538aae5a2c5c73f5f47463ae2ee69a6296f0c81a22a32b6"),
+        ContentHash: "627783d007af54146538aae5a2c5c73f5f47463ae2ee69a6296f0c81a22a32b6"),
 
         new(
         "prog",
@@ -124,7 +124,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "d98bb45f48ac29457d2ab51ce157b8011763801f7fdf2de26b693fbcb5576dcd"),
+        ContentHash: "d98bb45f48ac29457d2ab51ce157b8011763801f7fdf2de26b693fbcb5576dcd"),
 
         new(
         "prog",
@@ -133,7 +133,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "36789044f121b65cba1fbeb8fb6aef3338481c8e3cad6595f92edf6e45ac71ed"),
+        ContentHash: "36789044f121b65cba1fbeb8fb6aef3338481c8e3cad6595f92edf6e45ac71ed"),
 
         new(
         "prog",
@@ -142,7 +142,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "240e83be1b45ad7cd2748b0a5eff0db64598947070b3f866e9f59a0047025404"),
+        ContentHash: "240e83be1b45ad7cd2748b0a5eff0db64598947070b3f866e9f59a0047025404"),
 
         new(
         "prog",
@@ -151,7 +151,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "c35a900e94af372825f36f072d48b11bfc8e9fcc038995ef6e40fb2e7dcf5142"),
+        ContentHash: "c35a900e94af372825f36f072d48b11bfc8e9fcc038995ef6e40fb2e7dcf5142"),
 
         new(
         "prog",
@@ -160,7 +160,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "89bf071448a913569117dbf95730e386f94a372059e806590628d02da1343c65"),
+        ContentHash: "89bf071448a913569117dbf95730e386f94a372059e806590628d02da1343c65"),
 
         new(
         "prog",
@@ -169,7 +169,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "e4d957eb50b9bfddc9381d4243c194a6f2541343d8fa2a231d3602bdfaf1bc7a"),
+        ContentHash: "e4d957eb50b9bfddc9381d4243c194a6f2541343d8fa2a231d3602bdfaf1bc7a"),
 
         new(
         "prog",
@@ -178,7 +178,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "1a7bfb4a045f8f8a16e057c544594021cbcc3168b511e84c39628cad43ac6705"),
+        ContentHash: "1a7bfb4a045f8f8a16e057c544594021cbcc3168b511e84c39628cad43ac6705"),
 
         new(
         "prog",
@@ -187,7 +187,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "8a4192b14d859611899ba6134a3e40f20bb0e54b269359f9fc0ec9beaa0ee397"),
+        ContentHash: "8a4192b14d859611899ba6134a3e40f20bb0e54b269359f9fc0ec9beaa0ee397"),
 
         new(
         "prog",
@@ -196,7 +196,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "686061249a57ea5f2d7c544800d18646594c0e7196f3c2487ed6dfa738fec449"),
+        ContentHash: "686061249a57ea5f2d7c544800d18646594c0e7196f3c2487ed6dfa738fec449"),
 
         new(
         "prog",
@@ -205,7 +205,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "49525e3e59226496a8d8f384ffbebd82f298173d317349d0570c6decb019562a"),
+        ContentHash: "49525e3e59226496a8d8f384ffbebd82f298173d317349d0570c6decb019562a"),
 
         new(
         "prog",
@@ -214,7 +214,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "377dff675e60ea7ff58f12d177d313486b45d15281e5ce41af2618c83baba671"),
+        ContentHash: "377dff675e60ea7ff58f12d177d313486b45d15281e5ce41af2618c83baba671"),
 
         new(
         "prog",
@@ -223,7 +223,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "e7bea739a70f7bcdf00e52b71f6df87c2083d5e3bf2e68451e47a505a60619b7"),
+        ContentHash: "e7bea739a70f7bcdf00e52b71f6df87c2083d5e3bf2e68451e47a505a60619b7"),
 
         new(
         "prog",
@@ -232,7 +232,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "78253fade70f3eb29cb523677bcd9fd42e590dc16b8896fb1cea440f938020b3"),
+        ContentHash: "78253fade70f3eb29cb523677bcd9fd42e590dc16b8896fb1cea440f938020b3"),
 
         new(
         "prog",
@@ -241,7 +241,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "35d55170043c7bc153b6526a0d839523e7d4b8ccf200aaa0aa23887b7f2ccce3"),
+        ContentHash: "35d55170043c7bc153b6526a0d839523e7d4b8ccf200aaa0aa23887b7f2ccce3"),
 
         new(
         "prog",
@@ -250,7 +250,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "617ea5171510e07e378bec9da7b694f33591f8cccf825a4c3fff1787be32a042"),
+        ContentHash: "617ea5171510e07e378bec9da7b694f33591f8cccf825a4c3fff1787be32a042"),
 
         new(
         "prog",
@@ -259,7 +259,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "6732a2281a7e5c4b0e14c53e23336824c35d317ece0287023006b6875e5ea920"),
+        ContentHash: "6732a2281a7e5c4b0e14c53e23336824c35d317ece0287023006b6875e5ea920"),
 
         new(
         "prog",
@@ -268,7 +268,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "bb3787f03c9a2a9a3072f786f402d72c08f5d95bba4c7af8af282245407ee4bc"),
+        ContentHash: "bb3787f03c9a2a9a3072f786f402d72c08f5d95bba4c7af8af282245407ee4bc"),
 
         new(
         "prog",
@@ -277,7 +277,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "f72f364e3cc212d30779f5156be4387fd28ff284fc26c48dab8b57d7ff4b340a"),
+        ContentHash: "f72f364e3cc212d30779f5156be4387fd28ff284fc26c48dab8b57d7ff4b340a"),
 
         new(
         "tag",
@@ -286,7 +286,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance", "revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "9e38bf24fdce8d01748ac574d00306313f03ad45ad0bfa1c03cdd15e23e39449"),
+        ContentHash: "9e38bf24fdce8d01748ac574d00306313f03ad45ad0bfa1c03cdd15e23e39449"),
 
         new(
         "tag",
@@ -295,7 +295,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "7d49879b2d2a65ec7714afd8bf7bb98ec998f2649213d5b71bb9dee3c1743e3c"),
+        ContentHash: "7d49879b2d2a65ec7714afd8bf7bb98ec998f2649213d5b71bb9dee3c1743e3c"),
 
         new(
         "tag",
@@ -304,7 +304,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "42cc7f9eaf17d204034cf0cfef4bf76ee63cadfa406e4757d23154c5bf3e1b8e"),
+        ContentHash: "42cc7f9eaf17d204034cf0cfef4bf76ee63cadfa406e4757d23154c5bf3e1b8e"),
 
         new(
         "tag",
@@ -313,7 +313,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "f2c060f6e17c424ba08228da1794f0f52c1fd9e53f9718de5044dd05a5c74a95"),
+        ContentHash: "f2c060f6e17c424ba08228da1794f0f52c1fd9e53f9718de5044dd05a5c74a95"),
 
         new(
         "tag",
@@ -322,7 +322,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "581e3019b868083233722f836c2a2b84a0c4e1940132f76240415a31c86c60fb"),
+        ContentHash: "581e3019b868083233722f836c2a2b84a0c4e1940132f76240415a31c86c60fb"),
 
         new(
         "tag",
@@ -331,7 +331,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "46968886d692fba9a58a6b016829a81728840f5bfe9444c337703b0b59149af2"),
+        ContentHash: "46968886d692fba9a58a6b016829a81728840f5bfe9444c337703b0b59149af2"),
 
         new(
         "tag",
@@ -340,7 +340,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "013e0bd6c63de12186986cbf3e3b69d83bc1190ef3cb6dc83411cb5c2796771a"),
+        ContentHash: "013e0bd6c63de12186986cbf3e3b69d83bc1190ef3cb6dc83411cb5c2796771a"),
 
         new(
         "tag",
@@ -349,7 +349,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "3dacd64ac7a0a7afcd1c1043dc76ceed2525ff6db04445edf5efe0b1f87995ea"),
+        ContentHash: "3dacd64ac7a0a7afcd1c1043dc76ceed2525ff6db04445edf5efe0b1f87995ea"),
 
         new(
         "tag",
@@ -358,7 +358,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "60f1e94549737cb3c61e93a2e717a99bc8477684acfc856bbb81b43129a5eee1"),
+        ContentHash: "60f1e94549737cb3c61e93a2e717a99bc8477684acfc856bbb81b43129a5eee1"),
 
         new(
         "tag",
@@ -367,7 +367,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "2a90fb5dfbf834a59d21b4662825174a3bdc7e080379241183b5597873940bda"),
+        ContentHash: "2a90fb5dfbf834a59d21b4662825174a3bdc7e080379241183b5597873940bda"),
 
         new(
         "tag",
@@ -376,7 +376,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "159b198cfe590420723aeea0d355a7cd0958394819a0f1b54ff0d09520bb2ff7"),
+        ContentHash: "159b198cfe590420723aeea0d355a7cd0958394819a0f1b54ff0d09520bb2ff7"),
 
         new(
         "tag",
@@ -385,7 +385,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "e8238c5f242c5aac06a27ee13c700f9c709f324f6114065317694a15513fd1f6"),
+        ContentHash: "e8238c5f242c5aac06a27ee13c700f9c709f324f6114065317694a15513fd1f6"),
     ];
 
     public static IReadOnlyList<ItemSeederManifestEntry> Batch068() =>
@@ -397,7 +397,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "71d30dbb5beab28607d8cc66b92357b653be69dd4d937eea5883f8e7d04035c0"),
+        ContentHash: "71d30dbb5beab28607d8cc66b92357b653be69dd4d937eea5883f8e7d04035c0"),
 
         new(
         "tag",
@@ -406,7 +406,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "07374a2208071c5de08a4a8ac30c1637cefab627ee46fce579cb40a988d91119"),
+        ContentHash: "07374a2208071c5de08a4a8ac30c1637cefab627ee46fce579cb40a988d91119"),
 
         new(
         "tag",
@@ -415,7 +415,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "37d85666e00222bb21a1c257427dfa8708a08d5f1cfa86baf74032b8e7771eb0"),
+        ContentHash: "37d85666e00222bb21a1c257427dfa8708a08d5f1cfa86baf74032b8e7771eb0"),
 
         new(
         "tag",
@@ -424,7 +424,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "a29cd6333e07566b62d85809d4f288cdd4c50277d999b8d4abf84c155279c81e"),
+        ContentHash: "a29cd6333e07566b62d85809d4f288cdd4c50277d999b8d4abf84c155279c81e"),
 
         new(
         "tag",
@@ -433,7 +433,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "1c4c16495c3ca3369599c0e0433b93be87271bf4b4fa00bf0a1e3eecad4450b2"),
+        ContentHash: "1c4c16495c3ca3369599c0e0433b93be87271bf4b4fa00bf0a1e3eecad4450b2"),
 
         new(
         "tag",
@@ -442,7 +442,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "b7f46ba4e7f89ba9a14ab80cfba201f5571e0a1cfa495a9311d86bdb740856c1"),
+        ContentHash: "b7f46ba4e7f89ba9a14ab80cfba201f5571e0a1cfa495a9311d86bdb740856c1"),
 
         new(
         "tag",
@@ -451,7 +451,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "b437764cae6405e72d71386b738a0f5cfc64a54e47ed8a697f54c60673190fcb"),
+        ContentHash: "b437764cae6405e72d71386b738a0f5cfc64a54e47ed8a697f54c60673190fcb"),
 
         new(
         "tag",
@@ -460,7 +460,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "24fc9c426ca2c96edc641bb77b53992d56c28374ad72c8d28315721c6f5bba4c"),
+        ContentHash: "24fc9c426ca2c96edc641bb77b53992d56c28374ad72c8d28315721c6f5bba4c"),
 
         new(
         "tag",
@@ -469,7 +469,7 @@ public static class Inventory01Stock
         ["antiquity", "earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "3dbd0a80116692ae63cfb6c19ab7ab8ac4b85d874d2ceb88c0b3cbcce2c72802"),
+        ContentHash: "3dbd0a80116692ae63cfb6c19ab7ab8ac4b85d874d2ceb88c0b3cbcce2c72802"),
 
         new(
         "tag",
@@ -478,7 +478,7 @@ public static class Inventory01Stock
         ["earlymodern", "medieval", "renaissance"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "5d052713de07bb66172604061bd2b4dd48fa25f8652e6577bbad8591ecffedaa"),
+        ContentHash: "5d052713de07bb66172604061bd2b4dd48fa25f8652e6577bbad8591ecffedaa"),
 
         new(
         "tag",
@@ -487,7 +487,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "4511ddea83f62e291db43c9c19dacc939757c490442ac9b300da8ac4ce6f4ea0"),
+        ContentHash: "4511ddea83f62e291db43c9c19dacc939757c490442ac9b300da8ac4ce6f4ea0"),
 
         new(
         "vehicle",
@@ -496,7 +496,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "e60f51d7bdea0ddd6aea737660f0dcf73e0b89a6889ae76e57d383e5ae876317"),
+        ContentHash: "e60f51d7bdea0ddd6aea737660f0dcf73e0b89a6889ae76e57d383e5ae876317"),
 
         new(
         "vehicle",
@@ -505,7 +505,7 @@ public static class Inventory01Stock
         ["antiquity"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "72961782e6037317d171ff9af84ccc1a4a3cdcd7bbb8e058e83d3b4caa98e2c4"),
+        ContentHash: "72961782e6037317d171ff9af84ccc1a4a3cdcd7bbb8e058e83d3b4caa98e2c4"),
 
         new(
         "vehicle",
@@ -514,7 +514,7 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "34176bf2bcd1be792575b85c05a3d83715b5cbbca628f4ca0be863ece1d4bfb6"),
+        ContentHash: "34176bf2bcd1be792575b85c05a3d83715b5cbbca628f4ca0be863ece1d4bfb6"),
 
         new(
         "vehicle",
@@ -523,7 +523,7 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "3f30b71a54fcfcc20d64d00cb2d6667dc1095549ad40a30048c8b03145f5f554"),
+        ContentHash: "3f30b71a54fcfcc20d64d00cb2d6667dc1095549ad40a30048c8b03145f5f554"),
 
         new(
         "vehicle",
@@ -532,7 +532,7 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "e0f5126be5015d98ac19ef9807549b65c9fee0c5c7a039a960deaf35f96f4971"),
+        ContentHash: "e0f5126be5015d98ac19ef9807549b65c9fee0c5c7a039a960deaf35f96f4971"),
 
         new(
         "vehicle",
@@ -541,7 +541,7 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "17e0c2a8a1f33e14f89588bb53d604108afa5c4e7a7b93aade44eef94b3d1653"),
+        ContentHash: "17e0c2a8a1f33e14f89588bb53d604108afa5c4e7a7b93aade44eef94b3d1653"),
 
         new(
         "vehicle",
@@ -550,7 +550,7 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "58e6c4bc9585621d867b38fb50d2c78bfebb22871590c79ac95db6c552036a6d"),
+        ContentHash: "58e6c4bc9585621d867b38fb50d2c78bfebb22871590c79ac95db6c552036a6d"),
 
         new(
         "vehicle",
@@ -559,6 +559,6 @@ public static class Inventory01Stock
         ["revolution"],
         [],
         ItemSeederOwnershipPolicy.None,
-        Sha256: "90875360d1f2656fcf08a9312d2cca5f980e90a81cfb4808b52cfcb60c01820a"),
+        ContentHash: "90875360d1f2656fcf08a9312d2cca5f980e90a81cfb4808b52cfcb60c01820a"),
     ];
 }

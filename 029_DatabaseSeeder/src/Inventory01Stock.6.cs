@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only, with no state, so calling Batch007 any number of times or from any
 /// thread yields equal contents.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch007() => new ItemSeederManifestEntry[]
     {

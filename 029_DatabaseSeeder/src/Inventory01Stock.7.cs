@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds data only and has no state. Its one method returns entries that are rebuilt on every call.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch008() =>
     [

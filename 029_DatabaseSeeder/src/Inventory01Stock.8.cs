@@ -4,7 +4,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of craft recipe records for seeding the item catalogue. There is no
     /// state and no input, so the same call always yields the same records in the same order.
     /// </summary>
-    public static class Inventory01Stock
+    public static partial class Inventory01Stock
     {
         /// <summary>
         /// A new array of forty entries is allocated on every call, so nothing is shared between

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. The class is static and has no fields, so calling Batch010 has no side
 /// effects and its result does not depend on call order.
 /// </summary>
-public static class Inventory01Stock
+public static partial class Inventory01Stock
 {
     /// <summary>
     /// Returns 40 craft entries: 14 dishes under "Food and drink", 15 packaged foods under "Food,
