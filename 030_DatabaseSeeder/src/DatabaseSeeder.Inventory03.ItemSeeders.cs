@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// string array, ownership policy, and a 64-character hex hash (32 bytes). Moving an argument or
 /// adding one means changing every line, because they are positional.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch068() => new ItemSeederManifestEntry[]
     {

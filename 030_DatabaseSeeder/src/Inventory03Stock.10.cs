@@ -9,7 +9,7 @@ namespace DatabaseSeeder
     /// antiquity alone, the industrial-to-nuclear set, and the earlymodern, medieval and
     /// renaissance set. A batch can mix several groups and eras in one list.
     /// </summary>
-    public static class Inventory03Stock
+    public static partial class Inventory03Stock
     {
         /// <summary>
         /// Returns this batch's 41 recipe entries: 21 general craftwork, 3 glassworking, 5

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -6,7 +5,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed entries. It has no state, so the same input always gives
 /// the same entries.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. Because the body is an expression, each call builds a

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of recipe entries for the item catalogue. The class keeps no state, so the
 /// batch can be read any number of times and always gives the same entries.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns 40 entries: 19 jewellery, 4 kitchen, 4 leathermaking, 9 leatherworking and 4

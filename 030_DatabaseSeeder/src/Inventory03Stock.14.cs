@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one seeding batch of catalogue entries. It keeps no state, so reading a batch
 /// has no side effects and the order of calls does not matter.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch016() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch of crafting recipes. The Inventory03 and Batch018 names tie this file
 /// to its place among the other batches. The data is all literal, so the class keeps no state.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch018() => new[]
     {

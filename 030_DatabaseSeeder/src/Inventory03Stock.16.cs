@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one numbered batch of catalogue entries and nothing else. There is no state, so the list
 /// from Batch019 depends only on the literals below.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch019() => new ItemSeederManifestEntry[]
     {

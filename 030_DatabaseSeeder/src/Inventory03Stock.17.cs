@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 

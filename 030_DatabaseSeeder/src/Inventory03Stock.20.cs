@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// Sports, recreation and music (7), Tabletmaking (1) and Tailoring (8), which adds up to 40
 /// entries.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Each call runs the collection expression again and returns a new read-only list of 40

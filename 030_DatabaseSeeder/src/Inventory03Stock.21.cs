@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch as plain data. The class keeps no state, so the batch's content
 /// lives entirely in the literal below.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
 	/// <summary>
 	/// Each call builds a new array and new entries, so two calls never share instances. A caller

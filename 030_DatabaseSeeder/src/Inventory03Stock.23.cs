@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch as code. The class keeps no state, so Batch026 returns the same
 /// entries on every call and can be read from any thread.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch026() =>
     [

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// policy is ManifestManaged. A new record keeps the batch consistent only if it follows the same
 /// pattern.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Builds a new array on every call, so one caller's changes never reach another, and repeated

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds seed data only. There is no state and no setup, so Batch029 can be called at any time and
 /// from any thread.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns the fixed batch of forty early-modern door and lock items. The order and count are

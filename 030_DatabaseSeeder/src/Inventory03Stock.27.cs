@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item manifest entries and keeps no state, so each call gives the same
 /// entries whatever was called before.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns 40 entries: 8 in the "outfits" category and 32 in the "earlymodern" category. Every

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// literal: the name, group, eras, produced items, policy and checksum are all set inline. Nothing
 /// is computed or read from elsewhere, so a change to any value is made by editing its line here.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Builds a new array and new inner era arrays on every call. A caller that casts the result

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one numbered batch of item manifest entries as literal data. The class has no fields, so
 /// the only source of its output is the literals written below.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Builds all 40 entries afresh on every call and returns them as a new array typed as

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch, Batch035, with no state of its own. Each call builds its entries
 /// anew, so the class keeps nothing between calls and has no order in which it must be used.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns 40 entries: 25 in the "earlymodern" pack (17 ranged weapons, 5 shields, 3 training

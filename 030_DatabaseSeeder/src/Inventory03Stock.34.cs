@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// content is defined entirely by the literals below, so editing a literal changes the seed data
 /// directly.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Every entry that lists a dependency names the same one,

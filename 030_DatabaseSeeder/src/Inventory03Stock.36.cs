@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy, so the rows below construct those types even though the names in this
 /// file differ.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<Inventory01Manifest> Batch040() =>
     [

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// checking hashes, is applied to these values as written. That makes the literal text of each
 /// argument part of the contract, including exact spelling and letter case of identifiers and tags.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch042() =>
     [

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// "item", group "shared-industrialised" and the same four tags in the same order: industrial,
 /// information, modern, nuclear.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch043() => new ItemSeederManifestEntry[]
     {

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// bone". Then come the eras, the produced item ids (each prefixed "item:"), the ownership policy,
 /// which is Exclusive throughout this batch, and a 64-character lowercase hex checksum.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Builds a new array of 40 entries on every call, so no two callers share an instance, and

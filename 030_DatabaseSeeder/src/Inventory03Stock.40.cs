@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// A static holder for one fixed seeding batch. It keeps no state between calls, and its only
 /// member returns the batch. Every entry has the kind "item" and the group "shared-industrialised".
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 044, 9 of them Conditional and 31 InsertOnly. The array

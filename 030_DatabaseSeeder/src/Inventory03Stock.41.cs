@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue entries. Batch045 takes no input and reads no state, so every
 /// call yields the same 40 entries in the same order.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch045() => new[]
     {

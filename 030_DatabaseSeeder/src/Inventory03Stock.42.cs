@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed data only. There is no state or input, and no entry depends on anything outside
 /// this method except ItemSeederManifestEntry and ItemSeederOwnershipPolicy.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Each call yields the same forty entries in the same order: twenty industrialised, fifteen
@@ -69,7 +69,7 @@ public static class Inventory03Stock
         // changing either record's policy alone, breaks that pairing. The referenced id carries an
         // "item:" prefix that the Name values here lack, and it is not one of the forty names in
         // this batch.
-        var exactDependencySets = new IReadOnlyCollection<string>[]
+        var exactDependencySets = new IReadOnlyList<string>[]
         {
             Array.Empty<string>(),
             Array.Empty<string>(),

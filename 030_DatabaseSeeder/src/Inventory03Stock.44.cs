@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// dependencies, the ownership policy and a content hash. Every entry here has kind "item" and era
 /// "medieval", and its only tag is "medieval" as well.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch049() => new ItemSeederManifestEntry[]
     {

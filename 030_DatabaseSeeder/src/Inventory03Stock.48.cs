@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// This class holds only static data and has no state, so Batch053 can be called from any thread.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Every call builds a new list with new entries, so two calls never return the same instances.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// shared constants, so each line can be read and compared on its own. A change to the group, eras
 /// or policy must be made on all 40 lines.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch055() => new ItemSeederManifestEntry[]
     {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// containers. The class has no fields and only the one static method, so it keeps no state between
 /// calls.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns this batch as a read-only list of 40 manifest entries. Each call builds new entry

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// ItemSeederOwnershipPolicy lets the entries name SeedOnlyIfAbsent and SeedIfAbsentAndUpgradeOwned
 /// without the type prefix.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch057() =>
     [

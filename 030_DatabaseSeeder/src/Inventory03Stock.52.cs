@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Stateless holder for one fixed batch of seed entries. It keeps no fields, so nothing here is
 /// cached or shared between calls, and every entry is written out literally.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// The expression body runs on every call, so each call builds a new read-only list of 40

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds one fixed batch of seed entries and has no state. Its only member is a pure
 /// factory, so calling it in any order, or more than once, gives the same data.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Each call builds the whole batch again. It makes 40 new entry objects and 40 new era arrays,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// knowledge, liquids, materials and outfits in a single list, so the file's path and class name
 /// are not tied to one kind.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch063() =>
     [

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Assigned item-instance stock for Inventory03.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Returns the fixed batch of forty outfit entries. The member is expression-bodied, so every

@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// between calls, so calling its method repeatedly or from several threads always yields equal
     /// contents.
     /// </summary>
-    public static class Inventory03Stock
+    public static partial class Inventory03Stock
     {
         /// <summary>
         /// Builds a fresh array and fresh entries on every call, with nothing cached. Callers

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds the entries for one seeding batch. Each batch method returns its whole set in a single
     /// list rather than adding entries one at a time.
     /// </summary>
-    public static class Inventory03Stock
+    public static partial class Inventory03Stock
     {
         /// <summary>
         /// The name and the value differ. The string "crafts" is the category actually written for

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// The class has no fields and no state. Its only member returns fixed data, so the result never
 /// depends on earlier calls or on the order in which batches are read.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again and returns a new list of 40 entries, so

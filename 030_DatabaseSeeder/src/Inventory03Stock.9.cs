@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Static holder for one read-only batch of craft seed records. It keeps no state, so the batch can
 /// be read any number of times and in any order relative to the other batches it is merged with.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     /// <summary>
     /// Every entry here has type "craft", category "crafts" and ownership policy Standard. Only the

@@ -13,7 +13,7 @@ namespace DatabaseSeeder;
 /// that argument order, since the positional constructor binds arguments by position and not by
 /// name.
 /// </summary>
-public static class Inventory03Stock
+public static partial class Inventory03Stock
 {
     // Each item already carries lineages: [earlymodern, medieval, renaissance].
     public static IReadOnlyList<ItemSeederManifestEntry> Batch054() => [
