@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// data with no logic. Changing an entry means editing its fields by hand, and the checksum beside
 /// it is a literal too, so nothing here recomputes it when another field changes.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch010() => new[]
     {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and only hands out the fixed batch below. Being static, it can't be instantiated
 /// or subclassed, so callers always reach the batch through the class name.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch011() => [
         new ItemSeederManifestEntry("craft", "General craftwork/make deep reed-bound reed lamp table", "crafts", ["renaissance"], ["item:renaissance_furniture_mes_lamp_table_01"], ItemSeederOwnershipPolicy.DynastyOwned, "069b40fd8a79acdf3a66610f3439ff763a7b5363041d1b20c39ff72cba01cb5f"),

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// its records from literals on every call, so nothing read or written by callers carries over
 /// between calls.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch013() => new[]
     {

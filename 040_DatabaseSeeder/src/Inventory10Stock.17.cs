@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// era tags, a single output item id, the ownership policy, and a content hash. All 40 entries here
 /// use RequireCompleteFamily.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a new outer array and new inner tag and output arrays, so callers never

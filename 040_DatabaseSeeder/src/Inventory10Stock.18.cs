@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// rest of the batch. This file never computes or checks the hash. It is stored exactly as written.
 /// The hash is a 64-character hex string, so it encodes 32 bytes.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch018() =>
     [

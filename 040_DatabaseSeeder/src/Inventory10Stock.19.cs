@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed records and no state. Batch020 is the only member shown, and it
 /// returns data that is the same on every call.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a new 40-element array, so a caller that casts the result back to an array

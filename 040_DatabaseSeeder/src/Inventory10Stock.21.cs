@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of crafting-recipe manifest entries for seeding the item catalogue. It
 /// keeps no state, so the same data comes back on every call.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns 40 entries, and each call builds a new array. A caller that casts the result back to

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Stock craft entries for the inventory catalogue.</summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>Returns 40 craft item producers for the inventory catalogue.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() => new[]

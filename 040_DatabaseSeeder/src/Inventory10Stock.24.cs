@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue seed entries. It has no state, so its methods can
 /// be called in any order and as often as needed.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a new array, so a caller that changes the returned list cannot affect later

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds seed batches of catalogue entries. Batch026 supplies crafting recipes and the items they
 /// make, and nothing else in this class reads or changes that data.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a fresh array of 40 entries: 32 crafts followed by 8 items. Within each

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// identifier begins with an era word, which for most entries matches the category. The exceptions
 /// are the "outfits" entries, whose identifiers begin with "earlymodern".
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a fresh array of 40 entries, so a caller that changes the returned list

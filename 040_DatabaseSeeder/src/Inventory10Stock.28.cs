@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// class holds no state between calls, so calling it twice yields two equal but separate lists.
 /// Calls from several threads at once therefore share nothing written by this class.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch029() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of seed entries. It keeps no fields and no state, so Batch003
 /// gives the same content on every call and from any thread.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns the third batch of prepared-food catalogue entries for pre-industrial settings. The

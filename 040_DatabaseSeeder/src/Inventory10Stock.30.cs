@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder;
 /// the "earlymodern" prefix of its identifiers. Footwear is also the only group tagged with four
 /// eras; every other entry has the single era "earlymodern".
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a new list from the collection expression, so callers never share one list

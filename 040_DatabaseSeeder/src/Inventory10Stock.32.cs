@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue item definitions for the seeder. It has no state. Every value
 /// is written out in the method below, so nothing here reads configuration or the database.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns the forty entries of this batch: 28 armour, 5 artillery and 7 firearm entries. Each

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds this part of the catalogue as plain data. It keeps no state, so its batches can be read
 /// from any thread and in any order.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch036() =>
     [

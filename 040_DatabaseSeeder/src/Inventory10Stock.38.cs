@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds only static data and has no state between calls, so the same input to the seeder is
 /// produced no matter how often or in what order its batches are requested.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns this batch of item manifest entries. The list is never empty and never null, and it

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds no state, only the fixed entry batch. The batch's content is wholly determined by the
     /// literals below, so two calls always return equal entries in the same order.
     /// </summary>
-    public static class Inventory10Stock
+    public static partial class Inventory10Stock
     {
         /// <summary>
         /// The array is built anew on every call, so each caller gets its own list of 40 entries.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// policy and checksum. Moving an argument to another position silently changes what the seeder
 /// stores, because most of these fields are strings and still compile when swapped.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns forty entries: twenty-seven "component" foods in the "shared-preindustrial" group,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder with no fields or state. Its only member returns a fixed batch of seed data, so
 /// calling it more than once yields equal contents each time.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns the 40 manifest entries for this batch. The collection expression builds a new list

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// up this batch, drawn from three categories: medical_mobility, office_school_mail_payment and
 /// ppe_ballistic.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns this batch's 40 entries in a fixed order, taking no input and reading no state, so

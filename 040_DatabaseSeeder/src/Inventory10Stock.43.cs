@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seeding data for the item catalogue as static methods that each return one batch.
 /// The class keeps no fields.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns the 40 entries of batch 046: 9 repair-machinery tools, 18 transport spares and 13

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds static data only, with no state or setup, so Batch052 can be called from any thread in any
 /// order.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch052() =>
     [

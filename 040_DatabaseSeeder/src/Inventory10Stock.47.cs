@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and has no other members, so Batch053 depends on nothing but its own literals. It
 /// gives the same contents on every run and on any thread.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch053() =>
 [

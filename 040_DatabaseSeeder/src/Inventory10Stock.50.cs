@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item manifest entries. It has no state and no other members, so the
 /// data cannot change between calls.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call runs the collection expression again and returns a new read-only list of 40

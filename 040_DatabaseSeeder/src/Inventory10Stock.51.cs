@@ -5,7 +5,7 @@ namespace DatabaseSeeder
     /// <summary>
     /// Static holder for one seed batch. It keeps no state, so every call sees the same data.
     /// </summary>
-    public static class Inventory10Stock
+    public static partial class Inventory10Stock
     {
         /// <summary>
         /// Returns 40 entries: 30 door and hardware items, 9 dishes and 1 riding cap. Every entry

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// method. The batch number comes only from the method name; nothing in this class ties it to other
 /// batches or sets the order they are seeded in.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch059() => new[]
     {

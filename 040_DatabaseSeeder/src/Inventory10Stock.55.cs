@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// A stateless holder for one fixed batch of outfit records. It has no fields, so the same values
 /// come back however often or from however many threads the method is called.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Returns this batch's outfit records as a read-only list with a fixed count of 40. The method

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// list. The numeric suffix in Batch067 and the Inventory10 name are kept exactly as written,
 /// because seeding code may look up batches by these names.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     /// <summary>
     /// Each call builds a new list and new era arrays, so callers can't change what a later call

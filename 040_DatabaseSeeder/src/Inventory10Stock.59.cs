@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// allocation. Taken together, the entries in both batches run in one order, by kind and then by
 /// key, with Batch069 continuing where Batch068 stops.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch068() => new[]
     {

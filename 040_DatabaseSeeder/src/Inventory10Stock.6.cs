@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// checksum is stored as written. Nothing here derives it from the other fields, so editing a name,
 /// era or item id leaves that entry's checksum as it was.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch006() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds data only and keeps no state between calls, since the batch is rebuilt by Batch008 each
 /// time rather than stored in a field.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
 	public static IReadOnlyList<ItemSeederManifestEntry> Batch008() => new ItemSeederManifestEntry[]
 	{
@@ -18,7 +18,7 @@ public static class Inventory10Stock
 			new[] { "renaissance" },
 			new[] { "item:renaissance_container_ind_liquid_medium_storage_jar_01" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "48967f0b961b229644949ff95d37c0508fbeb81d3a4f3a523c726791807e797b"),
+			ContentHash: "48967f0b961b229644949ff95d37c0508fbeb81d3a4f3a523c726791807e797b"),
 		new(
 			"craft",
 			"Ceramic and glass work/form glass rice-wash large transport jar",
@@ -26,7 +26,7 @@ public static class Inventory10Stock
 			new[] { "renaissance" },
 			new[] { "item:renaissance_container_sas_trade_large_transport_jar_02" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "81f81ab2fa67df39364e6bef3015bd1538107e53333dfa9f61ea6bd45eb0ead0"),
+			ContentHash: "81f81ab2fa67df39364e6bef3015bd1538107e53333dfa9f61ea6bd45eb0ead0"),
 		new(
 			"craft",
 			"Ceramic and glass work/form glass water large transport jar",
@@ -34,7 +34,7 @@ public static class Inventory10Stock
 			new[] { "renaissance" },
 			new[] { "item:renaissance_container_col_trade_large_transport_jar_04" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "e4e7ccd35a73eba852866416138f804b3fb66d27af3295e5ef118f7781d6b4b1"),
+			ContentHash: "e4e7ccd35a73eba852866416138f804b3fb66d27af3295e5ef118f7781d6b4b1"),
 		new(
 			"craft",
 			"Ceramic and glass work/form long-spouted earthenware kendi",
@@ -42,7 +42,7 @@ public static class Inventory10Stock
 			new[] { "renaissance" },
 			new[] { "item:renaissance_domestic_southeast_asian_port_kendi" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "b7442c3bfdb0a190ed0496514f3a855e69a5c24f338da1a3439d5ddb8270198c"),
+			ContentHash: "b7442c3bfdb0a190ed0496514f3a855e69a5c24f338da1a3439d5ddb8270198c"),
 		new(
 			"craft",
 			"Ceramic and glass work/form mould-blown glass rosewater household pot",
@@ -50,7 +50,7 @@ public static class Inventory10Stock
 			new[] { "renaissance" },
 			new[] { "item:renaissance_container_ott_liquid_household_pot_01" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "1a59b9a20c8e4b8995efd12cb2adc3ccf483e119cc37fd194d61deeef2b41dbd"),
+			ContentHash: "1a59b9a20c8e4b8995efd12cb2adc3ccf483e119cc37fd194d61deeef2b41dbd"),
 		new(
 			"craft",
 			"Cleaning and personal care/make plain cotton comb for domestic hygiene [craft_industrialised_cleaning_personal_care_0003_plain_comb]",
@@ -58,7 +58,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_cleaning_personal_care_0003_plain_comb" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "954d7789d13103e1af6b80b42356362a6fb0854d21b08aa4038a65de920b3cc2"),
+			ContentHash: "954d7789d13103e1af6b80b42356362a6fb0854d21b08aa4038a65de920b3cc2"),
 		new(
 			"craft",
 			"Cleaning and personal care/make portable oak mop for domestic hygiene [craft_industrialised_cleaning_personal_care_0058_portable_mop]",
@@ -66,7 +66,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_cleaning_personal_care_0058_portable_mop" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "058cda7a43b53f50eda7b1d9e2241bcba5c332b88bc68bdbc92264bb6f9b3870"),
+			ContentHash: "058cda7a43b53f50eda7b1d9e2241bcba5c332b88bc68bdbc92264bb6f9b3870"),
 		new(
 			"craft",
 			"Cleaning and personal care/make portable oak razor for domestic hygiene [craft_industrialised_cleaning_personal_care_0054_portable_razor]",
@@ -74,7 +74,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_cleaning_personal_care_0054_portable_razor" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "56c0e3a8cb675524c74c0584d505175822678c0dfeefa00a8ad39fa2626b6d5e"),
+			ContentHash: "56c0e3a8cb675524c74c0584d505175822678c0dfeefa00a8ad39fa2626b6d5e"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make folding cotton jacket for domestic wear [craft_industrialised_clothing_footwear_uniforms_0067_folding_jacket]",
@@ -82,7 +82,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0067_folding_jacket" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "f8233c25fb8a887424573d6732396fe18f795e1fc1170ef9b7744a3e4d41a21b"),
+			ContentHash: "f8233c25fb8a887424573d6732396fe18f795e1fc1170ef9b7744a3e4d41a21b"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make folding wool rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0061_folding_rag]",
@@ -90,7 +90,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0061_folding_rag" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "85da2b8ff3d2077d084c7b1fe7efc267c7bff67866795ec7b129498611e624ba"),
+			ContentHash: "85da2b8ff3d2077d084c7b1fe7efc267c7bff67866795ec7b129498611e624ba"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make heavy-duty cotton apron for domestic wear [craft_industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron]",
@@ -98,7 +98,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "017604629d8b2a1b050738bbfda6508d6f3a540eab2ca0b8275912d97449a3c0"),
+			ContentHash: "017604629d8b2a1b050738bbfda6508d6f3a540eab2ca0b8275912d97449a3c0"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make heavy-duty linen shirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt]",
@@ -106,7 +106,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "f10c08c4a01875b80eb7fa827dd9663f8917254e148bb3033df956b8b9795f2d"),
+			ContentHash: "f10c08c4a01875b80eb7fa827dd9663f8917254e148bb3033df956b8b9795f2d"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make institutional leather rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0106_institutional_rag]",
@@ -114,7 +114,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0106_institutional_rag" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "8a7d160911e91461007846f95e874ca1d5e31cf0ec265eface67387c2aca45ac"),
+			ContentHash: "8a7d160911e91461007846f95e874ca1d5e31cf0ec265eface67387c2aca45ac"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make institutional linen skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0116_institutional_skirt]",
@@ -122,7 +122,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0116_institutional_skirt" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "777b96c00768a691a8f4dda8dacd353a138f3a3c54056c175c2025dbd90b1ddf"),
+			ContentHash: "777b96c00768a691a8f4dda8dacd353a138f3a3c54056c175c2025dbd90b1ddf"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make portable wool dress for domestic wear [craft_industrialised_clothing_footwear_uniforms_0081_portable_dress]",
@@ -130,7 +130,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0081_portable_dress" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "5268bb6c5b997dd8a40b252604e1eeb17d855797cf8c12a13ff4c07a5ee4c977"),
+			ContentHash: "5268bb6c5b997dd8a40b252604e1eeb17d855797cf8c12a13ff4c07a5ee4c977"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make reinforced wool coat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0029_reinforced_coat]",
@@ -138,7 +138,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0029_reinforced_coat" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "07e0cc49af4af577a80524a2465e541f51c9f3deee56f6da99a1640fe096c0b5"),
+			ContentHash: "07e0cc49af4af577a80524a2465e541f51c9f3deee56f6da99a1640fe096c0b5"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make some heavy-duty wool trousers for domestic wear [craft_industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers]",
@@ -146,7 +146,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "a868dcfc905c3922d42df56b12f253ae5d13b18d9714708ef5e0d19040013486"),
+			ContentHash: "a868dcfc905c3922d42df56b12f253ae5d13b18d9714708ef5e0d19040013486"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make some reinforced cotton socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0027_reinforced_socks]",
@@ -154,7 +154,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0027_reinforced_socks" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "31d8e1e367eff759ed6981259148219862c2cef2b8581b3eca59d1ca89d8a8df"),
+			ContentHash: "31d8e1e367eff759ed6981259148219862c2cef2b8581b3eca59d1ca89d8a8df"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make some ventilated linen boots for domestic wear [craft_industrialised_clothing_footwear_uniforms_0200_ventilated_boots]",
@@ -162,7 +162,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0200_ventilated_boots" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "a38fe2effc2930d893d4b889afdfae8ada123849b0ca69395cdc9884ac70ef68"),
+			ContentHash: "a38fe2effc2930d893d4b889afdfae8ada123849b0ca69395cdc9884ac70ef68"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make ventilated linen vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0208_ventilated_vest]",
@@ -170,7 +170,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0208_ventilated_vest" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "b45e103b759be3ef6d6054390c9a707f367dc5edbec1ad9617b4066f2152d169"),
+			ContentHash: "b45e103b759be3ef6d6054390c9a707f367dc5edbec1ad9617b4066f2152d169"),
 		new(
 			"craft",
 			"Clothing, footwear and uniforms/make weatherproof leather apron for domestic wear [craft_industrialised_clothing_footwear_uniforms_0122_weatherproof_apron]",
@@ -178,7 +178,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_clothing_footwear_uniforms_0122_weatherproof_apron" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "7d91a64232e52834e0bd1219d48a82edb206ecc7fc7b883f941da1abe43b31c8"),
+			ContentHash: "7d91a64232e52834e0bd1219d48a82edb206ecc7fc7b883f941da1abe43b31c8"),
 		new(
 			"craft",
 			"Computing and networking/make heavy-duty natural rubber cabinet for domestic data work [craft_industrialised_computing_networking_0035_heavy_duty_cabinet]",
@@ -186,7 +186,7 @@ public static class Inventory10Stock
 			new[] { "information", "modern", "nuclear" },
 			new[] { "item:industrialised_computing_networking_0035_heavy_duty_cabinet" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "899cf53309a2299044d03c53a2b5e1203d723dd159f706de68d560486bdbf2c3"),
+			ContentHash: "899cf53309a2299044d03c53a2b5e1203d723dd159f706de68d560486bdbf2c3"),
 		new(
 			"craft",
 			"Construction and utilities/make compact cast iron pipe for domestic building work [craft_industrialised_construction_utilities_0024_compact_pipe]",
@@ -194,7 +194,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_construction_utilities_0024_compact_pipe" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "5f1b23dc3f2bc3860f9aeb483713b4b5fd7b89f411818810001d674cea3b9c86"),
+			ContentHash: "5f1b23dc3f2bc3860f9aeb483713b4b5fd7b89f411818810001d674cea3b9c86"),
 		new(
 			"craft",
 			"Construction and utilities/make portable mild steel valve for domestic building work [craft_industrialised_construction_utilities_0055_portable_valve]",
@@ -202,7 +202,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_construction_utilities_0055_portable_valve" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "e8c9379bbeaa6bc7c796de72e34cf0c52d38db3ea0ca1dba6e25c963e3a9bdeb"),
+			ContentHash: "e8c9379bbeaa6bc7c796de72e34cf0c52d38db3ea0ca1dba6e25c963e3a9bdeb"),
 		new(
 			"craft",
 			"Construction and utilities/make reinforced cast iron fitting for workshop building work [craft_industrial_construction_utilities_0006_reinforced_fitting]",
@@ -210,7 +210,7 @@ public static class Inventory10Stock
 			new[] { "industrial" },
 			new[] { "item:industrial_construction_utilities_0006_reinforced_fitting" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "b373d200b69140c01f8302993d726f2d25365ee7a149eb33f0fc89a8271fbd53"),
+			ContentHash: "b373d200b69140c01f8302993d726f2d25365ee7a149eb33f0fc89a8271fbd53"),
 		new(
 			"craft",
 			"Construction and utilities/make workshop cast iron panel for domestic building work [craft_industrialised_construction_utilities_0068_workshop_panel]",
@@ -218,7 +218,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_construction_utilities_0068_workshop_panel" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "dd8d489dc3e3deae0ee8526d6621fc0c1cd7520ad9df6547f33e72998d280b6f"),
+			ContentHash: "dd8d489dc3e3deae0ee8526d6621fc0c1cd7520ad9df6547f33e72998d280b6f"),
 		new(
 			"craft",
 			"Construction and utilities/make workshop ceramic conduit for domestic building work [craft_industrialised_construction_utilities_0070_workshop_conduit]",
@@ -226,7 +226,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_construction_utilities_0070_workshop_conduit" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "3cef509bba3060105d32c8a6e3a9ed13529ab33d7039245864cc5ef0d73f5c5d"),
+			ContentHash: "3cef509bba3060105d32c8a6e3a9ed13529ab33d7039245864cc5ef0d73f5c5d"),
 		new(
 			"craft",
 			"Cooking/bake Antiquity honeyed pastry",
@@ -234,7 +234,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "e26fe074ade1b0f6be3b0d65b318a414ebcafe01df4315457f18fbf182465322"),
+			ContentHash: "e26fe074ade1b0f6be3b0d65b318a414ebcafe01df4315457f18fbf182465322"),
 		new(
 			"craft",
 			"Dyeing/dye felt cloth oak-gall black",
@@ -242,7 +242,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "cb814575dc404fbabd64250aa4d2d4377737a4386319bb64571c03fc795e003a"),
+			ContentHash: "cb814575dc404fbabd64250aa4d2d4377737a4386319bb64571c03fc795e003a"),
 		new(
 			"craft",
 			"Dyeing/dye wool cloth kermes scarlet",
@@ -250,7 +250,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "b6478838afd8518dd287bca55093dcf18d9818848137bcaa43804195517cc9bd"),
+			ContentHash: "b6478838afd8518dd287bca55093dcf18d9818848137bcaa43804195517cc9bd"),
 		new(
 			"craft",
 			"Dyeing/dye wool cloth oak-gall black",
@@ -258,7 +258,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "dba738c7cd1f5f5ca14ed9c9881eff1cdee6722d358aeefae310c5eded1e0a93"),
+			ContentHash: "dba738c7cd1f5f5ca14ed9c9881eff1cdee6722d358aeefae310c5eded1e0a93"),
 		new(
 			"craft",
 			"Dyeing/dye wool cloth tyrian purple",
@@ -266,7 +266,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "c0efabc872d0f0105b9ea8c6816555cdfe81b2e0143201bbe3a6dc7ff4295c5a"),
+			ContentHash: "c0efabc872d0f0105b9ea8c6816555cdfe81b2e0143201bbe3a6dc7ff4295c5a"),
 		new(
 			"craft",
 			"Dyeing/prepare indigo lake pigment",
@@ -274,7 +274,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "03aa460e9d610a2673e1975abfb1cce82d65f91752d3836a99106cd3320108a2"),
+			ContentHash: "03aa460e9d610a2673e1975abfb1cce82d65f91752d3836a99106cd3320108a2"),
 		new(
 			"craft",
 			"Dyeing/prepare walnut brown dye stock",
@@ -282,7 +282,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "67e1c73bc76e2f1c5e00b0ea48b87a6b5fd1e2b67da4caec507467e87a4eefb6"),
+			ContentHash: "67e1c73bc76e2f1c5e00b0ea48b87a6b5fd1e2b67da4caec507467e87a4eefb6"),
 		new(
 			"craft",
 			"Dyeing/prepare weld golden dye stock",
@@ -290,7 +290,7 @@ public static class Inventory10Stock
 			new[] { "antiquity" },
 			Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "8cb51fa6abcce8bf9bb921e2a908ffb4aa07dba09f31c6dd34ce7eaa7868ef64"),
+			ContentHash: "8cb51fa6abcce8bf9bb921e2a908ffb4aa07dba09f31c6dd34ce7eaa7868ef64"),
 		new(
 			"craft",
 			"Electrical power and lighting/make folding mild steel scrap for workshop power service [craft_industrial_electrical_power_lighting_0011_folding_scrap]",
@@ -298,7 +298,7 @@ public static class Inventory10Stock
 			new[] { "industrial" },
 			new[] { "item:industrial_electrical_power_lighting_0011_folding_scrap" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "c29ea0ed8bbd0ecc02e7ada33cef8522f7bef327d3b1883ed9209d8b5d21a9dd"),
+			ContentHash: "c29ea0ed8bbd0ecc02e7ada33cef8522f7bef327d3b1883ed9209d8b5d21a9dd"),
 		new(
 			"craft",
 			"Electrical power and lighting/make heavy-duty mild steel scrap for domestic power service [craft_industrialised_electrical_power_lighting_0031_heavy_duty_scrap]",
@@ -306,7 +306,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_electrical_power_lighting_0031_heavy_duty_scrap" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "97f310fca8eee432299dba4ee34bc2930ee582236055c81a2e655ae1969dc81f"),
+			ContentHash: "97f310fca8eee432299dba4ee34bc2930ee582236055c81a2e655ae1969dc81f"),
 		new(
 			"craft",
 			"Electrical power and lighting/make institutional glass lamp for domestic power service [craft_industrialised_electrical_power_lighting_0072_institutional_lamp]",
@@ -314,7 +314,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_electrical_power_lighting_0072_institutional_lamp" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "672f64e62e7f03810cb62e8f3e1b1c6a3a834750eff2da28dce71090c8a21a4b"),
+			ContentHash: "672f64e62e7f03810cb62e8f3e1b1c6a3a834750eff2da28dce71090c8a21a4b"),
 		new(
 			"craft",
 			"Electrical power and lighting/make plain ceramic socket for domestic power service [craft_industrialised_electrical_power_lighting_0003_plain_socket]",
@@ -322,7 +322,7 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_electrical_power_lighting_0003_plain_socket" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "cf4d81fc6338cfefa2d2daf6e656418da046e479a472cfbb31cdc0a02fea7703"),
+			ContentHash: "cf4d81fc6338cfefa2d2daf6e656418da046e479a472cfbb31cdc0a02fea7703"),
 		new(
 			"craft",
 			"Electrical power and lighting/make portable copper transformer for domestic power service [craft_industrialised_electrical_power_lighting_0060_portable_transformer]",
@@ -330,6 +330,6 @@ public static class Inventory10Stock
 			new[] { "industrial", "information", "modern", "nuclear" },
 			new[] { "item:industrialised_electrical_power_lighting_0060_portable_transformer" },
 			ItemSeederOwnershipPolicy.ExplicitOnly,
-			Sha256: "1c34a0f4542d6e9a2f65d912a93f56e3a5fa9d8467066097175a22ec820379ef"),
+			ContentHash: "1c34a0f4542d6e9a2f65d912a93f56e3a5fa9d8467066097175a22ec820379ef"),
 	};
 }

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one batch of catalogue seed data. It keeps no state, so calling Batch019 more
 /// than once, or from several threads, returns equal content each time.
 /// </summary>
-public static class Inventory10Stock
+public static partial class Inventory10Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch019() =>
     [
