@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// This class holds fixed seed data only: it keeps no fields and touches no state, so its batch
 /// methods can be called in any order and any number of times with the same result.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch012() => [
         new ItemSeederManifestEntry("craft", "Furniture and Containers/build patterned felt cushion", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_furniture_steppe_fine_cushion_seat"], default, "fafde9047a52fa877764b08696ba3ec8986f5285d5bccb9ed0766340f604fdb6"),

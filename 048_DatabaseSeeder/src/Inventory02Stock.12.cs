@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of 40 craft recipes for the catalogue seed. The class keeps no state,
     /// and each batch is a method that builds its list on demand.
     /// </summary>
-    public static class Inventory02Stock
+    public static partial class Inventory02Stock
     {
         /// <summary>
         /// Returns a new array on every call, so no call ever shares a list with another. The array

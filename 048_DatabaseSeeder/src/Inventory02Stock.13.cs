@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// list below is the only thing to maintain here. Every entry in it is a craft recipe for the
 /// early-modern and Renaissance eras, each producing a single item.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch, never an empty list and never null. The list

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
   /// same entries in the same order every time, so seeding from it gives the same result however
   /// often it runs.
   /// </summary>
-  public static class Inventory02Stock
+  public static partial class Inventory02Stock
   {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch016() => new[]
     {

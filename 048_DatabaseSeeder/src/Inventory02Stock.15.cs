@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of crafting-recipe manifest entries. It has no state. Each
 /// entry is written out in full, so it can be read and compared without running anything.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch017() =>
     [

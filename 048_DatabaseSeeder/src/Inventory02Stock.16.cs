@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// The first argument is always "craft", the third is always "crafts", and the ownership policy is
 /// always AdministrationStock. The checksum is always 64 lowercase hex characters.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch020() => [
         new(

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// items, ownership policy and content hash. Every entry in this batch uses the kind "craft", the
 /// category "crafts" and the Block ownership policy.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch024() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds seed batches for this catalogue as static methods. It keeps no fields, so calling a batch
 /// method more than once gives the same contents and changes nothing.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns this batch's 40 prepared-food entries. The array expression runs on every call, so

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -6,7 +5,7 @@ namespace DatabaseSeeder;
 /// A stateless holder for one fixed batch of seed manifest entries. It holds no fields, so calls
 /// from any thread see the same data and nothing can be changed between them.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch: 6 silversmithing, 6 sports, 11 tailoring, 8 telecom

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of crafting recipes as manifest entries. It has no state of its own, so
 /// every call yields the same content.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Builds a new array on every call, so a caller that casts the result back to an array and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch as code, so the entries are compiled in rather than read from a file
 /// at run time.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns the same 40 entries in the same order on every call. Each call builds a new array

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// one member, so each call to Batch028 is independent of any other call. The batch number sits in
 /// the method name, so a further batch would be a separate method rather than a change to this one.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds no state, so every call to a batch method builds its entries afresh and calls never affect
 /// one another.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Always returns the same forty entries in the same order, and never returns null or an empty

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder;
 	"SA1600:Elements should be documented",
 	Justification = "Batch generated child-project entry registry"
 )]
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
 	/// <summary>
 	/// Returns the fixed batch of 40 item entries, all of kind "item". Two shapes occur. The 31

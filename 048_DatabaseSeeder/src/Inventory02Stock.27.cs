@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed entries and no fields, so its output is the same on every call and
 /// needs no setup before use.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Each call builds a new list and new era arrays, so no call shares these instances with an

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed entries as literal data. It has no state and no other members, so
 /// calling it from several threads at once shares nothing beyond the empty extra list.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns the forty entries of this batch. Each call builds a new array, and with it new

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// so Batch036 returns the same keys, tags, policies and hashes on every call and from any thread.
 /// Entries for other batches are not built here.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch036() => new[]
     {

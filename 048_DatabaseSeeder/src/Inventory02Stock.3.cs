@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed entries and has no state. Every entry in the batch uses
 /// ItemSeederOwnershipPolicy.PreferNewerOwned.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// The list is built in ordinal order of kind, then name: every "component" entry comes before

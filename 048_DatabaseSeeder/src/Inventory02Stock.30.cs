@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item records, kept as data only, with no state or logic. Batch038 is
 /// its only member.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch038() =>
     [

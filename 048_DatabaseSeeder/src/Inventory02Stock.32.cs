@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// industrial, information, modern and nuclear. A record that differs in any of these would be the
 /// first in this batch to do so.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch040() => new ItemSeederManifestEntry[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seeding records for the item catalogue. It has no state and does no
 /// I/O, so calling Batch041 any number of times always yields equal contents.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns batch 041. A new list is built on every call, so a caller that modifies or caches

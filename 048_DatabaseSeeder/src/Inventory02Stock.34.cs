@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// dependencies, ownership policy, checksum. Reordering constructor arguments would shift every
 /// value into the wrong slot, with no compile error for the string fields.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch043() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds a fixed batch of stock records for seeding the inventory database. The class has no state,
 /// only a method that returns literal data, so reading it from several threads needs no locking.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch045() => new ItemSeederManifestEntry[]
     {

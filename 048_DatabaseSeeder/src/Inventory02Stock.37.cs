@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// state or I/O. Other batches can be added here as further static methods without affecting this
 /// one.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch046() =>
     [

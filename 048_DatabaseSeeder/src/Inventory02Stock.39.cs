@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch as literal data. Nothing here reads input or state, so every call
 /// returns the same 40 entries in the same order.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Builds a new list on each call, so callers never share one instance. The read-only return

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of 40 item seed entries. It keeps no state, so nothing here depends on
 /// call order or on other batches having been read first.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again and returns a new list. Callers that

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// A static class with no fields and Batch055 as its only member. The data is built at call time,
 /// so there is no stored state to set up or reset between seeder runs.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch055() => new[] {
             new ItemSeederManifestEntry("item", "preindustrial_food_crisp_fish_skin", "shared-preindustrial",

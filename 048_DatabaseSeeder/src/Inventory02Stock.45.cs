@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder;
 
 /// <summary>Inventory batch 056: reusable preindustrial food items.</summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Each call builds a new array, so every caller gets its own 40 entries plus 40 era arrays,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds seeding batch 057 of the item catalogue as plain data. Nothing here reads a database or
 /// other state, so the batch comes out the same on every run.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. Each call builds a fresh collection from the

@@ -12,7 +12,7 @@ namespace DatabaseSeeder;
 /// because 'c' sorts before 'w'. A new entry should go at its sorted position, not at the end, so
 /// the list stays ordered.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Each call builds a new array and new era-tag arrays, so a caller that casts the result back

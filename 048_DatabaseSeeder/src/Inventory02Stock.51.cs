@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and only hands out fixed seed data. Each batch method is pure, so a batch can be
 /// read any number of times and in any order without side effects.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch062() => new[]
     {

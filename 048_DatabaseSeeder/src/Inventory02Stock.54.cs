@@ -13,7 +13,7 @@ namespace DatabaseSeeder;
 /// the IReadOnlyList return type changes what every caller receives, even though the list contents
 /// stay the same.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch065() => new ItemSeederManifestEntry[]
     {

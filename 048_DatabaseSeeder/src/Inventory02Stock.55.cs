@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DatabaseSeeder;
 
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch066() =>
     [

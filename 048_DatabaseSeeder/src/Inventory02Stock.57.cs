@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// so the data exists only inside the batch method. Every call to that method builds a new
     /// array, so no caller can change what another caller gets back.
     /// </summary>
-    public static class Inventory02Stock
+    public static partial class Inventory02Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch068()
             => new[]

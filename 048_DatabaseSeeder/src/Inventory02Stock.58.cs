@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed entries and no state, so every call builds the same 31
 /// entries: 27 tags, then 4 vehicles.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression afresh and returns a new list, so a caller

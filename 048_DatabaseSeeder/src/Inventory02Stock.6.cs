@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Authoritative part 08 static seeder ownership and manifest order for
 /// inventory batch 08.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     /// <summary>
     /// Returns batch 008 as 40 rows in one fixed order, with the same content on every call. Each

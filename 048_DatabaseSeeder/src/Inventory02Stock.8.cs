@@ -11,7 +11,7 @@ namespace DatabaseSeeder;
 /// one and Crafting one. Dyeing has nine, Electrical power and lighting eight, and Emergency,
 /// rescue and civic two. Food Processing has one and Food and drink ten.
 /// </summary>
-public static class Inventory02Stock
+public static partial class Inventory02Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch010() => new[]
     {

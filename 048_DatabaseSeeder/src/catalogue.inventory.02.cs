@@ -5,7 +5,7 @@ namespace DatabaseSeeder
     /// <summary>
     /// Retail manifest slice 02 for deterministic item content.
     /// </summary>
-    public static class Inventory02Stock
+    public static partial class Inventory02Stock
     {
         /// <summary>
         /// Returns 40 ownership-assigned item rows.
