@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds only fixed seed data and no state. Every caller, on any thread, gets equal content, and
 /// calling Batch020 twice yields two separate lists with the same entries in the same order.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch020() =>
     [

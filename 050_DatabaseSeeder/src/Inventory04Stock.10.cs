@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// no state. Batch011 is its only member and builds its list from literals alone, so its output
 /// does not depend on anything at run time.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch011() =>
     [

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It holds no state and has no side effects, so calling
 /// the batch method repeatedly or from several threads is harmless.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch014() => new ItemSeederManifestEntry[]
     {

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
 /// <summary>Canonical inventory stock for Batch015 (Inventory-04).</summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
 	/// <summary>Gets the Batch015 Inventory-04 stock entries.</summary>
 	/// <returns>The ordered Batch015 stock list.</returns>

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Stateless holder of seed batches for Inventory04. It keeps no fields, so calling its batch
 /// methods in any order or more than once gives the same data.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns the sixteenth fixed batch of recipe entries: 41 entries, all with the Adopt

@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Holds data only: no fields, no state, and a single method returning the fixed batch of
     /// manifest entries, so it is safe to call from any thread.
     /// </summary>
-    public static class Inventory04Stock
+    public static partial class Inventory04Stock
     {
         /// <summary>
         /// Every call builds a new 40-element array, because the expression body runs each time, so

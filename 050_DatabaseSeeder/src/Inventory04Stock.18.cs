@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// provides.
 /// </para>
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022() =>
         [

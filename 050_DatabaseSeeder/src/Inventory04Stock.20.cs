@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one batch of recipe catalogue entries. The class has no state of its own, so it only
 /// supplies data to whatever reads its batches.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Because the body is an expression, each call builds and returns a fresh array. Callers do

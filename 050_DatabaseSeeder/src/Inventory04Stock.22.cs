@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of crafting-recipe seed records. The class keeps no state, so every call
 /// returns the same data.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Builds and returns all 40 entries of this batch. Each call constructs new entry objects and

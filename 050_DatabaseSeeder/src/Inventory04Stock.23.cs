@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.InventoryContracts;
 using System;
 using System.Collections.Generic;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder;
 /// differ only in the case of one letter, and each keeps its text exactly as written. Entries for
 /// other batches do not belong here.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch028() => [
         new("craft", "Weapons, police and military/make reinforced mild steel baton for domestic security [craft_industrialised_weapons_police_military_0013_reinforced_baton]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_weapons_police_military_0013_reinforced_baton" }, ItemSeederOwnershipPolicy.PublicActor, "6dd2c08d7c585fc54e43764c826910ed40ed6959e39fea849e4671f0d8ada4f4"),

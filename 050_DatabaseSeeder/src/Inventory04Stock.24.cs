@@ -8,7 +8,7 @@ namespace DatabaseSeeder
     /// literals, not built from a rule. Any change to a key, category, era list or hash has to be
     /// made by hand in the matching entry.
     /// </summary>
-    public static class Inventory04Stock
+    public static partial class Inventory04Stock
     {
         /// <summary>
         /// Returns 40 entries: 30 with keys starting "antiquity_", then 10 starting "earlymodern_".

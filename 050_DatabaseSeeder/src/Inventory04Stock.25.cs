@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// against the record when adding entries. Every entry here uses kind "item", no extra tags and
 /// ItemSeederOwnershipPolicy.Preserve.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Entries are listed in ordinal order of their identifier, and no identifier repeats. For

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// entry, keep its key unique across the batch and insert it at its ordinal position so the list
 /// stays sorted.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch032() => new[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// The class keeps no fields, so nothing in it carries over from one call to the next. Everything
 /// Batch033 returns is built inside that call.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns batch 33 as a read-only list whose object is the array built below, with its length

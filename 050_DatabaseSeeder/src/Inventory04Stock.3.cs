@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Inventory04 prepared-food cohort.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
 	/// <summary>
 	/// Takes no input and never returns null or an empty list. The result always holds exactly

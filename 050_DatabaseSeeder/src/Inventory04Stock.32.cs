@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// electrical, then emergency, then food, each with rising four-digit numbers. A new record goes in
 /// at its sorted place so the list can still be scanned and compared by eye.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch042()
             => new[]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder;
 /// group "shared-industrialised" and the same four eras in the same order. An entry that differs
 /// from that shape stands out against the rest of the batch.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch044() => new []
 {

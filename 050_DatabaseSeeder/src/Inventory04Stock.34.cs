@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// order: industrial, information, modern, nuclear. The batch has 40 rows: 19 medical mobility, 11
 /// office, school, mail and payment, 6 protective equipment, and 4 printed media and signage items.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// The expression body runs on every call, so each call builds all 40 entries and their tag

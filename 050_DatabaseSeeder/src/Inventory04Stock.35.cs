@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch. It has no state, and its only member returns the same 40 entries
 /// on every call.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// The entries are in ascending ordinal order of identifier. Printed media comes first, then

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// A stateless holder of seed data. It keeps no fields, and its only member returns the same fixed
 /// records on every call.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Each call builds a new array with new entry and tag arrays, so a caller that casts the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// dependency ids, the ownership policy and a 64-hex-digit content hash. The hash is a literal, and
 /// nothing here recomputes it, so editing any other field of an entry leaves its hash unchanged.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() => new[]
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seeding batch for the catalogue. Nothing is read from outside, so the same call
 /// always yields the same forty entries in the same order.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns forty entries: two antiquity jewellery items, three medieval clothing items, seven

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of medieval catalogue entries for the seeder. The class keeps no state.
 /// Its only member returns the batch, so nothing here depends on call order or on any other batch.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns the fixed batch of 40 item entries. Every entry passes the same kind "item", era

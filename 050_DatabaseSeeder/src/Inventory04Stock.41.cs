@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It has no state, so any number of callers can use it at
 /// once without coordination.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns the 40 entries of this batch. Every entry has kind "item", era "medieval" and policy

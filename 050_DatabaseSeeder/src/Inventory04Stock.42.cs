@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Inventory: 40 medieval items (item batch 053).
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Builds the forty entries of item batch 053 on every call, so each call yields new entry

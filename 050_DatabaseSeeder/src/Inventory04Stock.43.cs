@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed entries. It has no state, so every call to Batch054
 /// returns the same records in the same order.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// The expression body runs on every call and builds a new 40-entry list each time, so a caller

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// without side effects here. All entries use the "item" kind. They differ only in id, era list and
 /// hash; the ownership group and policy are the same throughout.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch058() =>
     [

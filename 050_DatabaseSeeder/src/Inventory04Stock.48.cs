@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// This class holds no state and no logic. Everything it returns comes from the literals written in
 /// Batch061.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch061() => new[]
     {

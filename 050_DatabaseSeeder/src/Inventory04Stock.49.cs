@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder;
 /// values that vary are the key, the category, the era list and the 64-character lowercase hex
 /// checksum. Callers get nothing else from this class.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns all 40 entries of batch 062: 25 furniture pieces, 7 outfits and 8 jewellery pieces.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// records on every call, in the same order. Every record uses the kind "item" and the ownership
 /// policy CommonBaseline. The fifth constructor argument is always an empty list.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns the 40 records of batch 064 as a read-only list. It never returns null or an empty

@@ -6,7 +6,7 @@ namespace DatabaseSeeder
     /// Holds one fixed batch of seed entries. It has no fields, so the returned content depends on
     /// nothing but the literals below.
     /// </summary>
-    public static class Inventory04Stock
+    public static partial class Inventory04Stock
     {
         /// <summary>
         /// Returns this batch as a read-only list of 40 entries: 39 of kind "item" and one of kind

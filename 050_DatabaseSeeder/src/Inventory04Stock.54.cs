@@ -5,7 +5,7 @@ namespace DatabaseSeeder
 	/// <summary>
 	/// Inventory batch 04. Outfit manifest rows.
 	/// </summary>
-	public static class Inventory04Stock
+	public static partial class Inventory04Stock
 	{
 		/// <summary>
 		/// Returns the inventory item rows to create.

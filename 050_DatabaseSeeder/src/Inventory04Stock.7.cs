@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// it can be called from any thread without setup. All entries use
 /// ItemSeederOwnershipPolicy.Global, so nothing in this batch is scoped to a narrower owner.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Builds the whole batch of forty entries on every call. No field caches the list, so each

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds no state and only returns literal seed data, so calling it in any order or more than once
 /// gives the same entries.
 /// </summary>
-public static class Inventory04Stock
+public static partial class Inventory04Stock
 {
     /// <summary>
     /// Returns all 40 entries of this batch. Every entry has kind "craft", category "crafts" and

@@ -1,7 +1,6 @@
 namespace DatabaseSeeder;
 
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 public static partial class Inventory04Stock
 {
