@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed data and no state. The only member is a method that builds its
 /// entries on demand, so nothing is shared between calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch013() =>
     [

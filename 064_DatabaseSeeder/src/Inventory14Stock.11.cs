@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds no state; its only member builds one fixed batch of 40 seeding entries, so the class needs
 /// no instance and carries no setup or teardown.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Every call builds all 40 entries and their arrays again, so two calls never share an

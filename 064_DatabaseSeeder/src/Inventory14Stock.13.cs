@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one static batch of seed data with no fields, so it has no state to set up and nothing
 /// that changes between calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
 	/// <summary>
 	/// Returns the fixed batch of 40 manifest entries. The first 11 are leatherworking recipes

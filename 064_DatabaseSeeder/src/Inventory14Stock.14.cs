@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder;
 /// as its category. Every entry also uses ItemSeederOwnershipPolicy.ClaimCataloguePath, so this
 /// batch sets no per-entry ownership rule.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns the batch as a read-only list of 40 entries. The list comes from a collection

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// carry only antiquity. Each era list is written in alphabetical order. The last field is always
 /// 64 lowercase hex characters, which is 256 bits.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch018() =>
     [

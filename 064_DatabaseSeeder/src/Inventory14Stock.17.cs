@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of craft recipe seed entries. It keeps no state, so Batch022
 /// has no setup or ordering requirement and can be called any number of times.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch022() =>
     [

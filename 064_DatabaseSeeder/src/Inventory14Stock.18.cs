@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// string as the last argument. Hex strings here are never worked out or checked, so an edited
 /// entry needs its value supplied from elsewhere.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Each call evaluates the collection expression again, so every caller gets a fresh list of

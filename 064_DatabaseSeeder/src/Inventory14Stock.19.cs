@@ -13,7 +13,7 @@ namespace DatabaseSeeder;
 /// "industrialised_", or through their category segment, such as 0031 under both transport and
 /// weapons.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Being expression-bodied, this builds a new collection and new entries on every call, so

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// and the NoteOnlyExactAssetPath ownership policy. A new entry that differs in any of these fields
 /// breaks the pattern the rest of the batch follows.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch003() =>
         [

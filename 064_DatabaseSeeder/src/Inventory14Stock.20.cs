@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed seed batch and keeps no state, so Batch027 returns the same entries however
 /// often it is called.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Each entry's arguments run in this order: kind, name, category, eras, linked items,

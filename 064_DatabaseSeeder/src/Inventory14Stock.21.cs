@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder;
 /// Fixed seed data for one catalogue batch. Every entry is a literal, so rerunning the seeder
 /// yields the same records with the same hashes.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 entries, sorted in ordinal order of id, so "antiquity_food_..." comes before

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace DatabaseSeeder;
 
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     // ReSharper disable once UnusedMember.Global
     public static IReadOnlyList<ItemSeederManifestEntry> Batch033() =>

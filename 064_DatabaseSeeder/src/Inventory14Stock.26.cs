@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// in exactly that form and is not recomputed here, so editing any other field of an entry leaves
 /// it unchanged unless it is updated by hand.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch034() =>
         [

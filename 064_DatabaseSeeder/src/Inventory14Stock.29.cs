@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.InventoryContracts;
 
 namespace DatabaseSeeder;
 
@@ -11,7 +9,7 @@ namespace DatabaseSeeder;
 /// Batch037 is the only member. The method is static and takes no arguments, so nothing here
 /// depends on the order of calls or on the caller's thread.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch037() => new ItemSeederManifestEntry[] {
         new ItemSeederManifestEntry("item","earlymodern_military_naval_artillery_linstock","earlymodern",new[] {"earlymodern"},System.Array.Empty<string>(),ItemSeederOwnershipPolicy.Default,"69a171e854dd5a5a05ee84ca57db880e845425480940029dfdb9b33f58b61514"),

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// in this class computes it or compares it with the other fields. If an entry's fields change, its
 /// hash does not update along with them.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch005()
         =>

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Manifest entries for item batch 38.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Builds a fresh array and fresh era and parent arrays on every call, so nothing is cached

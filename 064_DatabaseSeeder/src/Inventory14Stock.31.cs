@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds fixed catalogue seed data and nothing else. Each batch is a static method, so a batch can
 /// be read without creating an instance or keeping any state between calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch039() => new[]
     {

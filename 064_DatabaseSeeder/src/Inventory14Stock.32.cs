@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// A stateless static holder whose only member returns a fixed batch of seed entries.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 entries: 31 clothing, 8 computing and 1 construction. All of them have kind

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue item records for seeding. The batch has no state; its only
 /// member builds the records when it is called.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 records: 9 construction-utility items, 12 electrical items, 10 emergency-rescue

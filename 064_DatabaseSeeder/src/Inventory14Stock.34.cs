@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Holds fixed seed batches for this plugin as static methods. Each method returns one literal
 /// batch of manifest entries and keeps no state between calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Builds a new array on every call, so each caller gets its own set of 40 entries: 32 packaged

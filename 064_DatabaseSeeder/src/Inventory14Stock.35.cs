@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of catalogue seed entries and no state. Every value in it is a literal, so
 /// the output depends only on this file.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 entries: 14 household furniture storage, 24 kitchen appliances and 2 logistics,

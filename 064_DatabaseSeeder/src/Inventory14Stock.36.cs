@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one seed batch, with no state between calls. All of its data is inline
 /// literals, and the only member builds and returns the list.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch044() =>
     [

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Generated deterministic stock and price manifest entries for catalogue registry 14.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Gets the deterministic stock and price manifest entries with prerequisites.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of item records as code with no state of its own, so every read of the
 /// batch yields the same 40 records with the same values.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch048() => new[] {
         new ItemSeederManifestEntry("item", "industrialised_weapons_police_military_0139_ventilated_pouch", "shared-industrialised", new[] { "industrial", "information", "modern", "nuclear" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Replace, "4a6d587b337854d370dfe638ec1b4695f00452c3fdbd254358207a4f01a3dbd0"),

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds one fixed batch of seed entries and no state. The data is all literal values, so the
 /// result of a call never depends on earlier calls or on the order in which batches are read.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch006() =>
     [

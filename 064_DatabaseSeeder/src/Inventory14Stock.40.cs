@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// with a link, and that link names the wilted garland key, which is not one of this batch's
 /// entries. Each record ends with a 64-character hex content hash.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>Simple inventory and stock category batch 050 manifest.</summary>
     public static IReadOnlyList<ItemSeederManifestEntry> Batch050() =>

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed batch of catalogue entries. It has no state, so calling it from
 /// several threads shares nothing between them.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 entries, ordered by ascending identifier, from

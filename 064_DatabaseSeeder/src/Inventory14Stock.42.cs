@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// from the literal values written below, so running the seeder again yields the same records every
 /// time.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns 40 records, and each call builds a new array holding them. Each entry also allocates

@@ -4,7 +4,7 @@ namespace DatabaseSeeder;
 /// Holds item seeder manifest entries as static data only, with no fields and no state kept between
 /// calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns one fixed batch of stock entries and takes no input, so the result is the same on

@@ -10,7 +10,7 @@ namespace DatabaseSeeder;
 /// of every entry is a literal or a freshly built array; nothing is read from configuration, the
 /// environment or the database.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch055() => new[]
     {

@@ -5,7 +5,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Holds only static members and no fields, so it keeps no state between calls.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns the fixed Batch056 entries. The method takes no input, reads no state and has no

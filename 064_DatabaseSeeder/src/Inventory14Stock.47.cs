@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one fixed seed batch. It has no state and no side effects, so Batch057 can be
 /// called any number of times, from any thread, in any order relative to other batches.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Because the body is an expression, every call builds a fresh list and new entries; nothing

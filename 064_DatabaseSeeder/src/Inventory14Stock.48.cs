@@ -7,7 +7,7 @@ namespace DatabaseSeeder
     /// Static holder for seed batches. It keeps no fields, so batch methods share nothing between
     /// calls.
     /// </summary>
-    public static class Inventory14Stock
+    public static partial class Inventory14Stock
     {
         /// <summary>
         /// Returns one fixed batch of 40 entries. 35 are shared pre-industrial goods and primary

@@ -5,7 +5,7 @@ namespace DatabaseSeeder
     /// <summary>
     ///     Stock batch 008: 40 rows.
     /// </summary>
-    public static class Inventory14Stock
+    public static partial class Inventory14Stock
     {
         public static IReadOnlyList<ItemSeederManifestEntry> Batch008()
             => new List<ItemSeederManifestEntry>

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static class with no fields. Batch064 depends on no state, so repeated or concurrent calls
 /// return equal entries.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch064() =>
         [

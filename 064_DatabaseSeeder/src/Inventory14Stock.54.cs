@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DatabaseSeeder;
 
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch065() => new[]
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static holder for one seed batch with no state of its own. All data sits in the literal inside
 /// Batch066, so the entries can only be changed by editing that literal.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns the forty outfit entries of this batch: 25 with "earlymodern_outfit_" ids, 7 with

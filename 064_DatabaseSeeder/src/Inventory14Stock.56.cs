@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 /// Nothing in this file computes or checks that checksum, so editing an entry's other arguments
 /// leaves the stored value unchanged.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch067() => new ItemSeederManifestEntry[]
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder;
 /// eras and hash. A new entry that copies an existing line keeps those two shared arguments unless
 /// it is meant to differ.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch069() => new[]
     {

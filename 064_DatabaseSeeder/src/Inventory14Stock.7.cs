@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder
 {
@@ -7,7 +6,7 @@ namespace DatabaseSeeder
     /// Static holder for one fixed seed batch. It keeps no state, so calling Batch010 repeatedly or
     /// from several threads always builds the same 40 entries.
     /// </summary>
-    public static class Inventory14Stock
+    public static partial class Inventory14Stock
     {
         /// <summary>
         /// Each call allocates a new array and returns it as a read-only list. Callers therefore

@@ -8,7 +8,7 @@ namespace DatabaseSeeder;
 /// and containers, gem settings, regional clothing and headwear, military equipage
 /// (artillery shot, caparison, cuirass, helmets), domestic vessels and a sundial.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     public static IReadOnlyList<ItemSeederManifestEntry> Batch011() => [
         new("craft", "Furniture and Containers/build narrow wooden bunk", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_furniture_ship_bunk" }, ItemSeederOwnershipPolicy.ManifestOwned, "4a0c540e4db1bdf56823b52d86ab043b84bcaf44e471c77c67d6a1b7b26ef5e1"),

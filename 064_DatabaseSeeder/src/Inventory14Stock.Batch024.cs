@@ -6,7 +6,7 @@ namespace DatabaseSeeder;
 /// Static and without fields. It only holds the entry list that Batch024 returns, so seeding can
 /// read it without creating an instance.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns this batch's 40 entries. Every one has kind "craft", module "crafts" and

@@ -3,7 +3,7 @@ namespace DatabaseSeeder;
 /// <summary>
 /// Deterministic stock allocations for Inventory14.
 /// </summary>
-public static class Inventory14Stock
+public static partial class Inventory14Stock
 {
     /// <summary>
     /// Returns the deterministic stock allocations for batch 047.
