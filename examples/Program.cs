@@ -1,4 +1,5 @@
 using System.Text.Json;
+using DatabaseSeeder;
 using TerrainPlanner.Contracts;
 using TerrainPlanner.Contracts.StackTransport;
 
@@ -29,4 +30,12 @@ using TerrainPlanner.Contracts.StackTransport;
 
     var wrapped = TerrainStackCodec.WrapForEditor(token);
     Console.WriteLine($"Wrapped for the editor: {wrapped.Split('\n').Length} line(s) of at most {TerrainStackCodec.EditorLineLength} characters");
+}
+
+// Item manifest: walk one manifest of the catalogue and count its entries by kind and by module.
+{
+    var entries = Inventory00Stock.Entries().ToList();
+    Console.WriteLine($"Inventory00Stock: {entries.Count} entries, first {entries[0].Key}, last {entries[^1].Key}");
+    foreach (var kind in entries.GroupBy(entry => entry.Kind).OrderByDescending(group => group.Count()).Take(3))
+        Console.WriteLine($"  kind {kind.Key}: {kind.Count()} entries in {kind.Select(entry => entry.Module).Distinct().Count()} module(s)");
 }
