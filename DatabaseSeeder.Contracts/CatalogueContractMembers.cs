@@ -55,11 +55,31 @@ public sealed partial record CatalogueRecipeDefinition
 }
 
 /// <summary>
-/// A phase given one echo uses it for failure too, at Stasis exertion with no stamina cost.
+/// A phase given one echo uses it for failure too, at Stasis exertion with no stamina cost. Parts
+/// that count the seconds in another number type give whole seconds.
 /// </summary>
 public sealed partial record CatalogueRecipePhase
 {
     public CatalogueRecipePhase(int seconds, string echo) : this(seconds, echo, echo)
+    {
+    }
+
+    public CatalogueRecipePhase(double seconds, string echo, string failEcho,
+        MudSharp.Body.ExertionLevel exertion = MudSharp.Body.ExertionLevel.Stasis, double stamina = 0.0)
+        : this((int)seconds, echo, failEcho, exertion, stamina)
+    {
+    }
+}
+
+/// <summary>
+/// A support prog given without parameters takes none.
+/// </summary>
+public sealed partial record CatalogueRecipeProgSupport
+{
+    public CatalogueRecipeProgSupport(CatalogueMetadata metadata, string name, string? category,
+        string? subcategory, MudSharp.FutureProg.ProgVariableTypes returnType, string? comment, string? text)
+        : this(metadata, name, category, subcategory, returnType, comment, text,
+            Array.Empty<CatalogueRecipeProgParameter>())
     {
     }
 }

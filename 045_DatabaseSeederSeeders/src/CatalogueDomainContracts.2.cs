@@ -28,7 +28,7 @@ public sealed record CatalogueSkinDefinition(
     string ItemName,
     string ShortDescription,
     string FullDescription,
-    ItemQuality? Quality);
+    ItemQuality? Quality = null);
 
 /// <summary>
 /// Callers set the trailing arguments only to override the defaults: skinnable, visible to players,

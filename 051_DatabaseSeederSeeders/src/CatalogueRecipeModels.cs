@@ -47,6 +47,6 @@ public sealed record CatalogueCommodityRecipeProduct(
     double Grams,
     string Material,
     string? Tag,
-    IReadOnlyList<CatalogueCommodityCharacteristic>? Characteristics) : CatalogueRecipeProduct;
+    IReadOnlyList<CatalogueCommodityCharacteristic>? Characteristics = null) : CatalogueRecipeProduct;
 
 public sealed record CatalogueProgRecipeProduct(string Prog) : CatalogueRecipeProduct;

@@ -52,4 +52,4 @@ public sealed record CatalogueIndustrialItemDetails(
     IReadOnlyList<string> SupportedClaims,
     string SourceNote,
     bool Craftable,
-    string LifecycleKind);
+    string LifecycleKind = null);

@@ -10,7 +10,7 @@ public sealed record CatalogueRecipeProgParameter(
 /// Record equality compares Parameters by list reference, so entries holding equal but separate
 /// parameter lists are unequal; CatalogueMetadata's lists behave likewise.
 /// </summary>
-public sealed record CatalogueRecipeProgSupport(
+public sealed partial record CatalogueRecipeProgSupport(
     CatalogueMetadata Metadata,
     string Name,
     string? Category,
