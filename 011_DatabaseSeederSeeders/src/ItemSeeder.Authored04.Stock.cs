@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// ("renaissance_" or "earlymodern_"), and that prefix matches the era string passed to
 /// CatalogueMetadata.
 /// </summary>
-public static class Authored04Stock
+public static partial class Authored04Stock
 {
     /// <summary>
     /// Keys are compared with ordinal, case-sensitive string equality, so
