@@ -1,8 +1,6 @@
-using DatabaseSeeder.Catalogue.Contracts;
-
 namespace DatabaseSeeder.Seeders;
 
-public static class Authored02Stock
+public static partial class Authored02Stock
 {
     /// <summary>
     /// Returns null for every key, null or empty included; callers must check.
