@@ -1,6 +1,6 @@
 namespace DatabaseSeeder.Seeders
 {
-    public static class Authored05Stock
+    public static partial class Authored05Stock
     {
         /// <summary>
         /// Returns null for every key, including null or empty keys.
