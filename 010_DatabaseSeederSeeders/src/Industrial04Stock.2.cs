@@ -17,7 +17,7 @@ namespace DatabaseSeeder.Seeders;
 /// matrix note. A change to one entry therefore has to be made in each of those places, or the
 /// copies stop agreeing.
 /// </summary>
-public static class Industrial04Stock
+public static partial class Industrial04Stock
 {
     public static CatalogueItemDefinition[] Batch011()
     {

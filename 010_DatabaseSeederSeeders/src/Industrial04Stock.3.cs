@@ -5,7 +5,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Industrial04Stock
+public static partial class Industrial04Stock
 {
     public static CatalogueItemDefinition[] Batch014()
     {
