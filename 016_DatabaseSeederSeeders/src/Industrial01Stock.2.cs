@@ -1,5 +1,3 @@
-using FutureMUD.DatabaseSeeder.Catalogue;
-
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Industrial01Stock

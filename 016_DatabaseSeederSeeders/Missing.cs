@@ -1,0 +1,27 @@
+namespace DatabaseSeeder.Seeders;
+
+/// <summary>
+/// Items() appends Batch001 to Batch017, but the first commit holds none of them for this class
+/// (its part holds only Prices()), and no part holds them under any name. Each batch is empty, so
+/// Items() returns an empty list.
+/// </summary>
+public static partial class Industrial01Stock
+{
+    public static CatalogueItemDefinition[] Batch001() => [];
+    public static CatalogueItemDefinition[] Batch002() => [];
+    public static CatalogueItemDefinition[] Batch003() => [];
+    public static CatalogueItemDefinition[] Batch004() => [];
+    public static CatalogueItemDefinition[] Batch005() => [];
+    public static CatalogueItemDefinition[] Batch006() => [];
+    public static CatalogueItemDefinition[] Batch007() => [];
+    public static CatalogueItemDefinition[] Batch008() => [];
+    public static CatalogueItemDefinition[] Batch009() => [];
+    public static CatalogueItemDefinition[] Batch010() => [];
+    public static CatalogueItemDefinition[] Batch011() => [];
+    public static CatalogueItemDefinition[] Batch012() => [];
+    public static CatalogueItemDefinition[] Batch013() => [];
+    public static CatalogueItemDefinition[] Batch014() => [];
+    public static CatalogueItemDefinition[] Batch015() => [];
+    public static CatalogueItemDefinition[] Batch016() => [];
+    public static CatalogueItemDefinition[] Batch017() => [];
+}
