@@ -22,21 +22,21 @@ public static partial class Industrial02Stock
         var items = new CatalogueItemDefinition[100];
         // Base of the food salvage group, and the start point of the food sequences: number 0001,
         // index 0, first Industrial argument 652, 592 g. Ten food entries repeat this
-        // StableReference twice: once with an "item:" prefix in TagAliases and once as
+        // StableReference twice: once with an "item:" prefix in Dependencies and once as
         // DestroyedItemStableReference. Renaming it means changing all twenty strings. It keeps
-        // SeederManaged, empty TagAliases and a null destroyed reference, so it never refers to
+        // SeederManaged, empty Dependencies and a null destroyed reference, so it never refers to
         // itself.
         items[0] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0001_stackable_ration",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0001_stackable_ration",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "ration",
             ShortDescription = "a stackable ceramic ration for field provisioning",
             FullDescription = "This stackable ration is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -61,14 +61,14 @@ public static partial class Industrial02Stock
         items[1] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0002_stackable_preserve",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0002_stackable_preserve",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "preserve",
             ShortDescription = "a stackable paper preserve for field provisioning",
             FullDescription = "This stackable preserve is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -95,14 +95,14 @@ public static partial class Industrial02Stock
         items[2] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0003_stackable_loaf",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0003_stackable_loaf",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "loaf",
             ShortDescription = "a stackable cotton loaf for field provisioning",
             FullDescription = "This stackable loaf is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -127,14 +127,14 @@ public static partial class Industrial02Stock
         items[3] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0004_stackable_cake",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0004_stackable_cake",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cake",
             ShortDescription = "a stackable ceramic cake for field provisioning",
             FullDescription = "This stackable cake is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -155,21 +155,21 @@ public static partial class Industrial02Stock
             Industrial = new CatalogueIndustrialItemDetails(655, "Food, drink and packaged consumables", ["portable"], "Authored Food, drink and packaged consumables matrix: stackable/cake/field/ceramic; priced by industrial_food analogue.", true, null)
         };
         // First food entry of the salvage group. Four settings change together on every entry
-        // whose number divides by five: the "item:" TagAliases entry, LibraryManual ownership,
+        // whose number divides by five: the "item:" Dependencies entry, LibraryManual ownership,
         // DestroyedItemStableReference pointing at the base, and "salvage" as the last Industrial
         // argument. No other entry carries any of the four, so changing one of them alone breaks
         // the pattern.
         items[4] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0005_stackable_pudding",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0005_stackable_pudding",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pudding",
             ShortDescription = "a stackable paper pudding for field provisioning",
             FullDescription = "This stackable pudding is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -194,14 +194,14 @@ public static partial class Industrial02Stock
         items[5] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0006_stackable_sausage",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0006_stackable_sausage",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sausage",
             ShortDescription = "a stackable cotton sausage for field provisioning",
             FullDescription = "This stackable sausage is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -225,14 +225,14 @@ public static partial class Industrial02Stock
         items[6] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0007_stackable_pickle",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0007_stackable_pickle",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pickle",
             ShortDescription = "a stackable ceramic pickle for field provisioning",
             FullDescription = "This stackable pickle is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -256,14 +256,14 @@ public static partial class Industrial02Stock
         items[7] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0008_stackable_sweet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0008_stackable_sweet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sweet",
             ShortDescription = "a stackable paper sweet for field provisioning",
             FullDescription = "This stackable sweet is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -287,14 +287,14 @@ public static partial class Industrial02Stock
         items[8] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0009_stackable_cracker",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0009_stackable_cracker",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cracker",
             ShortDescription = "a stackable cotton cracker for field provisioning",
             FullDescription = "This stackable cracker is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -320,14 +320,14 @@ public static partial class Industrial02Stock
         items[9] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0010_stackable_packet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0010_stackable_packet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "packet",
             ShortDescription = "a stackable ceramic packet for field provisioning",
             FullDescription = "This stackable packet is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -355,14 +355,14 @@ public static partial class Industrial02Stock
         items[10] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0011_field_crumbs",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0011_field_crumbs",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "crumbs",
             ShortDescription = "some field paper crumbs for field provisioning",
             FullDescription = "These field crumbs are formed chiefly from paper and proportioned for field provisioning. Their working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes them from neighbouring catalogue entries.",
@@ -386,14 +386,14 @@ public static partial class Industrial02Stock
         items[11] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0012_field_biscuit",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0012_field_biscuit",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "biscuit",
             ShortDescription = "a field cotton biscuit for field provisioning",
             FullDescription = "This field biscuit is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -419,14 +419,14 @@ public static partial class Industrial02Stock
         items[12] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0013_field_ration",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0013_field_ration",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "ration",
             ShortDescription = "a field ceramic ration for field provisioning",
             FullDescription = "This field ration is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -450,14 +450,14 @@ public static partial class Industrial02Stock
         items[13] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0014_field_preserve",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0014_field_preserve",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "preserve",
             ShortDescription = "a field paper preserve for field provisioning",
             FullDescription = "This field preserve is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -483,14 +483,14 @@ public static partial class Industrial02Stock
         items[14] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0015_field_loaf",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0015_field_loaf",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "loaf",
             ShortDescription = "a field cotton loaf for field provisioning",
             FullDescription = "This field loaf is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -514,14 +514,14 @@ public static partial class Industrial02Stock
         items[15] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0016_field_cake",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0016_field_cake",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cake",
             ShortDescription = "a field ceramic cake for field provisioning",
             FullDescription = "This field cake is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -546,14 +546,14 @@ public static partial class Industrial02Stock
         items[16] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0017_field_pudding",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0017_field_pudding",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pudding",
             ShortDescription = "a field paper pudding for field provisioning",
             FullDescription = "This field pudding is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -578,14 +578,14 @@ public static partial class Industrial02Stock
         items[17] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0018_field_sausage",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0018_field_sausage",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sausage",
             ShortDescription = "a field cotton sausage for field provisioning",
             FullDescription = "This field sausage is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -610,14 +610,14 @@ public static partial class Industrial02Stock
         items[18] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0019_field_pickle",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0019_field_pickle",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pickle",
             ShortDescription = "a field ceramic pickle for field provisioning",
             FullDescription = "This field pickle is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -642,14 +642,14 @@ public static partial class Industrial02Stock
         items[19] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0020_field_sweet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0020_field_sweet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sweet",
             ShortDescription = "a field paper sweet for field provisioning",
             FullDescription = "This field sweet is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -673,14 +673,14 @@ public static partial class Industrial02Stock
         items[20] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0021_field_cracker",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0021_field_cracker",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cracker",
             ShortDescription = "a field cotton cracker for field provisioning",
             FullDescription = "This field cracker is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -704,14 +704,14 @@ public static partial class Industrial02Stock
         items[21] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0022_field_packet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0022_field_packet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "packet",
             ShortDescription = "a field ceramic packet for field provisioning",
             FullDescription = "This field packet is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -736,14 +736,14 @@ public static partial class Industrial02Stock
         items[22] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0023_countertop_crumbs",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0023_countertop_crumbs",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "crumbs",
             ShortDescription = "some countertop paper crumbs for field provisioning",
             FullDescription = "These countertop crumbs are formed chiefly from paper and proportioned for field provisioning. Their working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes them from neighbouring catalogue entries.",
@@ -767,14 +767,14 @@ public static partial class Industrial02Stock
         items[23] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0024_countertop_biscuit",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0024_countertop_biscuit",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "biscuit",
             ShortDescription = "a countertop cotton biscuit for field provisioning",
             FullDescription = "This countertop biscuit is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -799,14 +799,14 @@ public static partial class Industrial02Stock
         items[24] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0025_countertop_ration",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0025_countertop_ration",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "ration",
             ShortDescription = "a countertop ceramic ration for field provisioning",
             FullDescription = "This countertop ration is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -830,14 +830,14 @@ public static partial class Industrial02Stock
         items[25] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0026_countertop_preserve",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0026_countertop_preserve",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "preserve",
             ShortDescription = "a countertop paper preserve for field provisioning",
             FullDescription = "This countertop preserve is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -861,14 +861,14 @@ public static partial class Industrial02Stock
         items[26] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0027_countertop_loaf",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0027_countertop_loaf",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "loaf",
             ShortDescription = "a countertop cotton loaf for field provisioning",
             FullDescription = "This countertop loaf is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -892,14 +892,14 @@ public static partial class Industrial02Stock
         items[27] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0028_countertop_cake",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0028_countertop_cake",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cake",
             ShortDescription = "a countertop ceramic cake for field provisioning",
             FullDescription = "This countertop cake is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -923,14 +923,14 @@ public static partial class Industrial02Stock
         items[28] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0029_countertop_pudding",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0029_countertop_pudding",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pudding",
             ShortDescription = "a countertop paper pudding for field provisioning",
             FullDescription = "This countertop pudding is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -954,14 +954,14 @@ public static partial class Industrial02Stock
         items[29] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0030_countertop_sausage",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0030_countertop_sausage",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sausage",
             ShortDescription = "a countertop cotton sausage for field provisioning",
             FullDescription = "This countertop sausage is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -985,14 +985,14 @@ public static partial class Industrial02Stock
         items[30] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0031_countertop_pickle",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0031_countertop_pickle",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pickle",
             ShortDescription = "a countertop ceramic pickle for field provisioning",
             FullDescription = "This countertop pickle is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1016,14 +1016,14 @@ public static partial class Industrial02Stock
         items[31] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0032_countertop_sweet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0032_countertop_sweet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sweet",
             ShortDescription = "a countertop paper sweet for field provisioning",
             FullDescription = "This countertop sweet is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1047,14 +1047,14 @@ public static partial class Industrial02Stock
         items[32] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0033_countertop_cracker",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0033_countertop_cracker",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cracker",
             ShortDescription = "a countertop cotton cracker for field provisioning",
             FullDescription = "This countertop cracker is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1078,14 +1078,14 @@ public static partial class Industrial02Stock
         items[33] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0034_countertop_packet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0034_countertop_packet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "packet",
             ShortDescription = "a countertop ceramic packet for field provisioning",
             FullDescription = "This countertop packet is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1112,14 +1112,14 @@ public static partial class Industrial02Stock
         items[34] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0035_wall_mounted_crumbs",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0035_wall_mounted_crumbs",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "crumbs",
             ShortDescription = "some wall-mounted paper crumbs for field provisioning",
             FullDescription = "These wall-mounted crumbs are formed chiefly from paper and proportioned for field provisioning. Their working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes them from neighbouring catalogue entries.",
@@ -1143,14 +1143,14 @@ public static partial class Industrial02Stock
         items[35] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0036_wall_mounted_biscuit",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0036_wall_mounted_biscuit",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "biscuit",
             ShortDescription = "a wall-mounted cotton biscuit for field provisioning",
             FullDescription = "This wall-mounted biscuit is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1174,14 +1174,14 @@ public static partial class Industrial02Stock
         items[36] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0037_wall_mounted_ration",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0037_wall_mounted_ration",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "ration",
             ShortDescription = "a wall-mounted ceramic ration for field provisioning",
             FullDescription = "This wall-mounted ration is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1205,14 +1205,14 @@ public static partial class Industrial02Stock
         items[37] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0038_wall_mounted_preserve",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0038_wall_mounted_preserve",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "preserve",
             ShortDescription = "a wall-mounted paper preserve for field provisioning",
             FullDescription = "This wall-mounted preserve is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1236,14 +1236,14 @@ public static partial class Industrial02Stock
         items[38] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0039_wall_mounted_loaf",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0039_wall_mounted_loaf",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "loaf",
             ShortDescription = "a wall-mounted cotton loaf for field provisioning",
             FullDescription = "This wall-mounted loaf is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1267,14 +1267,14 @@ public static partial class Industrial02Stock
         items[39] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0040_wall_mounted_cake",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0040_wall_mounted_cake",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cake",
             ShortDescription = "a wall-mounted ceramic cake for field provisioning",
             FullDescription = "This wall-mounted cake is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1298,14 +1298,14 @@ public static partial class Industrial02Stock
         items[40] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0041_wall_mounted_pudding",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0041_wall_mounted_pudding",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pudding",
             ShortDescription = "a wall-mounted paper pudding for field provisioning",
             FullDescription = "This wall-mounted pudding is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1329,14 +1329,14 @@ public static partial class Industrial02Stock
         items[41] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0042_wall_mounted_sausage",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0042_wall_mounted_sausage",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sausage",
             ShortDescription = "a wall-mounted cotton sausage for field provisioning",
             FullDescription = "This wall-mounted sausage is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1360,14 +1360,14 @@ public static partial class Industrial02Stock
         items[42] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0043_wall_mounted_pickle",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0043_wall_mounted_pickle",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "pickle",
             ShortDescription = "a wall-mounted ceramic pickle for field provisioning",
             FullDescription = "This wall-mounted pickle is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1391,14 +1391,14 @@ public static partial class Industrial02Stock
         items[43] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0044_wall_mounted_sweet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0044_wall_mounted_sweet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "sweet",
             ShortDescription = "a wall-mounted paper sweet for field provisioning",
             FullDescription = "This wall-mounted sweet is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1423,14 +1423,14 @@ public static partial class Industrial02Stock
         items[44] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0045_wall_mounted_cracker",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0045_wall_mounted_cracker",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "cracker",
             ShortDescription = "a wall-mounted cotton cracker for field provisioning",
             FullDescription = "This wall-mounted cracker is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1454,14 +1454,14 @@ public static partial class Industrial02Stock
         items[45] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0046_wall_mounted_packet",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0046_wall_mounted_packet",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "packet",
             ShortDescription = "a wall-mounted ceramic packet for field provisioning",
             FullDescription = "This wall-mounted packet is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1486,14 +1486,14 @@ public static partial class Industrial02Stock
         items[46] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0047_travel_crumbs",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0047_travel_crumbs",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "crumbs",
             ShortDescription = "some travel paper crumbs for field provisioning",
             FullDescription = "These travel crumbs are formed chiefly from paper and proportioned for field provisioning. Their working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes them from neighbouring catalogue entries.",
@@ -1517,14 +1517,14 @@ public static partial class Industrial02Stock
         items[47] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0048_travel_biscuit",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0048_travel_biscuit",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "biscuit",
             ShortDescription = "a travel cotton biscuit for field provisioning",
             FullDescription = "This travel biscuit is formed chiefly from cotton and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1548,14 +1548,14 @@ public static partial class Industrial02Stock
         items[48] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0049_travel_ration",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: [],
+                StableKey: "industrial_food_drink_packaged_0049_travel_ration",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "ration",
             ShortDescription = "a travel ceramic ration for field provisioning",
             FullDescription = "This travel ration is formed chiefly from ceramic and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1580,14 +1580,14 @@ public static partial class Industrial02Stock
         items[49] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrial_food_drink_packaged_0050_travel_preserve",
-                Collection: "industrial",
-                Tags: ["industrial"],
-                TagAliases: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
+                StableKey: "industrial_food_drink_packaged_0050_travel_preserve",
+                Module: "industrial",
+                EraAdmissions: ["industrial"],
+                Dependencies: ["item:industrial_food_drink_packaged_0001_stackable_ration"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/food-drink-packaged.items.tsv",
-                TagsAliases: ["industrial_food"]),
+                Source: "Items/food-drink-packaged.items.tsv",
+                Evidence: ["industrial_food"]),
             Noun = "preserve",
             ShortDescription = "a travel paper preserve for field provisioning",
             FullDescription = "This travel preserve is formed chiefly from paper and proportioned for field provisioning. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1609,21 +1609,21 @@ public static partial class Industrial02Stock
         };
         // The household half restarts every sequence. The number goes back to 0001, the first
         // Industrial argument to 2, and the weight to 390 g. Cost becomes 20, from (2 + 2) mod 9 =
-        // 4. Collection is "shared-industrialised", and the four metadata Tags keys pair
+        // 4. Module is "shared-industrialised", and the four metadata EraAdmissions keys pair
         // one-to-one with the four "Era / ..." item Tags. Adding or removing an era means changing
         // both lists. This entry is the base of the household salvage group, and the same renaming
         // rule applies as for the food base at index 0.
         items[50] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0001_plain_scrap",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0001_plain_scrap",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "scrap",
             ShortDescription = "a plain mild steel scrap for domestic furnishing",
             FullDescription = "This plain scrap is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1649,14 +1649,14 @@ public static partial class Industrial02Stock
         items[51] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0002_plain_chair",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0002_plain_chair",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chair",
             ShortDescription = "a plain cast iron chair for domestic furnishing",
             FullDescription = "This plain chair is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1680,14 +1680,14 @@ public static partial class Industrial02Stock
         items[52] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0003_plain_stool",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0003_plain_stool",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "stool",
             ShortDescription = "a plain oak stool for domestic furnishing",
             FullDescription = "This plain stool is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1711,14 +1711,14 @@ public static partial class Industrial02Stock
         items[53] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0004_plain_table",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0004_plain_table",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "table",
             ShortDescription = "a plain mild steel table for domestic furnishing",
             FullDescription = "This plain table is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1739,18 +1739,18 @@ public static partial class Industrial02Stock
             Industrial = new CatalogueIndustrialItemDetails(5, "Household furniture and storage", ["portable"], "Authored Household furniture and storage matrix: plain/table/domestic/mild steel; priced by industrial_household analogue.", true, null)
         };
         // First grouped household entry. It carries the same four settings as the food group, but
-        // its TagAliases and destroyed reference name the plain scrap, not the ration.
+        // its Dependencies and destroyed reference name the plain scrap, not the ration.
         items[54] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0005_plain_cabinet",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0005_plain_cabinet",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "cabinet",
             ShortDescription = "a plain cast iron cabinet for domestic furnishing",
             FullDescription = "This plain cabinet is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1774,14 +1774,14 @@ public static partial class Industrial02Stock
         items[55] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0006_plain_shelf",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0006_plain_shelf",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "shelf",
             ShortDescription = "a plain oak shelf for domestic furnishing",
             FullDescription = "This plain shelf is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1805,14 +1805,14 @@ public static partial class Industrial02Stock
         items[56] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0007_plain_bedstead",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0007_plain_bedstead",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bedstead",
             ShortDescription = "a plain mild steel bedstead for domestic furnishing",
             FullDescription = "This plain bedstead is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1836,14 +1836,14 @@ public static partial class Industrial02Stock
         items[57] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0008_plain_washstand",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0008_plain_washstand",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "washstand",
             ShortDescription = "a plain cast iron washstand for domestic furnishing",
             FullDescription = "This plain washstand is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1867,14 +1867,14 @@ public static partial class Industrial02Stock
         items[58] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0009_plain_screen",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0009_plain_screen",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "screen",
             ShortDescription = "a plain oak screen for domestic furnishing",
             FullDescription = "This plain screen is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1898,14 +1898,14 @@ public static partial class Industrial02Stock
         items[59] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0010_plain_rack",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0010_plain_rack",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "rack",
             ShortDescription = "a plain mild steel rack for domestic furnishing",
             FullDescription = "This plain rack is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1929,14 +1929,14 @@ public static partial class Industrial02Stock
         items[60] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0011_plain_chest",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0011_plain_chest",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chest",
             ShortDescription = "a plain cast iron chest for domestic furnishing",
             FullDescription = "This plain chest is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1961,14 +1961,14 @@ public static partial class Industrial02Stock
         items[61] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0012_plain_bench",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0012_plain_bench",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bench",
             ShortDescription = "a plain oak bench for domestic furnishing",
             FullDescription = "This plain bench is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -1993,14 +1993,14 @@ public static partial class Industrial02Stock
         items[62] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0013_reinforced_scrap",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0013_reinforced_scrap",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "scrap",
             ShortDescription = "a reinforced mild steel scrap for domestic furnishing",
             FullDescription = "This reinforced scrap is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2024,14 +2024,14 @@ public static partial class Industrial02Stock
         items[63] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0014_reinforced_chair",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0014_reinforced_chair",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chair",
             ShortDescription = "a reinforced cast iron chair for domestic furnishing",
             FullDescription = "This reinforced chair is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2055,14 +2055,14 @@ public static partial class Industrial02Stock
         items[64] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0015_reinforced_stool",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0015_reinforced_stool",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "stool",
             ShortDescription = "a reinforced oak stool for domestic furnishing",
             FullDescription = "This reinforced stool is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2086,14 +2086,14 @@ public static partial class Industrial02Stock
         items[65] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0016_reinforced_table",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0016_reinforced_table",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "table",
             ShortDescription = "a reinforced mild steel table for domestic furnishing",
             FullDescription = "This reinforced table is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2118,14 +2118,14 @@ public static partial class Industrial02Stock
         items[66] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0017_reinforced_cabinet",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0017_reinforced_cabinet",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "cabinet",
             ShortDescription = "a reinforced cast iron cabinet for domestic furnishing",
             FullDescription = "This reinforced cabinet is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2149,14 +2149,14 @@ public static partial class Industrial02Stock
         items[67] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0018_reinforced_shelf",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0018_reinforced_shelf",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "shelf",
             ShortDescription = "a reinforced oak shelf for domestic furnishing",
             FullDescription = "This reinforced shelf is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2180,14 +2180,14 @@ public static partial class Industrial02Stock
         items[68] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0019_reinforced_bedstead",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0019_reinforced_bedstead",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bedstead",
             ShortDescription = "a reinforced mild steel bedstead for domestic furnishing",
             FullDescription = "This reinforced bedstead is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2211,14 +2211,14 @@ public static partial class Industrial02Stock
         items[69] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0020_reinforced_washstand",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0020_reinforced_washstand",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "washstand",
             ShortDescription = "a reinforced cast iron washstand for domestic furnishing",
             FullDescription = "This reinforced washstand is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2242,14 +2242,14 @@ public static partial class Industrial02Stock
         items[70] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0021_reinforced_screen",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0021_reinforced_screen",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "screen",
             ShortDescription = "a reinforced oak screen for domestic furnishing",
             FullDescription = "This reinforced screen is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2273,14 +2273,14 @@ public static partial class Industrial02Stock
         items[71] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0022_reinforced_rack",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0022_reinforced_rack",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "rack",
             ShortDescription = "a reinforced mild steel rack for domestic furnishing",
             FullDescription = "This reinforced rack is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2304,14 +2304,14 @@ public static partial class Industrial02Stock
         items[72] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0023_reinforced_chest",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0023_reinforced_chest",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chest",
             ShortDescription = "a reinforced cast iron chest for domestic furnishing",
             FullDescription = "This reinforced chest is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2335,14 +2335,14 @@ public static partial class Industrial02Stock
         items[73] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0024_reinforced_bench",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0024_reinforced_bench",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bench",
             ShortDescription = "a reinforced oak bench for domestic furnishing",
             FullDescription = "This reinforced bench is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2367,14 +2367,14 @@ public static partial class Industrial02Stock
         items[74] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0025_compact_scrap",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0025_compact_scrap",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "scrap",
             ShortDescription = "a compact mild steel scrap for domestic furnishing",
             FullDescription = "This compact scrap is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2398,14 +2398,14 @@ public static partial class Industrial02Stock
         items[75] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0026_compact_chair",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0026_compact_chair",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chair",
             ShortDescription = "a compact cast iron chair for domestic furnishing",
             FullDescription = "This compact chair is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2429,14 +2429,14 @@ public static partial class Industrial02Stock
         items[76] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0027_compact_stool",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0027_compact_stool",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "stool",
             ShortDescription = "a compact oak stool for domestic furnishing",
             FullDescription = "This compact stool is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2460,14 +2460,14 @@ public static partial class Industrial02Stock
         items[77] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0028_compact_table",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0028_compact_table",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "table",
             ShortDescription = "a compact mild steel table for domestic furnishing",
             FullDescription = "This compact table is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2491,14 +2491,14 @@ public static partial class Industrial02Stock
         items[78] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0029_compact_cabinet",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0029_compact_cabinet",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "cabinet",
             ShortDescription = "a compact cast iron cabinet for domestic furnishing",
             FullDescription = "This compact cabinet is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2522,14 +2522,14 @@ public static partial class Industrial02Stock
         items[79] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0030_compact_shelf",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0030_compact_shelf",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "shelf",
             ShortDescription = "a compact oak shelf for domestic furnishing",
             FullDescription = "This compact shelf is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2553,14 +2553,14 @@ public static partial class Industrial02Stock
         items[80] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0031_compact_bedstead",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0031_compact_bedstead",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bedstead",
             ShortDescription = "a compact mild steel bedstead for domestic furnishing",
             FullDescription = "This compact bedstead is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2584,14 +2584,14 @@ public static partial class Industrial02Stock
         items[81] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0032_compact_washstand",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0032_compact_washstand",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "washstand",
             ShortDescription = "a compact cast iron washstand for domestic furnishing",
             FullDescription = "This compact washstand is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2615,14 +2615,14 @@ public static partial class Industrial02Stock
         items[82] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0033_compact_screen",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0033_compact_screen",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "screen",
             ShortDescription = "a compact oak screen for domestic furnishing",
             FullDescription = "This compact screen is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2646,14 +2646,14 @@ public static partial class Industrial02Stock
         items[83] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0034_compact_rack",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0034_compact_rack",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "rack",
             ShortDescription = "a compact mild steel rack for domestic furnishing",
             FullDescription = "This compact rack is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2677,14 +2677,14 @@ public static partial class Industrial02Stock
         items[84] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0035_compact_chest",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0035_compact_chest",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chest",
             ShortDescription = "a compact cast iron chest for domestic furnishing",
             FullDescription = "This compact chest is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2708,14 +2708,14 @@ public static partial class Industrial02Stock
         items[85] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0036_compact_bench",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0036_compact_bench",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bench",
             ShortDescription = "a compact oak bench for domestic furnishing",
             FullDescription = "This compact bench is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2740,14 +2740,14 @@ public static partial class Industrial02Stock
         items[86] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0037_heavy_duty_scrap",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0037_heavy_duty_scrap",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "scrap",
             ShortDescription = "a heavy-duty mild steel scrap for domestic furnishing",
             FullDescription = "This heavy-duty scrap is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2771,14 +2771,14 @@ public static partial class Industrial02Stock
         items[87] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0038_heavy_duty_chair",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0038_heavy_duty_chair",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chair",
             ShortDescription = "a heavy-duty cast iron chair for domestic furnishing",
             FullDescription = "This heavy-duty chair is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2802,14 +2802,14 @@ public static partial class Industrial02Stock
         items[88] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0039_heavy_duty_stool",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0039_heavy_duty_stool",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "stool",
             ShortDescription = "a heavy-duty oak stool for domestic furnishing",
             FullDescription = "This heavy-duty stool is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2833,14 +2833,14 @@ public static partial class Industrial02Stock
         items[89] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0040_heavy_duty_table",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0040_heavy_duty_table",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "table",
             ShortDescription = "a heavy-duty mild steel table for domestic furnishing",
             FullDescription = "This heavy-duty table is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2864,14 +2864,14 @@ public static partial class Industrial02Stock
         items[90] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0041_heavy_duty_cabinet",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0041_heavy_duty_cabinet",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "cabinet",
             ShortDescription = "a heavy-duty cast iron cabinet for domestic furnishing",
             FullDescription = "This heavy-duty cabinet is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2895,14 +2895,14 @@ public static partial class Industrial02Stock
         items[91] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0042_heavy_duty_shelf",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0042_heavy_duty_shelf",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "shelf",
             ShortDescription = "a heavy-duty oak shelf for domestic furnishing",
             FullDescription = "This heavy-duty shelf is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2926,14 +2926,14 @@ public static partial class Industrial02Stock
         items[92] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0043_heavy_duty_bedstead",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0043_heavy_duty_bedstead",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bedstead",
             ShortDescription = "a heavy-duty mild steel bedstead for domestic furnishing",
             FullDescription = "This heavy-duty bedstead is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2957,14 +2957,14 @@ public static partial class Industrial02Stock
         items[93] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0044_heavy_duty_washstand",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0044_heavy_duty_washstand",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "washstand",
             ShortDescription = "a heavy-duty cast iron washstand for domestic furnishing",
             FullDescription = "This heavy-duty washstand is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -2988,14 +2988,14 @@ public static partial class Industrial02Stock
         items[94] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0045_heavy_duty_screen",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0045_heavy_duty_screen",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "screen",
             ShortDescription = "a heavy-duty oak screen for domestic furnishing",
             FullDescription = "This heavy-duty screen is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -3019,14 +3019,14 @@ public static partial class Industrial02Stock
         items[95] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0046_heavy_duty_rack",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0046_heavy_duty_rack",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "rack",
             ShortDescription = "a heavy-duty mild steel rack for domestic furnishing",
             FullDescription = "This heavy-duty rack is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -3050,14 +3050,14 @@ public static partial class Industrial02Stock
         items[96] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0047_heavy_duty_chest",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0047_heavy_duty_chest",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chest",
             ShortDescription = "a heavy-duty cast iron chest for domestic furnishing",
             FullDescription = "This heavy-duty chest is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -3081,14 +3081,14 @@ public static partial class Industrial02Stock
         items[97] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0048_heavy_duty_bench",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0048_heavy_duty_bench",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "bench",
             ShortDescription = "a heavy-duty oak bench for domestic furnishing",
             FullDescription = "This heavy-duty bench is formed chiefly from oak and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -3113,14 +3113,14 @@ public static partial class Industrial02Stock
         items[98] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0049_folding_scrap",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: [],
+                StableKey: "industrialised_household_furniture_storage_0049_folding_scrap",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: [],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.SeederManaged,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "scrap",
             ShortDescription = "a folding mild steel scrap for domestic furnishing",
             FullDescription = "This folding scrap is formed chiefly from mild steel and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
@@ -3146,14 +3146,14 @@ public static partial class Industrial02Stock
         items[99] = new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "industrialised_household_furniture_storage_0050_folding_chair",
-                Collection: "shared-industrialised",
-                Tags: ["industrial", "modern", "nuclear", "information"],
-                TagAliases: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
+                StableKey: "industrialised_household_furniture_storage_0050_folding_chair",
+                Module: "shared-industrialised",
+                EraAdmissions: ["industrial", "modern", "nuclear", "information"],
+                Dependencies: ["item:industrialised_household_furniture_storage_0001_plain_scrap"],
                 OwnershipPolicy: ItemSeederOwnershipPolicy.LibraryManual,
                 Readiness: CatalogueReadiness.Seeded,
-                SourceRange: "Items/household-furniture-storage.items.tsv",
-                TagsAliases: ["industrial_household"]),
+                Source: "Items/household-furniture-storage.items.tsv",
+                Evidence: ["industrial_household"]),
             Noun = "chair",
             ShortDescription = "a folding cast iron chair for domestic furnishing",
             FullDescription = "This folding chair is formed chiefly from cast iron and proportioned for domestic furnishing. Its working edges, contact points and load-bearing surfaces are finished for repeated handling, while visible joins make the method of construction easy to inspect. The particular balance of form, material and service duty distinguishes it from neighbouring catalogue entries.",
