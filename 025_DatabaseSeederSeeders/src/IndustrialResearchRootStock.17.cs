@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders
     /// <summary>
     /// Provides industrial research root stock.
     /// </summary>
-    public static class IndustrialResearchRootStock
+    public static partial class IndustrialResearchRootStock
     {
         /// <summary>
         /// Executes the 1239 operation.

@@ -1,7 +1,5 @@
 namespace DatabaseSeeder.Seeders;
 
-using DatabaseSeeder.Catalogue.Domain;
-
 /// <summary>
 /// Every CraftsN method here builds one row whose row number is N + 1, so Crafts1491 yields row
 /// 1492 and Crafts1555 yields row 1556. Renaming a method or changing a row number breaks an offset
@@ -10,7 +8,7 @@ using DatabaseSeeder.Catalogue.Domain;
 /// the key, eras, category, product, material and value vary. Each call builds a new row around a
 /// new eras array, so a caller that changes the array it gets back alters no other row.
 /// </summary>
-public static class IndustrialResearchRootStock
+public static partial class IndustrialResearchRootStock
 {
   /// <summary>
   /// This is the first row of this class, serial 0046 of the folding block. Construction materials

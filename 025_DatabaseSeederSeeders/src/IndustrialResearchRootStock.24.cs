@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// military", the skill "Labouring", and the pair 0 and "Normal". A row that differs in any of
 /// these will stand out from the rest of the file.
 /// </summary>
-public static class IndustrialResearchRootStock
+public static partial class IndustrialResearchRootStock
 {
     /// <summary>
     /// The row number is always one more than the number in the method name: Crafts1685 gives 1686

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// category, material and cost differ between rows. Each call builds a new row and a new era
 /// collection, so no instance is shared between calls.
 /// </summary>
-public static class IndustrialResearchRootStock
+public static partial class IndustrialResearchRootStock
 {
 /// <summary>
 /// This is the only PPE row in this class with four eras and an "industrialised_" key. Its cost of

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// every row here: the source table, the four eras, the category, "Labouring", 0 and "Normal". Only
 /// the key, the names, the material and the base value change.
 /// </summary>
-public static class IndustrialResearchRootStock
+public static partial class IndustrialResearchRootStock
 {
     /// <summary>
     /// Each method name is the row key minus one, so Crafts0360 returns key 361. Each call builds a

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Base.Contracts.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -175,13 +174,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 2,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0001_plain_rag",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0001_plain_rag",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0001_plain_rag",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0001_plain_rag",
             "wool",
             207d);
     }
@@ -199,13 +198,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 3,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0002_plain_apron",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0002_plain_apron",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0002_plain_apron",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0002_plain_apron",
             "leather",
             248d);
     }
@@ -215,13 +214,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 4,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0003_plain_shirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0003_plain_shirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0003_plain_shirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0003_plain_shirt",
             "cotton",
             288d);
     }
@@ -235,13 +234,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 5,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0004_plain_trousers",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0004_plain_trousers",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0004_plain_trousers",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0004_plain_trousers",
             "linen",
             329d);
     }
@@ -255,13 +254,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 6,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0005_plain_boots",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0005_plain_boots",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0005_plain_boots",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0005_plain_boots",
             "wool",
             370d);
     }
@@ -271,13 +270,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 7,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0006_plain_dress",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0006_plain_dress",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0006_plain_dress",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0006_plain_dress",
             "leather",
             410d);
     }
@@ -287,13 +286,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 8,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0007_plain_jacket",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0007_plain_jacket",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0007_plain_jacket",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0007_plain_jacket",
             "cotton",
             451d);
     }
@@ -303,13 +302,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 9,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0008_plain_hat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0008_plain_hat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0008_plain_hat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0008_plain_hat",
             "linen",
             492d);
     }
@@ -319,13 +318,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 10,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0009_plain_gloves",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0009_plain_gloves",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0009_plain_gloves",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0009_plain_gloves",
             "wool",
             532d);
     }
@@ -335,13 +334,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 11,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0010_plain_scarf",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0010_plain_scarf",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0010_plain_scarf",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0010_plain_scarf",
             "leather",
             573d);
     }
@@ -351,13 +350,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 12,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0011_plain_skirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0011_plain_skirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0011_plain_skirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0011_plain_skirt",
             "cotton",
             614d);
     }
@@ -367,13 +366,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 13,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0012_plain_socks",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0012_plain_socks",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0012_plain_socks",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0012_plain_socks",
             "linen",
             654d);
     }
@@ -383,13 +382,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 14,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0013_plain_vest",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0013_plain_vest",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0013_plain_vest",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0013_plain_vest",
             "wool",
             695d);
     }
@@ -399,13 +398,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 15,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0014_plain_coat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0014_plain_coat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0014_plain_coat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0014_plain_coat",
             "leather",
             736d);
     }
@@ -419,13 +418,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 16,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0015_plain_smock",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0015_plain_smock",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0015_plain_smock",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0015_plain_smock",
             "cotton",
             777d);
     }
@@ -441,13 +440,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 17,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0016_reinforced_rag",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0016_reinforced_rag",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0016_reinforced_rag",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0016_reinforced_rag",
             "linen",
             817d);
     }
@@ -461,13 +460,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 18,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0017_reinforced_apron",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0017_reinforced_apron",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0017_reinforced_apron",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0017_reinforced_apron",
             "wool",
             858d);
     }
@@ -477,13 +476,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 19,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0018_reinforced_shirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0018_reinforced_shirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0018_reinforced_shirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0018_reinforced_shirt",
             "leather",
             899d);
     }
@@ -493,13 +492,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 20,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0019_reinforced_trousers",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0019_reinforced_trousers",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0019_reinforced_trousers",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0019_reinforced_trousers",
             "cotton",
             939d);
     }
@@ -509,13 +508,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 21,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0020_reinforced_boots",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0020_reinforced_boots",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0020_reinforced_boots",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0020_reinforced_boots",
             "linen",
             980d);
     }
@@ -525,13 +524,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 22,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0021_reinforced_dress",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0021_reinforced_dress",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0021_reinforced_dress",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0021_reinforced_dress",
             "wool",
             1021d);
     }
@@ -541,13 +540,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 23,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0022_reinforced_jacket",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0022_reinforced_jacket",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0022_reinforced_jacket",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0022_reinforced_jacket",
             "leather",
             1062d);
     }
@@ -557,13 +556,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 24,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0023_reinforced_hat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0023_reinforced_hat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0023_reinforced_hat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0023_reinforced_hat",
             "cotton",
             1102d);
     }
@@ -573,13 +572,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 25,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0024_reinforced_gloves",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0024_reinforced_gloves",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0024_reinforced_gloves",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0024_reinforced_gloves",
             "linen",
             1143d);
     }
@@ -589,13 +588,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 26,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0025_reinforced_scarf",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0025_reinforced_scarf",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0025_reinforced_scarf",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0025_reinforced_scarf",
             "wool",
             1184d);
     }
@@ -609,13 +608,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 27,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0026_reinforced_skirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0026_reinforced_skirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0026_reinforced_skirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0026_reinforced_skirt",
             "leather",
             1224d);
     }
@@ -625,13 +624,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 28,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0027_reinforced_socks",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0027_reinforced_socks",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0027_reinforced_socks",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0027_reinforced_socks",
             "cotton",
             1265d);
     }
@@ -641,13 +640,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 29,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0028_reinforced_vest",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0028_reinforced_vest",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0028_reinforced_vest",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0028_reinforced_vest",
             "linen",
             1306d);
     }
@@ -657,13 +656,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 30,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0029_reinforced_coat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0029_reinforced_coat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0029_reinforced_coat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0029_reinforced_coat",
             "wool",
             1346d);
     }
@@ -677,13 +676,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 31,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0030_reinforced_smock",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0030_reinforced_smock",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0030_reinforced_smock",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0030_reinforced_smock",
             "leather",
             1387d);
     }
@@ -698,13 +697,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 32,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0031_compact_rag",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0031_compact_rag",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0031_compact_rag",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0031_compact_rag",
             "cotton",
             1428d);
     }
@@ -714,13 +713,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 33,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0032_compact_apron",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0032_compact_apron",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0032_compact_apron",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0032_compact_apron",
             "linen",
             1469d);
     }
@@ -730,13 +729,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 34,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0033_compact_shirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0033_compact_shirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0033_compact_shirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0033_compact_shirt",
             "wool",
             1509d);
     }
@@ -746,13 +745,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 35,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0034_compact_trousers",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0034_compact_trousers",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0034_compact_trousers",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0034_compact_trousers",
             "leather",
             1550d);
     }
@@ -762,13 +761,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 36,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0035_compact_boots",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0035_compact_boots",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0035_compact_boots",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0035_compact_boots",
             "cotton",
             1591d);
     }
@@ -778,13 +777,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 37,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0036_compact_dress",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0036_compact_dress",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0036_compact_dress",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0036_compact_dress",
             "linen",
             1631d);
     }
@@ -794,13 +793,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 38,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0037_compact_jacket",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0037_compact_jacket",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0037_compact_jacket",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0037_compact_jacket",
             "wool",
             1672d);
     }
@@ -810,13 +809,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 39,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0038_compact_hat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0038_compact_hat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0038_compact_hat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0038_compact_hat",
             "leather",
             1713d);
     }
@@ -826,13 +825,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 40,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0039_compact_gloves",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0039_compact_gloves",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0039_compact_gloves",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0039_compact_gloves",
             "cotton",
             1753d);
     }
@@ -846,13 +845,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 41,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0040_compact_scarf",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0040_compact_scarf",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0040_compact_scarf",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0040_compact_scarf",
             "linen",
             1794d);
     }
@@ -862,13 +861,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 42,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0041_compact_skirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0041_compact_skirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0041_compact_skirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0041_compact_skirt",
             "wool",
             1835d);
     }
@@ -878,13 +877,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 43,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0042_compact_socks",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0042_compact_socks",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0042_compact_socks",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0042_compact_socks",
             "leather",
             1876d);
     }
@@ -894,13 +893,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 44,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0043_compact_vest",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0043_compact_vest",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0043_compact_vest",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0043_compact_vest",
             "cotton",
             1916d);
     }
@@ -910,13 +909,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 45,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0044_compact_coat",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0044_compact_coat",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0044_compact_coat",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0044_compact_coat",
             "linen",
             1957d);
     }
@@ -930,20 +929,20 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 46,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0045_compact_smock",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0045_compact_smock",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0045_compact_smock",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0045_compact_smock",
             "wool",
             1998d);
     }
 
     /// <summary>
     /// First of the heavy_duty block. Its variant word holds its own underscore in both
-    /// TemplateCodeName and ConfigurationAlias. Anything that splits these names on underscores
+    /// Key and OutputItemKey. Anything that splits these names on underscores
     /// gets one more part here than for plain, reinforced or compact. Number 46 leaves remainder 2,
     /// so rag is leather this time. Across the four blocks rag has now taken all four materials
     /// once: wool, linen, cotton, leather.
@@ -953,13 +952,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 47,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0046_heavy_duty_rag",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0046_heavy_duty_rag",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0046_heavy_duty_rag",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0046_heavy_duty_rag",
             "leather",
             2038d);
     }
@@ -969,13 +968,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 48,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0047_heavy_duty_apron",
             "cotton",
             2079d);
     }
@@ -985,13 +984,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 49,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0048_heavy_duty_shirt",
             "linen",
             2120d);
     }
@@ -1005,13 +1004,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 50,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0049_heavy_duty_trousers",
             "wool",
             2160d);
     }
@@ -1021,13 +1020,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 51,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0050_heavy_duty_boots",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0050_heavy_duty_boots",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0050_heavy_duty_boots",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0050_heavy_duty_boots",
             "leather",
             2201d);
     }
@@ -1037,13 +1036,13 @@ public static partial class IndustrialResearchRootStock
         return new IndustrialisedCraftCatalogueRow(
             SourceFile: "crafts.tsv",
             SourceLine: 52,
-            TemplateCodeName: "craft_industrialised_clothing_footwear_uniforms_0051_heavy_duty_dress",
-            DerivedResearchCodes: ["industrial", "modern", "nuclear", "information"],
-            DisplayName: "Clothing, footwear and uniforms",
-            ActionName: "Labouring",
-            ActivityLevel: 0,
-            ActivityType: "Normal",
-            ConfigurationAlias: "industrialised_clothing_footwear_uniforms_0051_heavy_duty_dress",
+            Key: "craft_industrialised_clothing_footwear_uniforms_0051_heavy_duty_dress",
+            Eras: ["industrial", "modern", "nuclear", "information"],
+            Category: "Clothing, footwear and uniforms",
+            Skill: "Labouring",
+            SkillLevel: 0,
+            Quality: "Normal",
+            OutputItemKey: "industrialised_clothing_footwear_uniforms_0051_heavy_duty_dress",
             "cotton",
             2242d);
     }
