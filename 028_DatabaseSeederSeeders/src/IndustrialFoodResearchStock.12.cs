@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>Concept targets for the food industrialisation expansion.</summary>
-    public static class IndustrialFoodResearchStock
+    public static partial class IndustrialFoodResearchStock
     {
         /// <summary>
         /// Each ConceptsNNNN method returns one fixed row, and its row number is always the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance from Array.Empty, so code that holds these rows should not treat that slot as its own
 /// array.
 /// </summary>
-public static class IndustrialFoodResearchStock
+public static partial class IndustrialFoodResearchStock
 {
     /// <summary>
     /// The row number passed in is always one more than the method's suffix. Concepts0346 gives

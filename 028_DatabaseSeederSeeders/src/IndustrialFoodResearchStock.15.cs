@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 namespace DatabaseSeeder.Seeders;
 

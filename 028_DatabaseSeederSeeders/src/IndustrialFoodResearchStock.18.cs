@@ -7,14 +7,14 @@ public static partial class IndustrialFoodResearchStock
     /// another. The sheet row is always one more than the method's four-digit suffix:
     /// CraftInputs0129 carries row 130, and CraftInputs0236 carries row 237. Keep that offset when
     /// adding entries so a method name still points to its sheet line. Every row here has the same
-    /// shape: sheet path, row number as a long, route id, "1", ingredient id, "1", and "batch". The
+    /// shape: sheet path, row number, route id, "1", ingredient id, "1", and "batch". The
     /// route and ingredient ids always share the same tail after their "route_" and "ingredient_"
     /// prefixes. Both "1" values are strings, not numbers, so any numeric reading is left to
     /// whoever consumes the row.
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0129() => new(
         "Food/craft-inputs.tsv",
-        130L,
+        130,
         "route_nuclear_food_dairy_egg_001",
         "1",
         "ingredient_nuclear_food_dairy_egg_001",
@@ -27,7 +27,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0130() => new(
         "Food/craft-inputs.tsv",
-        131L,
+        131,
         "route_information_food_dairy_egg_001",
         "1",
         "ingredient_information_food_dairy_egg_001",
@@ -40,7 +40,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0131() => new(
         "Food/craft-inputs.tsv",
-        132L,
+        132,
         "route_information_food_dairy_egg_002",
         "1",
         "ingredient_information_food_dairy_egg_002",
@@ -55,7 +55,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0132() => new(
         "Food/craft-inputs.tsv",
-        133L,
+        133,
         "route_industrialised_food_meat_offal_001",
         "1",
         "ingredient_industrialised_food_meat_offal_001",
@@ -68,7 +68,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0133() => new(
         "Food/craft-inputs.tsv",
-        134L,
+        134,
         "route_industrialised_food_meat_offal_002",
         "1",
         "ingredient_industrialised_food_meat_offal_002",
@@ -77,7 +77,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0134() => new(
         "Food/craft-inputs.tsv",
-        135L,
+        135,
         "route_industrialised_food_meat_offal_003",
         "1",
         "ingredient_industrialised_food_meat_offal_003",
@@ -86,7 +86,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0135() => new(
         "Food/craft-inputs.tsv",
-        136L,
+        136,
         "route_industrialised_food_meat_offal_004",
         "1",
         "ingredient_industrialised_food_meat_offal_004",
@@ -95,7 +95,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0136() => new(
         "Food/craft-inputs.tsv",
-        137L,
+        137,
         "route_industrialised_food_meat_offal_005",
         "1",
         "ingredient_industrialised_food_meat_offal_005",
@@ -104,7 +104,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0137() => new(
         "Food/craft-inputs.tsv",
-        138L,
+        138,
         "route_industrialised_food_meat_offal_006",
         "1",
         "ingredient_industrialised_food_meat_offal_006",
@@ -113,7 +113,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0138() => new(
         "Food/craft-inputs.tsv",
-        139L,
+        139,
         "route_industrialised_food_meat_offal_007",
         "1",
         "ingredient_industrialised_food_meat_offal_007",
@@ -122,7 +122,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0139() => new(
         "Food/craft-inputs.tsv",
-        140L,
+        140,
         "route_industrialised_food_meat_offal_008",
         "1",
         "ingredient_industrialised_food_meat_offal_008",
@@ -131,7 +131,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0140() => new(
         "Food/craft-inputs.tsv",
-        141L,
+        141,
         "route_industrialised_food_meat_offal_009",
         "1",
         "ingredient_industrialised_food_meat_offal_009",
@@ -140,7 +140,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0141() => new(
         "Food/craft-inputs.tsv",
-        142L,
+        142,
         "route_industrialised_food_meat_offal_010",
         "1",
         "ingredient_industrialised_food_meat_offal_010",
@@ -149,7 +149,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0142() => new(
         "Food/craft-inputs.tsv",
-        143L,
+        143,
         "route_industrialised_food_meat_offal_011",
         "1",
         "ingredient_industrialised_food_meat_offal_011",
@@ -158,7 +158,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0143() => new(
         "Food/craft-inputs.tsv",
-        144L,
+        144,
         "route_industrialised_food_meat_offal_012",
         "1",
         "ingredient_industrialised_food_meat_offal_012",
@@ -167,7 +167,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0144() => new(
         "Food/craft-inputs.tsv",
-        145L,
+        145,
         "route_industrialised_food_meat_offal_013",
         "1",
         "ingredient_industrialised_food_meat_offal_013",
@@ -176,7 +176,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0145() => new(
         "Food/craft-inputs.tsv",
-        146L,
+        146,
         "route_industrialised_food_meat_offal_014",
         "1",
         "ingredient_industrialised_food_meat_offal_014",
@@ -185,7 +185,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0146() => new(
         "Food/craft-inputs.tsv",
-        147L,
+        147,
         "route_industrialised_food_meat_offal_015",
         "1",
         "ingredient_industrialised_food_meat_offal_015",
@@ -194,7 +194,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0147() => new(
         "Food/craft-inputs.tsv",
-        148L,
+        148,
         "route_industrialised_food_meat_offal_016",
         "1",
         "ingredient_industrialised_food_meat_offal_016",
@@ -209,7 +209,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0148() => new(
         "Food/craft-inputs.tsv",
-        149L,
+        149,
         "route_industrial_food_meat_offal_001",
         "1",
         "ingredient_industrial_food_meat_offal_001",
@@ -222,7 +222,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0149() => new(
         "Food/craft-inputs.tsv",
-        150L,
+        150,
         "route_industrial_food_meat_offal_002",
         "1",
         "ingredient_industrial_food_meat_offal_002",
@@ -231,7 +231,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0150() => new(
         "Food/craft-inputs.tsv",
-        151L,
+        151,
         "route_industrial_food_meat_offal_003",
         "1",
         "ingredient_industrial_food_meat_offal_003",
@@ -244,7 +244,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0151() => new(
         "Food/craft-inputs.tsv",
-        152L,
+        152,
         "route_modern_food_meat_offal_001",
         "1",
         "ingredient_modern_food_meat_offal_001",
@@ -253,7 +253,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0152() => new(
         "Food/craft-inputs.tsv",
-        153L,
+        153,
         "route_modern_food_meat_offal_002",
         "1",
         "ingredient_modern_food_meat_offal_002",
@@ -262,7 +262,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0153() => new(
         "Food/craft-inputs.tsv",
-        154L,
+        154,
         "route_modern_food_meat_offal_003",
         "1",
         "ingredient_modern_food_meat_offal_003",
@@ -271,7 +271,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0154() => new(
         "Food/craft-inputs.tsv",
-        155L,
+        155,
         "route_modern_food_meat_offal_004",
         "1",
         "ingredient_modern_food_meat_offal_004",
@@ -280,7 +280,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0155() => new(
         "Food/craft-inputs.tsv",
-        156L,
+        156,
         "route_modern_food_meat_offal_005",
         "1",
         "ingredient_modern_food_meat_offal_005",
@@ -292,7 +292,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0156() => new(
         "Food/craft-inputs.tsv",
-        157L,
+        157,
         "route_nuclear_food_meat_offal_001",
         "1",
         "ingredient_nuclear_food_meat_offal_001",
@@ -301,7 +301,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0157() => new(
         "Food/craft-inputs.tsv",
-        158L,
+        158,
         "route_nuclear_food_meat_offal_002",
         "1",
         "ingredient_nuclear_food_meat_offal_002",
@@ -314,7 +314,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0158() => new(
         "Food/craft-inputs.tsv",
-        159L,
+        159,
         "route_information_food_meat_offal_001",
         "1",
         "ingredient_information_food_meat_offal_001",
@@ -323,7 +323,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0159() => new(
         "Food/craft-inputs.tsv",
-        160L,
+        160,
         "route_information_food_meat_offal_002",
         "1",
         "ingredient_information_food_meat_offal_002",
@@ -337,7 +337,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0160() => new(
         "Food/craft-inputs.tsv",
-        161L,
+        161,
         "route_industrialised_food_aquatic_001",
         "1",
         "ingredient_industrialised_food_aquatic_001",
@@ -346,7 +346,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0161() => new(
         "Food/craft-inputs.tsv",
-        162L,
+        162,
         "route_industrialised_food_aquatic_002",
         "1",
         "ingredient_industrialised_food_aquatic_002",
@@ -355,7 +355,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0162() => new(
         "Food/craft-inputs.tsv",
-        163L,
+        163,
         "route_industrialised_food_aquatic_003",
         "1",
         "ingredient_industrialised_food_aquatic_003",
@@ -364,7 +364,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0163() => new(
         "Food/craft-inputs.tsv",
-        164L,
+        164,
         "route_industrialised_food_aquatic_004",
         "1",
         "ingredient_industrialised_food_aquatic_004",
@@ -373,7 +373,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0164() => new(
         "Food/craft-inputs.tsv",
-        165L,
+        165,
         "route_industrialised_food_aquatic_005",
         "1",
         "ingredient_industrialised_food_aquatic_005",
@@ -382,7 +382,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0165() => new(
         "Food/craft-inputs.tsv",
-        166L,
+        166,
         "route_industrialised_food_aquatic_006",
         "1",
         "ingredient_industrialised_food_aquatic_006",
@@ -391,7 +391,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0166() => new(
         "Food/craft-inputs.tsv",
-        167L,
+        167,
         "route_industrialised_food_aquatic_007",
         "1",
         "ingredient_industrialised_food_aquatic_007",
@@ -400,7 +400,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0167() => new(
         "Food/craft-inputs.tsv",
-        168L,
+        168,
         "route_industrialised_food_aquatic_008",
         "1",
         "ingredient_industrialised_food_aquatic_008",
@@ -409,7 +409,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0168() => new(
         "Food/craft-inputs.tsv",
-        169L,
+        169,
         "route_industrialised_food_aquatic_009",
         "1",
         "ingredient_industrialised_food_aquatic_009",
@@ -418,7 +418,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0169() => new(
         "Food/craft-inputs.tsv",
-        170L,
+        170,
         "route_industrialised_food_aquatic_010",
         "1",
         "ingredient_industrialised_food_aquatic_010",
@@ -431,7 +431,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0170() => new(
         "Food/craft-inputs.tsv",
-        171L,
+        171,
         "route_industrial_food_aquatic_001",
         "1",
         "ingredient_industrial_food_aquatic_001",
@@ -440,7 +440,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0171() => new(
         "Food/craft-inputs.tsv",
-        172L,
+        172,
         "route_industrial_food_aquatic_002",
         "1",
         "ingredient_industrial_food_aquatic_002",
@@ -452,7 +452,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0172() => new(
         "Food/craft-inputs.tsv",
-        173L,
+        173,
         "route_modern_food_aquatic_001",
         "1",
         "ingredient_modern_food_aquatic_001",
@@ -461,7 +461,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0173() => new(
         "Food/craft-inputs.tsv",
-        174L,
+        174,
         "route_modern_food_aquatic_002",
         "1",
         "ingredient_modern_food_aquatic_002",
@@ -470,7 +470,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0174() => new(
         "Food/craft-inputs.tsv",
-        175L,
+        175,
         "route_modern_food_aquatic_003",
         "1",
         "ingredient_modern_food_aquatic_003",
@@ -482,7 +482,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0175() => new(
         "Food/craft-inputs.tsv",
-        176L,
+        176,
         "route_nuclear_food_aquatic_001",
         "1",
         "ingredient_nuclear_food_aquatic_001",
@@ -495,7 +495,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0176() => new(
         "Food/craft-inputs.tsv",
-        177L,
+        177,
         "route_information_food_aquatic_001",
         "1",
         "ingredient_information_food_aquatic_001",
@@ -510,7 +510,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0177() => new(
         "Food/craft-inputs.tsv",
-        178L,
+        178,
         "route_industrialised_food_composite_001",
         "1",
         "ingredient_industrialised_food_composite_001",
@@ -519,7 +519,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0178() => new(
         "Food/craft-inputs.tsv",
-        179L,
+        179,
         "route_industrialised_food_composite_002",
         "1",
         "ingredient_industrialised_food_composite_002",
@@ -532,7 +532,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0179() => new(
         "Food/craft-inputs.tsv",
-        180L,
+        180,
         "route_industrialised_food_composite_003",
         "1",
         "ingredient_industrialised_food_composite_003",
@@ -541,7 +541,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0180() => new(
         "Food/craft-inputs.tsv",
-        181L,
+        181,
         "route_industrialised_food_composite_004",
         "1",
         "ingredient_industrialised_food_composite_004",
@@ -550,7 +550,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0181() => new(
         "Food/craft-inputs.tsv",
-        182L,
+        182,
         "route_industrialised_food_composite_005",
         "1",
         "ingredient_industrialised_food_composite_005",
@@ -559,7 +559,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0182() => new(
         "Food/craft-inputs.tsv",
-        183L,
+        183,
         "route_industrialised_food_composite_006",
         "1",
         "ingredient_industrialised_food_composite_006",
@@ -568,7 +568,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0183() => new(
         "Food/craft-inputs.tsv",
-        184L,
+        184,
         "route_industrialised_food_composite_007",
         "1",
         "ingredient_industrialised_food_composite_007",
@@ -577,7 +577,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0184() => new(
         "Food/craft-inputs.tsv",
-        185L,
+        185,
         "route_industrialised_food_composite_008",
         "1",
         "ingredient_industrialised_food_composite_008",
@@ -586,7 +586,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0185() => new(
         "Food/craft-inputs.tsv",
-        186L,
+        186,
         "route_industrialised_food_composite_009",
         "1",
         "ingredient_industrialised_food_composite_009",
@@ -595,7 +595,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0186() => new(
         "Food/craft-inputs.tsv",
-        187L,
+        187,
         "route_industrialised_food_composite_010",
         "1",
         "ingredient_industrialised_food_composite_010",
@@ -604,7 +604,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0187() => new(
         "Food/craft-inputs.tsv",
-        188L,
+        188,
         "route_industrialised_food_composite_011",
         "1",
         "ingredient_industrialised_food_composite_011",
@@ -613,7 +613,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0188() => new(
         "Food/craft-inputs.tsv",
-        189L,
+        189,
         "route_industrialised_food_composite_012",
         "1",
         "ingredient_industrialised_food_composite_012",
@@ -622,7 +622,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0189() => new(
         "Food/craft-inputs.tsv",
-        190L,
+        190,
         "route_industrialised_food_composite_013",
         "1",
         "ingredient_industrialised_food_composite_013",
@@ -631,7 +631,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0190() => new(
         "Food/craft-inputs.tsv",
-        191L,
+        191,
         "route_industrialised_food_composite_014",
         "1",
         "ingredient_industrialised_food_composite_014",
@@ -640,7 +640,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0191() => new(
         "Food/craft-inputs.tsv",
-        192L,
+        192,
         "route_industrialised_food_composite_015",
         "1",
         "ingredient_industrialised_food_composite_015",
@@ -649,7 +649,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0192() => new(
         "Food/craft-inputs.tsv",
-        193L,
+        193,
         "route_industrialised_food_composite_016",
         "1",
         "ingredient_industrialised_food_composite_016",
@@ -658,7 +658,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0193() => new(
         "Food/craft-inputs.tsv",
-        194L,
+        194,
         "route_industrialised_food_composite_017",
         "1",
         "ingredient_industrialised_food_composite_017",
@@ -667,7 +667,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0194() => new(
         "Food/craft-inputs.tsv",
-        195L,
+        195,
         "route_industrialised_food_composite_018",
         "1",
         "ingredient_industrialised_food_composite_018",
@@ -676,7 +676,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0195() => new(
         "Food/craft-inputs.tsv",
-        196L,
+        196,
         "route_industrialised_food_composite_019",
         "1",
         "ingredient_industrialised_food_composite_019",
@@ -685,7 +685,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0196() => new(
         "Food/craft-inputs.tsv",
-        197L,
+        197,
         "route_industrialised_food_composite_020",
         "1",
         "ingredient_industrialised_food_composite_020",
@@ -694,7 +694,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0197() => new(
         "Food/craft-inputs.tsv",
-        198L,
+        198,
         "route_industrialised_food_composite_021",
         "1",
         "ingredient_industrialised_food_composite_021",
@@ -703,7 +703,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0198() => new(
         "Food/craft-inputs.tsv",
-        199L,
+        199,
         "route_industrialised_food_composite_022",
         "1",
         "ingredient_industrialised_food_composite_022",
@@ -712,7 +712,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0199() => new(
         "Food/craft-inputs.tsv",
-        200L,
+        200,
         "route_industrialised_food_composite_023",
         "1",
         "ingredient_industrialised_food_composite_023",
@@ -721,7 +721,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0200() => new(
         "Food/craft-inputs.tsv",
-        201L,
+        201,
         "route_industrialised_food_composite_024",
         "1",
         "ingredient_industrialised_food_composite_024",
@@ -730,7 +730,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0201() => new(
         "Food/craft-inputs.tsv",
-        202L,
+        202,
         "route_industrialised_food_composite_025",
         "1",
         "ingredient_industrialised_food_composite_025",
@@ -739,7 +739,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0202() => new(
         "Food/craft-inputs.tsv",
-        203L,
+        203,
         "route_industrialised_food_composite_026",
         "1",
         "ingredient_industrialised_food_composite_026",
@@ -748,7 +748,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0203() => new(
         "Food/craft-inputs.tsv",
-        204L,
+        204,
         "route_industrialised_food_composite_027",
         "1",
         "ingredient_industrialised_food_composite_027",
@@ -757,7 +757,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0204() => new(
         "Food/craft-inputs.tsv",
-        205L,
+        205,
         "route_industrialised_food_composite_028",
         "1",
         "ingredient_industrialised_food_composite_028",
@@ -770,7 +770,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0205() => new(
         "Food/craft-inputs.tsv",
-        206L,
+        206,
         "route_industrial_food_composite_001",
         "1",
         "ingredient_industrial_food_composite_001",
@@ -779,7 +779,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0206() => new(
         "Food/craft-inputs.tsv",
-        207L,
+        207,
         "route_industrial_food_composite_002",
         "1",
         "ingredient_industrial_food_composite_002",
@@ -788,7 +788,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0207() => new(
         "Food/craft-inputs.tsv",
-        208L,
+        208,
         "route_industrial_food_composite_003",
         "1",
         "ingredient_industrial_food_composite_003",
@@ -797,7 +797,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0208() => new(
         "Food/craft-inputs.tsv",
-        209L,
+        209,
         "route_industrial_food_composite_004",
         "1",
         "ingredient_industrial_food_composite_004",
@@ -806,7 +806,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0209() => new(
         "Food/craft-inputs.tsv",
-        210L,
+        210,
         "route_industrial_food_composite_005",
         "1",
         "ingredient_industrial_food_composite_005",
@@ -818,7 +818,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0210() => new(
         "Food/craft-inputs.tsv",
-        211L,
+        211,
         "route_modern_food_composite_001",
         "1",
         "ingredient_modern_food_composite_001",
@@ -827,7 +827,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0211() => new(
         "Food/craft-inputs.tsv",
-        212L,
+        212,
         "route_modern_food_composite_002",
         "1",
         "ingredient_modern_food_composite_002",
@@ -836,7 +836,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0212() => new(
         "Food/craft-inputs.tsv",
-        213L,
+        213,
         "route_modern_food_composite_003",
         "1",
         "ingredient_modern_food_composite_003",
@@ -845,7 +845,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0213() => new(
         "Food/craft-inputs.tsv",
-        214L,
+        214,
         "route_modern_food_composite_004",
         "1",
         "ingredient_modern_food_composite_004",
@@ -854,7 +854,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0214() => new(
         "Food/craft-inputs.tsv",
-        215L,
+        215,
         "route_modern_food_composite_005",
         "1",
         "ingredient_modern_food_composite_005",
@@ -863,7 +863,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0215() => new(
         "Food/craft-inputs.tsv",
-        216L,
+        216,
         "route_modern_food_composite_006",
         "1",
         "ingredient_modern_food_composite_006",
@@ -872,7 +872,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0216() => new(
         "Food/craft-inputs.tsv",
-        217L,
+        217,
         "route_modern_food_composite_007",
         "1",
         "ingredient_modern_food_composite_007",
@@ -881,7 +881,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0217() => new(
         "Food/craft-inputs.tsv",
-        218L,
+        218,
         "route_modern_food_composite_008",
         "1",
         "ingredient_modern_food_composite_008",
@@ -890,7 +890,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0218() => new(
         "Food/craft-inputs.tsv",
-        219L,
+        219,
         "route_modern_food_composite_009",
         "1",
         "ingredient_modern_food_composite_009",
@@ -902,7 +902,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0219() => new(
         "Food/craft-inputs.tsv",
-        220L,
+        220,
         "route_nuclear_food_composite_001",
         "1",
         "ingredient_nuclear_food_composite_001",
@@ -911,7 +911,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0220() => new(
         "Food/craft-inputs.tsv",
-        221L,
+        221,
         "route_nuclear_food_composite_002",
         "1",
         "ingredient_nuclear_food_composite_002",
@@ -920,7 +920,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0221() => new(
         "Food/craft-inputs.tsv",
-        222L,
+        222,
         "route_nuclear_food_composite_003",
         "1",
         "ingredient_nuclear_food_composite_003",
@@ -933,7 +933,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0222() => new(
         "Food/craft-inputs.tsv",
-        223L,
+        223,
         "route_information_food_composite_001",
         "1",
         "ingredient_information_food_composite_001",
@@ -942,7 +942,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0223() => new(
         "Food/craft-inputs.tsv",
-        224L,
+        224,
         "route_information_food_composite_002",
         "1",
         "ingredient_information_food_composite_002",
@@ -951,7 +951,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0224() => new(
         "Food/craft-inputs.tsv",
-        225L,
+        225,
         "route_information_food_composite_003",
         "1",
         "ingredient_information_food_composite_003",
@@ -960,7 +960,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0225() => new(
         "Food/craft-inputs.tsv",
-        226L,
+        226,
         "route_information_food_composite_004",
         "1",
         "ingredient_information_food_composite_004",
@@ -969,7 +969,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0226() => new(
         "Food/craft-inputs.tsv",
-        227L,
+        227,
         "route_information_food_composite_005",
         "1",
         "ingredient_information_food_composite_005",
@@ -985,7 +985,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0227() => new(
         "Food/craft-inputs.tsv",
-        228L,
+        228,
         "route_industrialised_food_preserve_condiment_001",
         "1",
         "ingredient_industrialised_food_preserve_condiment_001",
@@ -994,7 +994,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0228() => new(
         "Food/craft-inputs.tsv",
-        229L,
+        229,
         "route_industrialised_food_preserve_condiment_002",
         "1",
         "ingredient_industrialised_food_preserve_condiment_002",
@@ -1003,7 +1003,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0229() => new(
         "Food/craft-inputs.tsv",
-        230L,
+        230,
         "route_industrialised_food_preserve_condiment_003",
         "1",
         "ingredient_industrialised_food_preserve_condiment_003",
@@ -1012,7 +1012,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0230() => new(
         "Food/craft-inputs.tsv",
-        231L,
+        231,
         "route_industrialised_food_preserve_condiment_004",
         "1",
         "ingredient_industrialised_food_preserve_condiment_004",
@@ -1021,7 +1021,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0231() => new(
         "Food/craft-inputs.tsv",
-        232L,
+        232,
         "route_industrialised_food_preserve_condiment_005",
         "1",
         "ingredient_industrialised_food_preserve_condiment_005",
@@ -1030,7 +1030,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0232() => new(
         "Food/craft-inputs.tsv",
-        233L,
+        233,
         "route_industrialised_food_preserve_condiment_006",
         "1",
         "ingredient_industrialised_food_preserve_condiment_006",
@@ -1039,7 +1039,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0233() => new(
         "Food/craft-inputs.tsv",
-        234L,
+        234,
         "route_industrialised_food_preserve_condiment_007",
         "1",
         "ingredient_industrialised_food_preserve_condiment_007",
@@ -1048,7 +1048,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0234() => new(
         "Food/craft-inputs.tsv",
-        235L,
+        235,
         "route_industrialised_food_preserve_condiment_008",
         "1",
         "ingredient_industrialised_food_preserve_condiment_008",
@@ -1057,7 +1057,7 @@ public static partial class IndustrialFoodResearchStock
 
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0235() => new(
         "Food/craft-inputs.tsv",
-        236L,
+        236,
         "route_industrialised_food_preserve_condiment_009",
         "1",
         "ingredient_industrialised_food_preserve_condiment_009",
@@ -1071,7 +1071,7 @@ public static partial class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodCraftInputsResearchRow CraftInputs0236() => new(
         "Food/craft-inputs.tsv",
-        237L,
+        237,
         "route_industrialised_food_preserve_condiment_010",
         "1",
         "ingredient_industrialised_food_preserve_condiment_010",

@@ -1,5 +1,4 @@
 namespace DatabaseSeeder.Seeders;
-using DatabaseSeeder.Seeders.Domain;
 
 /// <summary>
 /// Each member returns one fixed row of the food craft-inputs table, and every row names the same
@@ -11,7 +10,7 @@ using DatabaseSeeder.Seeders.Domain;
 /// Both quantities are the text "1", not a number, and the unit is always "batch". Each call builds
 /// a new row, and nothing is cached between calls.
 /// </summary>
-public static class IndustrialFoodResearchStock
+public static partial class IndustrialFoodResearchStock
 {
     /// <summary>
     /// Ration rows, 347 to 361. Within this block and every later one, the eras come in a fixed

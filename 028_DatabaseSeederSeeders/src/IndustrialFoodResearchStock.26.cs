@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.DomainContracts;
-
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>
@@ -11,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// numeric suffix plus one. The route id is the product id with "route_" in front. A new method
     /// should follow both rules, or its row will stand out from the rest of the batch.
     /// </summary>
-    public static class IndustrialFoodResearchStock
+    public static partial class IndustrialFoodResearchStock
     {
         /// <summary>
         /// First row of the batch and of the industrial composite family, whose product ids run 001

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Domain;
-
 namespace DatabaseSeeder.Seeders;
 
 public static partial class IndustrialFoodResearchStock

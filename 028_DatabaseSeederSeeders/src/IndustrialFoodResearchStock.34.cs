@@ -1,6 +1,5 @@
 namespace DatabaseSeeder.Seeders
 {
-    using DatabaseSeeder.Catalogue.DomainContracts;
 
     public static partial class IndustrialFoodResearchStock
     {

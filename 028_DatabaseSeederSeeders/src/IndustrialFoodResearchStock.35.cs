@@ -1,26 +1,26 @@
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Industrial and institutional food, ration, and beverage research rows.</summary>
-public static class IndustrialFoodResearchStock
+public static partial class IndustrialFoodResearchStock
 {
     /// <summary>
-    /// Each call builds a new row with no caching. SourceRow is always the number in the method
+    /// Each call builds a new row with no caching. SourceLine is always the number in the method
     /// name plus one: Ingredients0322 gives row 323 and Ingredients0415 gives row 416. A renamed or
     /// inserted method has to keep that offset, or the method and the row it claims from
     /// Food/ingredients.tsv stop lining up. Rows 323 to 416 run in order with no gaps, 94 in all.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0322()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:323,
-        StableKey:"ingredient_industrialised_food_snack_014",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional cracker biscuit (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:323,
+        Profile:"ingredient_industrialised_food_snack_014",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional cracker biscuit (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Institutional industrialised snacks use the same counter as the rest of the industrialised
@@ -28,16 +28,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0323()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:324,
-        StableKey:"ingredient_industrialised_food_snack_015",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional salted nut snack (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:324,
+        Profile:"ingredient_industrialised_food_snack_015",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional salted nut snack (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Fruit bar appears in this class only in this institutional industrialised form, so no other
@@ -45,16 +45,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0324()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:325,
-        StableKey:"ingredient_industrialised_food_snack_016",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional fruit bar (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:325,
+        Profile:"ingredient_industrialised_food_snack_016",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional fruit bar (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// "industrial" and "industrialised" are different era segments in both the key and the label's
@@ -63,16 +63,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0325()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:326,
-        StableKey:"ingredient_industrial_food_snack_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised potato crisp (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:326,
+        Profile:"ingredient_industrial_food_snack_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised potato crisp (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Every argument is named, so reordering the lines inside the call does not change which field
@@ -81,16 +81,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0326()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:327,
-        StableKey:"ingredient_industrial_food_snack_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised puffed grain (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:327,
+        Profile:"ingredient_industrial_food_snack_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised puffed grain (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// A standardised item keeps the same suffix in every era. Potato crisp is 001 and puffed grain
@@ -99,73 +99,73 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0327()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:328,
-        StableKey:"ingredient_modern_food_snack_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised potato crisp (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:328,
+        Profile:"ingredient_modern_food_snack_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised potato crisp (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
-    /// SchemaVersion, RowRole, NourishmentClass, SourceProfile and DefaultRecipeResultPool hold the
-    /// same literals in every row of this class. "none" for DefaultRecipeResultPool is a literal
+    /// Order, Role, Category, SourceReference and Allergens hold the
+    /// same literals in every row of this class. "none" for Allergens is a literal
     /// string, not null, so code that tests for null will not treat it as absent.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0328()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:329,
-        StableKey:"ingredient_modern_food_snack_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised puffed grain (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:329,
+        Profile:"ingredient_modern_food_snack_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised puffed grain (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0329()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:330,
-        StableKey:"ingredient_modern_food_snack_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised roasted seed snack (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:330,
+        Profile:"ingredient_modern_food_snack_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised roasted seed snack (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0330()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:331,
-        StableKey:"ingredient_modern_food_snack_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised cracker biscuit (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:331,
+        Profile:"ingredient_modern_food_snack_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised cracker biscuit (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0331()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:332,
-        StableKey:"ingredient_modern_food_snack_005",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised salted nut snack (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:332,
+        Profile:"ingredient_modern_food_snack_005",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised salted nut snack (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Nuclear snacks have only 001 and 002, and they keep the crisp and puffed grain suffixes. A
@@ -173,73 +173,73 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0332()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:333,
-        StableKey:"ingredient_nuclear_food_snack_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised potato crisp (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:333,
+        Profile:"ingredient_nuclear_food_snack_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised potato crisp (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0333()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:334,
-        StableKey:"ingredient_nuclear_food_snack_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised puffed grain (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:334,
+        Profile:"ingredient_nuclear_food_snack_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised puffed grain (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The information-era label in parentheses must match the key segment "information". Every row
-    /// pairs its key era with the same word in the DefiningLabel, for example "(information form)"
+    /// pairs its key era with the same word in the Description, for example "(information form)"
     /// with ingredient_information_.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0334()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:335,
-        StableKey:"ingredient_information_food_snack_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised potato crisp (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:335,
+        Profile:"ingredient_information_food_snack_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised potato crisp (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0335()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:336,
-        StableKey:"ingredient_information_food_snack_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised puffed grain (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:336,
+        Profile:"ingredient_information_food_snack_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised puffed grain (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0336()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:337,
-        StableKey:"ingredient_information_food_snack_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised roasted seed snack (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:337,
+        Profile:"ingredient_information_food_snack_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised roasted seed snack (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Within each category the eras always come in the order industrialised, industrial, modern,
@@ -248,133 +248,133 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0337()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:338,
-        StableKey:"ingredient_industrialised_food_ration_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised compressed field ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:338,
+        Profile:"ingredient_industrialised_food_ration_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised compressed field ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0338()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:339,
-        StableKey:"ingredient_industrialised_food_ration_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hardtack ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:339,
+        Profile:"ingredient_industrialised_food_ration_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hardtack ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0339()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:340,
-        StableKey:"ingredient_industrialised_food_ration_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised meat-and-biscuit ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:340,
+        Profile:"ingredient_industrialised_food_ration_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised meat-and-biscuit ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0340()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:341,
-        StableKey:"ingredient_industrialised_food_ration_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised emergency glucose ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:341,
+        Profile:"ingredient_industrialised_food_ration_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised emergency glucose ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0341()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:342,
-        StableKey:"ingredient_industrialised_food_ration_005",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dried soup ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:342,
+        Profile:"ingredient_industrialised_food_ration_005",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dried soup ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0342()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:343,
-        StableKey:"ingredient_industrialised_food_ration_006",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised concentrated travel ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:343,
+        Profile:"ingredient_industrialised_food_ration_006",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised concentrated travel ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0343()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:344,
-        StableKey:"ingredient_industrialised_food_ration_007",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised lifeboat ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:344,
+        Profile:"ingredient_industrialised_food_ration_007",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised lifeboat ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0344()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:345,
-        StableKey:"ingredient_industrialised_food_ration_008",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hospital convalescent ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:345,
+        Profile:"ingredient_industrialised_food_ration_008",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hospital convalescent ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0345()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:346,
-        StableKey:"ingredient_industrialised_food_ration_009",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised school meal ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:346,
+        Profile:"ingredient_industrialised_food_ration_009",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised school meal ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0346()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:347,
-        StableKey:"ingredient_industrialised_food_ration_010",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised expedition ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:347,
+        Profile:"ingredient_industrialised_food_ration_010",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised expedition ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The institutional rations take ration_011 and ration_012, continuing after the standardised
@@ -383,29 +383,29 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0347()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:348,
-        StableKey:"ingredient_industrialised_food_ration_011",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional compressed field ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:348,
+        Profile:"ingredient_industrialised_food_ration_011",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional compressed field ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0348()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:349,
-        StableKey:"ingredient_industrialised_food_ration_012",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional hardtack ration (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:349,
+        Profile:"ingredient_industrialised_food_ration_012",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional hardtack ration (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The industrial ration set holds only 001 to 003, with the same base items as the first three
@@ -413,16 +413,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0349()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:350,
-        StableKey:"ingredient_industrial_food_ration_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised compressed field ration (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:350,
+        Profile:"ingredient_industrial_food_ration_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised compressed field ration (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Hardtack is 002 in every era that has it (industrialised, industrial, modern, nuclear and
@@ -430,29 +430,29 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0350()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:351,
-        StableKey:"ingredient_industrial_food_ration_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hardtack ration (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:351,
+        Profile:"ingredient_industrial_food_ration_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hardtack ration (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0351()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:352,
-        StableKey:"ingredient_industrial_food_ration_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised meat-and-biscuit ration (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:352,
+        Profile:"ingredient_industrial_food_ration_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised meat-and-biscuit ration (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Modern rations run 001 to 004 and add the emergency glucose ration as 004, the same suffix
@@ -460,55 +460,55 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0352()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:353,
-        StableKey:"ingredient_modern_food_ration_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised compressed field ration (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:353,
+        Profile:"ingredient_modern_food_ration_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised compressed field ration (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0353()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:354,
-        StableKey:"ingredient_modern_food_ration_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hardtack ration (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:354,
+        Profile:"ingredient_modern_food_ration_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hardtack ration (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0354()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:355,
-        StableKey:"ingredient_modern_food_ration_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised meat-and-biscuit ration (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:355,
+        Profile:"ingredient_modern_food_ration_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised meat-and-biscuit ration (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0355()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:356,
-        StableKey:"ingredient_modern_food_ration_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised emergency glucose ration (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:356,
+        Profile:"ingredient_modern_food_ration_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised emergency glucose ration (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The nuclear and information ration sets reuse 001 for the compressed field ration and 002
@@ -516,68 +516,68 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0356()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:357,
-        StableKey:"ingredient_nuclear_food_ration_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised compressed field ration (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:357,
+        Profile:"ingredient_nuclear_food_ration_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised compressed field ration (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0357()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:358,
-        StableKey:"ingredient_nuclear_food_ration_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hardtack ration (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:358,
+        Profile:"ingredient_nuclear_food_ration_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hardtack ration (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0358()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:359,
-        StableKey:"ingredient_information_food_ration_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised compressed field ration (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:359,
+        Profile:"ingredient_information_food_ration_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised compressed field ration (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0359()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:360,
-        StableKey:"ingredient_information_food_ration_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised hardtack ration (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:360,
+        Profile:"ingredient_information_food_ration_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised hardtack ration (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0360()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:361,
-        StableKey:"ingredient_information_food_ration_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised meat-and-biscuit ration (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:361,
+        Profile:"ingredient_information_food_ration_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised meat-and-biscuit ration (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Infant and dietetic foods are measured in grams like the snacks and rations, not in
@@ -585,16 +585,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0361()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:362,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised infant cereal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:362,
+        Profile:"ingredient_industrialised_food_infant_dietetic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised infant cereal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Malted milk food under infant_dietetic is a 100 g solid. The malted milk drink in
@@ -603,81 +603,81 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0362()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:363,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk food (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:363,
+        Profile:"ingredient_industrialised_food_infant_dietetic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk food (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0363()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:364,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised strained vegetable food (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:364,
+        Profile:"ingredient_industrialised_food_infant_dietetic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised strained vegetable food (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0364()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:365,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised strained fruit food (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:365,
+        Profile:"ingredient_industrialised_food_infant_dietetic_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised strained fruit food (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0365()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:366,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_005",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised soft protein food (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:366,
+        Profile:"ingredient_industrialised_food_infant_dietetic_005",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised soft protein food (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0366()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:367,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_006",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised low-residue meal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:367,
+        Profile:"ingredient_industrialised_food_infant_dietetic_006",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised low-residue meal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0367()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:368,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_007",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fortified gruel (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:368,
+        Profile:"ingredient_industrialised_food_infant_dietetic_007",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fortified gruel (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Oral rehydration food stays a 100 g entry under infant_dietetic. The electrolyte drink in
@@ -685,16 +685,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0368()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:369,
-        StableKey:"ingredient_industrialised_food_infant_dietetic_008",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised oral rehydration food (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:369,
+        Profile:"ingredient_industrialised_food_infant_dietetic_008",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised oral rehydration food (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The industrial infant set has a single row, the infant cereal as 001, matching the suffix
@@ -702,16 +702,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0369()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:370,
-        StableKey:"ingredient_industrial_food_infant_dietetic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised infant cereal (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:370,
+        Profile:"ingredient_industrial_food_infant_dietetic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised infant cereal (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Modern infant foods run 001 to 003 with the same three base items as industrialised 001 to
@@ -719,189 +719,189 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0370()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:371,
-        StableKey:"ingredient_modern_food_infant_dietetic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised infant cereal (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:371,
+        Profile:"ingredient_modern_food_infant_dietetic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised infant cereal (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0371()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:372,
-        StableKey:"ingredient_modern_food_infant_dietetic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk food (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:372,
+        Profile:"ingredient_modern_food_infant_dietetic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk food (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0372()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:373,
-        StableKey:"ingredient_modern_food_infant_dietetic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised strained vegetable food (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:373,
+        Profile:"ingredient_modern_food_infant_dietetic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised strained vegetable food (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0373()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:374,
-        StableKey:"ingredient_nuclear_food_infant_dietetic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised infant cereal (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:374,
+        Profile:"ingredient_nuclear_food_infant_dietetic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised infant cereal (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0374()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:375,
-        StableKey:"ingredient_nuclear_food_infant_dietetic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk food (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:375,
+        Profile:"ingredient_nuclear_food_infant_dietetic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk food (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0375()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:376,
-        StableKey:"ingredient_information_food_infant_dietetic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised infant cereal (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:376,
+        Profile:"ingredient_information_food_infant_dietetic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised infant cereal (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0376()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:377,
-        StableKey:"ingredient_information_food_infant_dietetic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk food (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:377,
+        Profile:"ingredient_information_food_infant_dietetic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk food (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0377()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:378,
-        StableKey:"ingredient_information_food_infant_dietetic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised strained vegetable food (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:378,
+        Profile:"ingredient_information_food_infant_dietetic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised strained vegetable food (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
-    /// Livestock and pet feeds use the same NourishmentClass "Other" and the same 100 g measure as
+    /// Livestock and pet feeds use the same Category "Other" and the same 100 g measure as
     /// human foods. In this class only the animal_feed key segment and the label tell them apart.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0378()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:379,
-        StableKey:"ingredient_industrialised_food_animal_feed_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dairy cattle meal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:379,
+        Profile:"ingredient_industrialised_food_animal_feed_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dairy cattle meal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0379()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:380,
-        StableKey:"ingredient_industrialised_food_animal_feed_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised poultry layer mash (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:380,
+        Profile:"ingredient_industrialised_food_animal_feed_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised poultry layer mash (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0380()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:381,
-        StableKey:"ingredient_industrialised_food_animal_feed_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised poultry grower mash (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:381,
+        Profile:"ingredient_industrialised_food_animal_feed_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised poultry grower mash (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0381()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:382,
-        StableKey:"ingredient_industrialised_food_animal_feed_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised working horse cubes (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:382,
+        Profile:"ingredient_industrialised_food_animal_feed_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised working horse cubes (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0382()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:383,
-        StableKey:"ingredient_industrialised_food_animal_feed_005",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised pig finishing meal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:383,
+        Profile:"ingredient_industrialised_food_animal_feed_005",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised pig finishing meal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0383()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:384,
-        StableKey:"ingredient_industrialised_food_animal_feed_006",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised calf milk replacer (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:384,
+        Profile:"ingredient_industrialised_food_animal_feed_006",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised calf milk replacer (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Companion dog and cat meals are industrialised 007 and 008 and have no rows in the later
@@ -909,29 +909,29 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0384()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:385,
-        StableKey:"ingredient_industrialised_food_animal_feed_007",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised companion dog meal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:385,
+        Profile:"ingredient_industrialised_food_animal_feed_007",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised companion dog meal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0385()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:386,
-        StableKey:"ingredient_industrialised_food_animal_feed_008",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised companion cat meal (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:386,
+        Profile:"ingredient_industrialised_food_animal_feed_008",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised companion cat meal (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// Later eras keep only the first two feeds: dairy cattle meal as 001 and poultry layer mash as
@@ -939,97 +939,97 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0386()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:387,
-        StableKey:"ingredient_industrial_food_animal_feed_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dairy cattle meal (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:387,
+        Profile:"ingredient_industrial_food_animal_feed_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dairy cattle meal (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0387()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:388,
-        StableKey:"ingredient_industrial_food_animal_feed_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised poultry layer mash (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:388,
+        Profile:"ingredient_industrial_food_animal_feed_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised poultry layer mash (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0388()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:389,
-        StableKey:"ingredient_modern_food_animal_feed_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dairy cattle meal (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:389,
+        Profile:"ingredient_modern_food_animal_feed_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dairy cattle meal (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0389()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:390,
-        StableKey:"ingredient_modern_food_animal_feed_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised poultry layer mash (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:390,
+        Profile:"ingredient_modern_food_animal_feed_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised poultry layer mash (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// The nuclear feed set holds one row, dairy cattle meal as 001.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0390()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:391,
-        StableKey:"ingredient_nuclear_food_animal_feed_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dairy cattle meal (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:391,
+        Profile:"ingredient_nuclear_food_animal_feed_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dairy cattle meal (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0391()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:392,
-        StableKey:"ingredient_information_food_animal_feed_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised dairy cattle meal (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:392,
+        Profile:"ingredient_information_food_animal_feed_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised dairy cattle meal (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0392()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:393,
-        StableKey:"ingredient_information_food_animal_feed_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised poultry layer mash (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"100",
-        SourceUnitsPerMeasureUnit:"g",
-        DefaultRecipeResultPool:"none");
+        SourceLine:393,
+        Profile:"ingredient_information_food_animal_feed_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised poultry layer mash (information form)",
+        SourceReference:"same-graph",
+        Quantity:"100",
+        Unit:"g",
+        Allergens:"none");
 
     /// <summary>
     /// From here to the end of the class every row is a drink measured as 250 ml; every row before
@@ -1038,42 +1038,42 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0393()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:394,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised carbonated mineral water (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:394,
+        Profile:"ingredient_industrialised_food_non_alcoholic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised carbonated mineral water (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0394()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:395,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fruit cordial (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:395,
+        Profile:"ingredient_industrialised_food_non_alcoholic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fruit cordial (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0395()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:396,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised pasteurised fruit juice (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:396,
+        Profile:"ingredient_industrialised_food_non_alcoholic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised pasteurised fruit juice (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Malted milk drink is non_alcoholic 004 in both the industrialised and modern sets, and is
@@ -1081,81 +1081,81 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0396()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:397,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk drink (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:397,
+        Profile:"ingredient_industrialised_food_non_alcoholic_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk drink (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0397()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:398,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_005",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised lemonade (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:398,
+        Profile:"ingredient_industrialised_food_non_alcoholic_005",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised lemonade (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0398()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:399,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_006",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised ginger beer (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:399,
+        Profile:"ingredient_industrialised_food_non_alcoholic_006",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised ginger beer (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0399()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:400,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_007",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised cola-style tonic (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:400,
+        Profile:"ingredient_industrialised_food_non_alcoholic_007",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised cola-style tonic (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0400()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:401,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_008",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised vegetable juice (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:401,
+        Profile:"ingredient_industrialised_food_non_alcoholic_008",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised vegetable juice (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0401()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:402,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_009",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised electrolyte drink (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:402,
+        Profile:"ingredient_industrialised_food_non_alcoholic_009",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised electrolyte drink (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Flavoured milk is the last standardised industrialised drink at 010. The institutional rows
@@ -1163,16 +1163,16 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0402()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:403,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_010",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised flavoured milk (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:403,
+        Profile:"ingredient_industrialised_food_non_alcoholic_010",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised flavoured milk (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Same numbering rule as the rations: the two institutional drinks take non_alcoholic_011 and
@@ -1180,29 +1180,29 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0403()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:404,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_011",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional carbonated mineral water (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:404,
+        Profile:"ingredient_industrialised_food_non_alcoholic_011",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional carbonated mineral water (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0404()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:405,
-        StableKey:"ingredient_industrialised_food_non_alcoholic_012",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"institutional fruit cordial (industrialised form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:405,
+        Profile:"ingredient_industrialised_food_non_alcoholic_012",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"institutional fruit cordial (industrialised form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Industrial drinks restart at 001. Mineral water is 001 and fruit cordial 002, the same
@@ -1210,29 +1210,29 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0405()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:406,
-        StableKey:"ingredient_industrial_food_non_alcoholic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised carbonated mineral water (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:406,
+        Profile:"ingredient_industrial_food_non_alcoholic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised carbonated mineral water (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0406()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:407,
-        StableKey:"ingredient_industrial_food_non_alcoholic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fruit cordial (industrial form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:407,
+        Profile:"ingredient_industrial_food_non_alcoholic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fruit cordial (industrial form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Modern drinks run 001 to 004 with the same base items and order as industrialised 001 to
@@ -1240,84 +1240,84 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0407()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:408,
-        StableKey:"ingredient_modern_food_non_alcoholic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised carbonated mineral water (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:408,
+        Profile:"ingredient_modern_food_non_alcoholic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised carbonated mineral water (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0408()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:409,
-        StableKey:"ingredient_modern_food_non_alcoholic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fruit cordial (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:409,
+        Profile:"ingredient_modern_food_non_alcoholic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fruit cordial (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0409()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:410,
-        StableKey:"ingredient_modern_food_non_alcoholic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised pasteurised fruit juice (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:410,
+        Profile:"ingredient_modern_food_non_alcoholic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised pasteurised fruit juice (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0410()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:411,
-        StableKey:"ingredient_modern_food_non_alcoholic_004",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised malted milk drink (modern form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:411,
+        Profile:"ingredient_modern_food_non_alcoholic_004",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised malted milk drink (modern form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// The nuclear drink set holds only 001 and 002, both still measured as 250 ml.
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0411()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:412,
-        StableKey:"ingredient_nuclear_food_non_alcoholic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised carbonated mineral water (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:412,
+        Profile:"ingredient_nuclear_food_non_alcoholic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised carbonated mineral water (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0412()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:413,
-        StableKey:"ingredient_nuclear_food_non_alcoholic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fruit cordial (nuclear form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:413,
+        Profile:"ingredient_nuclear_food_non_alcoholic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fruit cordial (nuclear form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     /// <summary>
     /// Information drinks run 001 to 003, ending with pasteurised fruit juice as 003.
@@ -1325,40 +1325,40 @@ public static class IndustrialFoodResearchStock
     /// </summary>
     public static CatalogueFoodIngredientsResearchRow Ingredients0413()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:414,
-        StableKey:"ingredient_information_food_non_alcoholic_001",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised carbonated mineral water (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:414,
+        Profile:"ingredient_information_food_non_alcoholic_001",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised carbonated mineral water (information form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0414()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:415,
-        StableKey:"ingredient_information_food_non_alcoholic_002",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised fruit cordial (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:415,
+        Profile:"ingredient_information_food_non_alcoholic_002",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised fruit cordial (information form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 
     public static CatalogueFoodIngredientsResearchRow Ingredients0415()=>new(
         SourceFile:"Food/ingredients.tsv",
-        SourceRow:416,
-        StableKey:"ingredient_information_food_non_alcoholic_003",
-        SchemaVersion:"1",
-        RowRole:"defining ingredient",
-        NourishmentClass:"Other",
-        DefiningLabel:"standardised pasteurised fruit juice (information form)",
-        SourceProfile:"same-graph",
-        SourceUnitsPerMeasureValue:"250",
-        SourceUnitsPerMeasureUnit:"ml",
-        DefaultRecipeResultPool:"none");
+        SourceLine:416,
+        Profile:"ingredient_information_food_non_alcoholic_003",
+        Order:"1",
+        Role:"defining ingredient",
+        Category:"Other",
+        Description:"standardised pasteurised fruit juice (information form)",
+        SourceReference:"same-graph",
+        Quantity:"250",
+        Unit:"ml",
+        Allergens:"none");
 }

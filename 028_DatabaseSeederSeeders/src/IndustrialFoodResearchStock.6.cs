@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// changes one row's era or tag array cannot affect what a later call returns.
 /// Array.Empty&lt;string&gt;() is the one shared value, and being empty it has nothing to change.
 /// </summary>
-public static class IndustrialFoodResearchStock
+public static partial class IndustrialFoodResearchStock
 {
     /// <summary>
     /// The row number is always one more than the method suffix. Concepts0092 gives 93 and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// yields 167 and Concepts0190 yields 191. A method inserted between others has to keep both
 /// sequences in step. Every row here is a FinishedProduct in the Provisional review state.
 /// </summary>
-public static class IndustrialFoodResearchStock {
+public static partial class IndustrialFoodResearchStock {
     /// <summary>
     /// The era tags and the "Era / ..." category entries describe the same set of eras and are kept
     /// in the same order. "industrial" pairs with "Era / Industrial Era", "modern" with "Era /

@@ -1,5 +1,3 @@
-using Catalogue.DomainContracts.Industrialised;
-
 namespace DatabaseSeeder.Seeders;
 
 public static partial class IndustrialFoodResearchStock

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.DomainContracts;
-
 namespace DatabaseSeeder.Seeders;
 
 public static partial class IndustrialFoodResearchStock

@@ -1,7 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
 using System;
-using DatabaseSeeder.Catalogue.Domain.Contracts.IndustrialisedFood;
 
 public static partial class IndustrialFoodResearchStock
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Stock research rows for the ration, infant dietetic, feed and beverage families.
 /// </summary>
-public static class IndustrialFoodResearchStock
+public static partial class IndustrialFoodResearchStock
 {
     /// <summary>Returns the route stock for modern ration route 001.</summary>
     public static CatalogueFoodProductionRoutesResearchRow ProductionRoutes0352()
