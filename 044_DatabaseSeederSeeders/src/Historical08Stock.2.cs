@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// keeps the same shape: noun, pattern word, material, door profile, price and tags. Only the
 /// values differ.
 /// </summary>
-public static class Historical08Stock
+public static partial class Historical08Stock
 {
     /// <summary>
     /// Pine panel door at 45600 g, which is 45.6 kg. Among the wooden entries up to the lattice

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// suffixes run from 142 to 156 without gaps. Each method name matches the first metadata argument
 /// in snake case, suffix included, so keep the two in step when adding or renaming an entry.
 /// </summary>
-public static class Historical08Stock
+public static partial class Historical08Stock
 {
     /// <summary>
     /// Weight is in grams, so 38400 is 38.4 kg. Doors are Large and list Holdable, Destroyable_Door

@@ -13,15 +13,15 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition RenaissanceDoorCommonGateDropbar217()
         {
-            // The Metadata call mixes positional and named arguments. SourceReference is named in
+            // The Metadata call mixes positional and named arguments. Source is named in
             // its own position, so the trailing positional Array.Empty<string>() still binds to
-            // the argument after it. Moving SourceReference elsewhere in the list, or reordering
+            // the argument after it. Moving Source elsewhere in the list, or reordering
             // the arguments around it, stops the call from compiling. The first argument,
             // "renaissance_door_common_gate_dropbar_217", ends in the same 217 as the method name,
             // so keep the two in step when renumbering.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_gate_dropbar_217", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10043", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_gate_dropbar_217", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10043", Array.Empty<string>()),
                 Noun = "drop bar",
                 ShortDescription = "a braided bronze gate drop bar",
                 LongDescription = null,
@@ -56,7 +56,7 @@ namespace DatabaseSeeder.Seeders
             // ones, so changing one entry does not shift any other.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_door_bar_218", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10066", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_door_bar_218", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10066", Array.Empty<string>()),
                 Noun = "bar",
                 ShortDescription = "a radiating brass door bar",
                 LongDescription = null,
@@ -89,7 +89,7 @@ namespace DatabaseSeeder.Seeders
             // it formats as "79.0".
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_portcullis_pawl_219", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10089", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_portcullis_pawl_219", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10089", Array.Empty<string>()),
                 Noun = "pawl",
                 ShortDescription = "a leaf-scroll copper winch pawl",
                 LongDescription = null,
@@ -123,7 +123,7 @@ namespace DatabaseSeeder.Seeders
             // Latch_Door_Bar, Latch_Portcullis_Pawl or Latch_Normal.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_hasp_220", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10112", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_hasp_220", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10112", Array.Empty<string>()),
                 Noun = "hasp",
                 ShortDescription = "a sunburst pewter iron hasp",
                 LongDescription = null,
@@ -155,7 +155,7 @@ namespace DatabaseSeeder.Seeders
             // VeryGood here and on the warded key is the highest quality set in this file.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_hook_latch_221", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10135", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_hook_latch_221", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10135", Array.Empty<string>()),
                 Noun = "hook latch",
                 ShortDescription = "a water-wave wrought iron hook latch",
                 LongDescription = null,
@@ -190,7 +190,7 @@ namespace DatabaseSeeder.Seeders
             // latch. Cost keeps its own 8-unit step unbroken, 95 + 8 = 103.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_strike_plate_222", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10158", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_strike_plate_222", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10158", Array.Empty<string>()),
                 Noun = "strike plate",
                 ShortDescription = "a knotted bronze strike plate",
                 LongDescription = null,
@@ -224,7 +224,7 @@ namespace DatabaseSeeder.Seeders
             // they are.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_hinge_pair_223", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10181", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_hinge_pair_223", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10181", Array.Empty<string>()),
                 Noun = "hinges",
                 ShortDescription = "a flower-head brass hinge pair",
                 LongDescription = null,
@@ -256,7 +256,7 @@ namespace DatabaseSeeder.Seeders
             // same one used by the two key entries.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_keyring_224", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10204", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_keyring_224", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10204", Array.Empty<string>()),
                 Noun = "keyring",
                 ShortDescription = "a star copper keyring",
                 LongDescription = null,
@@ -287,7 +287,7 @@ namespace DatabaseSeeder.Seeders
         {
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_escutcheon_225", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10227", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_escutcheon_225", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10227", Array.Empty<string>()),
                 Noun = "escutcheon",
                 ShortDescription = "a bird pewter keyhole escutcheon",
                 LongDescription = null,
@@ -321,7 +321,7 @@ namespace DatabaseSeeder.Seeders
             // Warded_Lock_Normal, Warded_Lock_Good and Warded_Lock_Master.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_warded_lock_226", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10250", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_warded_lock_226", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10250", Array.Empty<string>()),
                 Noun = "lock",
                 ShortDescription = "a vine wrought iron warded lock",
                 LongDescription = null,
@@ -354,7 +354,7 @@ namespace DatabaseSeeder.Seeders
             // as on the other two lock entries.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_good_warded_lock_227", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10273", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_good_warded_lock_227", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10273", Array.Empty<string>()),
                 Noun = "lock",
                 ShortDescription = "a geometric bronze fine warded lock",
                 LongDescription = null,
@@ -388,7 +388,7 @@ namespace DatabaseSeeder.Seeders
             // quality, while the normal-tier and good-tier locks above both carry Good.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_master_warded_lock_228", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10296", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_master_warded_lock_228", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10296", Array.Empty<string>()),
                 Noun = "lock",
                 ShortDescription = "a cloud brass master warded lock",
                 LongDescription = null,
@@ -421,7 +421,7 @@ namespace DatabaseSeeder.Seeders
             // this value: 7, 15, 23. Weight continues its own run unbroken, 670 + 85 = 755.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_warded_key_229", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10319", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_warded_key_229", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10319", Array.Empty<string>()),
                 Noun = "key",
                 ShortDescription = "a shell copper warded key",
                 LongDescription = null,
@@ -454,7 +454,7 @@ namespace DatabaseSeeder.Seeders
             // two entries differ only in material, motif, quality, weight and cost.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_ring_key_230", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10342", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_ring_key_230", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10342", Array.Empty<string>()),
                 Noun = "key",
                 ShortDescription = "a reed pewter ring bow key",
                 LongDescription = null,
@@ -485,7 +485,7 @@ namespace DatabaseSeeder.Seeders
         {
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_door_common_door_latch_231", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10365", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("renaissance_door_common_door_latch_231", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.Production, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:10365", Array.Empty<string>()),
                 Noun = "latch",
                 ShortDescription = "a rosette wrought iron door latch",
                 LongDescription = null,

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// never share an instance. Across the methods cost rises by 8.0 per item, from 31.0 up to 95.0,
 /// and weight rises by 85 g per item from 1010 g up to the hinge pair's 1520 g.
 /// </summary>
-public static class Historical08Stock
+public static partial class Historical08Stock
 {
     /// <summary>
     /// The first CatalogueMetadata argument is the identifier string. Its numeric suffix matches
