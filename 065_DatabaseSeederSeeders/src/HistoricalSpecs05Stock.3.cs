@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// calls or the other entries. No entry sets LongDescription or MorphSeconds, and each leaves
 /// HiddenFromPlayers and AllowLegacyShortDescriptionMatch false.
 /// </summary>
-public static class HistoricalSpecs05Stock
+public static partial class HistoricalSpecs05Stock
 {
 	/// <summary>
 	/// The only entry with Wear_ThreeQuarterHarness and Armour_Platemail. It pairs carbon steel

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// a caller can change one result without touching another. All entries share the era key
 /// "renaissance" and the Historical category "Armour &amp; barding".
 /// </summary>
-public static class HistoricalSpecs05Stock
+public static partial class HistoricalSpecs05Stock
 {
     /// <summary>
     /// Helmets here are Small, body pieces Normal, and most horse pieces Large. WeightInGrams 1880
@@ -15,12 +15,12 @@ public static class HistoricalSpecs05Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceMilitaryHelmetTatarConical()
     {
-        // The Metadata key is the method name in snake case. The SourcePath line numbers rise by
+        // The Metadata key is the method name in snake case. The source line numbers rise by
         // one per entry, from 175 here to 188 for the Ottoman caparison, in the same order as the
         // methods. Keep both patterns when adding or reordering entries.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_helmet_tatar_conical", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:175"),
+            Metadata = new CatalogueMetadata("renaissance_military_helmet_tatar_conical", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:175"),
             Noun = "helmet",
             ShortDescription = "a conical Tatar helmet",
             FullDescription = "This iron helmet rises to a narrow point over a rounded bowl. A small nasal plate hangs below its simple brow. Linked mail descends from the rear rim over the neck.",
@@ -50,7 +50,7 @@ public static class HistoricalSpecs05Stock
         // / Plate Armour", so a new leaf tag needs its parents listed too.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_cuirass_uzbek_lamellar", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:176"),
+            Metadata = new CatalogueMetadata("renaissance_military_cuirass_uzbek_lamellar", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:176"),
             Noun = "cuirass",
             ShortDescription = "an Uzbek lamellar cuirass",
             FullDescription = "This flexible cuirass is assembled from small iron plates laced in dense rows. Its broad shoulder bands cross over a leather-backed body. Dark cords show in regular knots along every panel edge.",
@@ -76,7 +76,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_helmet_uzbek_lamellar", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:177"),
+            Metadata = new CatalogueMetadata("renaissance_military_helmet_uzbek_lamellar", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:177"),
             Noun = "helmet",
             ShortDescription = "an Uzbek lamellar helmet",
             FullDescription = "This rounded helmet is faced with small laced iron plates over a leather cap. A narrow brim shades the brow above a mail curtain. Its top knot is wrapped in dark cord.",
@@ -101,7 +101,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_rattan_vest_siamese", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:178"),
+            Metadata = new CatalogueMetadata("renaissance_military_rattan_vest_siamese", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:178"),
             Noun = "vest",
             ShortDescription = "a woven Siamese rattan vest",
             FullDescription = "This sleeveless rattan vest is tightly woven in broad flat bands. Its pale surface is bound in dark rawhide around the neck and arms. Two cords tie the stiff panels together at the sides.",
@@ -126,7 +126,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_cuirass_burmese_rattan", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:179"),
+            Metadata = new CatalogueMetadata("renaissance_military_cuirass_burmese_rattan", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:179"),
             Noun = "cuirass",
             ShortDescription = "a Burmese rattan cuirass",
             FullDescription = "This rounded cuirass is woven from thick rattan strips over a leather frame. Its front closes along one side with broad cloth ties. Rawhide binding follows the rim and the short shoulder straps.",
@@ -151,7 +151,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_helmet_burmese_lacquered", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:180"),
+            Metadata = new CatalogueMetadata("renaissance_military_helmet_burmese_lacquered", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:180"),
             Noun = "helmet",
             ShortDescription = "a lacquered Burmese helmet",
             FullDescription = "This shallow iron helmet is covered in glossy dark lacquer. A short rim curves down over the nape behind its rounded bowl. A padded cloth band circles the inside beneath the brow.",
@@ -176,7 +176,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_jack_sahelian_quilted", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:181"),
+            Metadata = new CatalogueMetadata("renaissance_military_jack_sahelian_quilted", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:181"),
             Noun = "jack",
             ShortDescription = "a quilted Sahelian jack",
             FullDescription = "This long cotton jack is densely quilted through its chest and sleeves. Its skirt is split at the sides for riding. Dark leather binding reinforces the high collar and cuff edges.",
@@ -201,7 +201,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_mail_shirt_ethiopian", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:182"),
+            Metadata = new CatalogueMetadata("renaissance_military_mail_shirt_ethiopian", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:182"),
             Noun = "shirt",
             ShortDescription = "an Ethiopian mail shirt",
             FullDescription = "This iron mail shirt falls to the hips in close riveted rings. Its short sleeves sit beneath a simple leather collar. The lower hem is split slightly at both sides for walking.",
@@ -226,7 +226,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_ichcahuipilli_mesoamerican", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:183"),
+            Metadata = new CatalogueMetadata("renaissance_military_ichcahuipilli_mesoamerican", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:183"),
             Noun = "armour",
             ShortDescription = "an ichcahuipilli cotton armour",
             FullDescription = "This thick cotton armour is quilted in close diamond panels from shoulder to hip. Its stiff surface is bound around the arms and neckline with dark cloth. Broad ties close the wrapped sides against the body.",
@@ -251,7 +251,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_cuirass_andean_rawhide", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:184"),
+            Metadata = new CatalogueMetadata("renaissance_military_cuirass_andean_rawhide", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:184"),
             Noun = "cuirass",
             ShortDescription = "an Andean rawhide cuirass",
             FullDescription = "This rawhide cuirass is shaped into broad overlapping chest panels. Thick braided cords tie its shoulder straps and side closures. The hide is darkened by oil and polished along the raised edges.",
@@ -276,7 +276,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_hussar_chanfron", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:185"),
+            Metadata = new CatalogueMetadata("renaissance_military_hussar_chanfron", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:185"),
             Noun = "chanfron",
             ShortDescription = "a ridged hussar chanfron",
             FullDescription = "This light steel chanfron follows a horse's brow in a long raised ridge. Its cheek edges are cut away around two oval eye openings. Leather straps buckle beneath a small padded brow band.",
@@ -302,7 +302,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_hussar_peytral", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:186"),
+            Metadata = new CatalogueMetadata("renaissance_military_hussar_peytral", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:186"),
             Noun = "peytral",
             ShortDescription = "a narrow hussar peytral",
             FullDescription = "This narrow steel peytral is formed from two shallow chest plates. Its centre ridge divides the panels above a scalloped lower edge. Leather straps pass behind the shoulders through flat buckled loops.",
@@ -327,7 +327,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_muscovite_caparison", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:187"),
+            Metadata = new CatalogueMetadata("renaissance_military_muscovite_caparison", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:187"),
             Noun = "caparison",
             ShortDescription = "a Muscovite quilted caparison",
             FullDescription = "This heavy quilted caparison falls in straight panels over a horse's flanks. Its chest opening is edged in dark leather beneath a high neck band. Small hidden plates give the cloth a firm squared drape.",
@@ -352,7 +352,7 @@ public static class HistoricalSpecs05Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_military_ottoman_caparison", "renaissance", new[] { "renaissance" }, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:188"),
+            Metadata = new CatalogueMetadata("renaissance_military_ottoman_caparison", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.MilitaryManifestData.Generated.cs:188"),
             Noun = "caparison",
             ShortDescription = "an Ottoman mail caparison",
             FullDescription = "This broad horse covering is faced with canvas over a curtain of linked iron rings. Its sides fall in flexible panels beneath the saddle. Dark leather straps secure the front and rear corners at the girth.",

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Historical category and admission strings and the Components list word for word. Editing one of
 /// these means editing the others to match.
 /// </summary>
-public static class HistoricalSpecs05Stock
+public static partial class HistoricalSpecs05Stock
 {
     /// <summary>
     /// Small wrought-iron pistol, the only firearm here. Skinnable is true and it carries

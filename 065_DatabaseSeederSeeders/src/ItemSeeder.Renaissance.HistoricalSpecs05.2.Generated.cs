@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// tag. Its BuilderNotes repeat the Historical admission text and the component list word for
     /// word. When one of these changes, change the other two with it.
     /// </summary>
-    public static class HistoricalSpecs05Stock
+    public static partial class HistoricalSpecs05Stock
     {
         /// <summary>
         /// The first Metadata argument is the entry key, the snake-case form of the method name,

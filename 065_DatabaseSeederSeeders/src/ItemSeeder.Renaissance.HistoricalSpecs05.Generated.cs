@@ -1,3 +1,5 @@
+using MudSharp.GameItems;
+
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -7,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// only tag. Ownership is Authoritative and readiness is Complete. A source reference points into
 /// the military manifest data.
 /// </summary>
-public static class HistoricalSpecs05Stock
+public static partial class HistoricalSpecs05Stock
 {
 	/// <summary>
 	/// BuilderNotes restate the category, the admission text and the component list as a single

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// comes first, from the lanyard to the drum, under "Military support &amp; field gear". The
     /// armour follows under "Armour &amp; barding".
     /// </summary>
-    public static class HistoricalSpecs05Stock
+    public static partial class HistoricalSpecs05Stock
     {
         /// <summary>
         /// Each method builds a new definition on every call, so callers never share an instance
