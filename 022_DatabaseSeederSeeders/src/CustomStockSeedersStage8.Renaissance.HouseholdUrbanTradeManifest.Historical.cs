@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// name, the metadata key, the builder notes and the closing clause of the full description. Its
 /// culture tag names the same culture in full. An edit to any of these should carry to the rest.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The first of four folding display stands, each of which pairs Holdable with a null

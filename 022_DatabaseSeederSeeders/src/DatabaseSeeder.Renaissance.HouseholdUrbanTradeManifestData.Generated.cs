@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// CatalogueHistoricalItemDetails and the same values for Skinnable, HiddenFromPlayers,
 /// MorphSeconds and AllowLegacyShortDescriptionMatch.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
 	/// <summary>
 	/// ShortDescription is repeated word for word in two other places: capitalised at the start of

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition, with new arrays, on every call. No state is shared between
 /// entries, so the order in which they are called has no effect on any result.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
 
 	/// <summary>

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same culture. Material names the wood or finish that all three descriptions repeat. Weights
 /// are in grams and costs are decimal amounts.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Western European plate display cabinet. Its 24950 g is about 25 kg, at the light end of the

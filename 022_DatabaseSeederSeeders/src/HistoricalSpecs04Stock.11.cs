@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// locking display cabinet component. Large entries weigh at most 32.7 kg and VeryLarge ones at
 /// least 38.5 kg.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The "ott" key segment, the OTT code in BuilderNotes and the Ottoman Islamicate culture tag

@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// key and the Culture tag belong together, so change all three at once. The last Metadata argument
 /// points at consecutive source lines, from 487 to 499 in the order the methods appear.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The method is expression-bodied with a target-typed new, so every call returns a new

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes and in the FullDescription tail, next to a single culture tag. Every entry passes
 /// three nulls to CatalogueHistoricalItemDetails and leaves MorphSeconds null.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     // ---- renaissance_furniture_cen_lock_fitted_armoire_03 (lock_fitted_armoire) ----
     public static CatalogueItemDefinition RenaissanceFurnitureCenLockFittedArmoire03()

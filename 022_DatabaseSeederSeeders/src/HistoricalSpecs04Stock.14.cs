@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Standard Furniture only on Standard or Good ones. Every rack and weapon cabinet also carries
 /// Military Goods.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Pine robe cabinet, the only entry in this class with a col key segment and COL admission
@@ -31,8 +31,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:565",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:565"
             ),
             Noun = "cabinet",
             ShortDescription = "a panelled pine robe cabinet",
@@ -81,8 +80,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:566",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:566"
             ),
             Noun = "cupboard",
             ShortDescription = "an arched-top slotted pine cloak cupboard",
@@ -131,8 +129,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:567",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:567"
             ),
             Noun = "wardrobe",
             ShortDescription = "a long slotted teak lock-fitted wardrobe",
@@ -182,8 +179,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:568",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:568"
             ),
             Noun = "wardrobe",
             ShortDescription = "a tall bolted pine lock-fitted wardrobe",
@@ -230,8 +226,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:569",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:569"
             ),
             Noun = "cabinet",
             ShortDescription = "a bolted oak robe cabinet",
@@ -282,8 +277,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:570",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:570"
             ),
             Noun = "rack",
             ShortDescription = "a square plain-joined wrought-iron campaign weapon rack",
@@ -335,8 +329,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:571",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:571"
             ),
             Noun = "cabinet",
             ShortDescription = "a square plain-joined beech lock-fitted weapon cabinet",
@@ -387,8 +380,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:572",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:572"
             ),
             Noun = "rack",
             ShortDescription = "a star-pierced chestnut campaign weapon rack",
@@ -440,8 +432,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:573",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:573"
             ),
             Noun = "rack",
             ShortDescription = "a gabled ash shield rack",
@@ -492,8 +483,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:574",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:574"
             ),
             Noun = "rack",
             ShortDescription = "an arched-top slatted birch bow rack",
@@ -544,8 +534,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:575",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:575"
             ),
             Noun = "rack",
             ShortDescription = "a deep pale-boarded oak freestanding weapon rack",
@@ -598,8 +587,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:576",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:576"
             ),
             Noun = "cabinet",
             ShortDescription = "a compact plain-joined wrought-iron lock-fitted weapon cabinet",
@@ -650,8 +638,7 @@ public static class HistoricalSpecs04Stock
                 Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.Unknown,
                 CatalogueReadiness.Ready,
-                sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:577",
-                dependencies: Array.Empty<string>()
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:577"
             ),
             Noun = "rack",
             ShortDescription = "a slender plain-joined birch matchlock rack",

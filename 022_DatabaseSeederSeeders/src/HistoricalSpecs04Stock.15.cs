@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// follows quality: VeryGood pairs with Luxury Furniture, Good and Standard with Standard
 /// Furniture, and Substandard with Simple Furniture. Keep that pairing when a quality changes.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The key is the method name in snake_case, and the culture token after "furniture_" repeats

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// changing Material or changing an adjective therefore means editing the key, ShortDescription,
 /// LongDescription and FullDescription together by hand.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Cost, Quality, Size and WeightInGrams are set independently of each other. This Large bamboo

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// Shared ownership, Ready readiness and three null historical details. Weight is in grams as a
 /// double, and Cost is a decimal with the M suffix.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     // Source: DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:682
     // Expected id: renaissance_furniture_aca_writing_desk_02

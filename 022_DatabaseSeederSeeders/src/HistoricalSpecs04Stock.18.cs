@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Standard goes with Simple Furniture, Good or VeryGood with Standard Furniture, and Great or
 /// Excellent with Luxury Furniture. Keep these in step when an entry is added or edited.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Pine escritoire under the COL code. Its admission range, 1500-1600, is the only one here

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Provides an explicit batch of thirteen furniture products from the supplied specification.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Creates the supplied Renaissance Central European cen low drawer chest.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// "Holdable" and leave LongDescription null. The five furniture pieces leave out "Holdable" and
 /// supply a room-facing LongDescription instead.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
         /// <summary>
         /// Persianate court tray. Its BuilderNotes carry admission code PIP, which appears together

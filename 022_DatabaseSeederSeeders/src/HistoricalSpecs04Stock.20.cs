@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "renaissance_military_pike_ash_issue". Keep the two in step when renaming. Every key in this
 /// file is distinct.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// 20600d is 20.6 kg, the heaviest entry here. The "Watertight Container" tag is listed

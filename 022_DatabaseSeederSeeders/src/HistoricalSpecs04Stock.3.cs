@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Standard Wares tag, and Good or Excellent goes with a Luxury tag. Holdable items leave
 /// LongDescription null, while furniture without Holdable gets a room-presence LongDescription.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Invoice scroll case. It uses the same Container_Scroll_Tube component as the scroll tube but

@@ -5,7 +5,7 @@ public static partial class HistoricalSpecs04Stock
     /// <summary>
     /// Each factory here returns one catalogue entry for the maritime South-east Asian port set.
     /// Three values move together. The method name, the first CatalogueMetadata argument (its
-    /// snake_case form) and the ItemSeederSourcePath suffix all track one another. The number after
+    /// snake_case form) and the source suffix all track one another. The number after
     /// the colon runs from 278 to 290 in the same order as the methods in this file, so keep all
     /// three in step when renaming, adding or reordering entries.
     /// </summary>
@@ -18,7 +18,7 @@ public static partial class HistoricalSpecs04Stock
         // nulls to CatalogueHistoricalItemDetails and shares the same BuilderNotes text.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_trade_southeast_asian_port_betel_merchants_box", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:278"),
+            Metadata = new CatalogueMetadata("renaissance_trade_southeast_asian_port_betel_merchants_box", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:278"),
             Noun = "box",
             ShortDescription = "a divided betel merchant's box",
             FullDescription = "The divided betel merchant's box is built chiefly from teak, with a deliberate silhouette and carefully fitted edges. The teak grain is visible along its boards and braces, with the exposed edges burnished smooth. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Small tool marks remain at the less-visible edges, while the parts handled most often have been polished smooth, in keeping with the southeast asian port setting.",
@@ -45,7 +45,7 @@ public static partial class HistoricalSpecs04Stock
         // follows that pattern by leaving it out.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_trade_southeast_asian_port_palm_leaf_document_chest", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:279"),
+            Metadata = new CatalogueMetadata("renaissance_trade_southeast_asian_port_palm_leaf_document_chest", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:279"),
             Noun = "chest",
             ShortDescription = "a fitted palm-leaf document chest",
             FullDescription = "The fitted palm-leaf document chest is built chiefly from teak, with a deliberate silhouette and carefully fitted edges. The teak grain is visible along its boards and braces, with the exposed edges burnished smooth. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the southeast asian port setting.",
@@ -73,7 +73,7 @@ public static partial class HistoricalSpecs04Stock
         // styling.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_temple_chest", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:280"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_temple_chest", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:280"),
             Noun = "chest",
             ShortDescription = "a painted lacquer temple chest",
             LongDescription = @"A painted lacquer temple chest is positioned here, its teak surfaces contributing a practical presence to the room.",
@@ -102,7 +102,7 @@ public static partial class HistoricalSpecs04Stock
         // teak chest of the same size.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_rattan_shelves", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:281"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_rattan_shelves", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:281"),
             Noun = "shelf",
             ShortDescription = "a broad rattan storage shelf",
             LongDescription = @"A broad rattan storage shelf is positioned here, its rattan surfaces contributing a practical presence to the room.",
@@ -130,7 +130,7 @@ public static partial class HistoricalSpecs04Stock
         // Container_Display_Shelves matches the description of open, level supporting faces.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_bronze_vessel_rack", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:282"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_bronze_vessel_rack", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:282"),
             Noun = "rack",
             ShortDescription = "a tiered bronze-vessel rack",
             LongDescription = @"A tiered bronze-vessel rack is positioned here, its teak surfaces contributing a practical presence to the room.",
@@ -156,7 +156,7 @@ public static partial class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_market_counter", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:283"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_market_counter", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:283"),
             Noun = "counter",
             ShortDescription = "a low coastal market counter",
             LongDescription = @"A low coastal market counter is positioned here, its teak surfaces contributing a practical presence to the room.",
@@ -185,7 +185,7 @@ public static partial class HistoricalSpecs04Stock
         // WeightInGrams are set independently of it.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_fermentation_vat", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:284"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_southeast_asian_port_fermentation_vat", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:284"),
             Noun = "vat",
             ShortDescription = "a vast earthenware fermentation vat",
             LongDescription = @"A vast earthenware fermentation vat is positioned here, its earthenware surfaces contributing a practical presence to the room.",
@@ -212,7 +212,7 @@ public static partial class HistoricalSpecs04Stock
         // container, which fits the "lidded" in ShortDescription.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_shoulder_basket", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:285"),
+            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_shoulder_basket", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:285"),
             Noun = "basket",
             ShortDescription = "a lidded rattan shoulder basket",
             FullDescription = "The lidded rattan shoulder basket is built chiefly from rattan, with a deliberate silhouette and carefully fitted edges. The rattan grain is visible along its boards and braces, with the exposed edges burnished smooth. Its compartment is bordered by fitted panels, open shelving, or a lined interior, with the accessible edges worn smooth. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the southeast asian port setting.",
@@ -237,7 +237,7 @@ public static partial class HistoricalSpecs04Stock
         // components changes how the item is worn, not what it holds.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_betel_pouch", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:286"),
+            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_betel_pouch", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:286"),
             Noun = "pouch",
             ShortDescription = "a small embroidered betel pouch",
             FullDescription = "The small embroidered betel pouch is built chiefly from cotton, with a deliberate silhouette and carefully fitted edges. The cotton surface is worked into clear planes and finished carefully around the principal edges. Its compartment is bordered by fitted panels, open shelving, or a lined interior, with the accessible edges worn smooth. Subtle changes in sheen around the joins make the separate pieces and their careful fitting visible, in keeping with the southeast asian port setting.",
@@ -263,7 +263,7 @@ public static partial class HistoricalSpecs04Stock
         // the sling.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_document_satchel", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:287"),
+            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_document_satchel", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:287"),
             Noun = "satchel",
             ShortDescription = "a woven palm-fibre document satchel",
             FullDescription = "The woven palm-fibre document satchel is built chiefly from raffia cloth, with a deliberate silhouette and carefully fitted edges. The raffia cloth surface is worked into clear planes and finished carefully around the principal edges. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Subtle changes in sheen around the joins make the separate pieces and their careful fitting visible, in keeping with the southeast asian port setting.",
@@ -288,7 +288,7 @@ public static partial class HistoricalSpecs04Stock
         // At 5.0 this is the cheapest entry in the file. It weighs 490 grams.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_gourd_bottle_sling", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:288"),
+            Metadata = new CatalogueMetadata("renaissance_personal_southeast_asian_port_gourd_bottle_sling", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:288"),
             Noun = "sling",
             ShortDescription = "a netted gourd bottle sling",
             FullDescription = "The netted gourd bottle sling is built chiefly from gourd shell, with a deliberate silhouette and carefully fitted edges. The gourd shell surface is worked into clear planes and finished carefully around the principal edges. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. Subtle changes in sheen around the joins make the separate pieces and their careful fitting visible, in keeping with the southeast asian port setting.",
@@ -315,7 +315,7 @@ public static partial class HistoricalSpecs04Stock
         // Wares, in line with its Good quality and a cost of 32.0.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_southeast_asian_port_kendi", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:289"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_southeast_asian_port_kendi", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:289"),
             Noun = "kendi",
             ShortDescription = "a long-spouted earthenware kendi",
             FullDescription = "The long-spouted earthenware kendi is built chiefly from earthenware, with a deliberate silhouette and carefully fitted edges. Its fired earthenware body has a hard, even surface with a slightly thickened rim and foot. A smoothed rim and weighted base keep the vessel stable during repeated service. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the southeast asian port setting.",
@@ -341,7 +341,7 @@ public static partial class HistoricalSpecs04Stock
         // Its weight of 3000 grams is 3 kg, and Container_Tray gives it its holding behaviour.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_southeast_asian_port_bronze_tray", "renaissance", new[] { "renaissance" }, ItemSeederSourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:290"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_southeast_asian_port_bronze_tray", "renaissance", new[] { "renaissance" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:290"),
             Noun = "tray",
             ShortDescription = "a shallow coastal bronze serving tray",
             FullDescription = "The shallow coastal bronze serving tray is built chiefly from bronze, with a deliberate silhouette and carefully fitted edges. The bronze surface is worked into clear planes and finished carefully around the principal edges. Its compartment is bordered by fitted panels, open shelving, or a lined interior, with the accessible edges worn smooth. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the southeast asian port setting.",

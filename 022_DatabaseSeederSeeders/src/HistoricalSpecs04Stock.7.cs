@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// appears only on Good or Excellent quality entries. Standard Wares and Standard Furniture appear
 /// only on Standard ones.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// This is the only entry here with a non-null LongDescription and the only one without

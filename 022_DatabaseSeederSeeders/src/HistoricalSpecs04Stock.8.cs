@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// other entries. Only the Array.Empty&lt;string&gt;() fields are shared, and they hold no
 /// elements.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The item is Large and weighs 28000 g (28 kg), yet it is Holdable with Destroyable_Furniture.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// a newly built definition, and no method reads or writes shared state. Each source reference
     /// string moves with its own entry, and they rise by one per method in declaration order.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// A small court bowl. Culture tag "African Court Atlantic" pairs with the ACA code in

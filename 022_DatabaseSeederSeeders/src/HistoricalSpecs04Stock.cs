@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Material field. Nothing here derives one field from another, so renaming an item, changing its
 /// noun or swapping its material means editing the prose by hand to match.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
 	/// <summary>
 	/// This is the only entry admitted under the Western European culture. Its BuilderNotes code

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// ShortDescription without its article. Editing one of these means editing the others to
     /// match.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// The Destroyable component tracks the material across this set. Ash, pine, boxwood,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// uses the "renaissance" key, HistoryOnly ownership, Ready readiness, no morph time and all-null
 /// historical details.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
 /// <summary>
 /// The id is the snake_case form of the method name. Its culture segment, here "sem", appears again

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// key. For example, "iba_trade_lidded_..." gives "the iba trade lidded setting". If you rename
     /// one of these, update the others.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// Wicker items take Destroyable_Furniture. Like every wicker or canvas item in this class,

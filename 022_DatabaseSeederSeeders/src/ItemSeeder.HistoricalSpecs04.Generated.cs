@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// call. A caller that edits the returned object therefore does not affect later calls. Nullable
 /// checking is off for the file, so assigning null to LongDescription gives no compiler warning.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// In this class a Good Quality always pairs with a "Luxury Wares" or "Luxury Furniture" market

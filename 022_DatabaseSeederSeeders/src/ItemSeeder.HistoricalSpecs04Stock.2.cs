@@ -1,7 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 /// <summary>
@@ -9,7 +8,7 @@ using MudSharp.GameItems;
 /// with its own tag and component collections, so a caller can change one result without touching
 /// another.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Uses the locking small-cabinet component in place of a plain container component. The

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// tag and in BuilderNotes. Nothing here ties those together, so a rename has to touch all three by
 /// hand.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Iberian Atlantic slant-front desk. The first Metadata argument is the catalogue key and

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// key of each entry repeats its method name in snake case, suffix included, so a rename of either
 /// should be carried over to the other.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
 	/// <summary>
 	/// Campaign weapon rack for the SEM admission. Like the other two campaign racks in this class,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// group, SharedReusable ownership, Ready readiness and three null historical details. Each lists
 /// "Destroyable_Furniture" first and exactly one container component second.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Large, Standard oak cupboard with the Small_Cabinet container. 31600 g is 31.6 kg, so a cost

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// state. Each method builds a new definition on every call, so a caller that edits the returned
 /// object does not change what later calls return.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
         /// <summary>
         /// Mail stand for the "ind" segment. The metadata identifier is this method name in snake

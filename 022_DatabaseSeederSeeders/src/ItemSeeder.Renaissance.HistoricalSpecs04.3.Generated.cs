@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace DatabaseSeeder.Seeders
 {
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// Uses Container_Display_Case, so the Open Container tag is left out. This is the only

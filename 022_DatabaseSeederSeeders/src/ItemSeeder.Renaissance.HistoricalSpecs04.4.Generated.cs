@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// numbers from 513 to 525, in the same order as the methods. A renamed method or key should be
     /// kept in step with its partner.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// Display shelves are the only pieces here tagged "Open Container", and they pair that tag

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Simple, Standard and Good give Standard, VeryGood and Great give Luxury. Changing one means
 /// reviewing the other.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Builds the Large reed lamp table, 8350 grams or 8.35 kg, at cost 51. Each call returns a new

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// entries here repeat it. That is why a second entry of the same kind takes a new numeric suffix
 /// such as _02 rather than reusing _01.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Returns a new definition on each call, so a caller can change the result without affecting

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// Historical block. The market tag follows quality: Substandard maps to Simple Furniture,
     /// Standard and Good map to Standard Furniture, and VeryGood maps to Luxury Furniture.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// This is the only locking container here. It uses

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// tag together. All entries also share the same ownership policy and builder-note wording, and
 /// they pass null for MorphSeconds and for all three historical details.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// This is one of two entries without Holdable and one of two that set a LongDescription; the
@@ -24,7 +24,7 @@ public static class HistoricalSpecs04Stock
         // number.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_andean_storehouse_jar_stand", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:383"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_andean_storehouse_jar_stand", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:383"),
             Noun = "stand",
             ShortDescription = "a braced Andean ceramic-jar stand",
             LongDescription = "A braced andean ceramic-jar stand is positioned here, its wood surfaces contributing a practical presence to the room.",
@@ -55,7 +55,7 @@ public static class HistoricalSpecs04Stock
         // measuring bin weighs 38000 g, or 38 kg.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_furniture_andean_storehouse_measuring_bin", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:384"),
+            Metadata = new CatalogueMetadata("renaissance_furniture_andean_storehouse_measuring_bin", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:384"),
             Noun = "bin",
             ShortDescription = "a fixed storehouse measuring bin",
             LongDescription = "A fixed storehouse measuring bin is positioned here, its wood surfaces contributing a practical presence to the room.",
@@ -86,7 +86,7 @@ public static class HistoricalSpecs04Stock
         // repeat their Material in this way, so the two should be edited together.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_coca_pouch", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:385"),
+            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_coca_pouch", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:385"),
             Noun = "pouch",
             ShortDescription = "a patterned camelid-wool coca pouch",
             LongDescription = null,
@@ -115,7 +115,7 @@ public static class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_quipu_satchel", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:386"),
+            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_quipu_satchel", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:386"),
             Noun = "satchel",
             ShortDescription = "a fitted quipu-keeper's satchel",
             LongDescription = null,
@@ -144,7 +144,7 @@ public static class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_carrying_bag", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:387"),
+            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_carrying_bag", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:387"),
             Noun = "bag",
             ShortDescription = "a broad Andean woven carrying bag",
             LongDescription = null,
@@ -176,7 +176,7 @@ public static class HistoricalSpecs04Stock
         // other.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_gourd_bottle_sling", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:388"),
+            Metadata = new CatalogueMetadata("renaissance_personal_andean_storehouse_gourd_bottle_sling", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:388"),
             Noun = "sling",
             ShortDescription = "a woven Andean gourd-bottle sling",
             LongDescription = null,
@@ -208,7 +208,7 @@ public static class HistoricalSpecs04Stock
         // jars weighs 55 kg at the same size.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_pointed_storage_jar", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:389"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_pointed_storage_jar", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:389"),
             Noun = "jar",
             ShortDescription = "a pointed-base ceramic storage jar",
             LongDescription = null,
@@ -239,7 +239,7 @@ public static class HistoricalSpecs04Stock
         // the Small bowl, 12L for the Large pot and 30L for the VeryLarge jar.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_flared_drinking_cup", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:390"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_flared_drinking_cup", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:390"),
             Noun = "cup",
             ShortDescription = "a flared carved wooden drinking cup",
             LongDescription = null,
@@ -269,7 +269,7 @@ public static class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_double_serving_bowl", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:391"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_double_serving_bowl", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:391"),
             Noun = "bowl",
             ShortDescription = "a joined double ceramic serving bowl",
             LongDescription = null,
@@ -300,7 +300,7 @@ public static class HistoricalSpecs04Stock
         // 1700 g.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_woven_basket", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:392"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_woven_basket", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:392"),
             Noun = "basket",
             ShortDescription = "a close-lidded Andean household basket",
             LongDescription = null,
@@ -329,7 +329,7 @@ public static class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_cooking_pot", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:393"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_cooking_pot", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:393"),
             Noun = "pot",
             ShortDescription = "a round-bellied Andean clay pot",
             LongDescription = null,
@@ -358,7 +358,7 @@ public static class HistoricalSpecs04Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_wooden_platter", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:394"),
+            Metadata = new CatalogueMetadata("renaissance_domestic_andean_storehouse_wooden_platter", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:394"),
             Noun = "platter",
             ShortDescription = "a shallow carved Andean platter",
             LongDescription = null,
@@ -390,7 +390,7 @@ public static class HistoricalSpecs04Stock
         // the chest weighs about half as much: 28000 g, or 28 kg, against 55000 g, or 55 kg.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_trade_atlantic_contact_mission_supply_chest", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:395"),
+            Metadata = new CatalogueMetadata("renaissance_trade_atlantic_contact_mission_supply_chest", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.LegacyMixedContainerSources, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:395"),
             Noun = "chest",
             ShortDescription = "a compartmented mission supply chest",
             LongDescription = null,

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders
     /// result are separate from those of any other. The first Metadata argument is the catalogue
     /// key. Every key in this class is distinct and is its method name written in snake case.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// The segment "ott" appears in three places: the key, the upper-case culture code in

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Luxury Wares ones, the quality 4 entry is Simple Wares, and the quality 5 and 6 entries are
 /// Standard Wares. Change the two together so they stay in step.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The culture tag and the culture code in BuilderNotes are separate strings, and nothing ties

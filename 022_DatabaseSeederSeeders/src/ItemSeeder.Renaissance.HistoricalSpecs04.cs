@@ -19,7 +19,7 @@ namespace DatabaseSeeder.Seeders;
 /// FullDescription. FullDescription opens with ShortDescription, replacing the leading "a" with
 /// "The".
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// This rundlet is Large but keeps "Holdable", unlike the vats. Its 9140 g is 9.14 kg, and its

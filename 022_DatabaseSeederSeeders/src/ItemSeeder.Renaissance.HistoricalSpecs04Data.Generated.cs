@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// so the snake_case key passed first to CatalogueMetadata is the only string here that is unique
 /// to each entry.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Disc-pommel talwar. It is a 980 g carbon-steel sabre of Good quality that costs 790.

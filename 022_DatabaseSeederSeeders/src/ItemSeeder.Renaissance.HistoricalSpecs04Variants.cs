@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// Array.Empty&lt;string&gt;() arguments are the runtime's shared zero-length arrays and can
     /// hold nothing.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// Both lock-fitted nightstands here use LockingContainer_PreIndustrial_SmallCabinet in

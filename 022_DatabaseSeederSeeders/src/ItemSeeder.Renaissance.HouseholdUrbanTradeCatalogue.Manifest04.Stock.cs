@@ -8,9 +8,9 @@ namespace DatabaseSeeder.Seeders
 	/// Holds only static factory methods and no fields. Every call builds a new
 	/// CatalogueItemDefinition with its own arrays, so two calls never return the same instance,
 	/// and editing one returned definition cannot change another. The methods follow the order of
-	/// their sourceTag line numbers, 864 through 876, one line per method.
+	/// their source line numbers, 864 through 876, one line per method.
 	/// </summary>
-	public static class HistoricalSpecs04Stock
+	public static partial class HistoricalSpecs04Stock
 	{
 		/// <summary>
 		/// This box is the only entry here whose container component is "Container_Archive_Box"
@@ -21,11 +21,11 @@ namespace DatabaseSeeder.Seeders
 		public static CatalogueItemDefinition RenaissanceContainerMarDomesticTableServiceBox03()
 		{
 			// The first Metadata argument repeats the method name in snake case, and renaming one
-			// without the other leaves them out of step. sourceTag is a plain path-and-line
+			// without the other leaves them out of step. source is a plain path-and-line
 			// string, so nothing here checks it against the file it names.
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_mar_domestic_table_service_box_03", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:864"),
+				Metadata = new CatalogueMetadata("renaissance_container_mar_domestic_table_service_box_03", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:864"),
 				Noun = "box",
 				ShortDescription = "a wrought-iron cabin-service table service box",
 				FullDescription = @"The wrought-iron cabin-service table service box is built chiefly from wrought iron, with a deliberate silhouette and carefully fitted edges. The wrought iron is worked into shallow planes and firm edges that catch the light without appearing machine-finished. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the mar domestic table setting.",
@@ -49,7 +49,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_wer_liquid_drinking_beaker_02", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:865"),
+				Metadata = new CatalogueMetadata("renaissance_container_wer_liquid_drinking_beaker_02", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:865"),
 				Noun = "beaker",
 				ShortDescription = "a mould-blown glass wine drinking beaker",
 				FullDescription = @"The mould-blown glass wine drinking beaker is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the wer liquid drinking setting.",
@@ -74,7 +74,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_wer_liquid_pouring_ewer_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:866"),
+				Metadata = new CatalogueMetadata("renaissance_container_wer_liquid_pouring_ewer_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:866"),
 				Noun = "ewer",
 				ShortDescription = "a riveted copper ale pouring ewer",
 				FullDescription = @"The riveted copper ale pouring ewer is built chiefly from copper, with a deliberate silhouette and carefully fitted edges. The copper is worked into shallow planes and firm edges that catch the light without appearing machine-finished. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the wer liquid pouring setting.",
@@ -98,7 +98,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_iba_liquid_washing_basin_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:867"),
+				Metadata = new CatalogueMetadata("renaissance_container_iba_liquid_washing_basin_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:867"),
 				Noun = "basin",
 				ShortDescription = "a cast copper olive-oil washing basin",
 				FullDescription = @"The cast copper olive-oil washing basin is built chiefly from copper, with a deliberate silhouette and carefully fitted edges. The copper is worked into shallow planes and firm edges that catch the light without appearing machine-finished. A smoothed rim and weighted base keep the vessel stable during repeated service. Small tool marks remain at the less-visible edges, while the parts handled most often have been polished smooth, in keeping with the iba liquid washing setting.",
@@ -123,7 +123,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_cen_liquid_medium_storage_jar_02", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:868"),
+				Metadata = new CatalogueMetadata("renaissance_container_cen_liquid_medium_storage_jar_02", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:868"),
 				Noun = "jar",
 				ShortDescription = "a stoneware beer medium storage jar",
 				FullDescription = @"The stoneware beer medium storage jar is built chiefly from stoneware, with a deliberate silhouette and carefully fitted edges. Its fired stoneware body has a hard, even surface with a slightly thickened rim and foot. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the cen liquid medium setting.",
@@ -148,7 +148,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_cen_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:869"),
+				Metadata = new CatalogueMetadata("renaissance_container_cen_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:869"),
 				Noun = "cup",
 				ShortDescription = "a glass vinegar small footed cup",
 				FullDescription = @"The glass vinegar small footed cup is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the cen liquid small setting.",
@@ -173,7 +173,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_nba_liquid_large_pitcher_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:870"),
+				Metadata = new CatalogueMetadata("renaissance_container_nba_liquid_large_pitcher_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:870"),
 				Noun = "pitcher",
 				ShortDescription = "a salt-glazed earthenware water large pitcher",
 				FullDescription = @"The salt-glazed earthenware water large pitcher is built chiefly from earthenware, with a deliberate silhouette and carefully fitted edges. Its fired earthenware body has a hard, even surface with a slightly thickened rim and foot. A smoothed rim and weighted base keep the vessel stable during repeated service. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the nba liquid large setting.",
@@ -197,7 +197,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_cef_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:871"),
+				Metadata = new CatalogueMetadata("renaissance_container_cef_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:871"),
 				Noun = "cup",
 				ShortDescription = "a glass wine small footed cup",
 				FullDescription = @"The glass wine small footed cup is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the cef liquid small setting.",
@@ -222,7 +222,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_eon_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:872"),
+				Metadata = new CatalogueMetadata("renaissance_container_eon_liquid_small_footed_cup_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:872"),
 				Noun = "cup",
 				ShortDescription = "a glass lamp-oil small footed cup",
 				FullDescription = @"The glass lamp-oil small footed cup is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. The visible faces are finished with restraint, allowing the material and its construction to remain easy to read, in keeping with the eon liquid small setting.",
@@ -247,7 +247,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_great_storage_vat_03", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:873"),
+				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_great_storage_vat_03", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:873"),
 				Noun = "vat",
 				ShortDescription = "a copper rosewater great storage vat",
 				LongDescription = @"A copper rosewater great storage vat is positioned here, its copper surfaces contributing a practical presence to the room.",
@@ -272,7 +272,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_household_pot_01", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:874"),
+				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_household_pot_01", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:874"),
 				Noun = "pot",
 				ShortDescription = "a mould-blown glass rosewater household pot",
 				FullDescription = @"The mould-blown glass rosewater household pot is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. Its corners show small signs of fitting and repair, lending the surface a convincing history of use, in keeping with the ott liquid household setting.",
@@ -296,7 +296,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_medium_storage_jar_02", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:875"),
+				Metadata = new CatalogueMetadata("renaissance_container_ott_liquid_medium_storage_jar_02", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:875"),
 				Noun = "jar",
 				ShortDescription = "a glass sherbet medium storage jar",
 				FullDescription = @"The glass sherbet medium storage jar is built chiefly from glass, with a deliberate silhouette and carefully fitted edges. The glass is gathered more thickly at the rim and base, giving the form a deliberate hand-made weight. A smoothed rim and weighted base give the vessel a stable, practical form for repeated domestic service. Small tool marks remain at the less-visible edges, while the parts handled most often have been polished smooth, in keeping with the ott liquid medium setting.",
@@ -322,7 +322,7 @@ namespace DatabaseSeeder.Seeders
 		{
 			return new CatalogueItemDefinition
 			{
-				Metadata = new CatalogueMetadata("renaissance_container_sas_liquid_great_storage_vat_04", "renaissance", new[] { "renaissance" }, sourceTag: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:876"),
+				Metadata = new CatalogueMetadata("renaissance_container_sas_liquid_great_storage_vat_04", "renaissance", new[] { "renaissance" }, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:876"),
 				Noun = "vat",
 				ShortDescription = "a teak oil great storage vat",
 				LongDescription = @"A teak oil great storage vat is positioned here, its teak surfaces contributing a practical presence to the room.",

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// LongDescription. Every entry shares the same era string, ownership policy, Draft readiness and
 /// all-null historical details.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The Metadata key is the snake-case form of the method name, so keep the two in step when

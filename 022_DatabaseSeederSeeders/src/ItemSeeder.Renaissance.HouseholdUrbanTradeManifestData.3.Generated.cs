@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Standard or Good with Standard Furniture. A change to Quality therefore needs the matching tag
 /// change.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The phrase "octagonal plain-joined lacquer mail stand" appears in the short, long and full

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// HiddenFromPlayers and AllowLegacyShortDescriptionMatch to false, MorphSeconds to null and all
 /// three Historical arguments to null.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The first Metadata argument is the catalogue key, written as the snake_case form of the

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Destroyable_HeavyMetal. Ceramic, stoneware, earthenware and clay use Destroyable_Glassware. A
 /// change of Material needs the matching component.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The market tag tracks quality throughout this class: Poor and Substandard are Simple Wares,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// string naming this file, so it must be edited by hand to stay in step if the file moves or
     /// is renamed.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
                 /// <summary>
                 /// The key suffix _04 matches the method name suffix 04, as in every template here.

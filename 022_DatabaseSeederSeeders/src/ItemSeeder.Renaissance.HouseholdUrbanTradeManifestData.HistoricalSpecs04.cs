@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// ShortDescription. FullDescription opens with ShortDescription behind "The" and says the item is
 /// built chiefly from Material. Keep all four in step when renaming or rewording an entry.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The only entry without Holdable and the only one using Destroyable_Furniture, which matches

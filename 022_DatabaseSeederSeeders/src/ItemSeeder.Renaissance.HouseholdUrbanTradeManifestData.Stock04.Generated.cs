@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// ownership policy, readiness, Historical details of three nulls, null MorphSeconds and Skinnable
 /// false. Only the descriptions, size, quality, weight, cost, material, tags and components vary.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Stands and plinths pair Container_PreIndustrial_Display_Plinth with the Open Container tag.

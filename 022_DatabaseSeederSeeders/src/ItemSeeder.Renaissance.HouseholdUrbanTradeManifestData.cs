@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// renaming or rewording an entry. Components and tags are plain strings, so a misspelt name still
 /// compiles.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// The drinking vessels carry only Holdable, a destroyable profile and a liquid container. They

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 using System.Linq;
 

@@ -10,7 +10,7 @@ public static partial class HistoricalSpecs04Stock
         // closes with the culture code and identifier words, here "mea personal shoulder".
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_mea_personal_shoulder_basket_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:929"),
+            Metadata = new CatalogueMetadata("renaissance_container_mea_personal_shoulder_basket_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:929"),
             Noun = "basket",
             ShortDescription = "a lidded rattan lacquerware-sample shoulder basket",
             LongDescription = null,
@@ -42,7 +42,7 @@ public static partial class HistoricalSpecs04Stock
         // Standard rattan basket costs 11.0.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_sem_personal_portable_writing_box_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:930"),
+            Metadata = new CatalogueMetadata("renaissance_container_sem_personal_portable_writing_box_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:930"),
             Noun = "box",
             ShortDescription = "a rattan silk-pattern portable writing box",
             LongDescription = null,
@@ -74,7 +74,7 @@ public static partial class HistoricalSpecs04Stock
         // the article in step if the first adjective changes.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_msea_personal_belt_pouch_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:931"),
+            Metadata = new CatalogueMetadata("renaissance_container_msea_personal_belt_pouch_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:931"),
             Noun = "pouch",
             ShortDescription = "an embroidered leather pepper-sample belt pouch",
             LongDescription = null,
@@ -107,7 +107,7 @@ public static partial class HistoricalSpecs04Stock
         // FullDescription.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_stp_personal_shoulder_basket_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:932"),
+            Metadata = new CatalogueMetadata("renaissance_container_stp_personal_shoulder_basket_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:932"),
             Noun = "basket",
             ShortDescription = "a reed-bound reed arrow-fitting shoulder basket",
             LongDescription = null,
@@ -136,7 +136,7 @@ public static partial class HistoricalSpecs04Stock
         // Felt takes Destroyable_Misc, like the leather and cotton items.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_stp_personal_waist_purse_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:933"),
+            Metadata = new CatalogueMetadata("renaissance_container_stp_personal_waist_purse_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:933"),
             Noun = "purse",
             ShortDescription = "a hide-reinforced felt medicine-packet waist purse",
             LongDescription = null,
@@ -169,7 +169,7 @@ public static partial class HistoricalSpecs04Stock
         // size, quality, weight and cost.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_aca_personal_portable_writing_box_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:934"),
+            Metadata = new CatalogueMetadata("renaissance_container_aca_personal_portable_writing_box_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:934"),
             Noun = "box",
             ShortDescription = "a brass ivory-parcel portable writing box",
             LongDescription = null,
@@ -200,7 +200,7 @@ public static partial class HistoricalSpecs04Stock
         // quality against the pouch's 5.0 at Standard, so equal weight does not mean equal price.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_aca_personal_waist_purse_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:935"),
+            Metadata = new CatalogueMetadata("renaissance_container_aca_personal_waist_purse_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:935"),
             Noun = "purse",
             ShortDescription = "an embroidered leather metal-fitting waist purse",
             LongDescription = null,
@@ -230,7 +230,7 @@ public static partial class HistoricalSpecs04Stock
         // Cedar takes Destroyable_Furniture, the same as the rattan and reed items.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_sai_personal_sample_roll_case_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:936"),
+            Metadata = new CatalogueMetadata("renaissance_container_sai_personal_sample_roll_case_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:936"),
             Noun = "case",
             ShortDescription = "a cedar seal-matrix sample roll case",
             LongDescription = null,
@@ -261,7 +261,7 @@ public static partial class HistoricalSpecs04Stock
         // g. This entry has no Institution tag.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_rse_personal_sample_roll_case_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:937"),
+            Metadata = new CatalogueMetadata("renaissance_container_rse_personal_sample_roll_case_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:937"),
             Noun = "case",
             ShortDescription = "a brass scent-vial sample roll case",
             LongDescription = null,
@@ -291,7 +291,7 @@ public static partial class HistoricalSpecs04Stock
         // The Maritime institution tag appears here and on the IND waterskin sling only.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_back_pack_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:938"),
+            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_back_pack_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:938"),
             Noun = "pack",
             ShortDescription = "a corded leather bead-lot back pack",
             LongDescription = null,
@@ -321,7 +321,7 @@ public static partial class HistoricalSpecs04Stock
         // below.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_document_wallet_03", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:939"),
+            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_document_wallet_03", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:939"),
             Noun = "wallet",
             ShortDescription = "a quilted cotton bead-lot document wallet",
             LongDescription = null,
@@ -355,7 +355,7 @@ public static partial class HistoricalSpecs04Stock
         // institution.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_waterskin_sling_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:940"),
+            Metadata = new CatalogueMetadata("renaissance_container_ind_personal_waterskin_sling_01", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:940"),
             Noun = "sling",
             ShortDescription = "a tooled leather wine waterskin sling",
             LongDescription = null,
@@ -386,7 +386,7 @@ public static partial class HistoricalSpecs04Stock
         // those words. The short description says "hide" instead.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_container_mes_personal_document_wallet_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:941"),
+            Metadata = new CatalogueMetadata("renaissance_container_mes_personal_document_wallet_02", "renaissance", new[] { "renaissance" }, readiness: CatalogueReadiness.ProductionReady, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:941"),
             Noun = "wallet",
             ShortDescription = "an embroidered hide obsidian-lot document wallet",
             LongDescription = null,

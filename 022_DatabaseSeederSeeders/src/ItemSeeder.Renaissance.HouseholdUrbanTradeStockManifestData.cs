@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and Simple Furniture with Substandard. Size follows weight. Every Large piece weighs under 35 kg
 /// and every VeryLarge piece over 43 kg. Keep both pairings when adjusting an entry.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// SAS textile drawers. At 854 this is the most expensive entry in the class, and its VeryGood

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// definitions. The first Metadata argument is the entry's key, and every key in this class is
 /// distinct.
 /// </summary>
-public static class HistoricalSpecs04Stock
+public static partial class HistoricalSpecs04Stock
 {
     /// <summary>
     /// Field-point bolt bundle. Its Components include Stack_Number, which no firearm entry

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// from" phrase in FullDescription. FullDescription opens with ShortDescription minus its
     /// article. Editing one of these without the others leaves the entry contradicting itself.
     /// </summary>
-    public static class HistoricalSpecs04Stock
+    public static partial class HistoricalSpecs04Stock
     {
         /// <summary>
         /// Quality and market tag go together across this class: Good entries carry Luxury Wares
