@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// before the door profile. Every morph and destroyed-item field is null, and readiness is
 /// DevelopmentOnly throughout.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This is the first entry. The stable reference "renaissance_door_common_lockable_door_73" is

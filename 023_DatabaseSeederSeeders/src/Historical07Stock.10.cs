@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// only in noun, pattern, material, quality, weight, cost and wear component. Each stable reference
 /// is the method name in snake case with the same trailing number, running 426 through 439.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Cost rises by 9 from each entry to the next through the file: 8, 17, 26 and so on up to 125
@@ -19,7 +19,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpBracelet426() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_bracelet_426", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9790"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_bracelet_426", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9790"),
         Noun = "bracelet",
         ShortDescription = "a radiating silver bracelet",
         LongDescription = null,
@@ -47,7 +47,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpArmlet427() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_armlet_427", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9813"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_armlet_427", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9813"),
         Noun = "armlet",
         ShortDescription = "a leaf-scroll gold armlet",
         LongDescription = null,
@@ -76,7 +76,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpAnklet428() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_anklet_428", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9836"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_anklet_428", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9836"),
         Noun = "anklet",
         ShortDescription = "a sunburst brass anklet",
         LongDescription = null,
@@ -106,7 +106,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpEarrings429() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_earrings_429", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9859"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_earrings_429", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9859"),
         Noun = "earrings",
         ShortDescription = "a water-wave glass earrings",
         LongDescription = null,
@@ -134,7 +134,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpBrooch430() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_brooch_430", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9882"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_brooch_430", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9882"),
         Noun = "brooch",
         ShortDescription = "a knotted bone brooch",
         LongDescription = null,
@@ -162,7 +162,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpPin431() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_pin_431", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9905"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_pin_431", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9905"),
         Noun = "pin",
         ShortDescription = "a flower-head shell pin",
         LongDescription = null,
@@ -191,7 +191,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpHairpin432() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_hairpin_432", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9928"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_hairpin_432", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9928"),
         Noun = "hairpin",
         ShortDescription = "a star ivory hairpin",
         LongDescription = null,
@@ -219,7 +219,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpCirclet433() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_circlet_433", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9951"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_circlet_433", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9951"),
         Noun = "circlet",
         ShortDescription = "a bird pearl circlet",
         LongDescription = null,
@@ -248,7 +248,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpDiadem434() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_diadem_434", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9974"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_diadem_434", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9974"),
         Noun = "diadem",
         ShortDescription = "a vine amber diadem",
         LongDescription = null,
@@ -277,7 +277,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpWaistChain435() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_waist_chain_435", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9997"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_waist_chain_435", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:9997"),
         Noun = "waist chain",
         ShortDescription = "a geometric coral waist chain",
         LongDescription = null,
@@ -305,7 +305,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpBeltOrnament436() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_belt_ornament_436", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10020"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_belt_ornament_436", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10020"),
         Noun = "belt ornament",
         ShortDescription = "a cloud garnet belt ornament",
         LongDescription = null,
@@ -333,7 +333,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpBadge437() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_badge_437", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10043"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_badge_437", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10043"),
         Noun = "badge",
         ShortDescription = "a shell agate badge",
         LongDescription = null,
@@ -356,12 +356,12 @@ public static class Historical07Stock
     };
 
     /// <summary>
-    /// collectionContext points 23 lines past the previous entry's, as it does for every entry. The
+    /// source points 23 lines past the previous entry's, as it does for every entry. The
     /// bracelet's 9790 plus 23 × 13 gives the torc's 10089.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpTempleRing438() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_temple_ring_438", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10066"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_temple_ring_438", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10066"),
         Noun = "temple ring",
         ShortDescription = "a reed carnelian temple ring",
         LongDescription = null,
@@ -389,7 +389,7 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryStpTorc439() => new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_torc_439", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, collectionContext: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10089"),
+        Metadata = new CatalogueMetadata("renaissance_jewellery_stp_torc_439", "renaissance", new[] { "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.NeverOverwrite, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10089"),
         Noun = "torc",
         ShortDescription = "a rosette lapis lazuli torc",
         LongDescription = null,

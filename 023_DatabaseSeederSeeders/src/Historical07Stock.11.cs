@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// culture means editing both the tag and the note. Worn jewellery is Tiny, while devotional goods
 /// without a worn tag are Small and have no Wear component.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The first Metadata argument is the stable key, and its trailing number matches the method

@@ -17,7 +17,7 @@ public static partial class Historical07Stock
             // editing both strings by hand, as every entry in this class does.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_bead_necklace_454", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10434"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_bead_necklace_454", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10434"),
                 Noun = "necklace",
                 ShortDescription = "a vine agate necklace",
                 FullDescription = "The agate necklace is worked into a vine pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -44,7 +44,7 @@ public static partial class Historical07Stock
             // literal, so editing one moves no other entry.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_chain_necklace_455", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10457"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_chain_necklace_455", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10457"),
                 Noun = "necklace",
                 ShortDescription = "a geometric carnelian necklace",
                 FullDescription = "The carnelian necklace is worked into a geometric pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -68,7 +68,7 @@ public static partial class Historical07Stock
         {
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_bracelet_456", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10480"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_bracelet_456", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10480"),
                 Noun = "bracelet",
                 ShortDescription = "a cloud lapis lazuli bracelet",
                 FullDescription = "The lapis lazuli bracelet is worked into a cloud pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -87,11 +87,11 @@ public static partial class Historical07Stock
         public static CatalogueItemDefinition RenaissanceJewelleryAcaArmlet457()
         {
             // The Metadata key is the method name in snake case with the same numeric suffix, here
-            // armlet and 457. Keep the two in step when renaming. prototypeSource is a plain
+            // armlet and 457. Keep the two in step when renaming. source is a plain
             // string naming where the entry was taken from, and nothing in this class reads it.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_armlet_457", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10503"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_armlet_457", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10503"),
                 Noun = "armlet",
                 ShortDescription = "a shell turquoise armlet",
                 FullDescription = "The turquoise armlet is worked into a shell pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -114,7 +114,7 @@ public static partial class Historical07Stock
             // changes per item, and here it is Anklets.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_anklet_458", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10526"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_anklet_458", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10526"),
                 Noun = "anklet",
                 ShortDescription = "a reed jade anklet",
                 FullDescription = "The jade anklet is worked into a reed pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -136,7 +136,7 @@ public static partial class Historical07Stock
             // with the plural noun "earrings".
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_earrings_459", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10549"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_earrings_459", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10549"),
                 Noun = "earrings",
                 ShortDescription = "a rosette quartz earrings",
                 FullDescription = "The quartz earrings is worked into a rosette pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -165,7 +165,7 @@ public static partial class Historical07Stock
             // lapis lazuli, turquoise, jade and quartz use Misc.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_brooch_460", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10572"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_brooch_460", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10572"),
                 Noun = "brooch",
                 ShortDescription = "a checker faience brooch",
                 FullDescription = "The faience brooch is worked into a checker pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -189,7 +189,7 @@ public static partial class Historical07Stock
             // swapped too.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_pin_461", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10595"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_pin_461", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10595"),
                 Noun = "pin",
                 ShortDescription = "a braided pewter pin",
                 FullDescription = "The pewter pin is worked into a braided pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -212,7 +212,7 @@ public static partial class Historical07Stock
             // the noun.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_hairpin_462", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10618"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_hairpin_462", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10618"),
                 Noun = "hairpin",
                 ShortDescription = "a radiating copper hairpin",
                 FullDescription = "The copper hairpin is worked into a radiating pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -235,7 +235,7 @@ public static partial class Historical07Stock
             // move together from this point on.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_circlet_463", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10641"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_circlet_463", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10641"),
                 Noun = "circlet",
                 ShortDescription = "a leaf-scroll bronze circlet",
                 FullDescription = "The bronze circlet is worked into a leaf-scroll pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -257,7 +257,7 @@ public static partial class Historical07Stock
             // is set here by hand and is not computed from WeightInGrams.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_diadem_464", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10664"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_diadem_464", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10664"),
                 Noun = "diadem",
                 ShortDescription = "a sunburst silver diadem",
                 FullDescription = "The silver diadem is worked into a sunburst pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -284,7 +284,7 @@ public static partial class Historical07Stock
             // of the three forms is built from another.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_waist_chain_465", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10687"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_waist_chain_465", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10687"),
                 Noun = "waist chain",
                 ShortDescription = "a water-wave gold waist chain",
                 FullDescription = "The gold waist chain is worked into a water-wave pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -309,7 +309,7 @@ public static partial class Historical07Stock
         {
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_belt_ornament_466", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10710"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_belt_ornament_466", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10710"),
                 Noun = "belt ornament",
                 ShortDescription = "a knotted brass belt ornament",
                 FullDescription = "The brass belt ornament is worked into a knotted pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",
@@ -331,7 +331,7 @@ public static partial class Historical07Stock
             // entries here with that component.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_badge_467", "renaissance", tags: new[]{"renaissance"}, prototypeSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10733"),
+                Metadata = new CatalogueMetadata("renaissance_jewellery_aca_badge_467", "renaissance", eraAdmissions: new[]{"renaissance"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:10733"),
                 Noun = "badge",
                 ShortDescription = "a flower-head glass badge",
                 FullDescription = "The glass badge is worked into a flower-head pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.",

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// 524 to 537 without gaps. When adding or renaming an entry, change the method name and the
 /// reference together.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Weight rises by 7 g and cost by 9 per entry across this first run: 62, 69, 76, 83, 90 g

@@ -2,7 +2,6 @@
 
 using System;
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition on each call, so a caller that edits the result does not change what the next call
 /// returns.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// A worn jade hairpin, rated Poor. The hair-ornament tag and Wear_Hairpin both name the same

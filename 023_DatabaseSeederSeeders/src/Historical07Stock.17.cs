@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Renaissance jewellery catalogue.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Cost rises by 9 for each entry in this file, from 26 here to 143 for the prayer cord (594).

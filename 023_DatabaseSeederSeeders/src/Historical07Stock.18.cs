@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// piece. The numeric suffix of each method name matches the suffix of the identifier passed first
 /// to CatalogueMetadata, so rename the two together.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// A new definition is created on every call, so a caller can change the result without

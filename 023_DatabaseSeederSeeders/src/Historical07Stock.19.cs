@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// calls. All entries share one layout, and every morph and destroyed-item field stays null
 /// throughout.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This is the only entry that is both worn and devotional, so it carries the jewellery tags

@@ -1,7 +1,6 @@
 #nullable enable
 
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 using MudSharp.PerceptionEngine.Outputs;
 
@@ -15,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// cost. The culture named in the last tag is repeated in BuilderNotes, so a change to one should
 /// be made to the other.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This is the only glass entry and the only one that uses Destroyable_Glassware rather than

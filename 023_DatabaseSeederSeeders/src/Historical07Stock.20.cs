@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// 639 to 652, and each ends in the same number as its method name. A new entry should keep the two
 /// in step.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 	/// <summary>
 	/// Brass earrings. This is the only entry here with Destroyable_HeavyMetal, which matches its

@@ -11,21 +11,21 @@ public static partial class Historical07Stock
     /// Each catalogue method is expression-bodied over new(), so every call builds a fresh
     /// definition with its own Tags and Components lists. This torc opens the Colonial Atlantic
     /// series 709 to 720. Worn entries step weight by 7 g (48 up to 83) and cost by 9 (107 up to
-    /// 152), and ProvenanceComment lines step by 23 (16299, 16322 and on). Quality feeds neither
+    /// 152), and Source lines step by 23 (16299, 16322 and on). Quality feeds neither
     /// number: this VeryGood torc costs less than the Poor medal at 134. Culture admission shows
-    /// only in the Colonial Atlantic tag and BuilderNotes, since Cultures holds only "renaissance".
+    /// only in the Colonial Atlantic tag and BuilderNotes, since EraAdmissions holds only "renaissance".
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryColTorc709() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_torc_709",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_torc_709",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16299",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16299",
+            Evidence: []),
         Noun = "torc",
         ShortDescription = @"a vine coral torc",
         LongDescription = null,
@@ -56,14 +56,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColWreath710() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_wreath_710",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_wreath_710",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16322",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16322",
+            Evidence: []),
         Noun = "wreath",
         ShortDescription = @"a geometric garnet wreath",
         LongDescription = null,
@@ -95,14 +95,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColPrayerBeads711() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_prayer_beads_711",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_prayer_beads_711",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16345",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16345",
+            Evidence: []),
         Noun = "prayer bead strand",
         ShortDescription = @"a cloud agate prayer bead strand",
         LongDescription = null,
@@ -132,14 +132,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColDevotionalMedal712() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_devotional_medal_712",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_devotional_medal_712",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16368",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16368",
+            Evidence: []),
         Noun = "devotional medal",
         ShortDescription = @"a shell carnelian devotional medal",
         LongDescription = null,
@@ -169,14 +169,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColDevotionalBadge713() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_devotional_badge_713",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_devotional_badge_713",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16391",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16391",
+            Evidence: []),
         Noun = "devotional badge",
         ShortDescription = @"a reed lapis lazuli devotional badge",
         LongDescription = null,
@@ -207,14 +207,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColPrayerCord714() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_prayer_cord_714",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_prayer_cord_714",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16414",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16414",
+            Evidence: []),
         Noun = "prayer cord",
         ShortDescription = @"a rosette linen prayer cord",
         LongDescription = null,
@@ -247,14 +247,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColVotiveToken715() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_votive_token_715",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_votive_token_715",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16437",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16437",
+            Evidence: []),
         Noun = "votive token",
         ShortDescription = @"a checker jade votive token",
         LongDescription = null,
@@ -286,14 +286,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColScriptureBox716() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_scripture_box_716",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_scripture_box_716",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16460",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16460",
+            Evidence: []),
         Noun = "small scripture box",
         ShortDescription = @"a braided quartz small scripture box",
         LongDescription = null,
@@ -324,14 +324,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColOfferingBowl717() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_offering_bowl_717",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_offering_bowl_717",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16483",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16483",
+            Evidence: []),
         Noun = "offering bowl",
         ShortDescription = @"a radiating bronze offering bowl",
         LongDescription = null,
@@ -360,14 +360,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColIncenseHolder718() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_incense_holder_718",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_incense_holder_718",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16506",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16506",
+            Evidence: []),
         Noun = "incense holder",
         ShortDescription = @"a leaf-scroll brass incense holder",
         LongDescription = null,
@@ -397,14 +397,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColPortablePanel719() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_portable_panel_719",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_portable_panel_719",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16529",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16529",
+            Evidence: []),
         Noun = "small devotional panel",
         ShortDescription = @"a sunburst wood small devotional panel",
         LongDescription = null,
@@ -434,14 +434,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryColProcessionalOrnament720() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_col_processional_ornament_720",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_col_processional_ornament_720",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16552",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:16552",
+            Evidence: []),
         Noun = "processional ornament",
         ShortDescription = @"a water-wave pewter processional ornament",
         LongDescription = null,
@@ -466,14 +466,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryCommonRing01() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_common_ring_01",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_common_ring_01",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:15",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:15",
+            Evidence: []),
         Noun = "ring",
         ShortDescription = @"a cloud carnelian ring",
         LongDescription = null,
@@ -498,14 +498,14 @@ public static partial class Historical07Stock
     public static CatalogueItemDefinition RenaissanceJewelleryCommonSignetRing02() => new()
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "renaissance_jewellery_common_signet_ring_02",
-            Wave: "renaissance",
-            Cultures: ["renaissance"],
-            VixayaBuiltinReferences: [],
+            StableKey: "renaissance_jewellery_common_signet_ring_02",
+            Module: "renaissance",
+            EraAdmissions: ["renaissance"],
+            Dependencies: [],
             OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.RegenerateOwned,
             Readiness: CatalogueReadiness.Draft,
-            ProvenanceComment: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:38",
-            Notes: []),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:38",
+            Evidence: []),
         Noun = "ring",
         ShortDescription = @"a shell lapis lazuli ring",
         LongDescription = null,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// from the first argument, all entries share the same metadata, era tag, null LongDescription and
 /// null morph and destroyed-item fields.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The first CatalogueMetadata argument is the method name in snake case with the same numeric

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
 /// per entry (35, 44, 53 and so on up to 152). Weight climbs by 7 in runs that restart at 20: 76,
 /// 83, 90, then 20, 27 and so on up to 90. Entry 188 breaks both runs at 20 grams and a cost of 8.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 /// <summary>
 /// This is the only entry tagged both as neck jewellery and as a household religious item, and it

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// are looked up. Ownership policy and readiness are the same for every entry. Within each group,
 /// weight and cost rise by a fixed step in suffix order, as the method comments set out.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// First of three jewellery entries, numbered 218 to 220. Weight rises by 7 g and cost by 9 per

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// object changes no other entry. Every entry pairs "Holdable" and "Destroyable_Door" with exactly
 /// one Door_* profile, and that profile is the only component that differs between entries.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Entry 58 starts the weight and price runs at 24000 g and 166. Weight rises by 1800 g per

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Weight rises by 1800 g and cost by 11 per number, so item n weighs 36600 + 1800 × (n − 103)
 /// grams and costs 155 + 11 × (n − 103). For item 114 that gives 56400 g and 276.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 /// <summary>
 /// Item 103 is the first of the series, at 36600 g and cost 155. Its full description repeats the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// CatalogueExclusive ownership policy, Runtime readiness and the Northern Baltic culture tag,
 /// which each tag list places last.
 /// </summary>
-public static class Historical07Stock {
+public static partial class Historical07Stock {
     /// <summary>
     /// All values here are literals, and none is computed from material, size or quality. Editing
     /// the cost or weight of one entry never moves another. In every entry LongDescription, the

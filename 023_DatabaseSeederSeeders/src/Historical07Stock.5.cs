@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Destroyable_ component follows Material: faience and glass take Glassware; pewter, copper,
 /// bronze, silver, gold and brass take HeavyMetal; linen takes Clothing; bone and wood take Misc.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The first Metadata argument is the stable reference. It repeats the method name in snake

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// 90 grams, and the Small devotional objects 265 to 269 restart at 20 and reach 48. Keep both
 /// steps when inserting or removing an entry, or the later figures stop following the run.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     #region stock:item-stock-renaissance_jewellery_sas_belt_ornament_256
 

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// when renaming. Cost climbs by 9 across all fifteen, from 26.0 to 152.0. Weight climbs by 7
     /// within each group and restarts at 20 g for the jewellery.
     /// </summary>
-    public static class Historical07Stock
+    public static partial class Historical07Stock
     {
         /// <summary>
         /// This is the starting point of both sequences: 62 g and 26.0 for entry 326. Quartz takes

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// 7 from 20 up to 90 and then wraps back to 20. That is why 341 and 352 both weigh 90 and why 342
 /// and 353 both weigh 20. Quality follows neither sequence.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 /// <summary>
 /// Material, ShortDescription and FullDescription each name silver. The Destroyable component

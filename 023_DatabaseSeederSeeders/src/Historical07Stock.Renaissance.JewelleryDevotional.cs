@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// same era, market and culture tags. Weights rise by 7 grams per entry (76, 83, 90, then 20 up to
 /// 90 again). Costs rise by 9 (53 up to 152, then 8 and 17).
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Ring entry. The pattern word and the material appear in both texts: ShortDescription reads

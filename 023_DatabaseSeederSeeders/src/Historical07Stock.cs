@@ -1,5 +1,4 @@
 #nullable disable
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// are literal strings, not built from the fields. If Material or the pattern word changes,
 /// ShortDescription and FullDescription must be edited to match.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// First entry of the sequence, at 62 g and cost 8. The stable reference string ends in 18, the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the Poor pewter incense holder (62.0) costs more than the Good amber box (44.0). The next entry
 /// after the brooch would take 76 g and 26.
 /// </summary>
-public static class Historical07Stock {
+public static partial class Historical07Stock {
     /// <summary>
     /// The expression body builds a new instance on every call, so a caller that changes a returned
     /// definition never alters later calls. The key is the method name in lower snake case; rename

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// ItemSeederOwnershipPolicy.PreserveExistingReviewRows, and all end their tags with the Eastern
 /// Orthodox Northern culture tag.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The Destroyable component follows the material. Stones and bone such as carnelian take

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// both together. Material and destroy component also go together: bronze, brass and pewter use
 /// Destroyable_HeavyMetal, and every other material uses Destroyable_Misc.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Despite the Jewellery prefix in the method name, the tags file this under household

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// culture tag, the null LongDescription, morph and destroyed-item fields, and the false legacy
 /// match flag.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// entries can be removed or reordered one at a time. Method suffixes 116 to 130 match the trailing
 /// number of each stable reference.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 	/// <summary>
 	/// The first Metadata argument is the stable reference: "renaissance_jewellery_common_", then

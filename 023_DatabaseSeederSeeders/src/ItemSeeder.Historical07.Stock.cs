@@ -1,6 +1,5 @@
 using System;
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// with its own arrays, apart from the shared empty ones. A caller that edits a returned definition
 /// therefore does not change what later calls return.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This is the only entry here tagged for the Iberian Atlantic culture and as a household
@@ -25,14 +24,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_iba_processional_ornament_60",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1372",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_iba_processional_ornament_60",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1372",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "processional ornament",
             ShortDescription = "a reed pewter processional ornament",
@@ -63,20 +62,20 @@ public static class Historical07Stock
     /// </summary>
     public static CatalogueItemDefinition RenaissanceJewelleryCenRing61()
     {
-        // contentCulture names only the era. The specific culture appears in the last tag and
+        // EraAdmissions names only the era. The specific culture appears in the last tag and
         // again in BuilderNotes, so a change of culture has to be made in both places.
-        // culturalAdmission is empty on every entry here.
+        // Dependencies is empty on every entry here.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_ring_61",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1395",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_ring_61",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1395",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "ring",
             ShortDescription = "a rosette agate ring",
@@ -114,14 +113,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_signet_ring_62",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1418",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_signet_ring_62",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1418",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "ring",
             ShortDescription = "a checker carnelian ring",
@@ -157,14 +156,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_pendant_63",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1441",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_pendant_63",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1441",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "pendant",
             ShortDescription = "a braided lapis lazuli pendant",
@@ -200,14 +199,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_bead_necklace_64",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1464",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_bead_necklace_64",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1464",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "necklace",
             ShortDescription = "a radiating turquoise necklace",
@@ -244,14 +243,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_chain_necklace_65",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1487",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_chain_necklace_65",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1487",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "necklace",
             ShortDescription = "a leaf-scroll jade necklace",
@@ -287,14 +286,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_bracelet_66",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1510",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_bracelet_66",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1510",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "bracelet",
             ShortDescription = "a sunburst quartz bracelet",
@@ -331,14 +330,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_armlet_67",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1533",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_armlet_67",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1533",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "armlet",
             ShortDescription = "a water-wave faience armlet",
@@ -375,14 +374,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_anklet_68",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1556",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_anklet_68",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1556",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "anklet",
             ShortDescription = "a knotted pewter anklet",
@@ -418,14 +417,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_earrings_69",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1579",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_earrings_69",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1579",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "earrings",
             ShortDescription = "a flower-head copper earrings",
@@ -461,14 +460,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_brooch_70",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1602",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_brooch_70",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1602",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "brooch",
             ShortDescription = "a star bronze brooch",
@@ -502,14 +501,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_pin_71",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1625",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_pin_71",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1625",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "pin",
             ShortDescription = "a bird silver pin",
@@ -545,14 +544,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_hairpin_72",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1648",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_hairpin_72",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1648",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "hairpin",
             ShortDescription = "a vine gold hairpin",
@@ -588,14 +587,14 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "renaissance_jewellery_cen_circlet_73",
-                era: "renaissance",
-                contentCulture: new[] { "renaissance" },
-                culturalAdmission: Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
-                readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
-                sourceCategory: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1671",
-                legacyShortDescriptions: Array.Empty<string>()
+                StableKey: "renaissance_jewellery_cen_circlet_73",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DisplayOnlyRetired,
+                Readiness: CatalogueReadiness.ProvenanceReconciliationRequired,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.JewelleryDevotional.Generated.cs:1671",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "circlet",
             ShortDescription = "a geometric brass circlet",

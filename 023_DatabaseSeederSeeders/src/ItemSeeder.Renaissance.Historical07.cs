@@ -6,7 +6,6 @@ using MudSharp.GameItems.Components;
 using MudSharp.GameItems.Interfaces;
 using MudSharp.PerceptionEngine;
 
-using DatabaseSeeder.Seeders.Items;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -17,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// entry. The first metadata string is the entry's key. It matches the method name, and its
 /// trailing number rises by one in method order.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The medal has both Worn Items and Household Religious tags, and its notes say "personal

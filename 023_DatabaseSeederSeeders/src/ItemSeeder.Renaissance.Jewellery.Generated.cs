@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -11,7 +10,7 @@ using ItemQuality = MudSharp.GameItems.ItemQuality;
 /// with new arrays, so a caller that edits a returned object or its arrays does not change what the
 /// next call returns.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The prayer cord is the only entry here with both jewellery tags and religious-goods tags. It

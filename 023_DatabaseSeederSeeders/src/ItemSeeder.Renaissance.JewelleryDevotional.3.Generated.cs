@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// later calls unaffected. Across the class, worn pieces are Tiny and carry a Wear_ component.
 /// Household devotional pieces are Small and carry only Holdable and a destroyable component.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Worn entries share one text layout. ShortDescription is article, pattern, material, noun,

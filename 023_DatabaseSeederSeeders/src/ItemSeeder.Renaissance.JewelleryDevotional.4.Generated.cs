@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Parsers;
 using MudSharp.GameItems;
 using MudSharp.Health;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders
     /// <summary>
     /// Generated Renaissance adornment and devotional catalogue records.
     /// </summary>
-    public static class Historical07Stock
+    public static partial class Historical07Stock
     {
         /// <summary>
         /// Builds the copper signet ring record. Each call returns a new definition, so a caller

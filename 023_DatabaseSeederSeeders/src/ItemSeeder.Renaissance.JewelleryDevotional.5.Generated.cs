@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders {
     /// every call, so callers share no instance. Methods are numbered 398 to 411 and each item's
     /// key ends in the same number.
     /// </summary>
-    public static class Historical07Stock {
+    public static partial class Historical07Stock {
         /// <summary>
         /// Every method below follows one fixed shape. Descriptions, material, tags and components
         /// are spelled out as literals, so a change to one item never reaches another. Every item

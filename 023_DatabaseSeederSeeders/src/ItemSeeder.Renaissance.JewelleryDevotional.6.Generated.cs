@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Fourteen factory methods, numbered 496 to 509. Each returns a newly built
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// returns. The entries fall into three runs that share size, tags and note wording: worn adornment
 /// (496 to 500), worn devotional items (501 to 504) and non-worn devotional items (505 to 509).
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
  /// <summary>
  /// The key string repeats the number from the method name, so keep the two in step when copying an

@@ -1,6 +1,5 @@
 namespace DatabaseSeeder.Seeders;
 
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using static MudSharp.GameItems.SizeCategory;
 using static MudSharp.GameItems.ItemQuality;

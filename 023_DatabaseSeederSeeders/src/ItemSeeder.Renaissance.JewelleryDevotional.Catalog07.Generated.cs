@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// component arrays. A caller may change the result without touching what the next call returns.
 /// Only the Array.Empty&lt;string&gt;() arguments are shared, and they have no elements to change.
 /// </summary>
-public static class Historical07Stock {
+public static partial class Historical07Stock {
     /// <summary>
     /// Every entry follows one template. ShortDescription is "a &lt;pattern&gt; &lt;material&gt;
     /// &lt;noun&gt;", and FullDescription opens "The &lt;material&gt; &lt;noun&gt; is worked into a

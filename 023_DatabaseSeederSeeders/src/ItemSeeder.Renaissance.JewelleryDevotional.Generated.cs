@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// result does not change what the next call returns. The methods share no state and can be called
 /// in any order.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// The key is the snake_case form of the method name and ends in the same number, 74 here. The

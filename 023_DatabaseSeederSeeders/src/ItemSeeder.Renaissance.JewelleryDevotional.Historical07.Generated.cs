@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
@@ -6,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// renaissance_jewellery_jpn_, then the noun in snake case, then the number the method name ends
 /// with. When an entry is added or renamed, the key and the method name should change together.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Each method is expression-bodied over `new`, so every call builds a fresh definition with

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Named Renaissance-era door, lock and gate stock for construction and security scenes.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 
     /// <summary>

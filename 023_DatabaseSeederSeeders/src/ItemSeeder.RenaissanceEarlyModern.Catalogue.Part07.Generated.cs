@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// destroyed-item references null. The file's nullable context is disabled, so those null
 /// assignments raise no compiler warnings.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This is the silver ring. Each entry keeps three values in step that nothing here checks:
@@ -29,13 +29,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_ring_31",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:705",
+                StableKey: "renaissance_jewellery_common_ring_31",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:705",
                 Array.Empty<string>()),
             Noun = "ring",
             ShortDescription = "a vine silver ring",
@@ -71,13 +71,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_signet_ring_32",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:728",
+                StableKey: "renaissance_jewellery_common_signet_ring_32",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:728",
                 Array.Empty<string>()),
             Noun = "ring",
             ShortDescription = "a geometric gold ring",
@@ -113,13 +113,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_pendant_33",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:751",
+                StableKey: "renaissance_jewellery_common_pendant_33",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:751",
                 Array.Empty<string>()),
             Noun = "pendant",
             ShortDescription = "a cloud brass pendant",
@@ -155,13 +155,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_bead_necklace_34",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:774",
+                StableKey: "renaissance_jewellery_common_bead_necklace_34",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:774",
                 Array.Empty<string>()),
             Noun = "necklace",
             ShortDescription = "a shell glass necklace",
@@ -195,13 +195,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_chain_necklace_35",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:797",
+                StableKey: "renaissance_jewellery_common_chain_necklace_35",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:797",
                 Array.Empty<string>()),
             Noun = "necklace",
             ShortDescription = "a reed bone necklace",
@@ -237,13 +237,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_bracelet_36",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:820",
+                StableKey: "renaissance_jewellery_common_bracelet_36",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:820",
                 Array.Empty<string>()),
             Noun = "bracelet",
             ShortDescription = "a rosette shell bracelet",
@@ -278,13 +278,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_armlet_37",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:843",
+                StableKey: "renaissance_jewellery_common_armlet_37",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:843",
                 Array.Empty<string>()),
             Noun = "armlet",
             ShortDescription = "a checker ivory armlet",
@@ -318,13 +318,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_anklet_38",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:866",
+                StableKey: "renaissance_jewellery_common_anklet_38",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:866",
                 Array.Empty<string>()),
             Noun = "anklet",
             ShortDescription = "a braided pearl anklet",
@@ -360,13 +360,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_earrings_39",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:889",
+                StableKey: "renaissance_jewellery_common_earrings_39",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:889",
                 Array.Empty<string>()),
             Noun = "earrings",
             ShortDescription = "a radiating amber earrings",
@@ -400,13 +400,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_brooch_40",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:912",
+                StableKey: "renaissance_jewellery_common_brooch_40",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:912",
                 Array.Empty<string>()),
             Noun = "brooch",
             ShortDescription = "a leaf-scroll coral brooch",
@@ -440,13 +440,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_pin_41",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:935",
+                StableKey: "renaissance_jewellery_common_pin_41",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:935",
                 Array.Empty<string>()),
             Noun = "pin",
             ShortDescription = "a sunburst garnet pin",
@@ -481,13 +481,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_hairpin_42",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:958",
+                StableKey: "renaissance_jewellery_common_hairpin_42",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:958",
                 Array.Empty<string>()),
             Noun = "hairpin",
             ShortDescription = "a water-wave agate hairpin",
@@ -521,13 +521,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_circlet_43",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:981",
+                StableKey: "renaissance_jewellery_common_circlet_43",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:981",
                 Array.Empty<string>()),
             Noun = "circlet",
             ShortDescription = "a knotted carnelian circlet",
@@ -562,13 +562,13 @@ public static class Historical07Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableId: "renaissance_jewellery_common_diadem_44",
-                cultureSelectorStableId: "renaissance",
-                qualifierStableIds: new[] { "renaissance" },
-                builderResidueTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
-                readiness: CatalogueReadiness.Ready,
-                sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:1004",
+                StableKey: "renaissance_jewellery_common_diadem_44",
+                Module: "renaissance",
+                EraAdmissions: new[] { "renaissance" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CreateAndUpdateItems,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:1004",
                 Array.Empty<string>()),
             Noun = "diadem",
             ShortDescription = "a flower-head lapis lazuli diadem",

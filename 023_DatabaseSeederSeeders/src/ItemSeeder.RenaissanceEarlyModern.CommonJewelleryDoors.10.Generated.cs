@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// era tag, BuilderNotes text, ownership policy and readiness, and only the third component string
 /// varies the door behaviour.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
 #pragma warning disable CA1510
     /// <summary>

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// material, quality or size, so editing one item's price or weight leaves every other item
 /// unchanged.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// ShortDescription follows the form "a {pattern} {material} {noun}", here "a star turquoise

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// per entry: 62 g up to 90 g, then it restarts at 20 g and climbs to 76 g. Cost rises by 9 per
     /// entry, from 44 at the circlet to 152 at the votive token.
     /// </summary>
-    public static class Historical07Stock
+    public static partial class Historical07Stock
     {
         /// <summary>
         /// The Destroyable component follows Material throughout the class. Silver, gold and brass

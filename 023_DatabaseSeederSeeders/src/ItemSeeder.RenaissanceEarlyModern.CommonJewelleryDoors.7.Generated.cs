@@ -16,7 +16,7 @@ public static partial class Historical07Stock
         // glass means changing this component as well.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_brooch_160", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3672", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_brooch_160", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3672", Array.Empty<string>()),
             Noun = "brooch",
             ShortDescription = "a geometric glass brooch",
             LongDescription = null,
@@ -50,7 +50,7 @@ public static partial class Historical07Stock
         // step so an entry can be found from either one.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_pin_161", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3695", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_pin_161", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3695", Array.Empty<string>()),
             Noun = "pin",
             ShortDescription = "a cloud bone pin",
             LongDescription = null,
@@ -83,7 +83,7 @@ public static partial class Historical07Stock
         // put each one in its own slot.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_hairpin_162", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3718", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_hairpin_162", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3718", Array.Empty<string>()),
             Noun = "hairpin",
             ShortDescription = "a shell shell hairpin",
             LongDescription = null,
@@ -117,7 +117,7 @@ public static partial class Historical07Stock
         // has to be copied into both strings by hand.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_circlet_163", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3741", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_circlet_163", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3741", Array.Empty<string>()),
             Noun = "circlet",
             ShortDescription = "a reed ivory circlet",
             LongDescription = null,
@@ -148,7 +148,7 @@ public static partial class Historical07Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_diadem_164", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3764", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_diadem_164", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3764", Array.Empty<string>()),
             Noun = "diadem",
             ShortDescription = "a rosette pearl diadem",
             LongDescription = null,
@@ -181,7 +181,7 @@ public static partial class Historical07Stock
         // every other entry.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_waist_chain_165", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3787", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_waist_chain_165", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3787", Array.Empty<string>()),
             Noun = "waist chain",
             ShortDescription = "a checker amber waist chain",
             LongDescription = null,
@@ -214,7 +214,7 @@ public static partial class Historical07Stock
         // Wear_Belt_Ornament in the components.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_belt_ornament_166", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3810", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_belt_ornament_166", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3810", Array.Empty<string>()),
             Noun = "belt ornament",
             ShortDescription = "a braided coral belt ornament",
             LongDescription = null,
@@ -245,7 +245,7 @@ public static partial class Historical07Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_badge_167", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3833", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_badge_167", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3833", Array.Empty<string>()),
             Noun = "badge",
             ShortDescription = "a radiating garnet badge",
             LongDescription = null,
@@ -278,7 +278,7 @@ public static partial class Historical07Stock
         // one Wear_ component, then one Destroyable_ component.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_temple_ring_168", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3856", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_temple_ring_168", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3856", Array.Empty<string>()),
             Noun = "temple ring",
             ShortDescription = "a leaf-scroll agate temple ring",
             LongDescription = null,
@@ -309,7 +309,7 @@ public static partial class Historical07Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_torc_169", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3879", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_torc_169", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3879", Array.Empty<string>()),
             Noun = "torc",
             ShortDescription = "a sunburst carnelian torc",
             LongDescription = null,
@@ -340,7 +340,7 @@ public static partial class Historical07Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_wreath_170", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3902", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_wreath_170", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3902", Array.Empty<string>()),
             Noun = "wreath",
             ShortDescription = "a water-wave lapis lazuli wreath",
             LongDescription = null,
@@ -376,7 +376,7 @@ public static partial class Historical07Stock
         // say "adornment".
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_prayer_beads_171", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3925", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_prayer_beads_171", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3925", Array.Empty<string>()),
             Noun = "prayer bead strand",
             ShortDescription = "a knotted turquoise prayer bead strand",
             LongDescription = null,
@@ -410,7 +410,7 @@ public static partial class Historical07Stock
         // entries.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_devotional_medal_172", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3948", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_devotional_medal_172", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3948", Array.Empty<string>()),
             Noun = "devotional medal",
             ShortDescription = "a flower-head jade devotional medal",
             LongDescription = null,
@@ -443,7 +443,7 @@ public static partial class Historical07Stock
         // one affects how both badges are worn or tagged.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("renaissance_jewellery_common_devotional_badge_173", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3971", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("renaissance_jewellery_common_devotional_badge_173", "renaissance", new[] { "renaissance" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.OnceNeverGuess, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:3971", Array.Empty<string>()),
             Noun = "devotional badge",
             ShortDescription = "a star quartz devotional badge",
             LongDescription = null,

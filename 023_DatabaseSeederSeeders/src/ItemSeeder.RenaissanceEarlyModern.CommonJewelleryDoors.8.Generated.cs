@@ -11,17 +11,17 @@ namespace DatabaseSeeder.Seeders;
 /// same BuilderNotes, and only the third component sets the door behaviour, as those notes state.
 /// LongDescription, the morph fields and DestroyedItemStableReference are null in every entry.
 /// </summary>
-public static class Historical07Stock {
+public static partial class Historical07Stock {
     /// <summary>
     /// This entry starts a run where weight rises by 1800 g and cost by 11 with each entry. It sits
     /// at 38400 g and 89, the panel door after it at 40200 g and 100, and the run ends at 56400 g
-    /// and 199 with the garden gate. The sourceReference line numbers step by 23 in the same way,
+    /// and 199 with the garden gate. The Source line numbers step by 23 in the same way,
     /// 5696 then 5719. The key "renaissance_door_common_wicket_28" identifies the item and must
     /// stay unique. The wicket at 42 shares this noun and differs from it only by its key and
     /// descriptions.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonWicket28() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_wicket_28", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5696", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_wicket_28", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5696", Array.Empty<string>()),
         Noun = "wicket",
         ShortDescription = "a cloud teak wicket gate",
         LongDescription = null,
@@ -49,7 +49,7 @@ public static class Historical07Stock {
     /// no lock behaviour from its component.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonPanelDoor29() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_panel_door_29", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5719", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_panel_door_29", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5719", Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a reed teak door leaf",
         LongDescription = null,
@@ -77,7 +77,7 @@ public static class Historical07Stock {
     /// means editing the short and full descriptions to match.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonBracedDoor30() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_braced_door_30", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5742", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_braced_door_30", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5742", Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a checker wood braced door",
         LongDescription = null,
@@ -105,7 +105,7 @@ public static class Historical07Stock {
     /// leave the name promising a lock the item does not have.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonLockableDoor31() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_lockable_door_31", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5765", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_lockable_door_31", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5765", Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a radiating oak lockable door",
         LongDescription = null,
@@ -133,7 +133,7 @@ public static class Historical07Stock {
     /// It is the only entry here with that profile.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonSecureDoor32() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_secure_door_32", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5788", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_secure_door_32", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5788", Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a sunburst pine secure door",
         LongDescription = null,
@@ -160,7 +160,7 @@ public static class Historical07Stock {
     /// Door_Bad_Large profile.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonShutter33() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_shutter_33", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5811", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_shutter_33", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5811", Array.Empty<string>()),
         Noun = "shutter",
         ShortDescription = "a knotted cedar shuttered opening",
         LongDescription = null,
@@ -187,7 +187,7 @@ public static class Historical07Stock {
     /// entries take the Standard Wares tag.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonScreen34() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_screen_34", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5834", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_screen_34", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5834", Array.Empty<string>()),
         Noun = "screen",
         ShortDescription = "a star bamboo screen door",
         LongDescription = null,
@@ -216,7 +216,7 @@ public static class Historical07Stock {
     /// in place of Worked Timber, a split the brass and bronze entries below follow as well.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonLatticeGate35() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_lattice_gate_35", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5857", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_lattice_gate_35", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5857", Array.Empty<string>()),
         Noun = "gate",
         ShortDescription = "a vine bronze lattice gate",
         LongDescription = null,
@@ -243,7 +243,7 @@ public static class Historical07Stock {
     /// The two differ only in Size, weight, cost and descriptions, not in door behaviour.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonCourtyardGate36() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_courtyard_gate_36", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5880", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_courtyard_gate_36", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5880", Array.Empty<string>()),
         Noun = "gate",
         ShortDescription = "a cloud oak courtyard gate",
         LongDescription = null,
@@ -270,7 +270,7 @@ public static class Historical07Stock {
     /// = 177 + 11, so cost follows the position in the list and not quality.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonWarehouseGate37() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_warehouse_gate_37", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5903", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_warehouse_gate_37", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5903", Array.Empty<string>()),
         Noun = "gate",
         ShortDescription = "a reed cedar warehouse gate",
         LongDescription = null,
@@ -297,7 +297,7 @@ public static class Historical07Stock {
     /// no Lockable part, like the panel door and the lattice gate.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonGardenGate38() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_garden_gate_38", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5926", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_garden_gate_38", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5926", Array.Empty<string>()),
         Noun = "gate",
         ShortDescription = "a checker teak garden gate",
         LongDescription = null,
@@ -327,7 +327,7 @@ public static class Historical07Stock {
     /// no lock behaviour from its component.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonGrille39() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_grille_39", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5949", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_grille_39", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5949", Array.Empty<string>()),
         Noun = "grille",
         ShortDescription = "a radiating bronze metal grille",
         LongDescription = null,
@@ -354,7 +354,7 @@ public static class Historical07Stock {
     /// = 24000 + 1800 and cost is 221 = 210 + 11.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonBarrier40() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_barrier_40", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5972", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_barrier_40", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5972", Array.Empty<string>()),
         Noun = "barrier",
         ShortDescription = "a sunburst brass barred barrier",
         LongDescription = null,
@@ -381,7 +381,7 @@ public static class Historical07Stock {
     /// of 232 continue the steps that began at the grille.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonHatch41() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_hatch_41", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5995", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_hatch_41", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:5995", Array.Empty<string>()),
         Noun = "hatch",
         ShortDescription = "a knotted oak service hatch",
         LongDescription = null,
@@ -408,7 +408,7 @@ public static class Historical07Stock {
     /// suffix 42 keeps it apart from the teak wicket at 28, which has the same noun.
     /// </summary>
     public static CatalogueItemDefinition RenaissanceDoorCommonWicket42() => new() {
-        Metadata = new CatalogueMetadata("renaissance_door_common_wicket_42", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:6018", Array.Empty<string>()),
+        Metadata = new CatalogueMetadata("renaissance_door_common_wicket_42", "renaissance", new[] {"renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.Catalogue, CatalogueReadiness.ReadyForSeeding, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.RenaissanceEarlyModern.CommonJewelleryDoors.Generated.cs:6018", Array.Empty<string>()),
         Noun = "wicket",
         ShortDescription = "a star cedar wicket gate",
         LongDescription = null,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static catalogue of fifteen Renaissance door-type entries, numbered 43 to 57. It keeps no state,
 /// so the methods can be called in any order and any number of times.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
         /// <summary>
         /// Panel door 43 is the first entry. Weight rises by 1,800 g per entry after it: entry 57

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// opens with "The {material} {noun} is worked into a {pattern} pattern". If you change Material,
 /// Noun or the pattern word, change it in all three places.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// This first entry sets both running sequences. Cost is 26 and rises by 9 per suffix, ending

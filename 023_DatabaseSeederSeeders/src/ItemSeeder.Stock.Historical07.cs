@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// destroyed-item reference null. None of them turns into or leaves behind another item by these
 /// fields.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Each entry follows one template, so edits to one field usually mean edits in several places.

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// without gaps. A new entry needs all three kept in step by hand, because nothing here computes
 /// them.
 /// </summary>
-public static class Historical07Stock
+public static partial class Historical07Stock
 {
     /// <summary>
     /// Cost rises by 9 from one entry to the next. Entry n costs 17 + 9 × (n − 87), so entry 87
