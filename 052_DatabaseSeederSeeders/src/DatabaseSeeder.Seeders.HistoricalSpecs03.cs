@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// through mild, carbon and crucible steel. A new entry or a changed base has to keep all three
 /// grades on this ladder, or prices and qualities stop lining up across shapes.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// The buckler costs follow the same multipliers on a base of 150 cost and 1800 grams. Cost is

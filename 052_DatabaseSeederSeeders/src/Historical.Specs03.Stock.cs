@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// grade pairs carbon steel with Good, and ornate grade pairs crucible steel with VeryGood. Every
 /// piece is Small whatever its weight.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Fine grade of the rattan war helmet. Its numbers fit the same grade ratios as the steel

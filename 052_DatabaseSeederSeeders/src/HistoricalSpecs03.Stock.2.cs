@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// at Good, and ornate is silk at VeryGood. Between grades of the same flag only the adjective,
 /// material, quality, weight and cost change.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The only infantry colour grade in this class. At 2860 g it is the heaviest entry here, and

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// to false, and leaves MorphSeconds and all three Historical details null. Component entries are
 /// plain strings, so the compiler does not check their spelling.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The first Metadata argument repeats the method name in snake_case; keep the two matched when

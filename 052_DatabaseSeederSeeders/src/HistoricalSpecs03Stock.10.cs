@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight drops a little at each step up. Keep these pairings when adding or editing an entry so
 /// the grades stay comparable across pieces.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Ornate long coat. Its 3648 cost equals 760 × 4.8, which is the ornate ratio the other pieces

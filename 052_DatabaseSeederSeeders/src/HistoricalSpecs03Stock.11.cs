@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// description, the quality and the material, so changing an entry's grade means changing all five
 /// together.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Body-length pieces are sized Normal: this coat, the cuirasses and the war coat. Skirts,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// skirt, 280 gives 616 and 1344. Keep these ratios when repricing or adding a grade so the set
 /// stays consistent.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The first metadata value is the snake-case form of the method name, so rename both together.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Good and "well-fitted"; ornate pairs crucible steel, VeryGood and "decorated". When adding a
 /// pattern, keep all three of these in step for each grade.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// At the 4.8 ornate factor used by the other patterns, 2880 matches a service price of 600,

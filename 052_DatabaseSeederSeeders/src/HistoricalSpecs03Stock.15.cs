@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// new object initializer, so each call returns a fresh definition. A caller can change one
     /// result without touching another.
     /// </summary>
-    public static class HistoricalSpecs03Stock
+    public static partial class HistoricalSpecs03Stock
     {
         /// <summary>
         /// Base grade of the siege harness, the heaviest and costliest pattern here. It alone uses

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and ornate tiers. Here the kulah khud has only its ornate tier and the rattan war helmet only
 /// its service tier.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The first Metadata string is the method name written in snake case. Keep the two matched

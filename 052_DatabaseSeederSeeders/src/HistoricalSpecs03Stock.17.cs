@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// also moves to a finer material and takes a few tens of grams off the weight. Keep these ratios
 /// when adding or repricing a grade, or the grades of one piece will stop lining up.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Decorated rerebraces. The price of 1200 is 4.8 times 250, which matches the decorated

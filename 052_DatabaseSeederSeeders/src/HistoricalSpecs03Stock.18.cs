@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// mitten gauntlets cost 250, 550 and 1200. When a grade's price or material changes, change it
 /// across every pattern, not in one entry alone.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Fine grade of the fingered plate gauntlets. Its cost of 616 is 2.2 × 280, and the ornate

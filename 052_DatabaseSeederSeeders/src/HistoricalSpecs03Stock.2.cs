@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// costs 3.8 times as much. If a service weight or cost changes, recompute the other two grades to
 /// keep these ratios.
 /// </summary>
-public static class HistoricalSpecs03Stock {
+public static partial class HistoricalSpecs03Stock {
     /// <summary>
     /// This ornate entry follows the same ratios as the other ornate entries. 1,697,500 g is 0.97
     /// of 1,750,000 g, and 83.6 is 3.8 times 22. That puts the plain-grade base for the demi-cannon
@@ -21,11 +20,11 @@ public static class HistoricalSpecs03Stock {
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryDemiCannonOrnate()
     {
         // The id string is the method name in snake case, ending in the grade, so keep the two
-        // matched when adding or renaming an entry. The sourceArticle reference goes up by one for
+        // matched when adding or renaming an entry. The source reference goes up by one for
         // each method in file order, from 855 here to 868 on the twelve-pounder.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_demi_cannon_ornate", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:855"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_demi_cannon_ornate", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:855"),
         Noun = ("cannon"),
         ShortDescription = ("an ornamented demi-cannon"),
         FullDescription = ("An ornamented demi-cannon is fashioned chiefly from bell bronze, with the cannon kept clear in its silhouette. The demi cannon arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bell bronze is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this demi cannon pattern."),
@@ -50,7 +49,7 @@ public static class HistoricalSpecs03Stock {
         // every method.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_service", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:856"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:856"),
         Noun = ("cannon"),
         ShortDescription = ("a serviceable full cannon"),
         FullDescription = ("A serviceable full cannon is fashioned chiefly from cast iron, with the cannon kept clear in its silhouette. The full cannon arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The cast iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this full cannon pattern."),
@@ -71,7 +70,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_fine", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:857"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_fine", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:857"),
         Noun = ("cannon"),
         ShortDescription = ("a well-cast full cannon"),
         FullDescription = ("A well-cast full cannon is fashioned chiefly from bronze, with the cannon kept clear in its silhouette. The full cannon fine arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bronze is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this full cannon fine pattern."),
@@ -94,7 +93,7 @@ public static class HistoricalSpecs03Stock {
         // material, quality, weight, cost and wording separate the grades.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_ornate", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:858"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_full_cannon_ornate", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:858"),
         Noun = ("cannon"),
         ShortDescription = ("an ornamented full cannon"),
         FullDescription = ("An ornamented full cannon is fashioned chiefly from bell bronze, with the cannon kept clear in its silhouette. The full cannon arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bell bronze is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this full cannon pattern."),
@@ -116,7 +115,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:859"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:859"),
         Noun = ("gun"),
         ShortDescription = ("a serviceable three-pounder field gun"),
         FullDescription = ("A serviceable three-pounder field gun is fashioned chiefly from cast iron, with the gun kept clear in its silhouette. The three pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The cast iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this three pounder field gun pattern."),
@@ -137,7 +136,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:860"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:860"),
         Noun = ("gun"),
         ShortDescription = ("a well-cast three-pounder field gun"),
         FullDescription = ("A well-cast three-pounder field gun is fashioned chiefly from bronze, with the gun kept clear in its silhouette. The three pounder field gun fine arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bronze is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this three pounder field gun fine pattern."),
@@ -158,7 +157,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:861"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_three_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:861"),
         Noun = ("gun"),
         ShortDescription = ("an ornamented three-pounder field gun"),
         FullDescription = ("An ornamented three-pounder field gun is fashioned chiefly from bell bronze, with the gun kept clear in its silhouette. The three pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bell bronze is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this three pounder field gun pattern."),
@@ -179,7 +178,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:862"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:862"),
         Noun = ("gun"),
         ShortDescription = ("a serviceable six-pounder field gun"),
         FullDescription = ("A serviceable six-pounder field gun is fashioned chiefly from cast iron, with the gun kept clear in its silhouette. The six pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The cast iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this six pounder field gun pattern."),
@@ -200,7 +199,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:863"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:863"),
         Noun = ("gun"),
         ShortDescription = ("a well-cast six-pounder field gun"),
         FullDescription = ("A well-cast six-pounder field gun is fashioned chiefly from bronze, with the gun kept clear in its silhouette. The six pounder field gun fine arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bronze is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this six pounder field gun fine pattern."),
@@ -222,7 +221,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:864"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_six_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:864"),
         Noun = ("gun"),
         ShortDescription = ("an ornamented six-pounder field gun"),
         FullDescription = ("An ornamented six-pounder field gun is fashioned chiefly from bell bronze, with the gun kept clear in its silhouette. The six pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bell bronze is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this six pounder field gun pattern."),
@@ -243,7 +242,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:865"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:865"),
         Noun = ("gun"),
         ShortDescription = ("a serviceable nine-pounder field gun"),
         FullDescription = ("A serviceable nine-pounder field gun is fashioned chiefly from cast iron, with the gun kept clear in its silhouette. The nine pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The cast iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this nine pounder field gun pattern."),
@@ -264,7 +263,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:866"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_fine", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:866"),
         Noun = ("gun"),
         ShortDescription = ("a well-cast nine-pounder field gun"),
         FullDescription = ("A well-cast nine-pounder field gun is fashioned chiefly from bronze, with the gun kept clear in its silhouette. The nine pounder field gun fine arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bronze is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this nine pounder field gun fine pattern."),
@@ -285,7 +284,7 @@ public static class HistoricalSpecs03Stock {
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:867"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_nine_pounder_field_gun_ornate", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:867"),
         Noun = ("gun"),
         ShortDescription = ("an ornamented nine-pounder field gun"),
         FullDescription = ("An ornamented nine-pounder field gun is fashioned chiefly from bell bronze, with the gun kept clear in its silhouette. The nine pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The bell bronze is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this nine pounder field gun pattern."),
@@ -311,7 +310,7 @@ public static class HistoricalSpecs03Stock {
         // 13.5 and 17.5.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_artillery_twelve_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, sourceArticle: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:868"),
+            Metadata = new CatalogueMetadata("earlymodern_military_artillery_twelve_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:868"),
         Noun = ("gun"),
         ShortDescription = ("a serviceable twelve-pounder field gun"),
         FullDescription = ("A serviceable twelve-pounder field gun is fashioned chiefly from cast iron, with the gun kept clear in its silhouette. The twelve pounder field gun arrangement uses heavy fittings and reinforced working surfaces for a stout, service-built appearance. The cast iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this twelve pounder field gun pattern."),

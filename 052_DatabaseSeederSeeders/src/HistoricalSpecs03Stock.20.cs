@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// description, quality, material, metadata key suffix and method suffix should all name the same
 /// grade.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Prices here are fixed multiples of a family's Service price: Fine is 2.2 times it and Ornate

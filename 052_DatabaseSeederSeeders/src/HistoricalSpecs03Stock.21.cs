@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// slightly as the grade rises. Keep these ratios when adding or repricing a piece so the grades
 /// stay consistent across the catalogue.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Service-grade chanfron, and the price base for both chanfron grades below: 360. It is the

@@ -1,14 +1,13 @@
 using System;
 using System.Linq;
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
 /// Seeder stock slices for the historical specs-03 early modern horse armour and shield manifests.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Only the ornate grade of the peytral is defined in this class. Its cost of 1872 equals 390 ×

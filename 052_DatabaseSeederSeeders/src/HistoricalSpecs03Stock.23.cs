@@ -1,10 +1,9 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Early Modern Stock Specs wave 03.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Each call builds a new definition, so callers may change the returned object without
@@ -16,7 +15,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldLeatherAdargaService() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1398"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1398"),
 		Noun = "adarga",
 		ShortDescription = "a plain leather adarga",
 		FullDescription = "A plain leather adarga is fashioned chiefly from cow leather, with the adarga kept clear in its silhouette. The shield leather adarga arrangement gives it a broad face, clear rim, and readily visible hand fittings. The cow leather is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shield leather adarga pattern.",
@@ -43,7 +42,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldLeatherAdargaFine() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1399"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1399"),
 		Noun = "adarga",
 		ShortDescription = "a reinforced leather adarga",
 		FullDescription = "A reinforced leather adarga is fashioned chiefly from deer leather, with the adarga kept clear in its silhouette. The shield leather adarga fine arrangement gives it a broad face, clear rim, and readily visible hand fittings. The deer leather is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shield leather adarga fine pattern.",
@@ -72,7 +71,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldLeatherAdargaOrnate() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1400"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_leather_adarga_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1400"),
 		Noun = "adarga",
 		ShortDescription = "a decorated leather adarga",
 		FullDescription = "A decorated leather adarga is fashioned chiefly from goat leather, with the adarga kept clear in its silhouette. The shield leather adarga arrangement gives it a broad face, clear rim, and readily visible hand fittings. The goat leather is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this shield leather adarga pattern.",
@@ -99,7 +98,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldSteelDhalService() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1401"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1401"),
 		Noun = "dhal",
 		ShortDescription = "a plain steel dhal",
 		FullDescription = "A plain steel dhal is fashioned chiefly from mild steel, with the dhal kept clear in its silhouette. The shield steel dhal arrangement gives it a broad face, clear rim, and readily visible hand fittings. The mild steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shield steel dhal pattern.",
@@ -125,7 +124,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldSteelDhalFine() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1402"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1402"),
 		Noun = "dhal",
 		ShortDescription = "a reinforced steel dhal",
 		FullDescription = "A reinforced steel dhal is fashioned chiefly from carbon steel, with the dhal kept clear in its silhouette. The shield steel dhal fine arrangement gives it a broad face, clear rim, and readily visible hand fittings. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shield steel dhal fine pattern.",
@@ -151,7 +150,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldSteelDhalOrnate() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1403"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_steel_dhal_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1403"),
 		Noun = "dhal",
 		ShortDescription = "a decorated steel dhal",
 		FullDescription = "A decorated steel dhal is fashioned chiefly from crucible steel, with the dhal kept clear in its silhouette. The shield steel dhal arrangement gives it a broad face, clear rim, and readily visible hand fittings. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this shield steel dhal pattern.",
@@ -178,7 +177,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldFieldPaviseService() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1404"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1404"),
 		Noun = "pavise",
 		ShortDescription = "a plain field pavise",
 		FullDescription = "A plain field pavise is fashioned chiefly from oak, with the pavise kept clear in its silhouette. The shield field pavise arrangement gives it a broad face, clear rim, and readily visible hand fittings. The oak is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shield field pavise pattern.",
@@ -204,7 +203,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldFieldPaviseFine() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1405"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1405"),
 		Noun = "pavise",
 		ShortDescription = "a reinforced field pavise",
 		FullDescription = "A reinforced field pavise is fashioned chiefly from ash, with the pavise kept clear in its silhouette. The shield field pavise fine arrangement gives it a broad face, clear rim, and readily visible hand fittings. The ash is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shield field pavise fine pattern.",
@@ -230,7 +229,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldFieldPaviseOrnate() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1406"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_field_pavise_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1406"),
 		Noun = "pavise",
 		ShortDescription = "a decorated field pavise",
 		FullDescription = "A decorated field pavise is fashioned chiefly from walnut, with the pavise kept clear in its silhouette. The shield field pavise arrangement gives it a broad face, clear rim, and readily visible hand fittings. The walnut is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this shield field pavise pattern.",
@@ -257,7 +256,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldWovenWickerShieldService() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1407"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1407"),
 		Noun = "shield",
 		ShortDescription = "a plain woven wicker shield",
 		FullDescription = "A plain woven wicker shield is fashioned chiefly from willow, with the shield kept clear in its silhouette. The shield woven wicker shield arrangement gives it a broad face, clear rim, and readily visible hand fittings. The willow is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shield woven wicker shield pattern.",
@@ -283,7 +282,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldWovenWickerShieldFine() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1408"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1408"),
 		Noun = "shield",
 		ShortDescription = "a reinforced woven wicker shield",
 		FullDescription = "A reinforced woven wicker shield is fashioned chiefly from rattan, with the shield kept clear in its silhouette. The shield woven wicker shield fine arrangement gives it a broad face, clear rim, and readily visible hand fittings. The rattan is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shield woven wicker shield fine pattern.",
@@ -309,7 +308,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldWovenWickerShieldOrnate() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1409"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_woven_wicker_shield_ornate", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1409"),
 		Noun = "shield",
 		ShortDescription = "a decorated woven wicker shield",
 		FullDescription = "A decorated woven wicker shield is fashioned chiefly from bamboo, with the shield kept clear in its silhouette. The shield woven wicker shield arrangement gives it a broad face, clear rim, and readily visible hand fittings. The bamboo is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this shield woven wicker shield pattern.",
@@ -331,12 +330,12 @@ public static class HistoricalSpecs03Stock
 
 	/// <summary>
 	/// The rawhide set starts at 150 and 3100 g. It uses Shield_Hide as its middle component and,
-	/// like the wicker set, the generic noun "shield". The recoverySource line numbers run in step
+	/// like the wicker set, the generic noun "shield". The source line numbers run in step
 	/// with the method order, from 1398 through 1411, one per entry.
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldRawhideShieldService() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_rawhide_shield_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1410"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_rawhide_shield_service", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1410"),
 		Noun = "shield",
 		ShortDescription = "a plain rawhide shield",
 		FullDescription = "A plain rawhide shield is fashioned chiefly from rawhide, with the shield kept clear in its silhouette. The shield rawhide shield arrangement gives it a broad face, clear rim, and readily visible hand fittings. The rawhide is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shield rawhide shield pattern.",
@@ -362,7 +361,7 @@ public static class HistoricalSpecs03Stock
 	/// </summary>
 	public static CatalogueItemDefinition EarlymodernMilitaryShieldRawhideShieldFine() => new CatalogueItemDefinition
 	{
-		Metadata = new CatalogueMetadata("earlymodern_military_shield_rawhide_shield_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, recoverySource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1411"),
+		Metadata = new CatalogueMetadata("earlymodern_military_shield_rawhide_shield_fine", "earlymodern", new[] { "earlymodern" }, readiness: CatalogueReadiness.Draft, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1411"),
 		Noun = "shield",
 		ShortDescription = "a reinforced rawhide shield",
 		FullDescription = "A reinforced rawhide shield is fashioned chiefly from cow leather, with the shield kept clear in its silhouette. The shield rawhide shield fine arrangement gives it a broad face, clear rim, and readily visible hand fittings. The cow leather is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shield rawhide shield fine pattern.",

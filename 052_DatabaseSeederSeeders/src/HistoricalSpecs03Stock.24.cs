@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using System.Linq;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Array.Empty&lt;string&gt;() arguments are the exception: they share one zero-length instance,
 /// which has no elements to change.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// This is the only shield on Shield_Hide instead of Shield_Targe, and the only rawhide tier in

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// quality, goat leather and described as "tooled". New weapons or grades should follow the same
 /// ladder so entries stay comparable.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Reinforced cutlass scabbard. The ornate cutlass price is derived from this one: 190 × 2.1 =

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Within one family, Noun, Size, Tags, Components and BuilderNotes stay the same, and only
 /// material, quality, weight, cost and wording change between grades.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Reinforced rifle sling: Good quality, cow leather, cost 88. The ornate sling is priced at

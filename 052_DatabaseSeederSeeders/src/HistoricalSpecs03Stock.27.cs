@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// of the descriptions. Each call builds a new definition with new tag and component arrays, so a
 /// caller can alter the result without affecting later calls.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Plain grade of the holster family. The key and the method name end in "issue", while the

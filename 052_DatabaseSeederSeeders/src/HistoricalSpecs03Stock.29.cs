@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// quality and the material in step, because the descriptions name the material and the finish in
 /// words.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// This is the only entry here that uses Container_Pack. Every box and chest uses

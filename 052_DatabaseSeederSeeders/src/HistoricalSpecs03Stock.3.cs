@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// ornate siblings so the ratios still hold. Each method builds a new definition on every call
     /// and shares no state.
     /// </summary>
-    public static class HistoricalSpecs03Stock
+    public static partial class HistoricalSpecs03Stock
     {
         /// <summary>
         /// Twelve-pounder fine grade. Its 1,421,000 g and 35,000 are the reference values for the

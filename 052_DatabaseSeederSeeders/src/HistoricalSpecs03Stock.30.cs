@@ -14,7 +14,7 @@ using MudSharp.GameItems;
 /// times it. The Ornate weight always falls between the Issue and Reinforced weights. All entries
 /// share the first three tags and the "earlymodern" set in their metadata.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The metadata key is this method's name in snake case. The short description, the full

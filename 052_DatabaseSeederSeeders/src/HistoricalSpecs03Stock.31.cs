@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
 	/// <summary>
 	/// Catalogue item definitions for early modern naval military stock.
 	/// </summary>
-	public static class HistoricalSpecs03Stock
+	public static partial class HistoricalSpecs03Stock
 	{
 		/// <summary>
 		/// Only the ornate sea chest is defined in this class. It pairs Container_Trunk with

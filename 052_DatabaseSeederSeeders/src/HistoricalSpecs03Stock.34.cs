@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// generated Renaissance manifest file, running from 94 to 106 in the order the methods appear
 /// here.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The flask is the only entry with the Global Maritime culture tag. Its builder note also

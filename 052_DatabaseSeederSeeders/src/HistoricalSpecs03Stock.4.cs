@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -13,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// quality, weight, cost and wording. Component and tag names are plain strings, so the compiler
 /// does not catch a misspelt one.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Service grade of the heavy siege mortar, and the base the fine and ornate grades are scaled

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// they have no elements to change. The first Metadata argument is the entry key and mirrors the
 /// method name in snake case. Rename both together or they drift apart.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The case shot is the only round made of tin; the other four are cast iron. All five rounds

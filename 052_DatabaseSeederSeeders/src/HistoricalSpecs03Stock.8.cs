@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// and "decorated". In every family the fine cost is 2.2 times the service cost and the ornate cost
 /// is 4.8 times it. Weight never rises with grade.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Service jerkin sets the base for its family: cost 210 and 2400 g. Changing the cost without

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// Exclusive ownership, Ready status, null long description and morph time, and empty historical
 /// details.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
         /// <summary>
         /// This service grade sets the base price for the other two sleeve grades. 430 here gives

@@ -11,7 +11,7 @@ using MudSharp.GameItems;
 /// method is expression-bodied with a new initializer, so each call returns a fresh object. A
 /// caller may alter the result without touching what later calls return.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The Service grade is the base from which Fine and Ornate weight and cost are scaled.

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// it and ornate 4.8 times it. If a service price is changed, the two higher grades must be
 /// recomputed by hand, since nothing here derives them.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Fine grade of the mail gloves: Good quality, mild steel, Small size. Both glove prices fit

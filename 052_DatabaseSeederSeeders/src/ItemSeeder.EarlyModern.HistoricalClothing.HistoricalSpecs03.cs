@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// names the material again, so a new material has to be written into Material and FullDescription
 /// together.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Issue-grade quiver. Its 74 price is the base for the other two quiver grades. It is the only

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Within each pattern, fine costs 2.2 times the service price and ornate 4.8 times, for example
 /// 950, 2090 and 4560. Weight falls slightly with each grade.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// This is the only breastplate in the class, and only its ornate grade is here. Its components

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and usual material. Issue is plain, Standard quality, in cow leather or hemp. Reinforced is Good
 /// quality, in leather or cow leather. Ornate is tooled, VeryGood quality, in goat leather.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// This is the ornate tomahawk sheath: tooled goat leather at VeryGood quality, like every
@@ -24,14 +24,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_tomahawk_sheath_ornate",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_tomahawk_sheath_ornate",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1454",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1454",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sheath",
             ShortDescription = "a tooled tomahawk sheath",
@@ -65,14 +65,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_belt_pistol_holster_issue",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_belt_pistol_holster_issue",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1455",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1455",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a plain belt pistol holster",
@@ -106,14 +106,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_belt_pistol_holster_reinforced",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_belt_pistol_holster_reinforced",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1456",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1456",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a reinforced belt pistol holster",
@@ -144,14 +144,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_belt_pistol_holster_ornate",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_belt_pistol_holster_ornate",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1457",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1457",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a tooled belt pistol holster",
@@ -179,20 +179,20 @@ public static class HistoricalSpecs03Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryAccessoryHorsePistolHolsterIssue()
     {
-        // SourceReference points each entry at its own record in the military manifest data. The
+        // Source points each entry at its own record in the military manifest data. The
         // records run in the same order as the methods here, so a reference stays paired with its
         // key when entries are moved or split.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_horse_pistol_holster_issue",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_horse_pistol_holster_issue",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1458",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1458",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a plain horse-pistol holster",
@@ -221,19 +221,19 @@ public static class HistoricalSpecs03Stock
     {
         // Every entry carries Holdable and Destroyable_Clothing whatever its kind. Every entry
         // also leaves LongDescription, MorphSeconds and all three historical details null, sets
-        // the three flags false, and passes empty arrays for LegacyAliases and SourceKeys. An
+        // the three flags false, and passes empty arrays for Dependencies and Evidence. An
         // entry that departs from any of these is an exception in this class.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_horse_pistol_holster_reinforced",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_horse_pistol_holster_reinforced",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1459",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1459",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a reinforced horse-pistol holster",
@@ -263,14 +263,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_horse_pistol_holster_ornate",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_horse_pistol_holster_ornate",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1460",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1460",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "holster",
             ShortDescription = "a tooled horse-pistol holster",
@@ -302,14 +302,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_musket_carrying_sling_issue",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_musket_carrying_sling_issue",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1461",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1461",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a plain musket carrying sling",
@@ -339,14 +339,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_musket_carrying_sling_reinforced",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_musket_carrying_sling_reinforced",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1462",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1462",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a reinforced musket carrying sling",
@@ -376,14 +376,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_musket_carrying_sling_ornate",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_musket_carrying_sling_ornate",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1463",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1463",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a tooled musket carrying sling",
@@ -414,14 +414,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_carbine_carrying_sling_issue",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_carbine_carrying_sling_issue",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1464",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1464",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a plain carbine carrying sling",
@@ -451,14 +451,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_carbine_carrying_sling_reinforced",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_carbine_carrying_sling_reinforced",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1465",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1465",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a reinforced carbine carrying sling",
@@ -488,14 +488,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_carbine_carrying_sling_ornate",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_carbine_carrying_sling_ornate",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1466",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1466",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a tooled carbine carrying sling",
@@ -526,14 +526,14 @@ public static class HistoricalSpecs03Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                EditableItemKey: "earlymodern_military_accessory_rifle_carrying_sling_issue",
-                Era: "earlymodern",
-                Tags: new[] { "earlymodern" },
-                LegacyAliases: Array.Empty<string>(),
+                StableKey: "earlymodern_military_accessory_rifle_carrying_sling_issue",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.ManifestBacked,
                 Readiness: CatalogueReadiness.Ready,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1467",
-                SourceKeys: Array.Empty<string>()
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:1467",
+                Evidence: Array.Empty<string>()
             ),
             Noun = "sling",
             ShortDescription = "a plain rifle carrying sling",

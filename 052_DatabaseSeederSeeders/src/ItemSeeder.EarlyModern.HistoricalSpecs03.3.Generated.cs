@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// key, source reference, noun, descriptions, size, quality, weight, cost, material and wear
 /// component differ.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// This is the only family here whose wear component is Beltable rather than Wear_Shoulder or

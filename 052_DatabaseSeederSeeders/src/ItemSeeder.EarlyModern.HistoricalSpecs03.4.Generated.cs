@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// or adding a grade so the families stay comparable. Every method builds a new definition on each
 /// call, so a caller can change the returned object without affecting later calls.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The "Functions / Container / Watertight Container" tag and the LContainer_GallonCask

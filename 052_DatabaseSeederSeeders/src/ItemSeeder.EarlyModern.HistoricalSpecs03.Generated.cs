@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// note. All are Normal size, carry no long description, and pass null for all three historical
     /// details.
     /// </summary>
-    public static class HistoricalSpecs03Stock
+    public static partial class HistoricalSpecs03Stock
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// every entry, so changing one of them leaves that entry out of step with the rest. Component
 /// names are plain strings, so the compiler will not catch a misspelling or a rename.
 /// </summary>
-public static class HistoricalSpecs03Stock {
+public static partial class HistoricalSpecs03Stock {
 /// <summary>
 /// Fine cuirassier's closed helmet. Its figures fit the same grade ratios as the other families, on
 /// a base of 3900 g and 620. The weight is 3900 × 0.98 = 3822, rounded to 3820 g, and the cost is

@@ -7,7 +7,6 @@ using MudSharp.Combat;
 using MudSharp.Form.Shape;
 using MudSharp.Form.Material;
 using MudSharp.Work.Projects;
-using ItemWearProfile = MudSharp.GameItems.WearProfile;
 using MudSharp.Body.Disfigurements;
 
 namespace DatabaseSeeder.Seeders;
@@ -19,7 +18,7 @@ namespace DatabaseSeeder.Seeders;
 /// finished", Good reads "carefully finished" and VeryGood reads "finely finished". If Material or
 /// Quality changes, the description text has to change with it or the two stop matching.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// The first Metadata argument of each entry mirrors its method name in snake case, and the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// Entries come in grade triples that share one item pattern. The Issue method is the "plain"
     /// grade at Standard quality, Reinforced is Good, and Ornate is the "tooled" grade at VeryGood.
     /// </summary>
-    public static class HistoricalSpecs03Stock
+    public static partial class HistoricalSpecs03Stock
     {
         /// <summary>
         /// Plain plug-bayonet sheath, the price base of its triple. The reinforced grade costs

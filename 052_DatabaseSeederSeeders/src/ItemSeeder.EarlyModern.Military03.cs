@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// the service price and ornate costs 4.8 times it, and both weigh a little less than service. Keep
 /// those ratios when repricing a piece or adding a grade.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The service buffe sets this piece's base price of 280. Fine is 280 × 2.2 = 616 and ornate is

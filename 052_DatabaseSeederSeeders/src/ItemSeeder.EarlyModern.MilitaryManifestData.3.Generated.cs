@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// also slightly lighter than the one below it. Every call builds a new object, so a caller may
 /// change the result without affecting any other call's result.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
   /// <summary>
   /// Well-fitted harquebusier's breastplate. Its cost of 1232 is 2.2 × 560, and the ornate entry's

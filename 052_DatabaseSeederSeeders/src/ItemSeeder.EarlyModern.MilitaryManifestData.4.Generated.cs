@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// change to one of these usually belongs on every entry. The numbers after the colon in each
 /// Metadata source reference rise by one per entry in method order.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
   /// <summary>
   /// This is the plain burgonet, the base for the two grades below: 520 at 3300 g. It is the only

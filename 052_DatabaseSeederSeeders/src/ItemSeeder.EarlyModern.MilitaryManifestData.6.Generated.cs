@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the issue price. Ornate is VeryGood quality, "tooled", and costs 4.2 times the issue price. Keep
 /// these ratios when repricing a set. For example, the field drum goes 180, then 360, then 756.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Only the ornate grade of the lance pennant is defined here, so its price of 202 cannot be

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// call builds a new definition with new tag and component arrays, so a caller that changes a
 /// returned object does not affect later calls.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Iron round shot weight follows the pound rating in the name, at about 453.6 g per pound,

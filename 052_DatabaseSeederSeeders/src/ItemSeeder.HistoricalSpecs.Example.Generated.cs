@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// echoes the method name. For example, EarlymodernMilitaryNavalCannonWorm uses
 /// "earlymodern_military_naval_cannon_worm". Every entry passes SkipConfigured and ReviewRequired.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// The carriage is the only entry with ArtilleryMount_Swivel. It is the heaviest item here at

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// are rounded to the nearest 10 g. Within a trio the noun, tags and components stay the same; only
 /// quality, cost, weight, material and wording change.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
 	/// <summary>
 	/// Decorated sleeveless jack in broadcloth at VeryGood quality. It is the only entry here worn

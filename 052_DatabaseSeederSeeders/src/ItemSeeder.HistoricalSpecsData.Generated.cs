@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders
     public static partial class HistoricalSpecs03Stock
     {
         /// <summary>
-        /// Defines the wax-sealable tally chest. The stableKey is the method name in lower case
+        /// Defines the wax-sealable tally chest. The StableKey is the method name in lower case
         /// with underscores: RenaissanceTradeWarehouseDockTallyChest becomes
         /// renaissance_trade_warehouse_dock_tally_chest. The key is a literal, so renaming the
         /// method leaves it unchanged. This is the only entry in this class that lists
@@ -24,14 +24,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_trade_warehouse_dock_tally_chest",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_trade_warehouse_dock_tally_chest",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:55",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:55",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"chest",
                 ShortDescription = @"a wax-sealable dock tally chest",
@@ -50,9 +50,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -72,14 +72,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_trade_warehouse_dock_bonded_cargo_coffer",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_trade_warehouse_dock_bonded_cargo_coffer",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:56",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:56",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"coffer",
                 ShortDescription = @"a heavily secured bonded cargo coffer",
@@ -98,9 +98,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -118,14 +118,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_trade_warehouse_dock_bottle_sample_chest",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_trade_warehouse_dock_bottle_sample_chest",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:57",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:57",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"chest",
                 ShortDescription = @"a padded bottle-sample chest",
@@ -144,9 +144,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -163,14 +163,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_trade_warehouse_dock_cask_gauge_box",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_trade_warehouse_dock_cask_gauge_box",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:58",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:58",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"box",
                 ShortDescription = @"a divided cask-gauge box",
@@ -189,9 +189,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -211,14 +211,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_trade_warehouse_dock_marked_export_rundlet",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_trade_warehouse_dock_marked_export_rundlet",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:59",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:59",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"rundlet",
                 ShortDescription = @"a cooper-marked export rundlet",
@@ -237,9 +237,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -258,14 +258,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_furniture_warehouse_dock_warehouse_bin_rack",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_furniture_warehouse_dock_warehouse_bin_rack",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:60",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:60",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"rack",
                 ShortDescription = @"a many-bayed warehouse bin rack",
@@ -284,9 +284,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -304,14 +304,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_furniture_warehouse_dock_bottle_rack",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_furniture_warehouse_dock_bottle_rack",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:61",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:61",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"rack",
                 ShortDescription = @"a slotted warehouse bottle rack",
@@ -330,9 +330,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -345,20 +345,20 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition RenaissanceFurnitureWarehouseDockCaskCradleRack()
         {
-            // Apart from stableKey and dataSourceTag, the Metadata arguments are identical in
+            // Apart from StableKey and Source, the Metadata arguments are identical in
             // every entry. The Historical origin, dating and provenance keys are also null in all
             // of them.
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_furniture_warehouse_dock_cask_cradle_rack",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_furniture_warehouse_dock_cask_cradle_rack",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:62",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:62",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"rack",
                 ShortDescription = @"a heavy cask-cradle rack",
@@ -377,9 +377,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -397,14 +397,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_furniture_warehouse_dock_dockside_counter",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_furniture_warehouse_dock_dockside_counter",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:63",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:63",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"counter",
                 ShortDescription = @"a tar-darkened dockside counter",
@@ -423,9 +423,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -444,14 +444,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_furniture_warehouse_dock_cask_rinsing_vat",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_furniture_warehouse_dock_cask_rinsing_vat",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:64",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:64",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"vat",
                 ShortDescription = @"a fixed cask-rinsing vat",
@@ -470,9 +470,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -489,14 +489,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_personal_warehouse_dock_stevedore_belt_pouch",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_personal_warehouse_dock_stevedore_belt_pouch",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:65",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:65",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"pouch",
                 ShortDescription = @"a stout stevedore's belt pouch",
@@ -515,9 +515,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -535,14 +535,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_personal_warehouse_dock_warehouse_key_pouch",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_personal_warehouse_dock_warehouse_key_pouch",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:66",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:66",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"pouch",
                 ShortDescription = @"a reinforced warehouse key pouch",
@@ -561,9 +561,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }
@@ -580,14 +580,14 @@ namespace DatabaseSeeder.Seeders
             return new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "renaissance_personal_warehouse_dock_tallyman_satchel",
-                    cultureKey: "renaissance",
-                    tags: new[] { "renaissance" },
+                    StableKey: "renaissance_personal_warehouse_dock_tallyman_satchel",
+                    Module: "renaissance",
+                    EraAdmissions: new[] { "renaissance" },
                     Array.Empty<string>(),
-                    ownershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
-                    readiness: CatalogueReadiness.Complete,
-                    dataSourceTag: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:67",
-                    legacyShortDescriptions: Array.Empty<string>()
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.EditableFromCatalogue,
+                    Readiness: CatalogueReadiness.Complete,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Renaissance.HouseholdUrbanTradeManifestData.Generated.cs:67",
+                    Evidence: Array.Empty<string>()
                 ),
                 Noun = @"satchel",
                 ShortDescription = @"a waxed tallyman's shoulder satchel",
@@ -606,9 +606,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    originKey: null,
-                    datingKey: null,
-                    provenanceKey: null
+                    Category: null,
+                    Admission: null,
+                    Family: null
                 )
             };
         }

@@ -1,13 +1,12 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Bounded catalogue materials admitted from the generated Renaissance
 /// household and urban trade manifest.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// Each call builds a fresh definition through new(), so a caller can change the returned

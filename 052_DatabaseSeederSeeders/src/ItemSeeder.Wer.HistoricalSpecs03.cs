@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// same material as Material. Keep all three in step when renaming an item or changing its
 /// material.
 /// </summary>
-public static class HistoricalSpecs03Stock
+public static partial class HistoricalSpecs03Stock
 {
     /// <summary>
     /// The till chest uses CashRegister_PreIndustrial_TillChest in place of a plain container
