@@ -14,8 +14,8 @@ namespace DatabaseSeeder.Seeders;
 public static partial class HistoricalSpecs03Stock {
     /// <summary>
     /// This ornate entry follows the same ratios as the other ornate entries. 1,697,500 g is 0.97
-    /// of 1,750,000 g, and 83.6 is 3.8 times 22. That puts the plain-grade base for the demi-cannon
-    /// at 1,750 kg and a cost of 22.
+    /// of 1,750,000 g, and 83,600 is 3.8 times 22,000. That puts the plain-grade base for the demi-cannon
+    /// at 1,750 kg and a cost of 22,000.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryDemiCannonOrnate()
     {
@@ -31,7 +31,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.VeryGood,
         WeightInGrams = (1697500.000000),
-        Cost = 83.6m,
+        Cost = 83600m,
         Material = ("bell bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_DemiCannon", "Destroyable_HeavyMetal" },
@@ -39,7 +39,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// This is the base entry for the full cannon: 2,600,000 g, or 2.6 tonnes, at a cost of 32. The
+    /// This is the base entry for the full cannon: 2,600,000 g, or 2.6 tonnes, at a cost of 32,000. The
     /// fine and ornate grades below are derived from these two figures.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryFullCannonService()
@@ -56,7 +56,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Standard,
         WeightInGrams = (2600000.000000),
-        Cost = 32m,
+        Cost = 32000m,
         Material = ("cast iron"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FullCannon", "Destroyable_HeavyMetal" },
@@ -64,7 +64,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Fine full cannon: 0.98 × 2,600,000 = 2,548,000 g, and 2 × 32 = 64.
+    /// Fine full cannon: 0.98 × 2,600,000 = 2,548,000 g, and 2 × 32,000 = 64,000.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryFullCannonFine()
     {
@@ -77,7 +77,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Good,
         WeightInGrams = (2548000.000000),
-        Cost = 64m,
+        Cost = 64000m,
         Material = ("bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FullCannon", "Destroyable_HeavyMetal" },
@@ -85,7 +85,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Ornate full cannon: 0.97 × 2,600,000 = 2,522,000 g, and 3.8 × 32 = 121.6.
+    /// Ornate full cannon: 0.97 × 2,600,000 = 2,522,000 g, and 3.8 × 32,000 = 121,600.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryFullCannonOrnate()
     {
@@ -100,7 +100,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.VeryGood,
         WeightInGrams = (2522000.000000),
-        Cost = 121.6m,
+        Cost = 121600m,
         Material = ("bell bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FullCannon", "Destroyable_HeavyMetal" },
@@ -108,7 +108,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// This is the base entry for the three-pounder: 380,000 g at a cost of 6.5. Its size is Huge
+    /// This is the base entry for the three-pounder: 380,000 g at a cost of 6,500. Its size is Huge
     /// like every other entry here, although it weighs under a sixth of the full cannon.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryThreePounderFieldGunService()
@@ -122,7 +122,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Standard,
         WeightInGrams = (380000.000000),
-        Cost = 6.5m,
+        Cost = 6500m,
         Material = ("cast iron"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun3lb", "Destroyable_HeavyMetal" },
@@ -130,7 +130,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Fine three-pounder: 0.98 × 380,000 = 372,400 g, and 2 × 6.5 = 13.
+    /// Fine three-pounder: 0.98 × 380,000 = 372,400 g, and 2 × 6,500 = 13,000.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryThreePounderFieldGunFine()
     {
@@ -143,7 +143,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Good,
         WeightInGrams = (372400.000000),
-        Cost = 13m,
+        Cost = 13000m,
         Material = ("bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun3lb", "Destroyable_HeavyMetal" },
@@ -151,7 +151,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Ornate three-pounder: 0.97 × 380,000 = 368,600 g, and 3.8 × 6.5 = 24.7.
+    /// Ornate three-pounder: 0.97 × 380,000 = 368,600 g, and 3.8 × 6,500 = 24,700.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryThreePounderFieldGunOrnate()
     {
@@ -164,7 +164,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.VeryGood,
         WeightInGrams = (368600.000000),
-        Cost = 24.7m,
+        Cost = 24700m,
         Material = ("bell bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun3lb", "Destroyable_HeavyMetal" },
@@ -172,7 +172,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// This is the base entry for the six-pounder: 720,000 g at a cost of 9.8.
+    /// This is the base entry for the six-pounder: 720,000 g at a cost of 9,800.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtillerySixPounderFieldGunService()
     {
@@ -185,7 +185,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Standard,
         WeightInGrams = (720000.000000),
-        Cost = 9.8m,
+        Cost = 9800m,
         Material = ("cast iron"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun6lb", "Destroyable_HeavyMetal" },
@@ -193,7 +193,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Fine six-pounder: 0.98 × 720,000 = 705,600 g, and 2 × 9.8 = 19.6.
+    /// Fine six-pounder: 0.98 × 720,000 = 705,600 g, and 2 × 9,800 = 19,600.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtillerySixPounderFieldGunFine()
     {
@@ -206,7 +206,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Good,
         WeightInGrams = (705600.000000),
-        Cost = 19.6m,
+        Cost = 19600m,
         Material = ("bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun6lb", "Destroyable_HeavyMetal" },
@@ -214,8 +214,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Ornate six-pounder: 0.97 × 720,000 = 698,400 g, and 3.8 × 9.8 = 37.24. Because Cost is a
-    /// decimal, the two-place result is held exactly rather than rounded as a binary fraction.
+    /// Ornate six-pounder: 0.97 × 720,000 = 698,400 g, and 3.8 × 9,800 = 37,240.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtillerySixPounderFieldGunOrnate()
     {
@@ -228,7 +227,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.VeryGood,
         WeightInGrams = (698400.000000),
-        Cost = 37.24m,
+        Cost = 37240m,
         Material = ("bell bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun6lb", "Destroyable_HeavyMetal" },
@@ -236,7 +235,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// This is the base entry for the nine-pounder: 1,050,000 g at a cost of 13.5.
+    /// This is the base entry for the nine-pounder: 1,050,000 g at a cost of 13,500.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryNinePounderFieldGunService()
     {
@@ -249,7 +248,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Standard,
         WeightInGrams = (1050000.000000),
-        Cost = 13.5m,
+        Cost = 13500m,
         Material = ("cast iron"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun9lb", "Destroyable_HeavyMetal" },
@@ -257,7 +256,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Fine nine-pounder: 0.98 × 1,050,000 = 1,029,000 g, and 2 × 13.5 = 27.
+    /// Fine nine-pounder: 0.98 × 1,050,000 = 1,029,000 g, and 2 × 13,500 = 27,000.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryNinePounderFieldGunFine()
     {
@@ -270,7 +269,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Good,
         WeightInGrams = (1029000.000000),
-        Cost = 27m,
+        Cost = 27000m,
         Material = ("bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun9lb", "Destroyable_HeavyMetal" },
@@ -278,7 +277,7 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// Ornate nine-pounder: 0.97 × 1,050,000 = 1,018,500 g, and 3.8 × 13.5 = 51.3.
+    /// Ornate nine-pounder: 0.97 × 1,050,000 = 1,018,500 g, and 3.8 × 13,500 = 51,300.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryNinePounderFieldGunOrnate()
     {
@@ -291,7 +290,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.VeryGood,
         WeightInGrams = (1018500.000000),
-        Cost = 51.3m,
+        Cost = 51300m,
         Material = ("bell bronze"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun9lb", "Destroyable_HeavyMetal" },
@@ -299,15 +298,15 @@ public static partial class HistoricalSpecs03Stock {
         };
     }
     /// <summary>
-    /// This is the base entry for the twelve-pounder: 1,450,000 g at a cost of 17.5. Under the
-    /// grade ratios, a fine twelve-pounder would come to 1,421,000 g at 35, and an ornate one to
-    /// 1,406,500 g at 66.5.
+    /// This is the base entry for the twelve-pounder: 1,450,000 g at a cost of 17,500. Under the
+    /// grade ratios, a fine twelve-pounder would come to 1,421,000 g at 35,000, and an ornate one to
+    /// 1,406,500 g at 66,500.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernMilitaryArtilleryTwelvePounderFieldGunService()
     {
         // Field gun weights rise with shot size: 380 kg, 720 kg, 1,050 kg and 1,450 kg for the
-        // three-, six-, nine- and twelve-pounder. Base costs rise in the same order: 6.5, 9.8,
-        // 13.5 and 17.5.
+        // three-, six-, nine- and twelve-pounder. Base costs rise in the same order: 6,500, 9,800,
+        // 13,500 and 17,500.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata("earlymodern_military_artillery_twelve_pounder_field_gun_service", "earlymodern", new[] { "earlymodern" }, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:868"),
@@ -317,7 +316,7 @@ public static partial class HistoricalSpecs03Stock {
         Size = SizeCategory.Huge,
         Quality = ItemQuality.Standard,
         WeightInGrams = (1450000.000000),
-        Cost = 17.5m,
+        Cost = 17500m,
         Material = ("cast iron"),
         Tags = new[] { "Era / Early Modern Era", "Functions / Military Equipment / Military Weapons", "Market / Military Goods / Weapons / Guns" },
         Components = new[] { "Holdable", "Artillery_FieldGun12lb", "Destroyable_HeavyMetal" },
