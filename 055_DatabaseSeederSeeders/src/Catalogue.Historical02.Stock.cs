@@ -17,14 +17,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaGrille619()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_grille_619",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_grille_619",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:13999",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:13999",
+            Evidence: Array.Empty<string>()),
         Noun = "grille",
         ShortDescription = "a flower-head brass metal grille",
         LongDescription = null,
@@ -54,20 +54,20 @@ public static CatalogueItemDefinition EarlymodernDoorMcaGrille619()
 /// </summary>
 public static CatalogueItemDefinition EarlymodernDoorMcaStrikePlate620()
 {
-    // StableReference is the name other entries use to point at this one, through
+    // StableKey is the name other entries use to point at this one, through
     // MorphToStableReference and DestroyedItemStableReference. The trailing number is different in
     // every method of this file, so no two entries share a reference.
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_strike_plate_620",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_strike_plate_620",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14022",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14022",
+            Evidence: Array.Empty<string>()),
         Noun = "strike plate",
         ShortDescription = "a reed pewter strike plate",
         LongDescription = null,
@@ -102,14 +102,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaHingePair621()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_hinge_pair_621",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_hinge_pair_621",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14045",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14045",
+            Evidence: Array.Empty<string>()),
         Noun = "hinges",
         ShortDescription = "a rosette wrought iron hinge pair",
         LongDescription = null,
@@ -143,14 +143,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaKeyring622()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_keyring_622",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_keyring_622",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14068",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14068",
+            Evidence: Array.Empty<string>()),
         Noun = "keyring",
         ShortDescription = "a checker bronze keyring",
         LongDescription = null,
@@ -185,14 +185,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaEscutcheon623()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_escutcheon_623",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_escutcheon_623",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14091",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14091",
+            Evidence: Array.Empty<string>()),
         Noun = "escutcheon",
         ShortDescription = "a braided brass keyhole escutcheon",
         LongDescription = null,
@@ -223,19 +223,19 @@ public static CatalogueItemDefinition EarlymodernDoorMcaEscutcheon623()
 /// </summary>
 public static CatalogueItemDefinition EarlymodernDoorMcaWardedLock624()
 {
-    // Era and AvailabilityEras both hold only "earlymodern", and RequiredTags and Conflicts are
+    // Module and EraAdmissions both hold only "earlymodern", and Dependencies and Evidence are
     // empty. So no entry here depends on, or excludes, another by tag.
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_warded_lock_624",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_warded_lock_624",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14114",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14114",
+            Evidence: Array.Empty<string>()),
         Noun = "lock",
         ShortDescription = "a radiating copper warded lock",
         LongDescription = null,
@@ -269,14 +269,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaGoodWardedLock625()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_good_warded_lock_625",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_good_warded_lock_625",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14137",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14137",
+            Evidence: Array.Empty<string>()),
         Noun = "lock",
         ShortDescription = "a leaf-scroll pewter fine warded lock",
         LongDescription = null,
@@ -310,14 +310,14 @@ public static CatalogueItemDefinition EarlymodernDoorMcaMasterWardedLock626()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_mca_master_warded_lock_626",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_mca_master_warded_lock_626",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14160",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14160",
+            Evidence: Array.Empty<string>()),
         Noun = "lock",
         ShortDescription = "a sunburst wrought iron master warded lock",
         LongDescription = null,
@@ -354,14 +354,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndPanelDoor628()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_panel_door_628",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_panel_door_628",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14183",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14183",
+            Evidence: Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a leaf-scroll teak door leaf",
         LongDescription = null,
@@ -394,14 +394,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndBracedDoor629()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_braced_door_629",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_braced_door_629",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14206",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14206",
+            Evidence: Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a water-wave wood braced door",
         LongDescription = null,
@@ -436,14 +436,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndLockableDoor630()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_lockable_door_630",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_lockable_door_630",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14229",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14229",
+            Evidence: Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a flower-head oak lockable door",
         LongDescription = null,
@@ -478,14 +478,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndSecureDoor631()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_secure_door_631",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_secure_door_631",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14252",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14252",
+            Evidence: Array.Empty<string>()),
         Noun = "door",
         ShortDescription = "a bird pine secure door",
         LongDescription = null,
@@ -514,19 +514,19 @@ public static CatalogueItemDefinition EarlymodernDoorAndSecureDoor631()
 /// </summary>
 public static CatalogueItemDefinition EarlymodernDoorAndShutter632()
 {
-    // All metadata values except StableReference and SourceReference are the same across the file.
+    // All metadata values except StableKey and Source are the same across the file.
     // Only the reference strings tell the entries apart.
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_shutter_632",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_shutter_632",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14275",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14275",
+            Evidence: Array.Empty<string>()),
         Noun = "shutter",
         ShortDescription = "a geometric cedar shuttered opening",
         LongDescription = null,
@@ -560,14 +560,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndScreen633()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_screen_633",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_screen_633",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14298",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14298",
+            Evidence: Array.Empty<string>()),
         Noun = "screen",
         ShortDescription = "a shell cedar screen door",
         LongDescription = null,
@@ -602,14 +602,14 @@ public static CatalogueItemDefinition EarlymodernDoorAndLatticeGate634()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            StableReference: "earlymodern_door_and_lattice_gate_634",
-            Era: "earlymodern",
-            AvailabilityEras: Arr("earlymodern"),
-            RequiredTags: Array.Empty<string>(),
+            StableKey: "earlymodern_door_and_lattice_gate_634",
+            Module: "earlymodern",
+            EraAdmissions: Arr("earlymodern"),
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactReferenceMayManage,
             Readiness: CatalogueReadiness.RepresentativeReady,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14321",
-            Conflicts: Array.Empty<string>()),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.DoorsLocksGates.Generated.cs:14321",
+            Evidence: Array.Empty<string>()),
         Noun = "gate",
         ShortDescription = "a rosette bronze lattice gate",
         LongDescription = null,

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// down to 20 g at the armlet, and cost goes from 152 down to 8 at the earrings. Keep the stable id
 /// string, the method name and its running number (59 to 73) in step.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// British entry. The material appears three times: in Material, ShortDescription and

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// use Destroyable_Door and hardware uses Destroyable_HeavyMetal, so keep that split when
     /// adding entries.
     /// </summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>
         /// Gate group weights and costs rise by a fixed step regardless of quality. From 445 to 448

@@ -18,14 +18,14 @@ public static partial class Historical02Stock
 	public static CatalogueItemDefinition EarlymodernDoorIasGrille429()
 	{
 		// A new definition is built on every call, so a caller that edits the returned object does
-		// not affect what other callers receive. The unnamed metadata arguments after tags bind by
+		// not affect what other callers receive. The unnamed metadata arguments after EraAdmissions bind by
 		// position, so they depend on the CatalogueMetadata parameter order.
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_grille_429",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_grille_429",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -71,9 +71,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_strike_plate_430",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_strike_plate_430",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -119,9 +119,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_hinge_pair_431",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_hinge_pair_431",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -167,9 +167,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_keyring_432",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_keyring_432",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -212,9 +212,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_escutcheon_433",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_escutcheon_433",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -260,9 +260,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_warded_lock_434",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_warded_lock_434",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -305,9 +305,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_good_warded_lock_435",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_good_warded_lock_435",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -352,9 +352,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_ias_master_warded_lock_436",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_ias_master_warded_lock_436",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -400,9 +400,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_panel_door_438",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_panel_door_438",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -445,9 +445,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_braced_door_439",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_braced_door_439",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -490,9 +490,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_lockable_door_440",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_lockable_door_440",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -535,9 +535,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_secure_door_441",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_secure_door_441",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -583,9 +583,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_shutter_442",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_shutter_442",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -628,9 +628,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_screen_443",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_screen_443",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),
@@ -675,9 +675,9 @@ public static partial class Historical02Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				stableReference: "earlymodern_door_wa_lattice_gate_444",
-				seederScope: "earlymodern",
-				tags: new[]{"earlymodern"},
+				StableKey: "earlymodern_door_wa_lattice_gate_444",
+				Module: "earlymodern",
+				EraAdmissions: new[]{"earlymodern"},
 				Array.Empty<string>(),
 				default(ItemSeederOwnershipPolicy),
 				default(CatalogueReadiness),

@@ -5,7 +5,7 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>Literal normalised stock for historical wave 02.</summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>
         /// Each method returns a new definition on every call and shares no state. The stable

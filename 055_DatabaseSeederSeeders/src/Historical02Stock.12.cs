@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// 1265 g and 95 to 103 for the plate and hinges. Neither step follows Quality, so the Poor braced
 /// door still costs 11 more than the Standard panel door before it.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Each call builds a new definition with new collections, so a caller that edits the returned

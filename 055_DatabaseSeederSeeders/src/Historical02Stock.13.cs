@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// case, number included. For example, EarlymodernDoorSwaGrille524 yields
 /// "earlymodern_door_swa_grille_524". Renaming one without the other breaks that match.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The grille is the only Swa entry with a door component profile and Large size. Its cost of

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// materials and component profiles are all plain strings. A misspelling still compiles and only
 /// shows up when the seeder reads it.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Across the door-type entries numbered 556 to 562, weight grows by 1800 g and cost by 11 per

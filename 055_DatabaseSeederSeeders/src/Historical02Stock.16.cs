@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// its own builder note. The five hardware pieces carry the "ina" segment in their names and
 /// references. The ten doors, shutters, screens and gates carry "mca".
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The key behaviour comes only from Warded_Key. The builder note states that no matched-key

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// the next, each restarting at its low end: weight 62 to 90, then 20 to 83; cost 107 to 152, then
 /// 8 to 80.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The descriptions follow the file's templates: "a {pattern} {material} {noun}" for

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static factory for fifteen British early-modern jewellery entries. Each method builds a new
 /// definition on every call, so no two callers share an instance.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Every entry gets the same metadata: category "earlymodern", PreserveExisting ownership,

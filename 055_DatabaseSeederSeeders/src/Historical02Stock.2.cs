@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Definitions;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and price rise by fixed steps from entry to entry; changing one value breaks that
 /// progression for the entries after it.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// First of the six door-type entries, 234 to 239. Weight rises by 1800 g per entry (33000,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

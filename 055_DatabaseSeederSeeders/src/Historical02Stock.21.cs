@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// one returned object does not change what later calls return. Every entry here is Tiny, lists
 /// Holdable first, and shares the first two tags and the market tag.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The first Metadata value is the entry's key. Its trailing 149 matches the method name, and

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 ///     Early Modern Historical 02 standard shelf stock.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 	/// <summary>Early Modern temple ring.</summary>
 	public static CatalogueItemDefinition EarlymodernJewelleryRusTempleRing178()

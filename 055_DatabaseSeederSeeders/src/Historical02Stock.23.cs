@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// rises by 7 grams per entry, from 34 to 90, and then restarts at 20 for the hairpin. Neither
 /// value follows the material: a bronze pendant costs 17 while an amber hairpin costs 98.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The pendant's 34 grams and 17 in cost are the starting points of both sequences. The key

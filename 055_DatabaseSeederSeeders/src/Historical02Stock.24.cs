@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// references end in a running number from 283 to 297, and each method name is its stable reference
 /// in Pascal case. Keep the two in step when renaming.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 
     /// <summary>

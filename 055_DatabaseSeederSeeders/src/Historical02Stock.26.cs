@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// The only shared objects are the empty arrays from System.Array.Empty, which have no elements to
 /// change. No method holds state, so they can be called in any order.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The destroyable component follows the material. Gold and brass take Destroyable_HeavyMetal,

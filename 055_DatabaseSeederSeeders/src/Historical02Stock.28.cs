@@ -1,4 +1,3 @@
-using DatabaseSeeder.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// HiddenFromPlayers false. The numeric suffix of each stable reference, 477 to 491, also ends the
 /// method name, and no two reference strings may be the same.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Across the class, weight rises by 7 g and cost by 9 from one entry to the next. This badge
@@ -21,7 +20,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryWaBadge477() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_badge_477", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:10963", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_badge_477", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:10963", []),
         Noun = "badge", ShortDescription = "a radiating glass badge", LongDescription = null, FullDescription = "The glass badge is worked into a radiating pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.VeryGood, WeightInGrams=41.0, Cost=8.0M, Skinnable=true, HiddenFromPlayers=false, Material="glass",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Badges", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Badge", "Destroyable_Glassware"],
@@ -37,7 +36,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryWaTempleRing478() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_temple_ring_478", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:10986", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_temple_ring_478", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:10986", []),
         Noun = "temple ring", ShortDescription = "a leaf-scroll bone temple ring", LongDescription = null, FullDescription = "The bone temple ring is worked into a leaf-scroll pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Good, WeightInGrams=48.0, Cost=17.0M, Skinnable=true, HiddenFromPlayers=false, Material="bone",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Temple Rings", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Temple_Rings", "Destroyable_Misc"],
@@ -52,7 +51,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryWaTorc479() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_torc_479", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11009", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_torc_479", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11009", []),
         Noun = "torc", ShortDescription = "a sunburst shell torc", LongDescription = null, FullDescription = "The shell torc is worked into a sunburst pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Standard, WeightInGrams=55.0, Cost=26.0M, Skinnable=true, HiddenFromPlayers=false, Material="shell",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Torcs", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Torc", "Destroyable_Misc"],
@@ -67,7 +66,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryWaWreath480() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_wreath_480", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11032", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_wa_wreath_480", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11032", []),
         Noun = "wreath", ShortDescription = "a water-wave ivory wreath", LongDescription = null, FullDescription = "The ivory wreath is worked into a water-wave pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Poor, WeightInGrams=62.0, Cost=35.0M, Skinnable=true, HiddenFromPlayers=false, Material="ivory",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Wreaths", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Wreath", "Destroyable_Misc"],
@@ -84,7 +83,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoRing481() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_ring_481", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11055", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_ring_481", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11055", []),
         Noun = "ring", ShortDescription = "a leaf-scroll ivory ring", LongDescription = null, FullDescription = "The ivory ring is worked into a leaf-scroll pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Standard, WeightInGrams=69.0, Cost=44.0M, Skinnable=true, HiddenFromPlayers=false, Material="ivory",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Rings", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Ring", "Destroyable_Misc"],
@@ -100,7 +99,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoSignetRing482() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_signet_ring_482", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11078", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_signet_ring_482", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11078", []),
         Noun = "ring", ShortDescription = "a sunburst pearl ring", LongDescription = null, FullDescription = "The pearl ring is worked into a sunburst pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.VeryGood, WeightInGrams=76.0, Cost=53.0M, Skinnable=true, HiddenFromPlayers=false, Material="pearl",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Rings", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Ring", "Destroyable_Misc"],
@@ -116,7 +115,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoPendant483() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_pendant_483", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11101", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_pendant_483", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11101", []),
         Noun = "pendant", ShortDescription = "a water-wave amber pendant", LongDescription = null, FullDescription = "The amber pendant is worked into a water-wave pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Good, WeightInGrams=83.0, Cost=62.0M, Skinnable=true, HiddenFromPlayers=false, Material="amber",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Pendants", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Necklace", "Destroyable_Misc"],
@@ -132,7 +131,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoBeadNecklace484() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_bead_necklace_484", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11124", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_bead_necklace_484", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11124", []),
         Noun = "necklace", ShortDescription = "a knotted coral necklace", LongDescription = null, FullDescription = "The coral necklace is worked into a knotted pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Standard, WeightInGrams=90.0, Cost=71.0M, Skinnable=true, HiddenFromPlayers=false, Material="coral",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Bead Strings", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Necklace", "Destroyable_Misc"],
@@ -149,7 +148,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoChainNecklace485() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_chain_necklace_485", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11147", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_chain_necklace_485", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11147", []),
         Noun = "necklace", ShortDescription = "a flower-head garnet necklace", LongDescription = null, FullDescription = "The garnet necklace is worked into a flower-head pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.VeryGood, WeightInGrams=20.0, Cost=80.0M, Skinnable=true, HiddenFromPlayers=false, Material="garnet",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Necklaces", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Necklace", "Destroyable_Misc"],
@@ -166,7 +165,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoBracelet486() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_bracelet_486", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11170", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_bracelet_486", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11170", []),
         Noun = "bracelet", ShortDescription = "a star agate bracelet", LongDescription = null, FullDescription = "The agate bracelet is worked into a star pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Good, WeightInGrams=27.0, Cost=89.0M, Skinnable=true, HiddenFromPlayers=false, Material="agate",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Bracelets", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Bracelet", "Destroyable_Misc"],
@@ -181,7 +180,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoArmlet487() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_armlet_487", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11193", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_armlet_487", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11193", []),
         Noun = "armlet", ShortDescription = "a bird carnelian armlet", LongDescription = null, FullDescription = "The carnelian armlet is worked into a bird pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Standard, WeightInGrams=34.0, Cost=98.0M, Skinnable=true, HiddenFromPlayers=false, Material="carnelian",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Armlets", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Armlet", "Destroyable_Misc"],
@@ -197,7 +196,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoAnklet488() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_anklet_488", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11216", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_anklet_488", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11216", []),
         Noun = "anklet", ShortDescription = "a vine lapis lazuli anklet", LongDescription = null, FullDescription = "The lapis lazuli anklet is worked into a vine pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Poor, WeightInGrams=41.0, Cost=107.0M, Skinnable=true, HiddenFromPlayers=false, Material="lapis lazuli",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Anklets", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Anklet", "Destroyable_Misc"],
@@ -212,7 +211,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoEarrings489() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_earrings_489", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11239", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_earrings_489", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11239", []),
         Noun = "earrings", ShortDescription = "a geometric turquoise earrings", LongDescription = null, FullDescription = "The turquoise earrings is worked into a geometric pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Standard, WeightInGrams=48.0, Cost=116.0M, Skinnable=true, HiddenFromPlayers=false, Material="turquoise",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Earrings", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Earrings", "Destroyable_Misc"],
@@ -227,7 +226,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoBrooch490() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_brooch_490", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11262", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_brooch_490", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11262", []),
         Noun = "brooch", ShortDescription = "a cloud jade brooch", LongDescription = null, FullDescription = "The jade brooch is worked into a cloud pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Good, WeightInGrams=55.0, Cost=125.0M, Skinnable=true, HiddenFromPlayers=false, Material="jade",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Brooches", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Brooch", "Destroyable_Misc"],
@@ -243,7 +242,7 @@ public static class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewelleryKongoPin491() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_pin_491", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.Contracts.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11285", []),
+        Metadata = new CatalogueMetadata("earlymodern_jewellery_kongo_pin_491", "earlymodern", ["earlymodern"], [], ItemSeederOwnershipPolicy.PreserveDatabaseFields, DatabaseSeeder.CatalogueReadiness.Available, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11285", []),
         Noun = "pin", ShortDescription = "a shell quartz pin", LongDescription = null, FullDescription = "The quartz pin is worked into a shell pattern with smooth inner surfaces and visible tool marks at the joins. Its fastening is plainly made for ordinary wear and does not conceal a mechanism.", Size=MudSharp.GameItems.SizeCategory.Tiny, Quality=MudSharp.GameItems.ItemQuality.Good, WeightInGrams=62.0, Cost=134.0M, Skinnable=true, HiddenFromPlayers=false, Material="quartz",
         Tags = ["Era / Early Modern Era", "Functions / Worn Items / Jewellery", "Functions / Worn Items / Jewellery / Pins", "Market / Jewellery / Standard Jewellery"],
         Components = ["Holdable", "Wear_Pin", "Destroyable_Misc"],

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// call returns. The only shared instances are the Array.Empty&lt;string&gt;() values, which are
 /// empty.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 /// <summary>
 /// The id string and the method name carry the same number (braced_door_249 and

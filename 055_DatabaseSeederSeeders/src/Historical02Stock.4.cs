@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// numeric suffix of each stable reference, which also ends the method name, runs 279 to 293 with
 /// no gap across the sic and qing entries. The two are kept equal.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
   /// <summary>
   /// Hardware weights rise by 85 g per entry and costs by 8. The hinges are 670 g and 103, the

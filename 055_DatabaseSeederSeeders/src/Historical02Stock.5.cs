@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using ItemQuality = MudSharp.GameItems.ItemQuality;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// affect later calls. The number at the end of each method name repeats the serial at the end of
 /// its stable reference.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Lock entries carry Holdable, Destroyable_HeavyMetal and one warded-lock component. The full

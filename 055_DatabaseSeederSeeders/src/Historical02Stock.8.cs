@@ -1,6 +1,5 @@
 #nullable enable
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// then 31200 g and 221 at 385). Hardware adds 85 g and 8 each time (160 g and 95 at 392, then 245
 /// g and 103 at 393). Keep these steps if an entry is inserted or renumbered.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The stable reference ends in the same number as the method name (384). When copying an

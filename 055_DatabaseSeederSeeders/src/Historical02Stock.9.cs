@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition does not change what the next call returns. Entries 414 to 418 are small maritime
 /// trade hardware, and 419 to 428 are steppe frontier doors, shutters, screens and gates.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The small-hardware progression starts here. Each later entry adds 85 g and 8.0, so the key

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders
     /// the number in each method name equal to the one in its identifier string, because the
     /// identifier is the only field that tells some of these entries apart.
     /// </summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>
         /// Every entry here follows the same description shape. ShortDescription reads "a {pattern}

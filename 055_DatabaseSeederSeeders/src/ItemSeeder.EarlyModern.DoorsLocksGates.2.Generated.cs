@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// entry shares the "earlymodern" key, HistoricalAdditive ownership and Ready readiness. An entry
 /// changed on any of these would stand apart from the rest of the set.
 /// </summary>
-public static class Historical02Stock{
+public static partial class Historical02Stock{
 /// <summary>
 /// Components are plain strings, so a misspelt or renamed component name still compiles; the
 /// compiler checks none of them. The lock's behaviour comes only from Warded_Lock_Good, as the full

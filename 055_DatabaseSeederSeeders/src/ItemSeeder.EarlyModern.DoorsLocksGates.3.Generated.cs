@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// result without affecting another or any later call. The numeric suffixes run from 477 to 491
 /// without gaps, and each one is repeated at the end of that entry's stable reference string.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 
 /// <summary>

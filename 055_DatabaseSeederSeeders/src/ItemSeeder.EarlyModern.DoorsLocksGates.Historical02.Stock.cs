@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// (305 to 308). Each method builds a new object with new arrays on every call, so a caller that
 /// edits a returned definition does not change what later calls return.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// This is the first of three Qing gate and grille entries. Weight rises by 1800 g and cost by

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Auditable generated catalogue records for the Historical02 Early Modern jewellery / devotional stock packet.</summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 	/// <summary>
 	/// Each factory builds a new definition on every call, so a caller that edits the returned

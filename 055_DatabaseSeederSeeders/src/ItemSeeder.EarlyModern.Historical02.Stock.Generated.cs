@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// cost wraps from 152 to 8 after the circlet. So the gold badge (27 g, 35) costs less than the
 /// faience hairpin (69 g, 143). Changing one value breaks the step between it and its neighbours.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Entry 492, the first Kongo entry. The stable reference repeats the lower-case culture, item

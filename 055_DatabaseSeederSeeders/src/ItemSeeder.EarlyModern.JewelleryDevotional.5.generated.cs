@@ -10,12 +10,12 @@ namespace DatabaseSeeder.Seeders
     /// the era tag, the general jewellery tag, one per-type jewellery tag and the standard
     /// jewellery market tag.
     /// </summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>
         /// The stable reference is the method name in lower snake case, and its numeric suffix
         /// (328) matches the method's suffix. Entries here run from 328 to 342 with no gaps. The
-        /// number after the colon in legacyDefinitionReference rises by 23 per entry, from 7536
+        /// number after the colon in Source rises by 23 per entry, from 7536
         /// here to 7858 for entry 342 (7536 + 14 × 23). The pattern word and the material each
         /// appear in both ShortDescription ("a knotted coral anklet") and FullDescription ("The
         /// coral anklet is worked into a knotted pattern"), and Material repeats the material, so
@@ -23,7 +23,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingAnklet328() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_anklet_328", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7536", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_anklet_328", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7536", []),
             Noun = "anklet",
             ShortDescription = "a knotted coral anklet",
             LongDescription = null,
@@ -52,7 +52,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingEarrings329() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_earrings_329", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7559", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_earrings_329", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7559", []),
             Noun = "earrings",
             ShortDescription = "a flower-head garnet earrings",
             LongDescription = null,
@@ -81,7 +81,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingBrooch330() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_brooch_330", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7582", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_brooch_330", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7582", []),
             Noun = "brooch",
             ShortDescription = "a star agate brooch",
             LongDescription = null,
@@ -109,7 +109,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingPin331() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_pin_331", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7605", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_pin_331", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7605", []),
             Noun = "pin",
             ShortDescription = "a bird carnelian pin",
             LongDescription = null,
@@ -139,7 +139,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingHairpin332() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_hairpin_332", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7628", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_hairpin_332", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7628", []),
             Noun = "hairpin",
             ShortDescription = "a vine lapis lazuli hairpin",
             LongDescription = null,
@@ -169,7 +169,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingCirclet333() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_circlet_333", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7651", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_circlet_333", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7651", []),
             Noun = "circlet",
             ShortDescription = "a geometric turquoise circlet",
             LongDescription = null,
@@ -198,7 +198,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingDiadem334() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_diadem_334", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7674", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_diadem_334", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7674", []),
             Noun = "diadem",
             ShortDescription = "a cloud jade diadem",
             LongDescription = null,
@@ -227,7 +227,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingWaistChain335() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_waist_chain_335", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7697", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_waist_chain_335", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7697", []),
             Noun = "waist chain",
             ShortDescription = "a shell quartz waist chain",
             LongDescription = null,
@@ -257,7 +257,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingBeltOrnament336() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_belt_ornament_336", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7720", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_belt_ornament_336", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7720", []),
             Noun = "belt ornament",
             ShortDescription = "a reed faience belt ornament",
             LongDescription = null,
@@ -285,7 +285,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingBadge337() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_badge_337", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7743", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_badge_337", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7743", []),
             Noun = "badge",
             ShortDescription = "a rosette pewter badge",
             LongDescription = null,
@@ -314,7 +314,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingTempleRing338() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_temple_ring_338", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7766", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_temple_ring_338", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7766", []),
             Noun = "temple ring",
             ShortDescription = "a checker copper temple ring",
             LongDescription = null,
@@ -342,7 +342,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingTorc339() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_torc_339", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7789", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_torc_339", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7789", []),
             Noun = "torc",
             ShortDescription = "a braided bronze torc",
             LongDescription = null,
@@ -370,7 +370,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMingWreath340() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_wreath_340", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7812", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_ming_wreath_340", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7812", []),
             Noun = "wreath",
             ShortDescription = "a radiating silver wreath",
             LongDescription = null,
@@ -400,7 +400,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryJosRing341() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_jos_ring_341", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7835", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_jos_ring_341", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7835", []),
             Noun = "ring",
             ShortDescription = "a geometric turquoise ring",
             LongDescription = null,
@@ -429,7 +429,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernJewelleryJosSignetRing342() => new()
         {
-            Metadata = new CatalogueMetadata("earlymodern_jewellery_jos_signet_ring_342", "earlymodern", ["earlymodern"], [], legacyOwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, readiness: CatalogueReadiness.Approved, legacyDefinitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7858", []),
+            Metadata = new CatalogueMetadata("earlymodern_jewellery_jos_signet_ring_342", "earlymodern", ["earlymodern"], [], OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOwned, Readiness: CatalogueReadiness.Approved, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:7858", []),
             Noun = "ring",
             ShortDescription = "a cloud jade ring",
             LongDescription = null,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -24,14 +23,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_bracelet_506",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11630",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_bracelet_506",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11630",
+                Evidence: System.Array.Empty<string>()),
             Noun = "bracelet",
             ShortDescription = "a radiating carnelian bracelet",
             LongDescription = null,
@@ -68,14 +67,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_armlet_507",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11653",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_armlet_507",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11653",
+                Evidence: System.Array.Empty<string>()),
             Noun = "armlet",
             ShortDescription = "a leaf-scroll lapis lazuli armlet",
             LongDescription = null,
@@ -111,14 +110,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_anklet_508",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11676",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_anklet_508",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11676",
+                Evidence: System.Array.Empty<string>()),
             Noun = "anklet",
             ShortDescription = "a sunburst turquoise anklet",
             LongDescription = null,
@@ -153,14 +152,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_earrings_509",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11699",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_earrings_509",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11699",
+                Evidence: System.Array.Empty<string>()),
             Noun = "earrings",
             ShortDescription = "a water-wave jade earrings",
             LongDescription = null,
@@ -194,14 +193,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_brooch_510",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11722",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_brooch_510",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11722",
+                Evidence: System.Array.Empty<string>()),
             Noun = "brooch",
             ShortDescription = "a knotted quartz brooch",
             LongDescription = null,
@@ -235,14 +234,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_pin_511",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11745",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_pin_511",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11745",
+                Evidence: System.Array.Empty<string>()),
             Noun = "pin",
             ShortDescription = "a flower-head faience pin",
             LongDescription = null,
@@ -276,14 +275,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_hairpin_512",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11768",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_hairpin_512",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11768",
+                Evidence: System.Array.Empty<string>()),
             Noun = "hairpin",
             ShortDescription = "a star pewter hairpin",
             LongDescription = null,
@@ -311,20 +310,20 @@ public static partial class Historical02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernJewellerySahelCirclet513()
     {
-        // The seed string is this file's path followed by a colon and a number. Across the entries
+        // The Source string is this file's path followed by a colon and a number. Across the entries
         // that number rises by 23 each time, from 11630 for the bracelet to 11929 for the torc
         // (11630 + 13 × 23).
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_circlet_513",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11791",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_circlet_513",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11791",
+                Evidence: System.Array.Empty<string>()),
             Noun = "circlet",
             ShortDescription = "a bird copper circlet",
             LongDescription = null,
@@ -357,14 +356,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_diadem_514",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11814",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_diadem_514",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11814",
+                Evidence: System.Array.Empty<string>()),
             Noun = "diadem",
             ShortDescription = "a vine bronze diadem",
             LongDescription = null,
@@ -399,14 +398,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_waist_chain_515",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11837",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_waist_chain_515",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11837",
+                Evidence: System.Array.Empty<string>()),
             Noun = "waist chain",
             ShortDescription = "a geometric silver waist chain",
             LongDescription = null,
@@ -440,14 +439,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_belt_ornament_516",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11860",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_belt_ornament_516",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11860",
+                Evidence: System.Array.Empty<string>()),
             Noun = "belt ornament",
             ShortDescription = "a cloud gold belt ornament",
             LongDescription = null,
@@ -482,14 +481,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_badge_517",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11883",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_badge_517",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11883",
+                Evidence: System.Array.Empty<string>()),
             Noun = "badge",
             ShortDescription = "a shell brass badge",
             LongDescription = null,
@@ -523,14 +522,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_temple_ring_518",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11906",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_temple_ring_518",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11906",
+                Evidence: System.Array.Empty<string>()),
             Noun = "temple ring",
             ShortDescription = "a reed glass temple ring",
             LongDescription = null,
@@ -562,14 +561,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_sahel_torc_519",
-                group: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                historicalReferences: System.Array.Empty<string>(),
-                ownership: ItemSeederOwnershipPolicy.CompleteStandalone,
-                readiness: CatalogueReadiness.Supported,
-                seed: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11929",
-                collectionReferences: System.Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_sahel_torc_519",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: System.Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CompleteStandalone,
+                Readiness: CatalogueReadiness.Supported,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:11929",
+                Evidence: System.Array.Empty<string>()),
             Noun = "torc",
             ShortDescription = "a rosette bone torc",
             LongDescription = null,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the circlet and rises to 34 by the waist chain. Every entry shares Size Tiny, the era and market
 /// tags, the component order Holdable, Wear_, Destroyable_, and the same BuilderNotes text.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// ShortDescription and FullDescription name the same material and pattern, and Material

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// take Destroyable_HeavyMetal; the stones take Destroyable_Misc. Keep that rule when changing a
 /// material, so the entry still matches others of the same material.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// The bead necklace shows the text pattern every entry shares. ShortDescription is "a

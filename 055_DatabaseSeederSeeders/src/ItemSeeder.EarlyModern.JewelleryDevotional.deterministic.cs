@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -17,14 +16,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_brooch_550",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12642",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_brooch_550",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12642",
+                Evidence: Array.Empty<string>()),
 
             Noun = "brooch",
             ShortDescription = "a geometric lapis lazuli brooch",
@@ -66,14 +65,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_pin_551",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12665",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_pin_551",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12665",
+                Evidence: Array.Empty<string>()),
 
             Noun = "pin",
             ShortDescription = "a cloud turquoise pin",
@@ -115,14 +114,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_hairpin_552",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12688",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_hairpin_552",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12688",
+                Evidence: Array.Empty<string>()),
 
             Noun = "hairpin",
             ShortDescription = "a shell jade hairpin",
@@ -164,14 +163,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_circlet_553",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12711",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_circlet_553",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12711",
+                Evidence: Array.Empty<string>()),
 
             Noun = "circlet",
             ShortDescription = "a reed quartz circlet",
@@ -213,14 +212,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_diadem_554",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12734",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_diadem_554",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12734",
+                Evidence: Array.Empty<string>()),
 
             Noun = "diadem",
             ShortDescription = "a rosette faience diadem",
@@ -256,20 +255,20 @@ public static partial class Historical02Stock
     public static CatalogueItemDefinition EarlymodernJewellerySwaWaistChain555()
     {
         // Multi-word nouns are written three ways. Noun and descriptions use spaces ("waist
-        // chain"), stableReference uses lower-case underscores
+        // chain"), StableKey uses lower-case underscores
         // (earlymodern_jewellery_swa_waist_chain_555), and the component uses capitalised
         // underscores (Wear_Waist_Chain). Renaming the item means updating all three forms.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_waist_chain_555",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12757",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_waist_chain_555",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12757",
+                Evidence: Array.Empty<string>()),
 
             Noun = "waist chain",
             ShortDescription = "a checker pewter waist chain",
@@ -310,14 +309,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_belt_ornament_556",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12780",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_belt_ornament_556",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12780",
+                Evidence: Array.Empty<string>()),
 
             Noun = "belt ornament",
             ShortDescription = "a braided copper belt ornament",
@@ -358,14 +357,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_badge_557",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12803",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_badge_557",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12803",
+                Evidence: Array.Empty<string>()),
 
             Noun = "badge",
             ShortDescription = "a radiating bronze badge",
@@ -406,14 +405,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_temple_ring_558",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12826",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_temple_ring_558",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12826",
+                Evidence: Array.Empty<string>()),
 
             Noun = "temple ring",
             ShortDescription = "a leaf-scroll silver temple ring",
@@ -448,21 +447,21 @@ public static partial class Historical02Stock
     /// <summary>SWA – 559 – Torc.</summary>
     public static CatalogueItemDefinition EarlymodernJewellerySwaTorc559()
     {
-        // Readiness is Ready and missingPrerequisites is empty, as in every entry here. If a
+        // Readiness is Ready and Evidence is empty, as in every entry here. If a
         // prerequisite is added to the list, the readiness value should be reviewed at the same
         // time so the two do not contradict each other. All four morph and destroyed-item fields
         // are null, so this entry names no item to turn into and no replacement when destroyed.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_torc_559",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12849",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_torc_559",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12849",
+                Evidence: Array.Empty<string>()),
 
             Noun = "torc",
             ShortDescription = "a sunburst gold torc",
@@ -503,14 +502,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_swa_wreath_560",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12872",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_swa_wreath_560",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12872",
+                Evidence: Array.Empty<string>()),
 
             Noun = "wreath",
             ShortDescription = "a water-wave brass wreath",
@@ -545,21 +544,21 @@ public static partial class Historical02Stock
     /// <summary>SPA – 561 – Ring.</summary>
     public static CatalogueItemDefinition EarlymodernJewellerySpaRing561()
     {
-        // First entry in the SPA group. Only the region label, method name, stableReference and
-        // BuilderNotes text differ from the SWA entries. The Metadata is identical: cultureTags is
-        // still just "earlymodern", groupId is the same and climateTags is empty. So the Spanish
-        // colonial Americas admission stated in BuilderNotes is not visible through cultureTags.
+        // First entry in the SPA group. Only the region label, method name, StableKey and
+        // BuilderNotes text differ from the SWA entries. The Metadata is identical: EraAdmissions is
+        // still just "earlymodern", Module is the same and Dependencies is empty. So the Spanish
+        // colonial Americas admission stated in BuilderNotes is not visible through EraAdmissions.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_spa_ring_561",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12895",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_spa_ring_561",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12895",
+                Evidence: Array.Empty<string>()),
 
             Noun = "ring",
             ShortDescription = "a reed quartz ring",
@@ -597,19 +596,19 @@ public static partial class Historical02Stock
         // Both sequences restart here. Entries 550 to 561 raise cost by 9 each, from 53 to 152,
         // and this entry drops to 8, with 563 going on at 17. Weight restarts at 20 g here as
         // well, the second time after 551. Players see and match this item only as a "ring". The
-        // word "signet" appears only in stableReference and the method name, not in Noun or either
+        // word "signet" appears only in StableKey and the method name, not in Noun or either
         // description.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_spa_signet_ring_562",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12918",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_spa_signet_ring_562",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12918",
+                Evidence: Array.Empty<string>()),
 
             Noun = "ring",
             ShortDescription = "a rosette faience ring",
@@ -650,14 +649,14 @@ public static partial class Historical02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "earlymodern_jewellery_spa_pendant_563",
-                groupId: "earlymodern",
-                cultureTags: new[] { "earlymodern" },
-                climateTags: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.Shared,
-                readiness: CatalogueReadiness.Ready,
-                sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12941",
-                missingPrerequisites: Array.Empty<string>()),
+                StableKey: "earlymodern_jewellery_spa_pendant_563",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                Readiness: CatalogueReadiness.Ready,
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.JewelleryDevotional.Generated.cs:12941",
+                Evidence: Array.Empty<string>()),
 
             Noun = "pendant",
             ShortDescription = "a checker pewter pendant",

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// value, era key and BuilderNotes text for its group. A change to one of these stands out
     /// against the rest.
     /// </summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>
         /// The Good and Master warded locks share noun, Size, Quality, material tags and the first

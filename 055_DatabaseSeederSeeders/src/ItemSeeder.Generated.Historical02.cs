@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Holds no state and defines fifteen entries numbered 163 to 177. Each method builds a new object
 /// on every call, so a caller that edits the result changes no other entry and no later call.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Glass pendant 163. Glass is one of only two materials here paired with Destroyable_Glassware

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using SizeCategory = MudSharp.GameItems.SizeCategory;
 using ItemQuality = MudSharp.GameItems.ItemQuality;
 namespace DatabaseSeeder.Seeders;

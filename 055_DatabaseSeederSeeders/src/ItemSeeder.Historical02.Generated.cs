@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// produce. Only the arrays from System.Array.Empty are shared, and an empty array has no elements
 /// to change.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
         /// <summary>
         /// The door, gate, shutter and grille entries step weight up by 1800 g each time, from

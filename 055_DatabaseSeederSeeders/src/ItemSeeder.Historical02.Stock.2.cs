@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Material, Tags and Components are plain strings, so a misspelt name still compiles and is caught
 /// only where the strings are resolved.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// This is the first of the Ethiopian Red Sea hardware entries. Across these five entries Cost

@@ -1,11 +1,10 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>Historical 2.0.0 generated ordinary stock items.</summary>
-    public static class Historical02Stock
+    public static partial class Historical02Stock
     {
         /// <summary>Creates Early Modern Jewellery MSea Hairpin (League Generated Entry 432).</summary>
         public static CatalogueItemDefinition EarlymodernJewelleryMseaHairpin432()

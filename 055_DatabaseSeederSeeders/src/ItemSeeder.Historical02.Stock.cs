@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// DestroyedItemStableReference null, and sets Skinnable true, HiddenFromPlayers false and
 /// AllowLegacyShortDescriptionMatch false. No entry names another catalogue entry.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Copper lock entry whose behaviour component is Warded_Lock_Master. Holdable and

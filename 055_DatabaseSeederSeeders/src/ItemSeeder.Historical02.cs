@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// ends in the same number as its method name. Keep the two in step when renumbering or adding
 /// entries.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
     /// <summary>
     /// Keyring entry. Its only mechanical component is Warded_Key, the same component the key at

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders
 /// 166. The hardware (335 to 338) steps by 85 g and 8, from 1095 g and 95 up to 1350 g and 119.
 /// Inserting or reordering an entry breaks these runs unless the later numbers are recomputed.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 #region earlymodern_door_jos_panel_door_324
 /// <summary>

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// object changes no other copy. The metadata key, the method name and the trailing number move
 /// together, so keep all three in step when renaming or renumbering.
 /// </summary>
-public static class Historical02Stock
+public static partial class Historical02Stock
 {
 	/// <summary>
 	/// Both descriptions are built as pattern, material, noun: "radiating" + "silver" + "diadem"
