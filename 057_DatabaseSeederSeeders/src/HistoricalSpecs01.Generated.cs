@@ -5,12 +5,12 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Static factories for one Italian-states batch: eleven pieces of furniture and one basket. Each
 /// call builds a new CatalogueItemDefinition, so a caller can change the result without affecting
-/// later calls. Ids run from 06 to 18, and the SourceHint lines run from 212 to 224 in the same
+/// later calls. Ids run from 06 to 18, and the source lines run from 212 to 224 in the same
 /// order. Keep both sequences matched to the method-name suffix when adding or reordering entries.
 /// Size and weight are paired the same way throughout: Normal is 4200 g, Large 22000 g, VeryLarge
 /// 56000 g, Huge 125000 g and Enormous 280000 g.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Cost climbs in file order from 46.2 to 91.2 in steps of about 3.75, regardless of size or
@@ -23,7 +23,7 @@ public static class HistoricalSpecs01Stock
         // Add or remove the two together.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_weapon_rack_06", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:212"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_weapon_rack_06", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:212"),
             Noun = "rack",
             ShortDescription = "an italian states broad brass weapon rack",
             LongDescription = "An italian states broad brass weapon rack is positioned here, its brass form giving the room a practical period presence.",
@@ -36,7 +36,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Weapon_Rack"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -50,7 +50,7 @@ public static class HistoricalSpecs01Stock
         // above the weapon rack.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_armour_stand_07", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:213"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_armour_stand_07", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:213"),
             Noun = "stand",
             ShortDescription = "an italian states compact brass armour stand",
             LongDescription = "An italian states compact brass armour stand is positioned here, its brass form giving the room a practical period presence.",
@@ -63,7 +63,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Armor_Stand"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -78,7 +78,7 @@ public static class HistoricalSpecs01Stock
         // separate the two. The short descriptions differ by "carved side" and "polished dining".
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_side_table_08", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:214"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_side_table_08", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:214"),
             Noun = "table",
             ShortDescription = "an italian states carved teak side table",
             LongDescription = "An italian states carved teak side table is positioned here, its teak form giving the room a practical period presence.",
@@ -91,7 +91,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Small_Table", "Table_Four"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -106,7 +106,7 @@ public static class HistoricalSpecs01Stock
         // copying this entry.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_dining_table_09", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:215"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_dining_table_09", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:215"),
             Noun = "table",
             ShortDescription = "an italian states polished teak dining table",
             LongDescription = "An italian states polished teak dining table is positioned here, its teak form giving the room a practical period presence.",
@@ -119,7 +119,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Large_Table", "Table_Ten"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -134,7 +134,7 @@ public static class HistoricalSpecs01Stock
         // copied into each entry, not shared. Editing one entry leaves the others unchanged.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_bench_10", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:216"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_bench_10", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:216"),
             Noun = "bench",
             ShortDescription = "an italian states banded teak storage bench",
             LongDescription = "An italian states banded teak storage bench is positioned here, its teak form giving the room a practical period presence.",
@@ -147,12 +147,12 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Blanket_Box", "Bench_Triple"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
     /// <summary>
-    /// The screen has only "Destroyable_Furniture" and no container tag. Its ContainerRole is still
+    /// The screen has only "Destroyable_Furniture" and no container tag. Its Family is still
     /// "Furniture", so that role is set on furniture whether or not it holds anything.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernFurnitureItaScreen11()
@@ -161,7 +161,7 @@ public static class HistoricalSpecs01Stock
         // literal with no special characters.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_screen_11", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:217"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_screen_11", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:217"),
             Noun = "screen",
             ShortDescription = "an italian states tiered paper room screen",
             LongDescription = "An italian states tiered paper room screen is positioned here, its paper form giving the room a practical period presence.",
@@ -174,7 +174,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -189,7 +189,7 @@ public static class HistoricalSpecs01Stock
         // change it on the others.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_mirror_case_12", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:218"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_mirror_case_12", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:218"),
             Noun = "mirror",
             ShortDescription = "an italian states fitted walnut framed looking glass",
             LongDescription = "An italian states fitted walnut framed looking glass is positioned here, its walnut form giving the room a practical period presence.",
@@ -202,7 +202,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -214,7 +214,7 @@ public static class HistoricalSpecs01Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_clock_case_13", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:219"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_clock_case_13", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:219"),
             Noun = "clock",
             ShortDescription = "an italian states plain mahogany pendulum clock case",
             LongDescription = "An italian states plain mahogany pendulum clock case is positioned here, its mahogany form giving the room a practical period presence.",
@@ -227,7 +227,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -241,7 +241,7 @@ public static class HistoricalSpecs01Stock
         // below. The same component key serves both an Enormous and a Large item.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_archive_wall_14", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:220"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_archive_wall_14", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:220"),
             Noun = "cabinet",
             ShortDescription = "an italian states panelled cedar archive wall cabinet",
             LongDescription = "An italian states panelled cedar archive wall cabinet is positioned here, its cedar form giving the room a practical period presence.",
@@ -254,7 +254,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "LockingContainer_PreIndustrial_LargeCabinet"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -267,7 +267,7 @@ public static class HistoricalSpecs01Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_wardrobe_15", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:221"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_wardrobe_15", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:221"),
             Noun = "wardrobe",
             ShortDescription = "an italian states inlaid cedar wardrobe",
             LongDescription = "An italian states inlaid cedar wardrobe is positioned here, its cedar form giving the room a practical period presence.",
@@ -280,7 +280,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Wardrobe"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -292,7 +292,7 @@ public static class HistoricalSpecs01Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_armoire_16", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:222"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_armoire_16", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:222"),
             Noun = "armoire",
             ShortDescription = "an italian states tall teak armoire",
             LongDescription = "An italian states tall teak armoire is positioned here, its teak form giving the room a practical period presence.",
@@ -305,7 +305,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "Container_Armoire"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -317,7 +317,7 @@ public static class HistoricalSpecs01Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_linen_press_17", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:223"),
+            Metadata = new CatalogueMetadata("earlymodern_furniture_ita_linen_press_17", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:223"),
             Noun = "press",
             ShortDescription = "an italian states low teak linen press",
             LongDescription = "An italian states low teak linen press is positioned here, its teak form giving the room a practical period presence.",
@@ -330,14 +330,14 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Destroyable_Furniture", "LockingContainer_PreIndustrial_LargeCabinet"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
     /// <summary>
     /// The basket departs from the furniture pattern in several linked ways. It is Holdable and
     /// uses "Destroyable_Misc" instead of "Destroyable_Furniture". Its market tag is "Standard
-    /// Wares" and it has no household-furniture tag. Its ContainerRole is "ContainerService"
+    /// Wares" and it has no household-furniture tag. Its Family is "ContainerService"
     /// instead of "Furniture". Changing one of these without the others leaves the entry half
     /// furniture, half portable ware.
     /// </summary>
@@ -348,7 +348,7 @@ public static class HistoricalSpecs01Stock
         // cost of 91.2 is the highest in the batch because it is last in order.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_container_ita_spice_basket_18", "earlymodern", Tags: ["earlymodern"], Readiness: CatalogueReadiness.NeedsReview, SourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:224"),
+            Metadata = new CatalogueMetadata("earlymodern_container_ita_spice_basket_18", "earlymodern", eraAdmissions: ["earlymodern"], readiness: CatalogueReadiness.NeedsReview, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:224"),
             Noun = "basket",
             ShortDescription = "an italian states broad rattan spice basket",
             FullDescription = @"The italian states broad rattan spice basket is made chiefly from rattan, with a proportioned silhouette and carefully fitted edges. The grain of the rattan is left visible across the boards, rails, or woven members. Its storage space is framed by fitted panels, shelves, or a lined interior, with the accessible edges worn smooth by use. Subtle tool marks remain at the less-visible edges, while the parts touched most often are smoothed down, with polished wood, fine mouldings, and measured courtly balance carried through the final detailing.",
@@ -360,7 +360,7 @@ public static class HistoricalSpecs01Stock
             Tags = ["Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Italian States"],
             Components = ["Holdable", "Destroyable_Misc", "Container_PreIndustrial_LiddedBasket"],
             BuilderNotes = @"Early Modern household catalogue; culture admission ita (Italian states).",
-            Historical = new CatalogueHistoricalItemDetails(ContainerRole: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 }

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Container_ or LContainer_ entry. The watertight tag appears only on those with an LContainer_
 /// entry, so keep tags and components in step when changing either.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The "mug" segment in the key and method name is the token BuilderNotes pairs with the Mughal
@@ -26,14 +26,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_coffee_pot_15",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:416",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_coffee_pot_15",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:416",
+                Evidence: Array.Empty<string>()),
             Noun = "pot",
             ShortDescription = "a mughal and indo-persian inlaid copper coffee pot",
             LongDescription = null,
@@ -50,7 +50,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -64,14 +64,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_tea_bowl_16",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:417",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_tea_bowl_16",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:417",
+                Evidence: Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a mughal and indo-persian tall porcelain tea bowl",
             LongDescription = null,
@@ -88,7 +88,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -102,14 +102,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_tea_pot_17",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:418",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_tea_pot_17",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:418",
+                Evidence: Array.Empty<string>()),
             Noun = "pot",
             ShortDescription = "a mughal and indo-persian low porcelain tea pot",
             LongDescription = null,
@@ -126,7 +126,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -139,14 +139,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_punch_bowl_18",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:419",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_punch_bowl_18",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:419",
+                Evidence: Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a mughal and indo-persian broad glass punch bowl",
             LongDescription = null,
@@ -163,7 +163,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -177,14 +177,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_tankard_19",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:420",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_tankard_19",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:420",
+                Evidence: Array.Empty<string>()),
             Noun = "tankard",
             ShortDescription = "a mughal and indo-persian compact brass tavern tankard",
             LongDescription = null,
@@ -201,7 +201,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -215,14 +215,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_bottle_20",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:421",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_bottle_20",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:421",
+                Evidence: Array.Empty<string>()),
             Noun = "bottle",
             ShortDescription = "a mughal and indo-persian carved soda-lime glass service bottle",
             LongDescription = null,
@@ -239,7 +239,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -253,14 +253,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_ewer_21",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:422",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_ewer_21",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:422",
+                Evidence: Array.Empty<string>()),
             Noun = "ewer",
             ShortDescription = "a mughal and indo-persian polished copper service ewer",
             LongDescription = null,
@@ -277,7 +277,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -291,14 +291,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_storage_jar_22",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:423",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_storage_jar_22",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:423",
+                Evidence: Array.Empty<string>()),
             Noun = "jar",
             ShortDescription = "a mughal and indo-persian banded porcelain lidded storage jar",
             LongDescription = null,
@@ -315,7 +315,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -330,14 +330,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_account_box_23",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:424",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_account_box_23",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:424",
+                Evidence: Array.Empty<string>()),
             Noun = "box",
             ShortDescription = "a mughal and indo-persian tiered walnut account box",
             LongDescription = null,
@@ -354,7 +354,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
@@ -369,14 +369,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_container_mug_document_case_24",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:425",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_container_mug_document_case_24",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:425",
+                Evidence: Array.Empty<string>()),
             Noun = "case",
             ShortDescription = "a mughal and indo-persian fitted linen document case",
             LongDescription = null,
@@ -393,14 +393,14 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     
     /// <summary>
     /// The "mrd" segment is the token BuilderNotes pairs with the Maratha Rajput and Deccan
     /// culture. Furniture entries set LongDescription, which every container entry leaves null.
-    /// They also drop Holdable and use the Furniture facet instead of ContainerService. Cost
+    /// They also drop Holdable and use the Furniture family instead of ContainerService. Cost
     /// restarts at 47.5 and climbs by the same 3.75 per entry.
     /// </summary>
     public static CatalogueItemDefinition EarlymodernFurnitureMrdDiningTable01()
@@ -408,14 +408,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_furniture_mrd_dining_table_01",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:426",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_furniture_mrd_dining_table_01",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:426",
+                Evidence: Array.Empty<string>()),
             Noun = "table",
             ShortDescription = "a maratha rajput and deccan plain walnut dining table",
             LongDescription = "A maratha rajput and deccan plain walnut dining table is positioned here, its walnut form giving the room a practical period presence.",
@@ -432,7 +432,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     
@@ -446,14 +446,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_furniture_mrd_bench_02",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:427",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_furniture_mrd_bench_02",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:427",
+                Evidence: Array.Empty<string>()),
             Noun = "bench",
             ShortDescription = "a maratha rajput and deccan panelled pine storage bench",
             LongDescription = "A maratha rajput and deccan panelled pine storage bench is positioned here, its pine form giving the room a practical period presence.",
@@ -470,7 +470,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     
@@ -483,14 +483,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                catalogueKey: "earlymodern_furniture_mrd_screen_03",
-                familyKey: "earlymodern",
-                aliases: new[] { "earlymodern" },
-                relatedKeys: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
-                readiness: CatalogueReadiness.Ready,
-                sourceIdentity: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:428",
-                legacyGroupKeys: Array.Empty<string>()),
+                StableKey: "earlymodern_furniture_mrd_screen_03",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueOnly,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:428",
+                Evidence: Array.Empty<string>()),
             Noun = "screen",
             ShortDescription = "a maratha rajput and deccan inlaid bamboo room screen",
             LongDescription = "A maratha rajput and deccan inlaid bamboo room screen is positioned here, its bamboo form giving the room a practical period presence.",
@@ -507,7 +507,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(facet: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 }

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Weight follows size alone here: Small 900 g, Normal 4200 g, Large 22000 g, VeryLarge 56000 g,
 /// Enormous 280000 g.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// Every entry with the sic culture code leaves LongDescription null, while every qin furniture
@@ -22,11 +22,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_container_sic_ewer_19",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:468"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:468"),
 		Noun = "ewer",
 		ShortDescription = "a south indian coastal trade compact brass service ewer",
 		LongDescription = null,
@@ -43,7 +43,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "ContainerService")
+		Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
 	};
 
 	/// <summary>
@@ -57,11 +57,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_container_sic_storage_jar_20",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:469"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:469"),
 		Noun = "jar",
 		ShortDescription = "a south indian coastal trade carved stoneware lidded storage jar",
 		LongDescription = null,
@@ -78,7 +78,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "ContainerService")
+		Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
 	};
 
 	/// <summary>
@@ -90,11 +90,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_container_sic_account_box_21",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:470"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:470"),
 		Noun = "box",
 		ShortDescription = "a south indian coastal trade polished oak account box",
 		LongDescription = null,
@@ -111,7 +111,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "ContainerService")
+		Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
 	};
 
 	/// <summary>
@@ -123,11 +123,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_container_sic_document_case_22",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:471"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:471"),
 		Noun = "case",
 		ShortDescription = "a south indian coastal trade banded leather document case",
 		LongDescription = null,
@@ -144,7 +144,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "ContainerService")
+		Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
 	};
 
 	/// <summary>
@@ -157,11 +157,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_container_sic_lockbox_23",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:472"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:472"),
 		Noun = "lockbox",
 		ShortDescription = "a south indian coastal trade tiered brass lockbox",
 		LongDescription = null,
@@ -178,7 +178,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "ContainerService")
+		Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
 	};
 
 	/// <summary>
@@ -192,11 +192,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_screen_01",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:473"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:473"),
 		Noun = "screen",
 		ShortDescription = "a qing china plain oak room screen",
 		LongDescription = "A qing china plain oak room screen is positioned here, its oak form giving the room a practical period presence.",
@@ -213,7 +213,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -226,11 +226,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_mirror_case_02",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:474"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:474"),
 		Noun = "mirror",
 		ShortDescription = "a qing china panelled glass framed looking glass",
 		LongDescription = "A qing china panelled glass framed looking glass is positioned here, its glass form giving the room a practical period presence.",
@@ -247,7 +247,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -259,11 +259,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_clock_case_03",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:475"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:475"),
 		Noun = "clock",
 		ShortDescription = "a qing china inlaid oak pendulum clock case",
 		LongDescription = "A qing china inlaid oak pendulum clock case is positioned here, its oak form giving the room a practical period presence.",
@@ -280,7 +280,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -294,11 +294,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_archive_wall_04",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:476"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:476"),
 		Noun = "cabinet",
 		ShortDescription = "a qing china tall oak archive wall cabinet",
 		LongDescription = "A qing china tall oak archive wall cabinet is positioned here, its oak form giving the room a practical period presence.",
@@ -315,7 +315,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -328,11 +328,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_wardrobe_05",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:477"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:477"),
 		Noun = "wardrobe",
 		ShortDescription = "a qing china low oak wardrobe",
 		LongDescription = "A qing china low oak wardrobe is positioned here, its oak form giving the room a practical period presence.",
@@ -349,7 +349,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -361,11 +361,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_armoire_06",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:478"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:478"),
 		Noun = "armoire",
 		ShortDescription = "a qing china broad walnut armoire",
 		LongDescription = "A qing china broad walnut armoire is positioned here, its walnut form giving the room a practical period presence.",
@@ -382,7 +382,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -395,11 +395,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_linen_press_07",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:479"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:479"),
 		Noun = "press",
 		ShortDescription = "a qing china compact oak linen press",
 		LongDescription = "A qing china compact oak linen press is positioned here, its oak form giving the room a practical period presence.",
@@ -416,7 +416,7 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 
 	/// <summary>
@@ -429,11 +429,11 @@ public static class HistoricalSpecs01Stock
 		Metadata = new CatalogueMetadata(
 			stableKey: "earlymodern_furniture_qin_display_cabinet_08",
 			module: "earlymodern",
-			eras: ["earlymodern"],
-			climates: [],
+			eraAdmissions: ["earlymodern"],
+			dependencies: [],
 			ownershipPolicy: ItemSeederOwnershipPolicy.Reset,
 			readiness: CatalogueReadiness.Ready,
-			sourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:480"),
+			source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:480"),
 		Noun = "cabinet",
 		ShortDescription = "a qing china carved oak display cabinet",
 		LongDescription = "A qing china carved oak display cabinet is positioned here, its oak form giving the room a practical period presence.",
@@ -450,6 +450,6 @@ public static class HistoricalSpecs01Stock
 		HiddenFromPlayers = false,
 		MorphSeconds = null,
 		AllowLegacyShortDescriptionMatch = false,
-		Historical = new CatalogueHistoricalItemDetails(providerName: "Furniture")
+		Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
 	};
 }

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a fresh definition with fresh tag and component arrays, so no two seeded entries share a
 /// mutable instance.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// This is the first entry, and it sets the starting cost of 79.8 for the sequence. Its

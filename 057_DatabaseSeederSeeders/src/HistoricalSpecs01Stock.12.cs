@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// add, remove or reorder entries. Component names and tag paths are also plain strings, so a
 /// misspelt name builds without error.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Furniture entries leave out "Holdable", while every container entry in this class includes

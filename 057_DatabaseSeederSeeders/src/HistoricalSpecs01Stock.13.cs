@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the Imported readiness and the false or null flags are identical; entries differ only in the
 /// values that follow.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The key is the method name in lower case, with underscores between words, including the

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// new entry on that scale unless it is meant to stand apart. Cost is a decimal, so the prices hold
 /// exactly. They climb by 4.1 or 4.2 from one entry to the next, for example 125.1, 129.2, 133.4.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The clock case is the only furniture entry with no container component, and so the only one
@@ -40,7 +40,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -67,7 +67,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -94,7 +94,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -121,7 +121,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -148,7 +148,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -176,7 +176,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -203,7 +203,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -229,7 +229,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -257,7 +257,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -285,7 +285,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "Furniture")
+        Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
     };
 
     /// <summary>
@@ -313,7 +313,7 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "ContainerService")
+        Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
     };
 
     /// <summary>
@@ -341,6 +341,6 @@ public static class HistoricalSpecs01Stock
         HiddenFromPlayers = false,
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
-        Historical = new CatalogueHistoricalItemDetails(SectionType: "ContainerService")
+        Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
     };
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 using DatabaseSeeder;
 using MudSharp.GameItems;
 
@@ -16,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// carry only Destroyable_Furniture. If a container component is added or removed, the tag list
 /// needs the same change.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The tea bowl differs from everything below it. It is the only Small entry, the only Holdable

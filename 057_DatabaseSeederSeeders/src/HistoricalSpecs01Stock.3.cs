@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// furniture keyed 01 to 05. The number at the end of each method name matches the suffix of its
 /// key.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Tankard entry. Across this file, weight follows the size band with one fixed value per band:
@@ -49,7 +49,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -91,7 +91,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -131,7 +131,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -169,7 +169,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -209,7 +209,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -247,7 +247,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -287,7 +287,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -324,7 +324,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "ContainerService")
         };
     }
 
@@ -337,7 +337,7 @@ public static class HistoricalSpecs01Stock
     {
         // Furniture entries differ from the containers in four places that change together.
         // LongDescription is set rather than null, Holdable is absent, the tags name Household
-        // Furniture and Standard Furniture, and FunctionPatternKey is Furniture instead of
+        // Furniture and Standard Furniture, and Family is Furniture instead of
         // ContainerService. The LongDescription sentence repeats the ShortDescription wording with
         // a capital A and names the material again, so if one is edited the other must be too.
         return new CatalogueItemDefinition
@@ -367,7 +367,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "Furniture")
         };
     }
 
@@ -406,7 +406,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "Furniture")
         };
     }
 
@@ -444,7 +444,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "Furniture")
         };
     }
 
@@ -482,7 +482,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "Furniture")
         };
     }
 
@@ -522,7 +522,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(Aliases: null, ModelHint: null, FunctionPatternKey: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: "Furniture")
         };
     }
 }

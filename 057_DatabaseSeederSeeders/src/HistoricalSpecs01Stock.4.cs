@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight or material, which is why the very small tea caddy (85) costs more than the enormous
 /// archive cabinet (73.8).
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// Weight is tied to Size throughout this file. Large is always 22000 g, VeryLarge 56000 g,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Construction;
 using MudSharp.GameItems;
 

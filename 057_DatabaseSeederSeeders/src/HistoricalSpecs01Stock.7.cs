@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// 544, and weight follows size class. Renumbering or resizing one entry without the others breaks
 /// those series.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Wardrobe entry, suffix 02. Every furniture entry pairs Destroyable_Furniture with a single

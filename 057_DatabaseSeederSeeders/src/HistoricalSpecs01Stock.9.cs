@@ -5,10 +5,10 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders {
     /// <summary>
     /// Stateless holder of thirteen catalogue entries, one static method each. The Id suffixes run
-    /// 11 to 23 and the ReferenceKey line numbers run 648 to 660 in step (suffix + 637, e.g. 11 +
+    /// 11 to 23 and the source line numbers run 648 to 660 in step (suffix + 637, e.g. 11 +
     /// 637 = 648). Keep both sequences aligned when inserting or reordering entries.
     /// </summary>
-    public static class HistoricalSpecs01Stock {
+    public static partial class HistoricalSpecs01Stock {
         /// <summary>
         /// Every call builds a new definition with new tag and component arrays, so a caller that
         /// edits the result does not change what the next call returns. Array.Empty&lt;string&gt;()
@@ -19,12 +19,11 @@ namespace DatabaseSeeder.Seeders {
             // 4.1–4.2 steps between entries do not drift through binary rounding.
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:648",
-                    Id: "earlymodern_furniture_ias_dining_table_11",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:648",
+                    stableKey: "earlymodern_furniture_ias_dining_table_11",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "table",
                 ShortDescription = "an inner asian and steppe frontier tiered walnut dining table",
                 LongDescription = "An inner asian and steppe frontier tiered walnut dining table is positioned here, its walnut form giving the room a practical period presence.",
@@ -38,7 +37,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Destroyable_Furniture", "Container_Large_Table", "Table_Ten" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "Furniture"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "Furniture"),
             };
         }
 
@@ -52,12 +51,11 @@ namespace DatabaseSeeder.Seeders {
             // entries assign it.
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:649",
-                    Id: "earlymodern_furniture_ias_bench_12",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:649",
+                    stableKey: "earlymodern_furniture_ias_bench_12",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "bench",
                 ShortDescription = "an inner asian and steppe frontier fitted pine storage bench",
                 LongDescription = "An inner asian and steppe frontier fitted pine storage bench is positioned here, its pine form giving the room a practical period presence.",
@@ -71,24 +69,23 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Destroyable_Furniture", "Container_Blanket_Box", "Bench_Triple" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "Furniture"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "Furniture"),
             };
         }
 
         /// <summary>
-        /// First of the container entries. From here on the QualityProfileKey is "ContainerService"
+        /// First of the container entries. From here on the Family is "ContainerService"
         /// and the component list starts with "Holdable".
         /// </summary>
         public static CatalogueItemDefinition EarlymodernContainerIasAccountBox13() {
             // Cost 126.5 is 122.4 (bench) + 4.1, following the per-entry step.
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:650",
-                    Id: "earlymodern_container_ias_account_box_13",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:650",
+                    stableKey: "earlymodern_container_ias_account_box_13",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "box",
                 ShortDescription = "an inner asian and steppe frontier plain walnut account box",
                 FullDescription = "The inner asian and steppe frontier plain walnut account box is made chiefly from walnut, with a proportioned silhouette and carefully fitted edges. The grain of the walnut is left visible across the boards, rails, or woven members. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Small changes in sheen around the joins make the individual pieces of the construction easy to read, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -101,7 +98,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_Archive_Box" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -112,12 +109,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasDocumentCase14() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:651",
-                    Id: "earlymodern_container_ias_document_case_14",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:651",
+                    stableKey: "earlymodern_container_ias_document_case_14",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "case",
                 ShortDescription = "an inner asian and steppe frontier panelled linen document case",
                 FullDescription = "The inner asian and steppe frontier panelled linen document case is made chiefly from linen, with a proportioned silhouette and carefully fitted edges. The linen is cut cleanly and secured where it meets the reinforced edges of the form. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Subtle tool marks remain at the less-visible edges, while the parts touched most often are smoothed down, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -130,7 +126,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_Document_Satchel", "Wear_Shoulder" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -141,12 +137,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasLockbox15() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:652",
-                    Id: "earlymodern_container_ias_lockbox_15",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:652",
+                    stableKey: "earlymodern_container_ias_lockbox_15",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "lockbox",
                 ShortDescription = "an inner asian and steppe frontier inlaid wrought iron lockbox",
                 FullDescription = "The inner asian and steppe frontier inlaid wrought iron lockbox is made chiefly from wrought iron, with a proportioned silhouette and carefully fitted edges. The wrought iron surface is worked into firm edges and shallow planes that catch the light without being mirror-bright. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. The visible faces are finished with restraint, allowing the material and construction to remain legible, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -159,7 +154,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_HeavyMetal", "LockingContainer_Lockbox" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -172,12 +167,11 @@ namespace DatabaseSeeder.Seeders {
             // lockbox.
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:653",
-                    Id: "earlymodern_container_ias_travel_coffer_16",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:653",
+                    stableKey: "earlymodern_container_ias_travel_coffer_16",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "coffer",
                 ShortDescription = "an inner asian and steppe frontier tall cedar travel coffer",
                 FullDescription = "The inner asian and steppe frontier tall cedar travel coffer is made chiefly from cedar, with a proportioned silhouette and carefully fitted edges. The grain of the cedar is left visible across the boards, rails, or woven members. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Small changes in sheen around the joins make the individual pieces of the construction easy to read, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -190,7 +184,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Furniture", "LockingContainer_Footlocker" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -201,12 +195,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasTeaCaddy17() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:654",
-                    Id: "earlymodern_container_ias_tea_caddy_17",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:654",
+                    stableKey: "earlymodern_container_ias_tea_caddy_17",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "caddy",
                 ShortDescription = "an inner asian and steppe frontier low lacquer tea caddy",
                 FullDescription = "The inner asian and steppe frontier low lacquer tea caddy is made chiefly from lacquer, with a proportioned silhouette and carefully fitted edges. The lacquer surface is shaped into clear planes, with its working edges carefully finished. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. The exposed corners carry small signs of fitting and repair rather than a uniform factory finish, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -219,7 +212,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_CompartmentBox" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -230,12 +223,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasSpiceBasket18() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:655",
-                    Id: "earlymodern_container_ias_spice_basket_18",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:655",
+                    stableKey: "earlymodern_container_ias_spice_basket_18",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "basket",
                 ShortDescription = "an inner asian and steppe frontier broad linen spice basket",
                 FullDescription = "The inner asian and steppe frontier broad linen spice basket is made chiefly from linen, with a proportioned silhouette and carefully fitted edges. The linen is cut cleanly and secured where it meets the reinforced edges of the form. Its storage space is framed by fitted panels, shelves, or a lined interior, with the accessible edges worn smooth by use. The exposed corners carry small signs of fitting and repair rather than a uniform factory finish, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -248,7 +240,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_LiddedBasket" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -258,12 +250,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasLinenHamper19() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:656",
-                    Id: "earlymodern_container_ias_linen_hamper_19",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:656",
+                    stableKey: "earlymodern_container_ias_linen_hamper_19",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "hamper",
                 ShortDescription = "an inner asian and steppe frontier compact linen linen hamper",
                 FullDescription = "The inner asian and steppe frontier compact linen linen hamper is made chiefly from linen, with a proportioned silhouette and carefully fitted edges. The linen is cut cleanly and secured where it meets the reinforced edges of the form. Its storage space is framed by fitted panels, shelves, or a lined interior, with the accessible edges worn smooth by use. The visible faces are finished with restraint, allowing the material and construction to remain legible, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -276,7 +267,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_LiddedHamper" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -287,12 +278,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasPurse20() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:657",
-                    Id: "earlymodern_container_ias_purse_20",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:657",
+                    stableKey: "earlymodern_container_ias_purse_20",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "purse",
                 ShortDescription = "an inner asian and steppe frontier carved silk coin purse",
                 FullDescription = "The inner asian and steppe frontier carved silk coin purse is made chiefly from silk, with a proportioned silhouette and carefully fitted edges. The silk is cut cleanly and secured where it meets the reinforced edges of the form. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. Small changes in sheen around the joins make the individual pieces of the construction easy to read, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -305,7 +295,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_Purse", "Wear_Waist" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -316,12 +306,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasSampleCase21() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:658",
-                    Id: "earlymodern_container_ias_sample_case_21",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:658",
+                    stableKey: "earlymodern_container_ias_sample_case_21",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "case",
                 ShortDescription = "an inner asian and steppe frontier polished leather merchant sample case",
                 FullDescription = "The inner asian and steppe frontier polished leather merchant sample case is made chiefly from leather, with a proportioned silhouette and carefully fitted edges. The leather is cut cleanly and secured where it meets the reinforced edges of the form. A close-fitting top or flap sits over the compact compartment, while the corners are reinforced for regular handling. The visible faces are finished with restraint, allowing the material and construction to remain legible, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -334,7 +323,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_CompartmentBox" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
@@ -346,12 +335,11 @@ namespace DatabaseSeeder.Seeders {
         public static CatalogueItemDefinition EarlymodernContainerIasCoffeePot22() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:659",
-                    Id: "earlymodern_container_ias_coffee_pot_22",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:659",
+                    stableKey: "earlymodern_container_ias_coffee_pot_22",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "pot",
                 ShortDescription = "an inner asian and steppe frontier banded pewter coffee pot",
                 FullDescription = "The inner asian and steppe frontier banded pewter coffee pot is made chiefly from pewter, with a proportioned silhouette and carefully fitted edges. The pewter surface is worked into firm edges and shallow planes that catch the light without being mirror-bright. A smoothed rim and weighted base give the vessel a stable, practical form for ordinary liquid service. The exposed corners carry small signs of fitting and repair rather than a uniform factory finish, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -364,19 +352,18 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_HeavyMetal", "LContainer_PreIndustrial_Pot_12L" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
 
         public static CatalogueItemDefinition EarlymodernContainerIasTeaBowl23() {
             return new CatalogueItemDefinition {
                 Metadata = new CatalogueMetadata(
-                    AdditionalTags: Array.Empty<string>(),
-                    ReferenceKey: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:660",
-                    Id: "earlymodern_container_ias_tea_bowl_23",
-                    EraKey: "earlymodern",
-                    CultureKeys: new[] { "earlymodern" },
-                    MaterialKeys: Array.Empty<string>()),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:660",
+                    stableKey: "earlymodern_container_ias_tea_bowl_23",
+                    module: "earlymodern",
+                    eraAdmissions: new[] { "earlymodern" },
+                    dependencies: Array.Empty<string>()),
                 Noun = "bowl",
                 ShortDescription = "an inner asian and steppe frontier tiered earthenware tea bowl",
                 FullDescription = "The inner asian and steppe frontier tiered earthenware tea bowl is made chiefly from earthenware, with a proportioned silhouette and carefully fitted edges. Its fired earthenware body has a hard, even surface with a slightly thicker rim and foot. A smoothed rim and weighted base give the vessel a stable, practical form for ordinary liquid service. The exposed corners carry small signs of fitting and repair rather than a uniform factory finish, with portable timberwork, leather-bound edges, and caravan-ready restraint carried through the final detailing.",
@@ -389,7 +376,7 @@ namespace DatabaseSeeder.Seeders {
                 Components = new[] { "Holdable", "Destroyable_Glassware", "LContainer_PreIndustrial_Bowl_750ml" },
                 BuilderNotes = "Early Modern household catalogue; culture admission ias (Inner Asian and steppe frontier).",
                 Skinnable = false,
-                Historical = new CatalogueHistoricalItemDetails(QualityProfileKey: "ContainerService"),
+                Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService"),
             };
         }
     }

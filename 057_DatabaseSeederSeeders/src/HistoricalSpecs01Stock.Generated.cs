@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// their keys. Every entry shares the same era tag, metadata policy, readiness and flags, so a
     /// change to one of those shared values has to be made in every method.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// This is the only portable entry. It carries Holdable and Wear_Shoulder, has no

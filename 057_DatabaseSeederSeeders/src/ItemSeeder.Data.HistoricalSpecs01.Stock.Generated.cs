@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Weight follows size class the same way in every entry: Tiny 80 g, Small 900 g, Normal 4200 g and
 /// Large 22000 g.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// Each method builds a new definition, with new tag and component lists, on every call. A

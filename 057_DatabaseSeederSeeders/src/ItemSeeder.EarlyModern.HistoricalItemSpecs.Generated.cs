@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// 4200 g, Large 22000 g and VeryLarge 56000 g. Cost rises with an entry's place in its run,
     /// not with its material or size.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// This is the lightest entry, at Tiny size and 80 g. It is also the only one with a
@@ -45,9 +44,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
@@ -62,7 +61,7 @@ namespace DatabaseSeeder.Seeders
             // FullDescription (more than once) and the Material field. Changing the material means
             // editing all of them. The FullDescription opens with "The" followed by the short
             // description minus its article. "a" is used before "sahelian" and "an" before
-            // "ethiopian". KnowledgeProfile and TransferProfile are null on every entry in this
+            // "ethiopian". Category and Admission are null on every entry in this
             // class, so only the owner kind varies in the historical details.
             return new CatalogueItemDefinition
             {
@@ -83,9 +82,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
@@ -120,9 +119,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
@@ -151,9 +150,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
@@ -184,9 +183,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
@@ -215,16 +214,16 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "ContainerService")
+                    Category: null,
+                    Admission: null,
+                    Family: "ContainerService")
             };
         }
 
         /// <summary>
         /// This is the first furniture entry, and the furniture entries differ from the containers
         /// in four ways. They add a LongDescription, which is the room line beginning with a
-        /// capitalised "An". They leave out Holdable. They set ProductionOwnerKind to "Furniture"
+        /// capitalised "An". They leave out Holdable. They set Family to "Furniture"
         /// instead of "ContainerService". Their ordinals restart at 01 under the "eth" culture
         /// code. Costs start at 88.0 and rise in the same 4.1/4.2 steps as the Sahelian run,
         /// reaching 112.8 after six steps, which adds 24.8.
@@ -254,9 +253,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -286,9 +285,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -319,9 +318,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -351,9 +350,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -383,9 +382,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -416,9 +415,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
 
@@ -452,9 +451,9 @@ namespace DatabaseSeeder.Seeders
                 MorphSeconds = null,
                 AllowLegacyShortDescriptionMatch = false,
                 Historical = new CatalogueHistoricalItemDetails(
-                    KnowledgeProfile: null,
-                    TransferProfile: null,
-                    ProductionOwnerKind: "Furniture")
+                    Category: null,
+                    Admission: null,
+                    Family: "Furniture")
             };
         }
     }

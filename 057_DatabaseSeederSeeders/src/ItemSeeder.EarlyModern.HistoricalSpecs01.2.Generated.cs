@@ -4,14 +4,14 @@ using DatabaseSeeder.Seeders;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
-/// Each method builds and returns a new CatalogueItemDefinition with fresh arrays for RawPaths,
+/// Each method builds and returns a new CatalogueItemDefinition with fresh arrays for EraAdmissions,
 /// Tags and Components. A caller may alter one result without touching any other result or a later
 /// call. Several values move together and are kept consistent by hand. Size goes with
 /// WeightInGrams: Normal is 4200.0, Large is 22000.0 and VeryLarge is 56000.0. The culture code in
 /// the key goes with the Culture tag and BuilderNotes. The third Historical argument goes with the
 /// key's kind.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// Cost carries the M suffix because the property takes decimal. A bare 143.8 is a double
@@ -28,10 +28,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_container_ita_lockbox_32",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:238"),
+				stableKey: "earlymodern_container_ita_lockbox_32",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:238"),
 			Noun = "lockbox",
 			ShortDescription = "an italian states carved brass lockbox",
 			LongDescription = null,
@@ -76,10 +76,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_container_ita_travel_coffer_33",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:239"),
+				stableKey: "earlymodern_container_ita_travel_coffer_33",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:239"),
 			Noun = "coffer",
 			ShortDescription = "an italian states polished oak travel coffer",
 			LongDescription = null,
@@ -126,10 +126,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_drawer_chest_01",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:240"),
+				stableKey: "earlymodern_furniture_sca_drawer_chest_01",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:240"),
 			Noun = "drawer chest",
 			ShortDescription = "a scandinavian and baltic plain oak chest of drawers",
 			LongDescription = "A scandinavian and baltic plain oak chest of drawers is positioned here, its oak form giving the room a practical period presence.",
@@ -170,10 +170,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_writing_desk_02",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:241"),
+				stableKey: "earlymodern_furniture_sca_writing_desk_02",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:241"),
 			Noun = "desk",
 			ShortDescription = "a scandinavian and baltic panelled oak writing desk",
 			LongDescription = "A scandinavian and baltic panelled oak writing desk is positioned here, its oak form giving the room a practical period presence.",
@@ -215,10 +215,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_counting_desk_03",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:242"),
+				stableKey: "earlymodern_furniture_sca_counting_desk_03",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:242"),
 			Noun = "desk",
 			ShortDescription = "a scandinavian and baltic inlaid oak counting desk",
 			LongDescription = "A scandinavian and baltic inlaid oak counting desk is positioned here, its oak form giving the room a practical period presence.",
@@ -261,10 +261,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_display_plinth_04",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:243"),
+				stableKey: "earlymodern_furniture_sca_display_plinth_04",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:243"),
 			Noun = "plinth",
 			ShortDescription = "a scandinavian and baltic tall oak display plinth",
 			LongDescription = "A scandinavian and baltic tall oak display plinth is positioned here, its oak form giving the room a practical period presence.",
@@ -304,10 +304,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_weapon_rack_05",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:244"),
+				stableKey: "earlymodern_furniture_sca_weapon_rack_05",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:244"),
 			Noun = "rack",
 			ShortDescription = "a scandinavian and baltic low oak weapon rack",
 			LongDescription = "A scandinavian and baltic low oak weapon rack is positioned here, its oak form giving the room a practical period presence.",
@@ -347,10 +347,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_armour_stand_06",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:245"),
+				stableKey: "earlymodern_furniture_sca_armour_stand_06",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:245"),
 			Noun = "stand",
 			ShortDescription = "a scandinavian and baltic broad oak armour stand",
 			LongDescription = "A scandinavian and baltic broad oak armour stand is positioned here, its oak form giving the room a practical period presence.",
@@ -392,10 +392,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_side_table_07",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:246"),
+				stableKey: "earlymodern_furniture_sca_side_table_07",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:246"),
 			Noun = "table",
 			ShortDescription = "a scandinavian and baltic compact oak side table",
 			LongDescription = "A scandinavian and baltic compact oak side table is positioned here, its oak form giving the room a practical period presence.",
@@ -438,10 +438,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_dining_table_08",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:247"),
+				stableKey: "earlymodern_furniture_sca_dining_table_08",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:247"),
 			Noun = "table",
 			ShortDescription = "a scandinavian and baltic carved oak dining table",
 			LongDescription = "A scandinavian and baltic carved oak dining table is positioned here, its oak form giving the room a practical period presence.",
@@ -483,10 +483,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_bench_09",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:248"),
+				stableKey: "earlymodern_furniture_sca_bench_09",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:248"),
 			Noun = "bench",
 			ShortDescription = "a scandinavian and baltic polished oak storage bench",
 			LongDescription = "A scandinavian and baltic polished oak storage bench is positioned here, its oak form giving the room a practical period presence.",
@@ -530,10 +530,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_screen_10",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:249"),
+				stableKey: "earlymodern_furniture_sca_screen_10",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:249"),
 			Noun = "screen",
 			ShortDescription = "a scandinavian and baltic banded oak room screen",
 			LongDescription = "A scandinavian and baltic banded oak room screen is positioned here, its oak form giving the room a practical period presence.",
@@ -572,10 +572,10 @@ public static class HistoricalSpecs01Stock
 		return new CatalogueItemDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				Key: "earlymodern_furniture_sca_mirror_case_11",
-				Catalogue: "earlymodern",
-				RawPaths: new[] { "earlymodern" },
-				SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:250"),
+				stableKey: "earlymodern_furniture_sca_mirror_case_11",
+				module: "earlymodern",
+				eraAdmissions: new[] { "earlymodern" },
+				source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:250"),
 			Noun = "mirror",
 			ShortDescription = "a scandinavian and baltic tiered glass framed looking glass",
 			LongDescription = "A scandinavian and baltic tiered glass framed looking glass is positioned here, its glass form giving the room a practical period presence.",

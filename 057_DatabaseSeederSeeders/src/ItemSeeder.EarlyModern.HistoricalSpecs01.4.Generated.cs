@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// depend on material, size or kind, so the marble plinth is priced between the ash and walnut
     /// pieces only because of where it sits.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// One of two VeryLarge pieces, the other being the cupboard. Both weigh 56000 g, and this

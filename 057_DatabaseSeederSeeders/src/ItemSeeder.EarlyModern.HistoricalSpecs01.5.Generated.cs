@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// always move together (VerySmall 260 g, Small 900 g, Normal 4200 g, Large 22000 g, VeryLarge
 /// 56000 g), so a size change should carry the matching weight.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Tea caddy, the first of the "sea" containers. The id string is the catalogue key. Its suffix
@@ -45,7 +45,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"ContainerService")
         };
     }
 
@@ -85,7 +85,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"ContainerService")
         };
     }
 
@@ -123,7 +123,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"ContainerService")
         };
     }
 
@@ -162,7 +162,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"ContainerService")
         };
     }
 
@@ -202,14 +202,14 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"ContainerService")
         };
     }
 
     /// <summary>
     /// First furniture entry. Every furniture entry differs from the containers above in the same
     /// four ways. LongDescription is set rather than null, and Holdable is absent.
-    /// Destroyable_Furniture takes the place of Destroyable_Misc, and BuilderQuoteBody reads
+    /// Destroyable_Furniture takes the place of Destroyable_Misc, and Family reads
     /// "Furniture" rather than "ContainerService".
     /// </summary>
     public static CatalogueItemDefinition EarlymodernFurnitureMseLinenPress01()
@@ -244,7 +244,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -282,7 +282,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -320,7 +320,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -358,7 +358,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -397,7 +397,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -436,7 +436,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -474,7 +474,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 
@@ -512,7 +512,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ArtOrigin: null, BuilderQuoteTitle: null, BuilderQuoteBody: @"Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Category: null, Admission: null, Family: @"Furniture")
         };
     }
 }

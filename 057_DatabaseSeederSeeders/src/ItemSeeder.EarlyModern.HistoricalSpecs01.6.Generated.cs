@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// entry to the next, from 116.9 for the bench to 166.4 for the tea pot, whatever the size or
 /// material.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// The bench carries the furniture tag and a furniture historical category, yet also has

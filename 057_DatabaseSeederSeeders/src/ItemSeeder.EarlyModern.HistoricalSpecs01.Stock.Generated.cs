@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// returned definition without affecting any other call's result. The class holds no state, and no
 /// entry refers to another.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The two mse entries are hand containers. Each carries Holdable and sets no LongDescription.

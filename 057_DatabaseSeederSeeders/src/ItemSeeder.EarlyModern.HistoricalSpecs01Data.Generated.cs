@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// culture: the Joseon Korea entries run 12 to 23 and the Edo Japan entries start again at 01. A
 /// new entry needs a key that no other entry uses.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// This is the furniture pattern, shared with the Edo cabinet below. It has no Holdable

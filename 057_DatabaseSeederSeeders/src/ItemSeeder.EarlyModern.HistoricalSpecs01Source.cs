@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// _04 gives 687 and _16 gives 699. Component and tag names are plain strings, so the compiler
 /// never checks their spelling.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Cost rises by 4.1 or 4.2 with each suffix step, from 94.9 at _04 to 144.4 at _16. It does

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// This is one of two furniture entries. It carries both the household furniture tag and the

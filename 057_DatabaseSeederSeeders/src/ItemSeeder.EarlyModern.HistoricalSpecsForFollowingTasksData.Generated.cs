@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// is 900 g, Normal 4200 g, Large 22000 g, VeryLarge 56000 g and Enormous 280000 g. Costs also
 /// climb with the numeric suffix of the method name.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The mirror is furniture only. Unlike the storage pieces below, it lists neither a container

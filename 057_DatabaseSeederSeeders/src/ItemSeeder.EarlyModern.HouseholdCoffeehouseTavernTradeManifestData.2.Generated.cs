@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// "Functions / Container" tag appears exactly where a container component does. Check the
     /// neighbouring entries before changing a field in one of them.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// The metadata key repeats the method name in lower snake case with the same two-digit

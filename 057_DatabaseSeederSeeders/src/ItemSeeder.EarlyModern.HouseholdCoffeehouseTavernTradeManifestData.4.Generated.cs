@@ -1,3 +1,5 @@
+using MudSharp.GameItems;
+
 namespace DatabaseSeeder.Seeders
 {
     public static partial class HistoricalSpecs01Stock {
@@ -13,7 +15,7 @@ namespace DatabaseSeeder.Seeders
             // not change later calls or other entries. Cost is a decimal literal (m suffix), so
             // 123.8 is held exactly, with no binary fraction error.
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_container_ott_ewer_24", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:352", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_container_ott_ewer_24", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:352"),
                 Noun = "ewer",
                 ShortDescription = "an ottoman fitted copper service ewer",
                 LongDescription = null,
@@ -49,7 +51,7 @@ namespace DatabaseSeeder.Seeders
             // appears in all three and matches Material, so changing Material means rewriting all
             // three.
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_weapon_rack_01", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:353", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_weapon_rack_01", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:353"),
                 Noun = "rack",
                 ShortDescription = "a maghrebi and north african plain ash weapon rack",
                 LongDescription = "A maghrebi and north african plain ash weapon rack is positioned here, its ash form giving the room a practical period presence.",
@@ -81,7 +83,7 @@ namespace DatabaseSeeder.Seeders
             // that match. The trailing number also follows the entry's place in the Mag run and
             // therefore its price step.
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_armour_stand_02", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:354", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_armour_stand_02", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:354"),
                 Noun = "stand",
                 ShortDescription = "a maghrebi and north african panelled ash armour stand",
                 LongDescription = "A maghrebi and north african panelled ash armour stand is positioned here, its ash form giving the room a practical period presence.",
@@ -111,7 +113,7 @@ namespace DatabaseSeeder.Seeders
             // carry the same culture. Every Mag entry keeps both, just as the ewer keeps "ott"
             // beside its Ottoman tag. Change them together.
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_side_table_03", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:355", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_side_table_03", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:355"),
                 Noun = "table",
                 ShortDescription = "a maghrebi and north african inlaid walnut side table",
                 LongDescription = "A maghrebi and north african inlaid walnut side table is positioned here, its walnut form giving the room a practical period presence.",
@@ -139,7 +141,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagDiningTable04() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_dining_table_04", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:356", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_dining_table_04", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:356"),
                 Noun = "table",
                 ShortDescription = "a maghrebi and north african tall walnut dining table",
                 LongDescription = "A maghrebi and north african tall walnut dining table is positioned here, its walnut form giving the room a practical period presence.",
@@ -168,7 +170,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagBench05() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_bench_05", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:357", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_bench_05", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:357"),
                 Noun = "bench",
                 ShortDescription = "a maghrebi and north african low pine storage bench",
                 LongDescription = "A maghrebi and north african low pine storage bench is positioned here, its pine form giving the room a practical period presence.",
@@ -196,7 +198,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagScreen06() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_screen_06", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:358", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_screen_06", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:358"),
                 Noun = "screen",
                 ShortDescription = "a maghrebi and north african broad bamboo room screen",
                 LongDescription = "A maghrebi and north african broad bamboo room screen is positioned here, its bamboo form giving the room a practical period presence.",
@@ -225,7 +227,7 @@ namespace DatabaseSeeder.Seeders
             // The first two Historical arguments are null in every entry. The third is "Furniture"
             // for all Mag entries and "ContainerService" for the ewer.
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_mirror_case_07", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:359", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_mirror_case_07", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:359"),
                 Noun = "mirror",
                 ShortDescription = "a maghrebi and north african compact brass framed looking glass",
                 LongDescription = "A maghrebi and north african compact brass framed looking glass is positioned here, its brass form giving the room a practical period presence.",
@@ -252,7 +254,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagClockCase08() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_clock_case_08", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:360", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_clock_case_08", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:360"),
                 Noun = "clock",
                 ShortDescription = "a maghrebi and north african carved walnut pendulum clock case",
                 LongDescription = "A maghrebi and north african carved walnut pendulum clock case is positioned here, its walnut form giving the room a practical period presence.",
@@ -280,7 +282,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagArchiveWall09() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_archive_wall_09", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:361", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_archive_wall_09", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:361"),
                 Noun = "cabinet",
                 ShortDescription = "a maghrebi and north african polished walnut archive wall cabinet",
                 LongDescription = "A maghrebi and north african polished walnut archive wall cabinet is positioned here, its walnut form giving the room a practical period presence.",
@@ -307,7 +309,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagWardrobe10() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_wardrobe_10", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:362", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_wardrobe_10", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:362"),
                 Noun = "wardrobe",
                 ShortDescription = "a maghrebi and north african banded walnut wardrobe",
                 LongDescription = "A maghrebi and north african banded walnut wardrobe is positioned here, its walnut form giving the room a practical period presence.",
@@ -334,7 +336,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagArmoire11() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_armoire_11", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:363", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_armoire_11", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:363"),
                 Noun = "armoire",
                 ShortDescription = "a maghrebi and north african tiered oak armoire",
                 LongDescription = "A maghrebi and north african tiered oak armoire is positioned here, its oak form giving the room a practical period presence.",
@@ -363,7 +365,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueItemDefinition EarlymodernFurnitureMagLinenPress12() {
             return new CatalogueItemDefinition {
-                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_linen_press_12", "earlymodern", ["earlymodern"], aliases: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:364", futureMudEntities: []),
+                Metadata = new CatalogueMetadata("earlymodern_furniture_mag_linen_press_12", "earlymodern", ["earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseSeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:364"),
                 Noun = "press",
                 ShortDescription = "a maghrebi and north african fitted cedar linen press",
                 LongDescription = "A maghrebi and north african fitted cedar linen press is positioned here, its cedar form giving the room a practical period presence.",

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// purse at 152.6 costs more than the 22 kg hamper at 148.5, and the furniture run restarts at
     /// 85.2.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// This method builds the Large rattan hamper at 22000 g and 148.5, the lowest cost in the

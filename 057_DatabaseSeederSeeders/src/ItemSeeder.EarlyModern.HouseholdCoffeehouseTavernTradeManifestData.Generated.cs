@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// pairing of size and weight: Small is 900 g, Normal 4200 g, Large 22000 g and VeryLarge 56000 g.
 /// If you change either value, keep the pair in step.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Glass punch bowl, the first container entry. Its cost of 111.4 starts the container run. The

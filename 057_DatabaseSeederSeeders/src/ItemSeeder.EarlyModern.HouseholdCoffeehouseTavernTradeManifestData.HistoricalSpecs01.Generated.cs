@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the batch, weight follows size: Tiny is 80 g, Small 900 g, Normal 4200 g, Large 22000 g and
 /// VeryLarge 56000 g.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Opens the batch at key suffix 15. Cost starts here at 87.5 and rises by 3.75 per template in

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// of its method name and is distinct within this class; keep both in step when adding or renaming
 /// an entry.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Each call builds a new definition with its own arrays, so a caller can change the returned

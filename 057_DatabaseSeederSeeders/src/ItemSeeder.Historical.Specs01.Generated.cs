@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// So the 80 g purse costs 94.5 while the 56000 g clock costs 70.9. Every entry shares Substandard
 /// quality, the "earlymodern" metadata, the same builder note and the French Baroque culture tag.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 /// <summary>
 /// This is a furniture entry. Unlike every container below, its component list has only

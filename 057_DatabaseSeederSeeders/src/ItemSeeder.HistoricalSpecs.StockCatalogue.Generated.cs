@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders
     /// "earlymodern_furniture_ibe", matches the culture code in BuilderNotes and the Culture tag.
     /// Change all three together.
     /// </summary>
-    public static class HistoricalSpecs01Stock
+    public static partial class HistoricalSpecs01Stock
     {
         /// <summary>
         /// Container prices rise by 3.75 from one entry to the next and are shown to one decimal

@@ -37,7 +37,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Qing China" },
             Components = new[] { "Holdable", "Destroyable_HeavyMetal", "LockingContainer_Lockbox" },
             BuilderNotes = "Early Modern household catalogue; culture admission qin (Qing China).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 
@@ -73,7 +73,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Qing China" },
             Components = new[] { "Holdable", "Destroyable_Furniture", "LockingContainer_Footlocker" },
             BuilderNotes = "Early Modern household catalogue; culture admission qin (Qing China).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 
@@ -108,7 +108,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Qing China" },
             Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_CompartmentBox" },
             BuilderNotes = "Early Modern household catalogue; culture admission qin (Qing China).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 
@@ -144,7 +144,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Qing China" },
             Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_LiddedBasket" },
             BuilderNotes = "Early Modern household catalogue; culture admission qin (Qing China).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 
@@ -178,7 +178,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Container", "Market / Household Goods / Standard Wares", "Culture / Early Modern / Shared / Qing China" },
             Components = new[] { "Holdable", "Destroyable_Misc", "Container_PreIndustrial_LiddedHamper" },
             BuilderNotes = "Early Modern household catalogue; culture admission qin (Qing China).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 
@@ -214,7 +214,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -250,7 +250,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -286,7 +286,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "LockingContainer_PreIndustrial_LargeCabinet" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -322,7 +322,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "Container_Wardrobe" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -332,7 +332,7 @@ public static partial class HistoricalSpecs01Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernFurnitureLmgArmoire05()
     {
-        // SourceFamily is "Furniture" for every Late Ming entry and "ContainerService" for every
+        // Family is "Furniture" for every Late Ming entry and "ContainerService" for every
         // Qing container. This holds even where a furniture piece also carries a container part.
         return new CatalogueItemDefinition
         {
@@ -357,7 +357,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "Container_Armoire" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -393,7 +393,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "LockingContainer_PreIndustrial_LargeCabinet" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -426,7 +426,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "Container_Glass_Cabinet" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -461,7 +461,7 @@ public static partial class HistoricalSpecs01Stock
             Tags = new[] { "Era / Early Modern Era", "Functions / Household Items / Household Furniture", "Market / Household Goods / Standard Furniture", "Functions / Container", "Culture / Early Modern / Shared / Late Ming Survival Transition" },
             Components = new[] { "Destroyable_Furniture", "Container_Document_Bookcase_Shelves" },
             BuilderNotes = "Early Modern household catalogue; culture admission lmg (Late Ming survival and transition).",
-            Historical = new CatalogueHistoricalItemDetails(SourceFamily: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 }

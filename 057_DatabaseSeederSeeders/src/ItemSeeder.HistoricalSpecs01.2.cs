@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Huge 125000 g. So every Large piece weighs 22 kg whatever it is, and a new entry that breaks
 /// this pairing will stand out against the rest.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// A liquid container entry. It carries the watertight tag alongside an LContainer component,

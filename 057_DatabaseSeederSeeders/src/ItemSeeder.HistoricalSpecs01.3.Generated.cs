@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
 	/// culture tags. Nullable checks are disabled for the file, so the null arguments raise no
 	/// warnings.
 	/// </summary>
-	public static class HistoricalSpecs01Stock
+	public static partial class HistoricalSpecs01Stock
 	{
 		/// <summary>
 		/// Cost does not follow size or material. It rises with the entry suffix by about 4.1 to

@@ -12,7 +12,7 @@ public static partial class HistoricalSpecs01Stock {
     /// The source reference points at a manifest line equal to that suffix plus 106, so 02 maps to
     /// :108 and 14 maps to :120, and the pattern holds for all thirteen entries. Every entry also
     /// shares the era list, the Merge policy, Stockable readiness, the same builder note and
-    /// culture tag, and historical details with null AssetPath and SpecimenKey and a Reproduction
+    /// culture tag, and historical details with null Category and Admission and a Family
     /// of "Furniture". This cabinet is VeryLarge and weighs 56000 g, the same pairing the cupboard
     /// uses.
     /// </summary>
@@ -43,9 +43,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -79,9 +79,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -115,9 +115,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -153,9 +153,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -190,9 +190,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -226,9 +226,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -264,9 +264,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -300,9 +300,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -338,9 +338,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -375,9 +375,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -414,9 +414,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -455,9 +455,9 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 
     /// <summary>
@@ -496,8 +496,8 @@ public static partial class HistoricalSpecs01Stock {
         MorphSeconds = null,
         AllowLegacyShortDescriptionMatch = false,
         Historical = new CatalogueHistoricalItemDetails(
-            AssetPath: null,
-            SpecimenKey: null,
-            Reproduction: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
 }

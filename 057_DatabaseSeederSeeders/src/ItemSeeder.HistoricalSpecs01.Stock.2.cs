@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Construction;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Outfits;
@@ -17,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// more than the very large dining table at 114.1. Editing one entry's size, weight or cost breaks
 /// that pattern for the whole run.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
 	/// <summary>
 	/// The metadata id, the method name suffix and the numbering have to stay in step:

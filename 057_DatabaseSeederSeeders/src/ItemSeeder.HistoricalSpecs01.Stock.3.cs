@@ -5,12 +5,12 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Entries 13 to 21 share one pattern: the "earlymodern" key prefix and group, the same
 /// BuilderNotes, era tag and culture tag, Good quality, and Skinnable, HiddenFromPlayers and
-/// AllowLegacyShortDescriptionMatch all false. Historical.CategoryPath follows the key's second
+/// AllowLegacyShortDescriptionMatch all false. Historical.Family follows the key's second
 /// segment: "furniture" gives "Furniture" and "container" gives "ContainerService". Each method
 /// builds a new definition on every call, so changing one returned object leaves later calls
 /// unaffected.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Every furniture entry carries the "Functions / Container" tag and pairs
@@ -43,7 +43,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -71,7 +71,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -102,7 +102,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -131,7 +131,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -160,7 +160,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -189,7 +189,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
     /// <summary>
@@ -221,7 +221,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     /// <summary>
@@ -250,7 +250,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
     /// <summary>
@@ -282,7 +282,7 @@ public static class HistoricalSpecs01Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(CategoryPath: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 }

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// to change. Across the file WeightInGrams follows Size: VerySmall 260, Small 900, Normal 4200,
 /// Large 22000, VeryLarge 56000. Keep the pair in step when an entry changes size.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// The ewer and the storage jar are the only entries tagged Watertight Container, and the only

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// number after the colon in the provenance string move together, 06 with 597 up to 18 with 609.
 /// Cost climbs by about 4.1 per entry, from 92.1 to 141.6.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Drawer chest, the only VeryLarge wooden piece here. Weights in this file follow Size rather

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a new definition with new tag and component arrays. A caller that edits the returned
 /// object or its arrays therefore never changes what a later call returns.
 /// </summary>
-public static class HistoricalSpecs01Stock
+public static partial class HistoricalSpecs01Stock
 {
     /// <summary>
     /// Entries 04 to 15 are priced on an even step: cost = 21.0 + 3.0 × (suffix − 4). So 04 is
@@ -17,22 +17,22 @@ public static class HistoricalSpecs01Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernFurnitureFrbDisplayCabinet04()
     {
-        // The Id is the method name in snake case, and SeederIds holds only the SeederName. The
+        // The StableKey is the method name in snake case, and EraAdmissions holds only the Module. The
         // short, long and full descriptions all repeat the same phrase, so rewording one needs the
         // other two edited to match. In every entry here, every entry with a Container_ or
         // LockingContainer_ component also carries the "Functions / Container" tag. Historical
-        // Source and Background are left null in every entry; only CollectionCode is set.
+        // Category and Admission are left null in every entry; only Family is set.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_display_cabinet_04",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_display_cabinet_04",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:43",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:43",
+            Evidence: new string[0]),
         Noun = "cabinet",
         ShortDescription = "a french baroque court and urban tall oak display cabinet",
             LongDescription = "A french baroque court and urban tall oak display cabinet is positioned here, its oak form giving the room a practical period presence.",
@@ -50,9 +50,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -66,14 +66,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_bookcase_05",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_bookcase_05",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:44",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:44",
+            Evidence: new string[0]),
         Noun = "bookcase",
         ShortDescription = "a french baroque court and urban low oak bookcase",
             LongDescription = "A french baroque court and urban low oak bookcase is positioned here, its oak form giving the room a practical period presence.",
@@ -91,9 +91,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -105,14 +105,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_cupboard_06",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_cupboard_06",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:45",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:45",
+            Evidence: new string[0]),
         Noun = "cupboard",
         ShortDescription = "a french baroque court and urban broad oak cupboard",
             LongDescription = "A french baroque court and urban broad oak cupboard is positioned here, its oak form giving the room a practical period presence.",
@@ -130,9 +130,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -146,14 +146,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_drawer_chest_07",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_drawer_chest_07",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:46",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:46",
+            Evidence: new string[0]),
         Noun = "drawer chest",
         ShortDescription = "a french baroque court and urban compact oak chest of drawers",
             LongDescription = "A french baroque court and urban compact oak chest of drawers is positioned here, its oak form giving the room a practical period presence.",
@@ -171,9 +171,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -187,14 +187,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_writing_desk_08",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_writing_desk_08",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:47",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:47",
+            Evidence: new string[0]),
         Noun = "desk",
         ShortDescription = "a french baroque court and urban carved oak writing desk",
             LongDescription = "A french baroque court and urban carved oak writing desk is positioned here, its oak form giving the room a practical period presence.",
@@ -212,9 +212,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -227,14 +227,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_counting_desk_09",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_counting_desk_09",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:48",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:48",
+            Evidence: new string[0]),
         Noun = "desk",
         ShortDescription = "a french baroque court and urban polished oak counting desk",
             LongDescription = "A french baroque court and urban polished oak counting desk is positioned here, its oak form giving the room a practical period presence.",
@@ -252,9 +252,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -267,14 +267,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_display_plinth_10",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_display_plinth_10",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:49",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:49",
+            Evidence: new string[0]),
         Noun = "plinth",
         ShortDescription = "a french baroque court and urban banded oak display plinth",
             LongDescription = "A french baroque court and urban banded oak display plinth is positioned here, its oak form giving the room a practical period presence.",
@@ -292,9 +292,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -307,14 +307,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_weapon_rack_11",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_weapon_rack_11",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:50",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:50",
+            Evidence: new string[0]),
         Noun = "rack",
         ShortDescription = "a french baroque court and urban tiered oak weapon rack",
             LongDescription = "A french baroque court and urban tiered oak weapon rack is positioned here, its oak form giving the room a practical period presence.",
@@ -332,9 +332,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -347,14 +347,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_armour_stand_12",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_armour_stand_12",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:51",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:51",
+            Evidence: new string[0]),
         Noun = "stand",
         ShortDescription = "a french baroque court and urban fitted oak armour stand",
             LongDescription = "A french baroque court and urban fitted oak armour stand is positioned here, its oak form giving the room a practical period presence.",
@@ -372,9 +372,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -387,14 +387,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_side_table_13",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_side_table_13",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:52",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:52",
+            Evidence: new string[0]),
         Noun = "table",
         ShortDescription = "a french baroque court and urban plain oak side table",
             LongDescription = "A french baroque court and urban plain oak side table is positioned here, its oak form giving the room a practical period presence.",
@@ -412,9 +412,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -428,14 +428,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_dining_table_14",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_dining_table_14",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:53",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:53",
+            Evidence: new string[0]),
         Noun = "table",
         ShortDescription = "a french baroque court and urban panelled oak dining table",
             LongDescription = "A french baroque court and urban panelled oak dining table is positioned here, its oak form giving the room a practical period presence.",
@@ -453,9 +453,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -469,14 +469,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_bench_15",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_bench_15",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:54",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:54",
+            Evidence: new string[0]),
         Noun = "bench",
         ShortDescription = "a french baroque court and urban inlaid oak storage bench",
             LongDescription = "A french baroque court and urban inlaid oak storage bench is positioned here, its oak form giving the room a practical period presence.",
@@ -494,9 +494,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 
@@ -511,14 +511,14 @@ public static class HistoricalSpecs01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-            Id: "earlymodern_furniture_frb_screen_16",
-            SeederName: "earlymodern",
-            SeederIds: new[] {"earlymodern"},
-            PreviousSeederNames: new string[0],
+            StableKey: "earlymodern_furniture_frb_screen_16",
+            Module: "earlymodern",
+            EraAdmissions: new[] {"earlymodern"},
+            Dependencies: new string[0],
             OwnershipPolicy: ItemSeederOwnershipPolicy.Managed,
             Readiness: CatalogueReadiness.Ready,
-            SourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:55",
-            CompatibilityAliases: new string[0]),
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:55",
+            Evidence: new string[0]),
         Noun = "screen",
         ShortDescription = "a french baroque court and urban tall oak room screen",
             LongDescription = "A french baroque court and urban tall oak room screen is positioned here, its oak form giving the room a practical period presence.",
@@ -536,9 +536,9 @@ public static class HistoricalSpecs01Stock
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
             Historical = new CatalogueHistoricalItemDetails(
-            Source: null,
-            Background: null,
-            CollectionCode: "Furniture")
+            Category: null,
+            Admission: null,
+            Family: "Furniture")
     };
     }
 }
