@@ -14,20 +14,20 @@ public static partial class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernFurnitureMesMirrorCase04()
     {
         // Each call builds a fresh definition with fresh tag and component arrays, so a caller
-        // that edits the result does not change what later calls return. PriorSources and Warnings
+        // that edits the result does not change what later calls return. Dependencies and Evidence
         // are the exception: Array.Empty hands back one shared zero-length array, which has no
         // slots to write into.
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_mirror_case_04",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_mirror_case_04",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:902",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:902",
+                Evidence: Array.Empty<string>()),
             Noun = "mirror",
             ShortDescription = "a mesoamerican colonial and indigenous tall walnut framed looking glass",
             LongDescription = "A mesoamerican colonial and indigenous tall walnut framed looking glass is positioned here, its walnut form giving the room a practical period presence.",
@@ -44,7 +44,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -63,14 +63,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_clock_case_05",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_clock_case_05",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:903",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:903",
+                Evidence: Array.Empty<string>()),
             Noun = "clock",
             ShortDescription = "a mesoamerican colonial and indigenous low mahogany pendulum clock case",
             LongDescription = "A mesoamerican colonial and indigenous low mahogany pendulum clock case is positioned here, its mahogany form giving the room a practical period presence.",
@@ -87,7 +87,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -105,14 +105,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_archive_wall_06",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_archive_wall_06",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:904",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:904",
+                Evidence: Array.Empty<string>()),
             Noun = "cabinet",
             ShortDescription = "a mesoamerican colonial and indigenous broad cedar archive wall cabinet",
             LongDescription = "A mesoamerican colonial and indigenous broad cedar archive wall cabinet is positioned here, its cedar form giving the room a practical period presence.",
@@ -129,7 +129,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -147,14 +147,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_wardrobe_07",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_wardrobe_07",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:905",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:905",
+                Evidence: Array.Empty<string>()),
             Noun = "wardrobe",
             ShortDescription = "a mesoamerican colonial and indigenous compact cedar wardrobe",
             LongDescription = "A mesoamerican colonial and indigenous compact cedar wardrobe is positioned here, its cedar form giving the room a practical period presence.",
@@ -171,7 +171,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -187,14 +187,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_armoire_08",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_armoire_08",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:906",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:906",
+                Evidence: Array.Empty<string>()),
             Noun = "armoire",
             ShortDescription = "a mesoamerican colonial and indigenous carved teak armoire",
             LongDescription = "A mesoamerican colonial and indigenous carved teak armoire is positioned here, its teak form giving the room a practical period presence.",
@@ -211,7 +211,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -225,14 +225,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_linen_press_09",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_linen_press_09",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:907",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:907",
+                Evidence: Array.Empty<string>()),
             Noun = "press",
             ShortDescription = "a mesoamerican colonial and indigenous polished teak linen press",
             LongDescription = "A mesoamerican colonial and indigenous polished teak linen press is positioned here, its teak form giving the room a practical period presence.",
@@ -249,7 +249,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -265,14 +265,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_display_cabinet_10",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_display_cabinet_10",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:908",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:908",
+                Evidence: Array.Empty<string>()),
             Noun = "cabinet",
             ShortDescription = "a mesoamerican colonial and indigenous banded glass display cabinet",
             LongDescription = "A mesoamerican colonial and indigenous banded glass display cabinet is positioned here, its glass form giving the room a practical period presence.",
@@ -289,7 +289,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -303,14 +303,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_bookcase_11",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_bookcase_11",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:909",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:909",
+                Evidence: Array.Empty<string>()),
             Noun = "bookcase",
             ShortDescription = "a mesoamerican colonial and indigenous tiered cypress bookcase",
             LongDescription = "A mesoamerican colonial and indigenous tiered cypress bookcase is positioned here, its cypress form giving the room a practical period presence.",
@@ -327,7 +327,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -340,14 +340,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_cupboard_12",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_cupboard_12",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:910",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:910",
+                Evidence: Array.Empty<string>()),
             Noun = "cupboard",
             ShortDescription = "a mesoamerican colonial and indigenous fitted teak cupboard",
             LongDescription = "A mesoamerican colonial and indigenous fitted teak cupboard is positioned here, its teak form giving the room a practical period presence.",
@@ -364,7 +364,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -381,14 +381,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_drawer_chest_13",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_drawer_chest_13",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:911",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:911",
+                Evidence: Array.Empty<string>()),
             Noun = "drawer chest",
             ShortDescription = "a mesoamerican colonial and indigenous plain mahogany chest of drawers",
             LongDescription = "A mesoamerican colonial and indigenous plain mahogany chest of drawers is positioned here, its mahogany form giving the room a practical period presence.",
@@ -405,7 +405,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -421,14 +421,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_furniture_mes_writing_desk_14",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_furniture_mes_writing_desk_14",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:912",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:912",
+                Evidence: Array.Empty<string>()),
             Noun = "desk",
             ShortDescription = "a mesoamerican colonial and indigenous panelled mahogany writing desk",
             LongDescription = "A mesoamerican colonial and indigenous panelled mahogany writing desk is positioned here, its mahogany form giving the room a practical period presence.",
@@ -445,7 +445,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "Furniture")
+            Historical = new CatalogueHistoricalItemDetails(Family: "Furniture")
         };
     }
 
@@ -464,14 +464,14 @@ public static partial class HistoricalSpecs02Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                Key: "earlymodern_container_mes_punch_bowl_15",
-                Source: "earlymodern",
-                Aliases: new[] { "earlymodern" },
-                PriorSources: Array.Empty<string>(),
-                DefaultOwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
+                StableKey: "earlymodern_container_mes_punch_bowl_15",
+                Module: "earlymodern",
+                EraAdmissions: new[] { "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Shared,
                 Readiness: CatalogueReadiness.Draft,
-                ProvenancePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:913",
-                Warnings: Array.Empty<string>()),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.HouseholdCoffeehouseTavernTradeManifestData.Generated.cs:913",
+                Evidence: Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a mesoamerican colonial and indigenous inlaid stoneware punch bowl",
             LongDescription = null,
@@ -488,7 +488,7 @@ public static partial class HistoricalSpecs02Stock
             HiddenFromPlayers = false,
             MorphSeconds = null,
             AllowLegacyShortDescriptionMatch = false,
-            Historical = new CatalogueHistoricalItemDetails(ServiceKind: "ContainerService")
+            Historical = new CatalogueHistoricalItemDetails(Family: "ContainerService")
         };
     }
 }

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// little with each grade. Quality goes Standard, Good, VeryGood. Only the engraved grade uses
 /// crucible steel. Keep these rules when you retune or add an entry, so the grades stay in line.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Service wheellock fowling piece, which sets the base price for its other grades. At 2100,

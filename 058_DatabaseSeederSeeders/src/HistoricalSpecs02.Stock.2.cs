@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// about 2.25 times and ornate 5 times the serviceable price. Weight falls by 20 to 40 grams per
 /// step. A weapon added here should keep to the same scheme so its grades line up with the others.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The fine tachi's 2025 is 2.25 × 900, and the ornate tachi's 4500 is 5 × 900, so both tachi

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Historical melee factory definitions generated from the curated Early Modern era manifest.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Every call builds a new definition, so a caller that edits the returned object changes only

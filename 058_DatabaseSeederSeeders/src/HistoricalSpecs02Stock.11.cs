@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// costs 5 times it. Each step up in grade is a little lighter. Keep these relations when repricing
 /// or adding a grade.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The first Metadata argument is the method name in snake case, and the pieces of text must

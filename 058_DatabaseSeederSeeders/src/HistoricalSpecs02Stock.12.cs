@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Deferred-expansion historical stock entries generated from the HistoricalSpecs02 source manifest.
 /// These entries carry persisted historical source-detail fields through the typed catalogue contract.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Fine grade of the ono. Each call builds a new definition with new tag and component arrays,

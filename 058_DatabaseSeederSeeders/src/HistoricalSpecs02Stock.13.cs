@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// order. Keys take the form earlymodern_military_melee_&lt;weapon&gt;_&lt;grade&gt;. The source
 /// references in the metadata count up by one per factory, in file order, from 337 to 350.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Fine company pike. Its 675 and the ornate pike's 1500 both scale from a 300 base, at 2.25 ×

@@ -2,7 +2,7 @@ using DatabaseSeeder.Seeders;
 using MudSharp.GameItems;
 using System.Linq;
 namespace DatabaseSeeder.Seeders;
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Service grade: Standard quality, carbon steel, a plain finish and the cheapest price for
@@ -15,7 +15,7 @@ public static class HistoricalSpecs02Stock
         // the entries other calls return.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_spontoon_service", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:351", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_spontoon_service", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:351", Evidence: []),
             Noun = "spontoon",
             ShortDescription = "a serviceable spontoon",
             FullDescription = "A serviceable spontoon is fashioned chiefly from carbon steel, with the spontoon kept clear in its silhouette. The spontoon arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this spontoon pattern.",
@@ -45,11 +45,11 @@ public static class HistoricalSpecs02Stock
     {
         // LongDescription, MorphSeconds and all three historical details are null in every entry.
         // Skinnable, HiddenFromPlayers and AllowLegacyShortDescriptionMatch are false, and
-        // LegacyIdentities and Notes are empty. So matching relies only on the Stable key and the
+        // Dependencies and Evidence are empty. So matching relies only on the Stable key and the
         // current short description.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_spontoon_fine", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:352", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_spontoon_fine", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:352", Evidence: []),
             Noun = "spontoon",
             ShortDescription = "a well-balanced spontoon",
             FullDescription = "A well-balanced spontoon is fashioned chiefly from carbon steel, with the spontoon kept clear in its silhouette. The spontoon fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this spontoon fine pattern.",
@@ -82,7 +82,7 @@ public static class HistoricalSpecs02Stock
         // players see text that disagrees with the seeded material.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_spontoon_ornate", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:353", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_spontoon_ornate", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:353", Evidence: []),
             Noun = "spontoon",
             ShortDescription = "an ornate spontoon",
             FullDescription = "An ornate spontoon is fashioned chiefly from crucible steel, with the spontoon kept clear in its silhouette. The spontoon arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this spontoon pattern.",
@@ -113,7 +113,7 @@ public static class HistoricalSpecs02Stock
         // Holdable and Destroyable_Weapon appear in every definition in this class.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_ranseur_service", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:354", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_ranseur_service", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:354", Evidence: []),
             Noun = "ranseur",
             ShortDescription = "a serviceable ranseur",
             FullDescription = "A serviceable ranseur is fashioned chiefly from carbon steel, with the ranseur kept clear in its silhouette. The ranseur arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this ranseur pattern.",
@@ -144,7 +144,7 @@ public static class HistoricalSpecs02Stock
         // entries switch the metal and the surface text.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_ranseur_fine", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:355", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_ranseur_fine", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:355", Evidence: []),
             Noun = "ranseur",
             ShortDescription = "a well-balanced ranseur",
             FullDescription = "A well-balanced ranseur is fashioned chiefly from carbon steel, with the ranseur kept clear in its silhouette. The ranseur fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this ranseur fine pattern.",
@@ -175,7 +175,7 @@ public static class HistoricalSpecs02Stock
         // noun. Only the grade adjectives and the metal change between tiers.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_ranseur_ornate", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:356", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_ranseur_ornate", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:356", Evidence: []),
             Noun = "ranseur",
             ShortDescription = "an ornate ranseur",
             FullDescription = "An ornate ranseur is fashioned chiefly from crucible steel, with the ranseur kept clear in its silhouette. The ranseur arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this ranseur pattern.",
@@ -206,7 +206,7 @@ public static class HistoricalSpecs02Stock
         // heavier weapons.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_corseque_service", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:357", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_corseque_service", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:357", Evidence: []),
             Noun = "corseque",
             ShortDescription = "a serviceable corseque",
             FullDescription = "A serviceable corseque is fashioned chiefly from carbon steel, with the corseque kept clear in its silhouette. The corseque arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this corseque pattern.",
@@ -237,7 +237,7 @@ public static class HistoricalSpecs02Stock
         // on grade or weapon type.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_corseque_fine", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:358", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_corseque_fine", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:358", Evidence: []),
             Noun = "corseque",
             ShortDescription = "a well-balanced corseque",
             FullDescription = "A well-balanced corseque is fashioned chiefly from carbon steel, with the corseque kept clear in its silhouette. The corseque fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this corseque fine pattern.",
@@ -268,7 +268,7 @@ public static class HistoricalSpecs02Stock
         // article in step if the adjective changes.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_corseque_ornate", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:359", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_corseque_ornate", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:359", Evidence: []),
             Noun = "corseque",
             ShortDescription = "an ornate corseque",
             FullDescription = "An ornate corseque is fashioned chiefly from crucible steel, with the corseque kept clear in its silhouette. The corseque arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this corseque pattern.",
@@ -300,7 +300,7 @@ public static class HistoricalSpecs02Stock
         // together.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_glaive_service", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:360", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_glaive_service", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:360", Evidence: []),
             Noun = "glaive",
             ShortDescription = "a serviceable glaive",
             FullDescription = "A serviceable glaive is fashioned chiefly from carbon steel, with the glaive kept clear in its silhouette. The glaive arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this glaive pattern.",
@@ -330,7 +330,7 @@ public static class HistoricalSpecs02Stock
         // below the ornate grade's VeryGood.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_glaive_fine", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:361", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_glaive_fine", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:361", Evidence: []),
             Noun = "glaive",
             ShortDescription = "a well-balanced glaive",
             FullDescription = "A well-balanced glaive is fashioned chiefly from carbon steel, with the glaive kept clear in its silhouette. The glaive fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this glaive fine pattern.",
@@ -360,7 +360,7 @@ public static class HistoricalSpecs02Stock
         // carbon steel.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_glaive_ornate", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:362", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_glaive_ornate", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:362", Evidence: []),
             Noun = "glaive",
             ShortDescription = "an ornate glaive",
             FullDescription = "An ornate glaive is fashioned chiefly from crucible steel, with the glaive kept clear in its silhouette. The glaive arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this glaive pattern.",
@@ -392,7 +392,7 @@ public static class HistoricalSpecs02Stock
         // dependencies it describes as supported.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_guisarme_service", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:363", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_guisarme_service", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:363", Evidence: []),
             Noun = "guisarme",
             ShortDescription = "a serviceable guisarme",
             FullDescription = "A serviceable guisarme is fashioned chiefly from carbon steel, with the guisarme kept clear in its silhouette. The guisarme arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this guisarme pattern.",
@@ -423,7 +423,7 @@ public static class HistoricalSpecs02Stock
         // stored exactly as written.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata(Stable: "earlymodern_military_melee_guisarme_fine", Branch: "earlymodern", Aliases: ["earlymodern"], LegacyIdentities: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, View: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:364", Notes: []),
+            Metadata = new CatalogueMetadata(StableKey: "earlymodern_military_melee_guisarme_fine", Module: "earlymodern", EraAdmissions: ["earlymodern"], Dependencies: [], OwnershipPolicy: ItemSeederOwnershipPolicy.StrictCatalogue, Readiness: CatalogueReadiness.Supported, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:364", Evidence: []),
             Noun = "guisarme",
             ShortDescription = "a well-balanced guisarme",
             FullDescription = "A well-balanced guisarme is fashioned chiefly from carbon steel, with the guisarme kept clear in its silhouette. The guisarme fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this guisarme fine pattern.",

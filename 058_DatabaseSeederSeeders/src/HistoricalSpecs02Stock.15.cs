@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// ornate, so the voulge runs 3400, 3300, 3230. All values are typed in rather than computed, so a
 /// changed base price or weight must be carried to the other grades by hand.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Only the ornate grade of the guisarme is defined here. It takes Melee_HookedPolearm, as the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// callers. In each pair the rough grade is ash at Substandard quality and the sound grade is
 /// hickory at Standard. The sound item is always the lighter and dearer of the two.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Across every pair in this class, the rough weight is the sound weight plus 5%, rounded to 10

@@ -1,6 +1,5 @@
 using System;
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// change what the next call returns. The practice pieces come in rough/sound pairs. Each pair
 /// shares noun, size, tags and components, and differs in material, quality, weight and cost.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Rough half of the lance pair: pine and Substandard. It weighs 3150 g against the sound

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// "serviceable", "well-balanced" and "ornate" to match. Within each family the weight drops as the
 /// grade rises, for example 800, 775 and 760 grams for the hardwood bows.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// This is the only rattan bow here. It sits at the ornate grade with VeryGood quality, is

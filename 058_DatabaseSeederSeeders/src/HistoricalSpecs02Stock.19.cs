@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -14,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// Destroyable_Weapon components. Only the Crossbow_ component changes, and it names the
     /// spanning mechanism.
     /// </summary>
-    public static class HistoricalSpecs02Stock
+    public static partial class HistoricalSpecs02Stock
     {
         /// <summary>
         /// Lever-spanned crossbow, service grade. Size and quality are written as raw numbers cast

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// first two Historical arguments are always null. The "Functions / Container" tag appears exactly
 /// when Components names a container.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The Material string is repeated in ShortDescription, LongDescription and several times in

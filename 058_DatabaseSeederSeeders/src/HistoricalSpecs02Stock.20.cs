@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// times 2.25 with the fraction dropped, and the ornate price is five times the service price. For
 /// example, a service price of 45 gives 101 (from 101.25) and 225.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Service grade of the woven shepherd's sling: Standard quality, 180 g, cost 18. The other

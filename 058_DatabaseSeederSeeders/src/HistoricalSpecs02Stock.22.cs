@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "ornate". Weight falls as the grade rises. Cost scales from the serviceable price: fine is 2.25
 /// times it rounded to a whole unit, and ornate is five times it.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The hatchet shares Throwing_Axe, Small size and Beltable with the small throwing axes. Its
@@ -21,11 +21,11 @@ public static class HistoricalSpecs02Stock
     {
         // The first argument is the catalogue key, which is the method name in snake case ending
         // in its grade; every key in this class is distinct. The number after the colon in
-        // builderFilePath rises by one per method in the order they appear here, from 617 to 630,
+        // source rises by one per method in the order they appear here, from 617 to 630,
         // so it only lines up while that order is kept.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_boarding_hatchet_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:617"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_boarding_hatchet_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:617"),
             Noun = "hatchet",
             ShortDescription = "an ornate boarding hatchet",
             FullDescription = "An ornate boarding hatchet is fashioned chiefly from crucible steel, with the hatchet kept clear in its silhouette. The boarding hatchet arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this boarding hatchet pattern.",
@@ -51,7 +51,7 @@ public static class HistoricalSpecs02Stock
         // changing the adjective means changing the article in both.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:618"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:618"),
             Noun = "axe",
             ShortDescription = "a serviceable small throwing axe",
             FullDescription = "A serviceable small throwing axe is fashioned chiefly from carbon steel, with the axe kept clear in its silhouette. The small throwing axe arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this small throwing axe pattern.",
@@ -76,7 +76,7 @@ public static class HistoricalSpecs02Stock
         // spear-type entry is Large and has no Beltable.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:619"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:619"),
             Noun = "axe",
             ShortDescription = "a well-balanced small throwing axe",
             FullDescription = "A well-balanced small throwing axe is fashioned chiefly from carbon steel, with the axe kept clear in its silhouette. The small throwing axe fine arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this small throwing axe fine pattern.",
@@ -101,7 +101,7 @@ public static class HistoricalSpecs02Stock
         // axe grades.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:620"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_small_throwing_axe_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:620"),
             Noun = "axe",
             ShortDescription = "an ornate small throwing axe",
             FullDescription = "An ornate small throwing axe is fashioned chiefly from crucible steel, with the axe kept clear in its silhouette. The small throwing axe arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this small throwing axe pattern.",
@@ -126,7 +126,7 @@ public static class HistoricalSpecs02Stock
         // Beltable; Holdable and Destroyable_Weapon appear in every entry.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:621"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:621"),
             Noun = "javelin",
             ShortDescription = "a serviceable light javelin",
             FullDescription = "A serviceable light javelin is fashioned chiefly from carbon steel, with the javelin kept clear in its silhouette. The light javelin arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this light javelin pattern.",
@@ -148,7 +148,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:622"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:622"),
             Noun = "javelin",
             ShortDescription = "a well-balanced light javelin",
             FullDescription = "A well-balanced light javelin is fashioned chiefly from carbon steel, with the javelin kept clear in its silhouette. The light javelin fine arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this light javelin fine pattern.",
@@ -171,7 +171,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:623"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_light_javelin_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:623"),
             Noun = "javelin",
             ShortDescription = "an ornate light javelin",
             FullDescription = "An ornate light javelin is fashioned chiefly from crucible steel, with the javelin kept clear in its silhouette. The light javelin arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this light javelin pattern.",
@@ -196,7 +196,7 @@ public static class HistoricalSpecs02Stock
         // two javelin kinds differ in key, descriptions, weight and cost.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:624"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:624"),
             Noun = "javelin",
             ShortDescription = "a serviceable heavy war javelin",
             FullDescription = "A serviceable heavy war javelin is fashioned chiefly from carbon steel, with the javelin kept clear in its silhouette. The heavy war javelin arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this heavy war javelin pattern.",
@@ -218,7 +218,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:625"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:625"),
             Noun = "javelin",
             ShortDescription = "a well-balanced heavy war javelin",
             FullDescription = "A well-balanced heavy war javelin is fashioned chiefly from carbon steel, with the javelin kept clear in its silhouette. The heavy war javelin fine arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this heavy war javelin fine pattern.",
@@ -241,7 +241,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:626"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_heavy_war_javelin_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:626"),
             Noun = "javelin",
             ShortDescription = "an ornate heavy war javelin",
             FullDescription = "An ornate heavy war javelin is fashioned chiefly from crucible steel, with the javelin kept clear in its silhouette. The heavy war javelin arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this heavy war javelin pattern.",
@@ -266,7 +266,7 @@ public static class HistoricalSpecs02Stock
         // all "assegai".
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:627"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:627"),
             Noun = "assegai",
             ShortDescription = "a serviceable assegai",
             FullDescription = "A serviceable assegai is fashioned chiefly from carbon steel, with the assegai kept clear in its silhouette. The assegai arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this assegai pattern.",
@@ -288,7 +288,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:628"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_fine", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:628"),
             Noun = "assegai",
             ShortDescription = "a well-balanced assegai",
             FullDescription = "A well-balanced assegai is fashioned chiefly from carbon steel, with the assegai kept clear in its silhouette. The assegai fine arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this assegai fine pattern.",
@@ -310,7 +310,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:629"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_assegai_ornate", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:629"),
             Noun = "assegai",
             ShortDescription = "an ornate assegai",
             FullDescription = "An ornate assegai is fashioned chiefly from crucible steel, with the assegai kept clear in its silhouette. The assegai arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this assegai pattern.",
@@ -336,7 +336,7 @@ public static class HistoricalSpecs02Stock
         // three tags are the same set and all three historical details are passed as null.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_ranged_bamboo_throwing_spear_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, builderFilePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:630"),
+            Metadata = new CatalogueMetadata("earlymodern_military_ranged_bamboo_throwing_spear_service", "earlymodern", new[] { "earlymodern" }, ownershipPolicy: ItemSeederOwnershipPolicy.Owned, source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:630"),
             Noun = "spear",
             ShortDescription = "a serviceable bamboo throwing spear",
             FullDescription = "A serviceable bamboo throwing spear is fashioned chiefly from carbon steel, with the spear kept clear in its silhouette. The bamboo throwing spear arrangement sets its stock, barrel, and small fittings in a compact, deliberate line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this bamboo throwing spear pattern.",

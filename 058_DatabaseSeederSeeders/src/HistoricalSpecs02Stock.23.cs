@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Interfaces;
 

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// and 97% of the service weight, rounded to 10 g. Every call builds a new definition, so a caller
 /// that edits the result does not change what later calls return.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Engraved pistol, the only pistol in this class. It is also the only entry sized Normal and

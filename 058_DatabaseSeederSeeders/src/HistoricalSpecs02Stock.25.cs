@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// gives 3360 and 7700. Grades of one pattern share the same noun, size, tags and component list,
 /// and each higher grade weighs slightly less. Every method builds a new definition on each call.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// This is the engraved grade of the snaphaunce carbine. At the ornate multiplier of 5.5, its

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// multipliers of the service price: 2.4 for fine and 5.5 for ornate. Weight falls slightly as the
 /// grade rises. Tags and BuilderNotes are identical in every entry.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Fine doglock carbine. Its Cost of 2832 is 2.4 × 1180, and the ornate carbine's 6490 is 5.5 ×

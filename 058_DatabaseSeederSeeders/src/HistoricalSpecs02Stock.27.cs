@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// manifest, and those line numbers run in step with the order of the methods here, 729 through
 /// 742.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Service grade of the miquelet escopeta and the price base for its pattern. The fine grade

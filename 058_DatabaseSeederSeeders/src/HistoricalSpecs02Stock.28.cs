@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new CatalogueItemDefinition on every call, and the class holds
 /// no state. A caller can therefore change one result without affecting what later calls return.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Fine grade uses carbon steel, Good quality and "well-made" descriptions. Its cost of 2880 is

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
 	/// name and is distinct for each entry. The source reference advances by one manifest entry per
 	/// method, in declaration order. Weight is a double in grams and Cost is a decimal.
 	/// </summary>
-	public static class HistoricalSpecs02Stock
+	public static partial class HistoricalSpecs02Stock
 	{
 		/// <summary>
 		/// This is the heaviest and costliest entry in the class, at 320 g and 22.0, and the only

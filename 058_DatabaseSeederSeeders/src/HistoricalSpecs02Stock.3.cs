@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// 181.5 to 226.5 for the containers and from 117.0 to 121.5 for the furniture. The next container
 /// at that step would cost 226.5 + 4.5 = 231.0.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Copper tankard, Small at 900 grams. Its component is a liquid container, so it carries the

@@ -1,7 +1,7 @@
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Named historical constructors backed by Early Modern source specs.</summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 
     /// <summary>Source-bound item for Early Modern military and arms-room firearms service tools.</summary>

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// service price. The fine price is 2.25 times it, rounded to a whole unit with halves going to the
 /// even number.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Service-grade ballock dagger, and the only entry in this class made of wrought iron rather

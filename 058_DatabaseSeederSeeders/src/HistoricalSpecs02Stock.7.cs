@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// it: a 620 service broad basket-hilt sword gives 1395 and 3100. Reprice all three grades of a
     /// pattern together so the ratios stay intact.
     /// </summary>
-    public static class HistoricalSpecs02Stock
+    public static partial class HistoricalSpecs02Stock
     {
         /// <summary>
         /// There is no service entry for this pattern here. The two prices still fit the shared
@@ -27,7 +27,7 @@ namespace DatabaseSeeder.Seeders
             // has to be made in each one.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_straight_backsword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:85", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_straight_backsword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:85", Array.Empty<string>()),
                 Noun = "backsword",
                 ShortDescription = "a well-balanced straight backsword",
                 FullDescription = "A well-balanced straight backsword is fashioned chiefly from carbon steel, with the backsword kept clear in its silhouette. The straight backsword fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this straight backsword fine pattern.",
@@ -59,7 +59,7 @@ namespace DatabaseSeeder.Seeders
             // article as well.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_straight_backsword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:86", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_straight_backsword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:86", Array.Empty<string>()),
                 Noun = "backsword",
                 ShortDescription = "an ornate straight backsword",
                 FullDescription = "An ornate straight backsword is fashioned chiefly from crucible steel, with the backsword kept clear in its silhouette. The straight backsword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this straight backsword pattern.",
@@ -92,7 +92,7 @@ namespace DatabaseSeeder.Seeders
             // dependencies are seeded, so the list stays at these three.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:87", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:87", Array.Empty<string>()),
                 Noun = "backsword",
                 ShortDescription = "a serviceable basket-hilt backsword",
                 FullDescription = "A serviceable basket-hilt backsword is fashioned chiefly from carbon steel, with the backsword kept clear in its silhouette. The basket hilt backsword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this basket hilt backsword pattern.",
@@ -124,7 +124,7 @@ namespace DatabaseSeeder.Seeders
             // and full descriptions, so keep all three in step if the noun changes.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:88", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:88", Array.Empty<string>()),
                 Noun = "backsword",
                 ShortDescription = "a well-balanced basket-hilt backsword",
                 FullDescription = "A well-balanced basket-hilt backsword is fashioned chiefly from carbon steel, with the backsword kept clear in its silhouette. The basket hilt backsword fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this basket hilt backsword fine pattern.",
@@ -155,7 +155,7 @@ namespace DatabaseSeeder.Seeders
             // None of these entries sets a historical detail, a long description or a morph time.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:89", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_basket_hilt_backsword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:89", Array.Empty<string>()),
                 Noun = "backsword",
                 ShortDescription = "an ornate basket-hilt backsword",
                 FullDescription = "An ornate basket-hilt backsword is fashioned chiefly from crucible steel, with the backsword kept clear in its silhouette. The basket hilt backsword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this basket hilt backsword pattern.",
@@ -186,7 +186,7 @@ namespace DatabaseSeeder.Seeders
             // unlike "backsword" and "schiavona". The hilt style appears only in the descriptions.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:90", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:90", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "a serviceable broad basket-hilt sword",
                 FullDescription = "A serviceable broad basket-hilt sword is fashioned chiefly from carbon steel, with the sword kept clear in its silhouette. The broad basket hilt sword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this broad basket hilt sword pattern.",
@@ -218,7 +218,7 @@ namespace DatabaseSeeder.Seeders
             // for a pattern name needs to allow for that suffix.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:91", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:91", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "a well-balanced broad basket-hilt sword",
                 FullDescription = "A well-balanced broad basket-hilt sword is fashioned chiefly from carbon steel, with the sword kept clear in its silhouette. The broad basket hilt sword fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this broad basket hilt sword fine pattern.",
@@ -249,7 +249,7 @@ namespace DatabaseSeeder.Seeders
             // g. Changing one entry's size would set it apart from the rest of the swords.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:92", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_broad_basket_hilt_sword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:92", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "an ornate broad basket-hilt sword",
                 FullDescription = "An ornate broad basket-hilt sword is fashioned chiefly from crucible steel, with the sword kept clear in its silhouette. The broad basket hilt sword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this broad basket hilt sword pattern.",
@@ -281,7 +281,7 @@ namespace DatabaseSeeder.Seeders
             // description.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:93", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:93", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "a serviceable mortuary-hilt sword",
                 FullDescription = "A serviceable mortuary-hilt sword is fashioned chiefly from carbon steel, with the sword kept clear in its silhouette. The mortuary hilt sword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this mortuary hilt sword pattern.",
@@ -312,7 +312,7 @@ namespace DatabaseSeeder.Seeders
             // between grades therefore gives whole figures without rounding.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:94", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:94", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "a well-balanced mortuary-hilt sword",
                 FullDescription = "A well-balanced mortuary-hilt sword is fashioned chiefly from carbon steel, with the sword kept clear in its silhouette. The mortuary hilt sword fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this mortuary hilt sword fine pattern.",
@@ -343,7 +343,7 @@ namespace DatabaseSeeder.Seeders
             // every entry. A per-sword value would need setting here explicitly.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:95", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_mortuary_hilt_sword_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:95", Array.Empty<string>()),
                 Noun = "sword",
                 ShortDescription = "an ornate mortuary-hilt sword",
                 FullDescription = "An ornate mortuary-hilt sword is fashioned chiefly from crucible steel, with the sword kept clear in its silhouette. The mortuary hilt sword arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this mortuary hilt sword pattern.",
@@ -375,7 +375,7 @@ namespace DatabaseSeeder.Seeders
             // pattern name and the noun are the same word here.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:96", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_service", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:96", Array.Empty<string>()),
                 Noun = "schiavona",
                 ShortDescription = "a serviceable schiavona",
                 FullDescription = "A serviceable schiavona is fashioned chiefly from carbon steel, with the schiavona kept clear in its silhouette. The schiavona arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this schiavona pattern.",
@@ -407,7 +407,7 @@ namespace DatabaseSeeder.Seeders
             // text changes too.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:97", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_fine", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:97", Array.Empty<string>()),
                 Noun = "schiavona",
                 ShortDescription = "a well-balanced schiavona",
                 FullDescription = "A well-balanced schiavona is fashioned chiefly from carbon steel, with the schiavona kept clear in its silhouette. The schiavona fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this schiavona fine pattern.",
@@ -439,7 +439,7 @@ namespace DatabaseSeeder.Seeders
             // together from grade to grade.
             return new CatalogueItemDefinition
             {
-                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:98", Array.Empty<string>()),
+                Metadata = new CatalogueMetadata("earlymodern_military_melee_schiavona_ornate", "earlymodern", new[] { "earlymodern" }, Array.Empty<string>(), default(ItemSeederOwnershipPolicy), default(CatalogueReadiness), Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:98", Array.Empty<string>()),
                 Noun = "schiavona",
                 ShortDescription = "an ornate schiavona",
                 FullDescription = "An ornate schiavona is fashioned chiefly from crucible steel, with the schiavona kept clear in its silhouette. The schiavona arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this schiavona pattern.",

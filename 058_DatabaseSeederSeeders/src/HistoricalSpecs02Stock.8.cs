@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// pattern has both grades in this file, the ornate cost is exactly five times the serviceable
 /// cost, and the fine cost is about 2.25 times it.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// This is the only hanger grade in this file, so its 1650 cost and 930 g weight have no

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
 	/// policy, readiness and historical details. Only the description, size, quality, weight, cost,
 	/// material, market tag and components change between them.
 	/// </summary>
-	public static class HistoricalSpecs02Stock
+	public static partial class HistoricalSpecs02Stock
 	{
 		/// <summary>
 		/// The account box opens the Good-quality price run at 185.6. Each later Good entry adds

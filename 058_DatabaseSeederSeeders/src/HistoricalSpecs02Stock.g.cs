@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     public static CatalogueItemDefinition EarlymodernFurnitureCarClockCase03()
     {

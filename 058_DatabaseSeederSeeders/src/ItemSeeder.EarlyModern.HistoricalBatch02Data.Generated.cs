@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every entry also carries the players-only ownership policy, seeder-test-only readiness, the same
 /// two leading tags, and Holdable and Destroyable_Weapon around a single melee component.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Fine grade of the yari: Good carbon steel, Large, 2620 g for 990. The first Metadata

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// pairs of steps, two of 5.3 and then two of 5.2, for example 180.2 + 5.3 = 185.5 and 190.8 + 5.2
 /// = 196.0. The m suffix makes each cost a decimal literal.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// This bookcase is entry 08 and weighs 56000 g (56 kg) because its size is VeryLarge, not

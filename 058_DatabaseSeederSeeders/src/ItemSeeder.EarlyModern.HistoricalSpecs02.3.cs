@@ -1,5 +1,4 @@
 using System.Linq;
-using DatabaseSeeder.Helpers;
 using MudSharp.Database;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Components;

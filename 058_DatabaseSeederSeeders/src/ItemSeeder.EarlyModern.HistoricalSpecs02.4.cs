@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// tag and component collections, and reads no shared state. A caller may therefore alter one
 /// result without touching another.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The 0.60 lead ball. Its component name writes the bore as 0.6, while the key uses 060 and

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// always carries one weight: Small 900 g, Normal 4200 g, Large 22000 g, VeryLarge 56000 g, Huge
 /// 125000 g.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Tea bowl, first of the container run. Cost does not follow size or weight. This 900 g Small

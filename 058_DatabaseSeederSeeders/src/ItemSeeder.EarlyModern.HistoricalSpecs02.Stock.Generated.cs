@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "well-balanced", "ornate") opens both the short description and the full description. Any change
 /// to grade, material or quality needs both strings edited to match.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The poniard appears here only in its ornate grade. Its crucible steel, VeryGood quality and

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// times the plain grade and weighs 0.97 times as much. Weights are rounded to the nearest ten
 /// grams. Keep all three grades in step when a base value moves.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Engraved pocket pistol, the only Small entry in this class. It follows the engraved pairing

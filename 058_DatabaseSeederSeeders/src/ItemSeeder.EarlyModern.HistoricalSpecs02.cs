@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// always 900 g, 6 is 4200 g, 7 is 22000 g and 8 is 56000 g. Cost rises by 4.5 from one definition
 /// to the next within each run.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Tea bowl, size 5 at 900 g. Its cost of 169.5 is the base of the 4.5 step: the next

@@ -1,5 +1,4 @@
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// quality in crucible steel. The short and full descriptions open with serviceable, well-balanced
 /// or ornate to match.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Ornate light cavalry lance, keeping the ornate rule of VeryGood quality and crucible steel.

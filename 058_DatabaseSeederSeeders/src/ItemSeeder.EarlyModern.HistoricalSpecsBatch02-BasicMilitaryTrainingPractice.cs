@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// dearer, by 15 to 20. The grade word appears in the key, the short description and the full
 /// description, and those three must agree.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Rough smallsword. At 755 g it is the lightest entry here, and at 29 it ties with the rough

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using MudSharp.GameItems;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -15,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// lighter than the service grade of the same pattern. Every entry shares the same era, function
 /// and market tags, SizeCategory.Large and the same BuilderNotes profile text.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Service grade of the ash shortbow. Its cost of 120 and weight of 850 g are the baseline that

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// noun, wording, size, quality, weight, cost, material, the Arrows or Bolts market tag, the
     /// builder-note profile and the Ammo_ component.
     /// </summary>
-    public static class HistoricalSpecs02Stock
+    public static partial class HistoricalSpecs02Stock
     {
         /// <summary>
         /// Heavy war arrow. At 125 g and 11.0 it is the heaviest and dearest arrow here. The flight

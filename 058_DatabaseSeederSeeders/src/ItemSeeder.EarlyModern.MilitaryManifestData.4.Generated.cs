@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// call, so a caller can change the returned object without affecting what any other call
     /// returns.
     /// </summary>
-    public static class HistoricalSpecs02Stock
+    public static partial class HistoricalSpecs02Stock
     {
         /// <summary>
         /// This is the service grade of the belt axe, Small and Beltable. Its cost of 140 is the

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// call builds a new definition with new arrays, so a caller that edits one result leaves later
 /// calls unaffected.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// Ornate tier of the crescent family. Like the other ornate entries it is VeryGood quality and

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// each step up in grade. Tags and the Holdable and Destroyable_Weapon components are the same in
 /// every entry. Only the middle bow component changes, and it changes by family, not by grade.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
 	/// <summary>
 	/// The horse bow has only fine and ornate grades here. Its prices still fit the grade ratios

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// each grade. If you retune one grade, check the others so a finer blade never ends up cheaper or
 /// heavier than a plainer one.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Serviceable pesh-kabz. Its cost of 180 is the base for the other two grades: fine is 180 ×

@@ -6,10 +6,10 @@ namespace DatabaseSeeder.Seeders;
 /// Static factories for Early Modern swords, three grades per weapon. Every call returns a new
 /// definition with its own lists, so a caller can edit the result without affecting later calls.
 /// All entries share size Normal, the same three tags, RequirePreexisting, Supported readiness and
-/// an empty ComponentDependencies list. Grades differ in adjective, quality, material, weight and
+/// an empty Evidence list. Grades differ in adjective, quality, material, weight and
 /// cost.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The fine and ornate saifs keep the same 2.25 to 5 split as the other groups. Fine is 0.45 of
@@ -22,7 +22,7 @@ public static class HistoricalSpecs02Stock
         // well-balanced is Good and ornate is VeryGood.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_saif_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:169",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_saif_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:169",Evidence: []),
             Noun = "saif",
             ShortDescription = "a well-balanced saif",
             FullDescription = "A well-balanced saif is fashioned chiefly from carbon steel, with the saif kept clear in its silhouette. The saif fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this saif fine pattern.",
@@ -53,7 +53,7 @@ public static class HistoricalSpecs02Stock
         // other adjectives. Changing the adjective means changing the article with it.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_saif_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:170",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_saif_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:170",Evidence: []),
             Noun = "saif",
             ShortDescription = "an ornate saif",
             FullDescription = "An ornate saif is fashioned chiefly from crucible steel, with the saif kept clear in its silhouette. The saif arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this saif pattern.",
@@ -85,7 +85,7 @@ public static class HistoricalSpecs02Stock
         // service grades use wrought iron. All fine entries are carbon steel.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:171",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:171",Evidence: []),
             Noun = "shotel",
             ShortDescription = "a serviceable shotel",
             FullDescription = "A serviceable shotel is fashioned chiefly from carbon steel, with the shotel kept clear in its silhouette. The shotel arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this shotel pattern.",
@@ -114,7 +114,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:172",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:172",Evidence: []),
             Noun = "shotel",
             ShortDescription = "a well-balanced shotel",
             FullDescription = "A well-balanced shotel is fashioned chiefly from carbon steel, with the shotel kept clear in its silhouette. The shotel fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this shotel fine pattern.",
@@ -142,7 +142,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:173",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_shotel_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:173",Evidence: []),
             Noun = "shotel",
             ShortDescription = "an ornate shotel",
             FullDescription = "An ornate shotel is fashioned chiefly from crucible steel, with the shotel kept clear in its silhouette. The shotel arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this shotel pattern.",
@@ -170,7 +170,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:174",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:174",Evidence: []),
             Noun = "yataghan",
             ShortDescription = "a serviceable yataghan",
             FullDescription = "A serviceable yataghan is fashioned chiefly from carbon steel, with the yataghan kept clear in its silhouette. The yataghan arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this yataghan pattern.",
@@ -200,7 +200,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:175",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:175",Evidence: []),
             Noun = "yataghan",
             ShortDescription = "a well-balanced yataghan",
             FullDescription = "A well-balanced yataghan is fashioned chiefly from carbon steel, with the yataghan kept clear in its silhouette. The yataghan fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this yataghan fine pattern.",
@@ -225,7 +225,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:176",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_yataghan_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:176",Evidence: []),
             Noun = "yataghan",
             ShortDescription = "an ornate yataghan",
             FullDescription = "An ornate yataghan is fashioned chiefly from crucible steel, with the yataghan kept clear in its silhouette. The yataghan arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this yataghan pattern.",
@@ -256,7 +256,7 @@ public static class HistoricalSpecs02Stock
         // one and 390 for the boarding cutlass.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:177",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:177",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "a serviceable naval cutlass",
             FullDescription = "A serviceable naval cutlass is fashioned chiefly from wrought iron, with the cutlass kept clear in its silhouette. The cutlass arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The wrought iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this cutlass pattern.",
@@ -285,7 +285,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:178",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:178",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "a well-balanced naval cutlass",
             FullDescription = "A well-balanced naval cutlass is fashioned chiefly from carbon steel, with the cutlass kept clear in its silhouette. The cutlass fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this cutlass fine pattern.",
@@ -310,7 +310,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:179",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_naval_cutlass_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:179",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "an ornate naval cutlass",
             FullDescription = "An ornate naval cutlass is fashioned chiefly from crucible steel, with the cutlass kept clear in its silhouette. The cutlass arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this cutlass pattern.",
@@ -341,7 +341,7 @@ public static class HistoricalSpecs02Stock
         // carried to the other.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:180",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_service","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:180",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "a serviceable boarding cutlass",
             FullDescription = "A serviceable boarding cutlass is fashioned chiefly from wrought iron, with the cutlass kept clear in its silhouette. The boarding cutlass arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The wrought iron is plainly finished, with practical edges and uncomplicated fittings. Close inspection picks out the proportions and joinery of this boarding cutlass pattern.",
@@ -370,7 +370,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:181",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_fine","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:181",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "a well-balanced boarding cutlass",
             FullDescription = "A well-balanced boarding cutlass is fashioned chiefly from carbon steel, with the cutlass kept clear in its silhouette. The boarding cutlass fine arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The carbon steel is carefully finished, with clean joins and a restrained, even surface. Close inspection picks out the proportions and joinery of this boarding cutlass fine pattern.",
@@ -395,7 +395,7 @@ public static class HistoricalSpecs02Stock
     {
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,SourcePath: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:182",ComponentDependencies: []),
+            Metadata = new CatalogueMetadata("earlymodern_military_melee_boarding_cutlass_ornate","earlymodern",["earlymodern"],[],ItemSeederOwnershipPolicy.RequirePreexisting,CatalogueReadiness.Supported,Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:182",Evidence: []),
             Noun = "cutlass",
             ShortDescription = "an ornate boarding cutlass",
             FullDescription = "An ornate boarding cutlass is fashioned chiefly from crucible steel, with the cutlass kept clear in its silhouette. The boarding cutlass arrangement balances the working end against a firm grip or shaft, giving the weapon a direct, martial line. The crucible steel is finely finished, with crisp details and a deliberately polished surface. Close inspection picks out the proportions and joinery of this boarding cutlass pattern.",

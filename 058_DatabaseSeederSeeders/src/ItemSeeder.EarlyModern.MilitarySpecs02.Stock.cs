@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// the methods appear. Noun is always the final word of ShortDescription, and FullDescription names
 /// the same material as Material, so changing either one means changing the matching text too.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Serviceable walloon sword: base price 610 and weight 1180 g, from which the fine and ornate

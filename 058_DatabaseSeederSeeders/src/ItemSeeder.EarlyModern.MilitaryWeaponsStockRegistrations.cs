@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// costs 5 times it. Weight drops a little as the grade rises. Keep new or retuned entries on this
 /// scheme so the grades stay comparable within and across weapon families.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// Fine bamboo bow. Its cost of 360 and the ornate bow's 800 are in the same 9:20 ratio as the

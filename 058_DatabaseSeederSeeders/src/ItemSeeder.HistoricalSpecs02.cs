@@ -1,3 +1,5 @@
+using MudSharp.GameItems;
+
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -9,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Within a pattern, the fine and ornate prices are 2.25 and 5 times the service price, and weight
 /// falls with each grade. All entries share the same metadata shape, era tags and builder notes.
 /// </summary>
-public static class HistoricalSpecs02Stock
+public static partial class HistoricalSpecs02Stock
 {
     /// <summary>
     /// The flanged cavalry mace is the only pattern here whose components include "Beltable". All
@@ -21,7 +23,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeFlangedCavalryMaceService() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_flanged_cavalry_mace_service", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:267", []),
         Noun = "mace",
         ShortDescription = "a serviceable flanged cavalry mace",
@@ -50,7 +52,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeFlangedCavalryMaceFine() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_flanged_cavalry_mace_fine", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:268", []),
         Noun = "mace",
         ShortDescription = "a well-balanced flanged cavalry mace",
@@ -79,7 +81,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeFlangedCavalryMaceOrnate() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_flanged_cavalry_mace_ornate", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:269", []),
         Noun = "mace",
         ShortDescription = "an ornate flanged cavalry mace",
@@ -108,7 +110,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeHeavyInfantryMaceService() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_heavy_infantry_mace_service", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:270", []),
         Noun = "mace",
         ShortDescription = "a serviceable heavy infantry mace",
@@ -136,7 +138,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeHeavyInfantryMaceFine() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_heavy_infantry_mace_fine", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:271", []),
         Noun = "mace",
         ShortDescription = "a well-balanced heavy infantry mace",
@@ -163,7 +165,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeHeavyInfantryMaceOrnate() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_heavy_infantry_mace_ornate", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:272", []),
         Noun = "mace",
         ShortDescription = "an ornate heavy infantry mace",
@@ -192,7 +194,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeSpikedMorningStarService() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_spiked_morning_star_service", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:273", []),
         Noun = "morning star",
         ShortDescription = "a serviceable spiked morning star",
@@ -219,7 +221,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeSpikedMorningStarFine() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_spiked_morning_star_fine", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:274", []),
         Noun = "morning star",
         ShortDescription = "a well-balanced spiked morning star",
@@ -247,7 +249,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeSpikedMorningStarOrnate() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_spiked_morning_star_ornate", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:275", []),
         Noun = "morning star",
         ShortDescription = "an ornate spiked morning star",
@@ -277,7 +279,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeChainFlailService() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_chain_flail_service", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:276", []),
         Noun = "flail",
         ShortDescription = "a serviceable chain flail",
@@ -305,7 +307,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeChainFlailFine() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_chain_flail_fine", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:277", []),
         Noun = "flail",
         ShortDescription = "a well-balanced chain flail",
@@ -332,7 +334,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeChainFlailOrnate() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_chain_flail_ornate", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:278", []),
         Noun = "flail",
         ShortDescription = "an ornate chain flail",
@@ -361,7 +363,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeTwoHandedWarFlailService() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_two_handed_war_flail_service", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:279", []),
         Noun = "flail",
         ShortDescription = "a serviceable two-handed war flail",
@@ -391,7 +393,7 @@ public static class HistoricalSpecs02Stock
     public static CatalogueItemDefinition EarlymodernMilitaryMeleeTwoHandedWarFlailFine() => new()
     {
         Metadata = new CatalogueMetadata("earlymodern_military_melee_two_handed_war_flail_fine", "earlymodern",
-            ["earlymodern"], [], default, readiness: CatalogueReadiness.ReadyWithExplicitReferents,
+            ["earlymodern"], [], default, Readiness: CatalogueReadiness.ReadyWithExplicitReferents,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.EarlyModern.MilitaryManifestData.Generated.cs:280", []),
         Noun = "flail",
         ShortDescription = "a well-balanced two-handed war flail",
