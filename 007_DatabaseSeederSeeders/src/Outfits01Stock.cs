@@ -6,10 +6,10 @@ namespace DatabaseSeeder.Seeders
 	public static partial class Outfits01Stock
 	{
 		/// <summary>
-		/// Returns the 34 antiquity outfit definitions as a lazy iterator. Calling the method runs
+		/// Returns the 22 antiquity outfit definitions as a lazy iterator. Calling the method runs
 		/// none of the factories. Each factory runs only when the enumerator reaches its line. A
 		/// fresh enumeration starts again from the top and calls every factory again, so a caller
-		/// that does Count() and then a foreach makes 34 × 2 = 68 factory calls. If a factory
+		/// that does Count() and then a foreach makes 22 × 2 = 44 factory calls. If a factory
 		/// throws, the exception comes out of MoveNext at that item, after the earlier items have
 		/// already reached the caller. A consumer that stores items as it goes can then be left
 		/// with only part of the list.
@@ -17,8 +17,8 @@ namespace DatabaseSeeder.Seeders
 		public static IEnumerable<CatalogueOutfitDefinition> AntiquityOutfitManifestSpecs()
 		{
 			// Sequence position is set only by the order of these lines. AntiquityOutfit0001 is
-			// item 0 and AntiquityOutfit0034 is item 33, so the index is the number in the name
-			// minus one. Inserting a line in the middle moves every later item one place down.
+			// item 0 and AntiquityOutfit0034 is item 21: the outfits 0014 to 0025 are not in this
+			// catalogue. Inserting a line in the middle moves every later item one place down.
 			// Keep the numbering and the line order in step.
 			yield return AntiquityOutfit0001();
 			yield return AntiquityOutfit0002();
@@ -33,18 +33,6 @@ namespace DatabaseSeeder.Seeders
 			yield return AntiquityOutfit0011();
 			yield return AntiquityOutfit0012();
 			yield return AntiquityOutfit0013();
-			yield return AntiquityOutfit0014();
-			yield return AntiquityOutfit0015();
-			yield return AntiquityOutfit0016();
-			yield return AntiquityOutfit0017();
-			yield return AntiquityOutfit0018();
-			yield return AntiquityOutfit0019();
-			yield return AntiquityOutfit0020();
-			yield return AntiquityOutfit0021();
-			yield return AntiquityOutfit0022();
-			yield return AntiquityOutfit0023();
-			yield return AntiquityOutfit0024();
-			yield return AntiquityOutfit0025();
 			yield return AntiquityOutfit0026();
 			yield return AntiquityOutfit0027();
 			yield return AntiquityOutfit0028();
@@ -53,22 +41,22 @@ namespace DatabaseSeeder.Seeders
 			yield return AntiquityOutfit0031();
 			yield return AntiquityOutfit0032();
 			yield return AntiquityOutfit0033();
-			// Last antiquity item, index 33. Adding a 0035 entry after this line keeps the earlier
+			// Last antiquity item, index 21. Adding a 0035 entry after this line keeps the earlier
 			// positions where they are.
 			yield return AntiquityOutfit0034();
 		}
 
 		/// <summary>
-		/// Returns the 666 early modern outfit definitions, lazily in the same way as the antiquity
-		/// list. Count() or ToList() runs all 666 factories. First() or Take(n) runs only as many
+		/// Returns the 626 early modern outfit definitions, lazily in the same way as the antiquity
+		/// list. Count() or ToList() runs all 626 factories. First() or Take(n) runs only as many
 		/// factories as it consumes, so a factory that fails near the end goes unnoticed by a
-		/// caller that stops early. Enumerating twice runs 666 × 2 = 1332 factory calls.
+		/// caller that stops early. Enumerating twice runs 626 × 2 = 1252 factory calls.
 		/// </summary>
 		public static IEnumerable<CatalogueOutfitDefinition> EarlyModernOutfitManifestSpecs()
 		{
 			// Entries here call factories spelled with "Earlymodern", while this method's own name
-			// uses "EarlyModern". A new entry must use the factory's exact spelling. Index is
-			// again the number minus one, so EarlymodernOutfit0001 is item 0.
+			// uses "EarlyModern". A new entry must use the factory's exact spelling. The outfits
+			// 0067-0076, 0432-0441, 0461-0470 and 0548-0557 are not in this catalogue.
 			yield return EarlymodernOutfit0001();
 			yield return EarlymodernOutfit0002();
 			yield return EarlymodernOutfit0003();
@@ -135,16 +123,6 @@ namespace DatabaseSeeder.Seeders
 			yield return EarlymodernOutfit0064();
 			yield return EarlymodernOutfit0065();
 			yield return EarlymodernOutfit0066();
-			yield return EarlymodernOutfit0067();
-			yield return EarlymodernOutfit0068();
-			yield return EarlymodernOutfit0069();
-			yield return EarlymodernOutfit0070();
-			yield return EarlymodernOutfit0071();
-			yield return EarlymodernOutfit0072();
-			yield return EarlymodernOutfit0073();
-			yield return EarlymodernOutfit0074();
-			yield return EarlymodernOutfit0075();
-			yield return EarlymodernOutfit0076();
 			yield return EarlymodernOutfit0077();
 			yield return EarlymodernOutfit0078();
 			yield return EarlymodernOutfit0079();
@@ -500,16 +478,6 @@ namespace DatabaseSeeder.Seeders
 			yield return EarlymodernOutfit0429();
 			yield return EarlymodernOutfit0430();
 			yield return EarlymodernOutfit0431();
-			yield return EarlymodernOutfit0432();
-			yield return EarlymodernOutfit0433();
-			yield return EarlymodernOutfit0434();
-			yield return EarlymodernOutfit0435();
-			yield return EarlymodernOutfit0436();
-			yield return EarlymodernOutfit0437();
-			yield return EarlymodernOutfit0438();
-			yield return EarlymodernOutfit0439();
-			yield return EarlymodernOutfit0440();
-			yield return EarlymodernOutfit0441();
 			yield return EarlymodernOutfit0442();
 			yield return EarlymodernOutfit0443();
 			yield return EarlymodernOutfit0444();
@@ -529,16 +497,6 @@ namespace DatabaseSeeder.Seeders
 			yield return EarlymodernOutfit0458();
 			yield return EarlymodernOutfit0459();
 			yield return EarlymodernOutfit0460();
-			yield return EarlymodernOutfit0461();
-			yield return EarlymodernOutfit0462();
-			yield return EarlymodernOutfit0463();
-			yield return EarlymodernOutfit0464();
-			yield return EarlymodernOutfit0465();
-			yield return EarlymodernOutfit0466();
-			yield return EarlymodernOutfit0467();
-			yield return EarlymodernOutfit0468();
-			yield return EarlymodernOutfit0469();
-			yield return EarlymodernOutfit0470();
 			yield return EarlymodernOutfit0471();
 			yield return EarlymodernOutfit0472();
 			yield return EarlymodernOutfit0473();
@@ -616,16 +574,6 @@ namespace DatabaseSeeder.Seeders
 			yield return EarlymodernOutfit0545();
 			yield return EarlymodernOutfit0546();
 			yield return EarlymodernOutfit0547();
-			yield return EarlymodernOutfit0548();
-			yield return EarlymodernOutfit0549();
-			yield return EarlymodernOutfit0550();
-			yield return EarlymodernOutfit0551();
-			yield return EarlymodernOutfit0552();
-			yield return EarlymodernOutfit0553();
-			yield return EarlymodernOutfit0554();
-			yield return EarlymodernOutfit0555();
-			yield return EarlymodernOutfit0556();
-			yield return EarlymodernOutfit0557();
 			yield return EarlymodernOutfit0558();
 			yield return EarlymodernOutfit0559();
 			yield return EarlymodernOutfit0560();
@@ -734,9 +682,9 @@ namespace DatabaseSeeder.Seeders
 			yield return EarlymodernOutfit0663();
 			yield return EarlymodernOutfit0664();
 			yield return EarlymodernOutfit0665();
-			// Last item, index 665. A new outfit appended after this line takes index 666 and
-			// leaves every existing position unchanged. Together with the 34 antiquity items, the
-			// two filled lists give 34 + 666 = 700 definitions.
+			// Last item, index 625. A new outfit appended after this line takes index 626 and
+			// leaves every existing position unchanged. Together with the 22 antiquity items, the
+			// two filled lists give 22 + 626 = 648 definitions.
 			yield return EarlymodernOutfit0666();
 		}
 
