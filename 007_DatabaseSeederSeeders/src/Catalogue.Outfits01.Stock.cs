@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// order carries meaning. Every entry here uses the same four era tags, the "outfits" category, no
 /// ownership policy and Ready status.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Russian female travel outfit with ten garments. The method name and the id string share the
@@ -31,9 +31,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Russian female outdoor or travel attire",
-            notes: "Grouping: Russian / Petrine and post-Petrine. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Russian female outdoor or travel attire",
+            Description: "Grouping: Russian / Petrine and post-Petrine. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_trousers", null, null, null, default, null, ""),
@@ -67,9 +67,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Russian female formal or state-occasion dress",
-            notes: "Grouping: Russian / Petrine and post-Petrine. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Russian female formal or state-occasion dress",
+            Description: "Grouping: Russian / Petrine and post-Petrine. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_trousers", null, null, null, default, null, ""),
@@ -101,9 +101,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman male everyday courtly wear",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman male everyday courtly wear",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_loin_drawers", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic", null, null, null, default, null, ""),
@@ -136,9 +136,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman male outdoor or travel attire",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman male outdoor or travel attire",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_loin_drawers", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic", null, null, null, default, null, ""),
@@ -171,9 +171,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman male formal or state-occasion dress",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman male formal or state-occasion dress",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_loin_drawers", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic", null, null, null, default, null, ""),
@@ -207,9 +207,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman female everyday courtly wear",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman female everyday courtly wear",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_trousers", null, null, null, default, null, ""),
@@ -240,9 +240,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman female outdoor or travel attire",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman female outdoor or travel attire",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_trousers", null, null, null, default, null, ""),
@@ -275,9 +275,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Ottoman female formal or state-occasion dress",
-            notes: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Ottoman female formal or state-occasion dress",
+            Description: "Grouping: Ottoman. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_trousers", null, null, null, default, null, ""),
@@ -309,9 +309,9 @@ public static class Outfits01Stock
                 CatalogueReadiness.Ready,
                 "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
                 Array.Empty<string>()),
-            description: "Early Modern Maghrebi male everyday courtly wear",
-            notes: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+            Name: "Early Modern Maghrebi male everyday courtly wear",
+            Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_loin_drawers", null, null, null, default, null, ""),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic", null, null, null, default, null, ""),

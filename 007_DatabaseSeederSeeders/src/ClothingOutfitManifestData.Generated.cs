@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// All ten outfits share the same four era tags, Shared ownership, Implemented readiness, the same
 /// source reference and an empty final array.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Layers run from the long underrobe outward: trousers, jacket, apron, then footwear, with the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// garments differ. Each method's numeric suffix matches its identifier string, so 0606 builds
 /// "earlymodern_outfit_0606".
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Italian formal dress puts the shared female underlayers (shift, stays, petticoat) on before

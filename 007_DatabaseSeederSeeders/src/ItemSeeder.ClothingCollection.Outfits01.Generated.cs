@@ -2,7 +2,6 @@
 
 using System;
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 

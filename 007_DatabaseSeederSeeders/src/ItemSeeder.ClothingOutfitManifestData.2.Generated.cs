@@ -2,7 +2,6 @@
 
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the bare keys in the order they are worn. Adding, removing or renaming a garment means editing
 /// both lists. The counts match in every method here: six and six in 0241, nine and nine in 0245.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// The number in the method name matches the number in the id string. Keep the two in step when

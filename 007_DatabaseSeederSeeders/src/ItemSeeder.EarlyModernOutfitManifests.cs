@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// share one layering order and the male outfits another. The notes on later methods give only how
 /// each differs from its everyday counterpart.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// French female everyday court ensemble with nine pieces. The other female outfits are
@@ -31,9 +30,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern French female everyday courtly wear",
-            summary: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern French female everyday courtly wear",
+            Description: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_faced_stays"),
@@ -63,9 +62,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern French female outdoor or travel attire",
-            summary: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern French female outdoor or travel attire",
+            Description: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_faced_stays"),
@@ -96,9 +95,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern French female formal or state-occasion dress",
-            summary: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern French female formal or state-occasion dress",
+            Description: "Grouping: French / Baroque court and urban. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_faced_stays"),
@@ -130,9 +129,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern Dutch Republic male everyday courtly wear",
-            summary: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern Dutch Republic male everyday courtly wear",
+            Description: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_drawers"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shirt"),
@@ -164,9 +163,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern Dutch Republic male outdoor or travel attire",
-            summary: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern Dutch Republic male outdoor or travel attire",
+            Description: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_drawers"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shirt"),
@@ -198,9 +197,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern Dutch Republic male formal or state-occasion dress",
-            summary: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern Dutch Republic male formal or state-occasion dress",
+            Description: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_drawers"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shirt"),
@@ -232,9 +231,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern Dutch Republic female everyday courtly wear",
-            summary: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern Dutch Republic female everyday courtly wear",
+            Description: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_faced_stays"),
@@ -264,9 +263,9 @@ public static class Outfits01Stock
                 ItemSeederOwnershipPolicy.ProducedItemsInheritContainerOwnership,
                 CatalogueReadiness.Ready,
                 @"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            title: "Early Modern Dutch Republic female outdoor or travel attire",
-            summary: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items:
+            Name: "Early Modern Dutch Republic female outdoor or travel attire",
+            Description: "Grouping: Dutch Republic / Low Countries. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("earlymodern_noble_shared_fine_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_noble_shared_silk_faced_stays"),

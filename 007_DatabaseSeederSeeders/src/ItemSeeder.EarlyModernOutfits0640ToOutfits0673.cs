@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Models;
-using DatabaseSeeder.Seeders.Internal;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using MudSharp.TimeAndDate.Date;
 using MudSharp.TimeAndDate.Time;
@@ -13,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// writes: EarlymodernOutfit0495 builds "earlymodern_outfit_0495". Keep the two in step when an
 /// entry is copied.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Every entry in this class follows the rules shown here. The dependency list is the worn list

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// in 0077, 0079, 0080, 0086 and 0087. Renaming such a key means editing both the dependency list
 /// and the item entry in every set that uses it.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Frontier prosperous rural householder set. Its catalogue id, "earlymodern_outfit_0077",

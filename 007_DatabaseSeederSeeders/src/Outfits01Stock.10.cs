@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Clothing;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Dedicated outfit slice records. Keep the existing durable outfit slug stable
 /// even when these generated manifests are regenerated.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Entry for slug earlymodern_outfit_0099. The number in each method name repeats the slug

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the numeric part of the catalogue id it returns, and those ids must stay unique across the
 /// catalogue. Every call builds a new definition, and nothing is shared or cached between calls.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Maghrebi female set of eight garments. Underrobe and trousers go on first, then the caftan,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// here carries the same four era tags, Shared ownership, Review readiness and the same source
     /// reference.
     /// </summary>
-    public static class Outfits01Stock
+    public static partial class Outfits01Stock
     {
         /// <summary>
         /// Dressing order here is loindrawers, waistcloth, tunic, sash, sandals, turban. The

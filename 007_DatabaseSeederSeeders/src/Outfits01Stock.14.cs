@@ -14,11 +14,11 @@ public static partial class Outfits01Stock
         // the order they are put on. Here there are seven references and seven items. Adding or
         // dropping a garment means editing both lists.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0132",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0132",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_shared_clothing_broad_wrapped_sash",
                     "item:earlymodern_southasian_clothing_chintz_merchant_jacket",
@@ -28,14 +28,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_pleated_waistcloth",
                     "item:renaissance_southasian_stitched_loindrawers"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan prosperous smallholder male",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan prosperous smallholder male",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
                 new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),
@@ -59,11 +59,11 @@ public static partial class Outfits01Stock
         // which one an edit touches. Wear order runs outward: loindrawers, trousers, tunic,
         // jacket, then the sash over them, with sandals and turban last.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0133",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0133",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:preindustrial_clothing_simple_woven_sash",
                     "item:renaissance_shared_clothing_leather_sandals",
@@ -73,14 +73,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_short_wrapjacket",
                     "item:renaissance_southasian_stitched_loindrawers"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan urban textile artisan male",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan urban textile artisan male",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
                 new CatalogueOutfitItem("renaissance_southasian_bunched_ankletrousers"),
@@ -102,11 +102,11 @@ public static partial class Outfits01Stock
         // order but third in the sorted references, so the two lists never line up by position.
         // Match them by key, not by index.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0134",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0134",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_shared_clothing_broad_wrapped_sash",
                     "item:earlymodern_southasian_clothing_chintz_merchant_jacket",
@@ -117,14 +117,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_long_crossover_robe",
                     "item:renaissance_southasian_stitched_loindrawers"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan urban merchant male",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan urban merchant male",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
                 new CatalogueOutfitItem("renaissance_southasian_bunched_ankletrousers"),
@@ -147,11 +147,11 @@ public static partial class Outfits01Stock
         // key, so references and items must repeat them exactly. The sleeveless vest follows the
         // jama, so it goes on over it.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0135",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0135",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_shared_clothing_broad_wrapped_sash",
                     "item:renaissance_indopersian_diagonal_tie_jama",
@@ -161,14 +161,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_flat_wound_turban",
                     "item:renaissance_southasian_stitched_loindrawers"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan bourgeois record keeper male",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan bourgeois record keeper male",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
                 new CatalogueOutfitItem("renaissance_southasian_bunched_ankletrousers"),
@@ -188,11 +188,11 @@ public static partial class Outfits01Stock
         // Six garments. The waistcloth comes before the fitted short bodice, so the lower wrap
         // goes on first. The sash follows the bodice.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0136",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0136",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:preindustrial_clothing_simple_woven_sash",
                     "item:renaissance_shared_clothing_breast_wrap",
@@ -201,14 +201,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_pleated_waistcloth",
                     "item:renaissance_southasian_toepost_woodensandals"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan rural field worker female",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan rural field worker female",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
                 new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),
@@ -227,11 +227,11 @@ public static partial class Outfits01Stock
         // The backtied bodice follows the skirt. Leather sandals and the headwrap come next, and
         // the shawl is last, so it is the outermost layer.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0137",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0137",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_southasian_clothing_light_cotton_shawl",
                     "item:renaissance_shared_clothing_breast_wrap",
@@ -240,14 +240,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_backtied_bodice",
                     "item:renaissance_southasian_gathered_longskirt"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan rural household female",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan rural household female",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
                 new CatalogueOutfitItem("renaissance_southasian_gathered_longskirt"),
@@ -266,11 +266,11 @@ public static partial class Outfits01Stock
         // The short wrapjacket follows the fitted short bodice, so it goes on over it. This set
         // has no sash and no shawl, leaving six garments.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0138",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0138",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:renaissance_shared_clothing_breast_wrap",
                     "item:renaissance_shared_clothing_cloth_headwrap",
@@ -279,14 +279,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_gathered_longskirt",
                     "item:renaissance_southasian_short_wrapjacket"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan urban spinner female",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan urban spinner female",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
                 new CatalogueOutfitItem("renaissance_southasian_gathered_longskirt"),
@@ -305,11 +305,11 @@ public static partial class Outfits01Stock
         // The shoulder-draped garment comes second, straight after the breast wrap and before the
         // bodice. The veil precedes the shawl, so the shawl goes on over the veil.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0139",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0139",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_southasian_clothing_light_cotton_shawl",
                     "item:renaissance_shared_clothing_breast_wrap",
@@ -318,14 +318,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_curvedtoe_shoes",
                     "item:renaissance_southasian_shoulderdraped_garment"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan urban market trader female",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan urban market trader female",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
                 new CatalogueOutfitItem("renaissance_southasian_shoulderdraped_garment"),
@@ -345,11 +345,11 @@ public static partial class Outfits01Stock
         // one garment key can appear in several sets. The panelled long skirt replaces the
         // gathered one used in 0137 and 0138.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0140",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0140",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_southasian_clothing_chintz_merchant_jacket",
                     "item:earlymodern_southasian_clothing_light_cotton_shawl",
@@ -359,14 +359,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_long_sideslit_tunic",
                     "item:renaissance_southasian_panelled_longskirt"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern Deccan prosperous merchant household female",
-            metaData: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern Deccan prosperous merchant household female",
+            Description: "Grouping: Maratha / Rajput / Deccan. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
                 new CatalogueOutfitItem("renaissance_southasian_panelled_longskirt"),
@@ -387,11 +387,11 @@ public static partial class Outfits01Stock
         // replaces the stitched loindrawers as the first layer, while the pleated waistcloth still
         // goes on second.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0141",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0141",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:preindustrial_clothing_simple_woven_sash",
                     "item:renaissance_shared_clothing_cloth_headwrap",
@@ -400,14 +400,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_southasian_short_sideslit_tunic",
                     "item:renaissance_southasian_toepost_woodensandals"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern South Indian rural rice cultivator male",
-            metaData: "Grouping: South Indian / coastal trade. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern South Indian rural rice cultivator male",
+            Description: "Grouping: South Indian / coastal trade. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_wrapped_loincloth"),
                 new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),
@@ -427,11 +427,11 @@ public static partial class Outfits01Stock
         // Textile sandals replace the wooden toepost sandals, and the shawl goes on last, over the
         // headwrap.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                documentKey: "earlymodern_outfit_0142",
-                collectionName: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                documentReferences:
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0142",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies:
                 [
                     "item:earlymodern_southasian_clothing_light_cotton_shawl",
                     "item:preindustrial_clothing_simple_woven_sash",
@@ -441,14 +441,14 @@ public static partial class Outfits01Stock
                     "item:renaissance_shared_clothing_wrapped_loincloth",
                     "item:renaissance_southasian_pleated_waistcloth"
                 ],
-                ownershipPolicy: ItemSeederOwnershipPolicy.Independent,
-                readiness: CatalogueReadiness.Ready,
-                legacyAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                contentWarnings:
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Independent,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence:
                 []),
-            name: "Early Modern South Indian coastal fisherman male",
-            metaData: "Grouping: South Indian / coastal trade. Collection: First-pass civilian outfit manifests.",
-            items:
+            Name: "Early Modern South Indian coastal fisherman male",
+            Description: "Grouping: South Indian / coastal trade. Collection: First-pass civilian outfit manifests.",
+            Items:
             [
                 new CatalogueOutfitItem("renaissance_shared_clothing_wrapped_loincloth"),
                 new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// carries the same number as its identifier. Keep the two in step when adding or renumbering
 /// entries.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
         /// <summary>
         /// Early modern South Indian weaver, male, built from seven garments. The sash, sandals and

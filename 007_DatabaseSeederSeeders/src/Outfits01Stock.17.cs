@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// epoch list, ownership policy, readiness, source string and empty reference path list. Only the
 /// identifier, prerequisites, name, grouping note and worn list differ between them.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Each method name carries the same four-digit number as its identifier, so
@@ -27,24 +26,24 @@ public static class Outfits01Stock
 		// though the name says Early Modern. Every outfit here carries the same four epochs.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0165",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_soft_scholarcap", "item:renaissance_ming_straightcollar_openrobe", "item:renaissance_ming_wide_drawstring_trousers" },
+		StableKey: "earlymodern_outfit_0165",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_soft_scholarcap", "item:renaissance_ming_straightcollar_openrobe", "item:renaissance_ming_wide_drawstring_trousers" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming bourgeois scholar-merchant male",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_wide_drawstring_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_straightcollar_openrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_long_sleeveless_overvest", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_shared_clothing_broad_wrapped_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_cloth_courtboots", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_soft_scholarcap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_straightcollar_openrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sleeveless_overvest", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_soft_scholarcap", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -59,23 +58,23 @@ public static class Outfits01Stock
 		// under the shared prefix. In the worn list the cap still comes last.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0166",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_short_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers", "item:renaissance_shared_clothing_close_cloth_cap", "item:renaissance_shared_clothing_textile_sandals" },
+		StableKey: "earlymodern_outfit_0166",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_short_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers", "item:renaissance_shared_clothing_close_cloth_cap", "item:renaissance_shared_clothing_textile_sandals" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming rural field worker female",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_wide_drawstring_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_short_sidefastened_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_work_apron", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_textile_sandals", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_close_cloth_cap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_short_sidefastened_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_work_apron", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_textile_sandals", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_close_cloth_cap", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -90,23 +89,23 @@ public static class Outfits01Stock
 		// cloth shoes and apron come first there, while the worn list starts with the inner robe.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0167",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_shared_clothing_close_cloth_cap" },
+		StableKey: "earlymodern_outfit_0167",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_shared_clothing_close_cloth_cap" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming prosperous rural householder female",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_pleated_panelskirt", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_long_sidefastened_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_work_apron", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_cloth_shoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_close_cloth_cap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_pleated_panelskirt", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sidefastened_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_work_apron", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_close_cloth_cap", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -120,23 +119,23 @@ public static class Outfits01Stock
 		// entry without a worn garment.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0168",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_short_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers", "item:renaissance_shared_clothing_close_cloth_cap" },
+		StableKey: "earlymodern_outfit_0168",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_short_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers", "item:renaissance_shared_clothing_close_cloth_cap" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming urban textile worker female",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_wide_drawstring_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_short_sidefastened_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_work_apron", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_cloth_shoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_close_cloth_cap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_short_sidefastened_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_work_apron", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_close_cloth_cap", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -149,24 +148,24 @@ public static class Outfits01Stock
 	{
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0169",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_shared_clothing_close_cloth_cap", "item:renaissance_shared_clothing_shoulder_shawl" },
+		StableKey: "earlymodern_outfit_0169",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_work_apron", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_shared_clothing_close_cloth_cap", "item:renaissance_shared_clothing_shoulder_shawl" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming urban market trader female",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_pleated_panelskirt", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_long_sidefastened_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_work_apron", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_cloth_shoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_close_cloth_cap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_shoulder_shawl", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_pleated_panelskirt", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sidefastened_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_work_apron", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_close_cloth_cap", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_shoulder_shawl", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -182,25 +181,25 @@ public static class Outfits01Stock
 		// sorts before "renaissance_". The dressing order is kept only in the worn list.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0170",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_ming_soft_scholarcap", "item:renaissance_shared_clothing_shoulder_shawl" },
+		StableKey: "earlymodern_outfit_0170",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_pleated_panelskirt", "item:renaissance_ming_soft_scholarcap", "item:renaissance_shared_clothing_shoulder_shawl" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Late Ming prosperous merchant household female",
 		"Grouping: Late Ming survival / transition. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_crosscollar_innerrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_pleated_panelskirt", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_long_sidefastened_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_long_sleeveless_overvest", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_shared_clothing_broad_wrapped_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_qing_clothing_cloth_shoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_ming_soft_scholarcap", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_shoulder_shawl", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_pleated_panelskirt", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sidefastened_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sleeveless_overvest", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_soft_scholarcap", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_shoulder_shawl", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -216,24 +215,24 @@ public static class Outfits01Stock
 		// between the "earlymodern_" and "renaissance_" entries in Prerequisites.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0171",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_short_crossfront_jacket", "item:renaissance_joseon_white_clothshoes" },
+		StableKey: "earlymodern_outfit_0171",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_short_crossfront_jacket", "item:renaissance_joseon_white_clothshoes" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Joseon rural farmer male",
 		"Grouping: Joseon Korea. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_underrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_full_baji_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_short_crossfront_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "preindustrial_clothing_simple_woven_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_white_cloth_socks", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_white_clothshoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_tied_headcloth", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_underrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_full_baji_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_short_crossfront_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "preindustrial_clothing_simple_woven_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_white_cloth_socks", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_white_clothshoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_tied_headcloth", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -248,25 +247,25 @@ public static class Outfits01Stock
 		// not found in 0171.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0172",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_plain_cotton_overcoat", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_jacket", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_white_clothshoes" },
+		StableKey: "earlymodern_outfit_0172",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_plain_cotton_overcoat", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_jacket", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_white_clothshoes" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Joseon prosperous rural householder male",
 		"Grouping: Joseon Korea. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_underrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_full_baji_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_plain_cotton_overcoat", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "preindustrial_clothing_simple_woven_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_white_cloth_socks", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_white_clothshoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_tied_headcloth", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_underrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_full_baji_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_plain_cotton_overcoat", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "preindustrial_clothing_simple_woven_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_white_cloth_socks", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_white_clothshoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_tied_headcloth", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -280,25 +279,25 @@ public static class Outfits01Stock
 		// "renaissance_joseon_" entry.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0173",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_short_crossfront_jacket", "item:renaissance_joseon_white_clothshoes", "item:renaissance_shared_clothing_shoulder_shawl" },
+		StableKey: "earlymodern_outfit_0173",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_tied_headcloth", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:preindustrial_clothing_simple_woven_sash", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_short_crossfront_jacket", "item:renaissance_joseon_white_clothshoes", "item:renaissance_shared_clothing_shoulder_shawl" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Joseon urban artisan male",
 		"Grouping: Joseon Korea. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_underrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_full_baji_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_short_crossfront_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "preindustrial_clothing_simple_woven_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_white_cloth_socks", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_white_clothshoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_tied_headcloth", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_shared_clothing_shoulder_shawl", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_underrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_full_baji_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_short_crossfront_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "preindustrial_clothing_simple_woven_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_white_cloth_socks", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_white_clothshoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_tied_headcloth", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_shared_clothing_shoulder_shawl", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -313,25 +312,25 @@ public static class Outfits01Stock
 		// Joseon garments here use "earlymodern_joseon_" or "renaissance_joseon_".
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0174",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_plain_cotton_overcoat", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_joseon_long_crossfront_jacket", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_tall_horsehairhat", "item:renaissance_joseon_white_clothshoes" },
+		StableKey: "earlymodern_outfit_0174",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_plain_cotton_overcoat", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_joseon_long_crossfront_jacket", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_tall_horsehairhat", "item:renaissance_joseon_white_clothshoes" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Joseon urban shopkeeper male",
 		"Grouping: Joseon Korea. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_underrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_full_baji_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_jacket", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_plain_cotton_overcoat", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_shared_clothing_broad_wrapped_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_white_cloth_socks", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_white_clothshoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_tall_horsehairhat", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_underrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_full_baji_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_jacket", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_plain_cotton_overcoat", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_white_cloth_socks", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_white_clothshoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_tall_horsehairhat", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 
@@ -346,24 +345,24 @@ public static class Outfits01Stock
 		// without one.
 		return new CatalogueOutfitDefinition(
 			new CatalogueMetadata(
-		Identifier: "earlymodern_outfit_0175",
-		AssetKind: "outfits",
-		Epochs: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
-		Prerequisites: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_joseon_broadsleeve_scholaroverrobe", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_tall_horsehairhat", "item:renaissance_joseon_white_clothshoes" },
+		StableKey: "earlymodern_outfit_0175",
+		Module: "outfits",
+		EraAdmissions: new [] { "antiquity", "earlymodern", "medieval", "renaissance" },
+		Dependencies: new [] { "item:earlymodern_joseon_clothing_full_baji_trousers", "item:earlymodern_joseon_clothing_white_cloth_socks", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_joseon_broadsleeve_scholaroverrobe", "item:renaissance_joseon_long_crossfront_underrobe", "item:renaissance_joseon_tall_horsehairhat", "item:renaissance_joseon_white_clothshoes" },
 		OwnershipPolicy: ItemSeederOwnershipPolicy.MissingAndDifferent,
 		Readiness: CatalogueReadiness.ImplementationReady,
 		Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-		ReferenceFilePaths: Array.Empty<string>()),
+		Evidence: Array.Empty<string>()),
 		"Early Modern Joseon bourgeois scholar male",
 		"Grouping: Joseon Korea. Collection: First-pass civilian outfit manifests.",
 		new CatalogueOutfitItem[] { 
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_long_crossfront_underrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_full_baji_trousers", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_broadsleeve_scholaroverrobe", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_shared_clothing_broad_wrapped_sash", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "earlymodern_joseon_clothing_white_cloth_socks", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_white_clothshoes", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn),
-			new CatalogueOutfitItem(Identifier: "renaissance_joseon_tall_horsehairhat", Name: null, ShortDescription: null, LongDescription: null, Placement: OutfitTemplateItemPlacement.Worn)
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_long_crossfront_underrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_full_baji_trousers", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_broadsleeve_scholaroverrobe", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "earlymodern_joseon_clothing_white_cloth_socks", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_white_clothshoes", Placement: OutfitTemplateItemPlacement.Worn),
+			new CatalogueOutfitItem(ItemStableReference: "renaissance_joseon_tall_horsehairhat", Placement: OutfitTemplateItemPlacement.Worn)
 		});
 	}
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds one outfit from literals only and returns a new definition on every call. No
 /// state is shared between calls, so the methods can be invoked in any order or more than once.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// The number in the method name matches the numeric suffix of the catalogue key. The pairs run

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call returns a new object and the methods can run in any order. The number in each method
 /// name matches the number in the catalogue key it returns, running from 0284 to 0293 here.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// of four per culture: common male, elite male, common female, elite female. 0013 begins the
 /// Hellenic set.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// The garment list is in wearing order. The base layer (loincloth or breastband) comes first,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// the grouping and collection, then the garments in the order they are worn. The era tags,
 /// ownership policy, readiness and source reference are identical across all of them.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Steppe merchant household outfit with eight garments. The identifier's number matches the

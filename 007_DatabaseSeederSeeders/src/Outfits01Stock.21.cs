@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// identical throughout. Outfits 0263 to 0270 belong to the Ethiopian / Red Sea grouping, and 0271
 /// to 0273 belong to the Swahili Coast / Indian Ocean Africa grouping.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// The expression body builds a fresh definition on every call, so callers never share one
@@ -41,7 +41,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Red Sea urban artisan male",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_long_undershirt"),
@@ -87,7 +87,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Red Sea urban merchant male",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_long_undershirt"),
@@ -135,7 +135,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Ethiopian bourgeois scribe male",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_long_undershirt"),
@@ -180,7 +180,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Ethiopian rural field worker female",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_breast_wrap"),
@@ -222,7 +222,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Ethiopian highland household female",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_straight_underrobe"),
@@ -267,7 +267,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Red Sea urban textile worker female",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_straight_underrobe"),
@@ -311,7 +311,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Red Sea market trader female",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_straight_underrobe"),
@@ -356,7 +356,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Red Sea prosperous merchant household female",
 			"Grouping: Ethiopian / Red Sea. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_straight_underrobe"),
@@ -402,7 +402,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Swahili rural coastal farmer male",
 			"Grouping: Swahili Coast / Indian Ocean Africa. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_wrapped_loincloth"),
@@ -448,7 +448,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Swahili coastal fisherman male",
 			"Grouping: Swahili Coast / Indian Ocean Africa. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_wrapped_loincloth"),
@@ -494,7 +494,7 @@ public static class Outfits01Stock
 				[]),
 			"Early Modern Swahili port artisan male",
 			"Grouping: Swahili Coast / Indian Ocean Africa. Collection: First-pass civilian outfit manifests.",
-			items:
+			Items:
 			[
 				new CatalogueOutfitItem(
 									"renaissance_shared_clothing_long_undershirt"),

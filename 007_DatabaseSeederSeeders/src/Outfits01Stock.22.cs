@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// alphabetical order. The outfit item list is kept in the order the clothes are put on. The same
 /// item ids appear in both lists, once each.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Male trader outfit in the Portuguese Brazil grouping. The loincloth and waistwrapper come

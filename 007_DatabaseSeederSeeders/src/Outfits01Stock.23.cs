@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders
 	/// so EarlymodernOutfit0304 returns "earlymodern_outfit_0304". Keys run from 0304 to 0312 here
 	/// and must not be reused by another outfit.
 	/// </summary>
-	public static class Outfits01Stock
+	public static partial class Outfits01Stock
 	{
 		/// <summary>
 		/// Colonial shopkeeper outfit with nine garments. The dependency list and the worn list

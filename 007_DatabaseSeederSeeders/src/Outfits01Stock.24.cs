@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Model;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;

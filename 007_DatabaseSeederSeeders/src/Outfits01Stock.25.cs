@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// "item:renaissance_mesoamerican_panelled_loincloth" pairs with
 /// "renaissance_mesoamerican_panelled_loincloth".
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
   /// <summary>
   /// The belt is listed last, after the cloak and hat. The jacket sits between the tunic and the

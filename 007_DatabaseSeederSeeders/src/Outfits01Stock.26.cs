@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// once each, with an "item:" prefix. Second, the item list itself uses bare ids. Adding, removing
 /// or renaming a garment means changing both lists, or the two will disagree.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// The id "earlymodern_outfit_0335" matches the method number, and ids must stay unique across

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// last metadata argument. A set that differs in any of these is out of step with the rest of the
 /// file.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 #region earlymodern_outfit_0345 Clothing OutfitTemplate
 

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// "item:", and in the outfit item list, in the order the garments are put on. Adding, removing or
 /// renaming a garment means changing both lists, or the two will no longer name the same set.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Cuirassier officer, ten items. The number in the method name matches the id, here

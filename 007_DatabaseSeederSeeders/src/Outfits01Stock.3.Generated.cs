@@ -1,7 +1,5 @@
 #nullable enable
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -11,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// entries. These definitions import the legacy outfit-template specs into
     /// the universal catalogue without changing the legacy seeder.
     /// </summary>
-    public static class Outfits01Stock
+    public static partial class Outfits01Stock
     {
         /// <summary>
         /// Builds the Late Ming naval officer set. Each call constructs a new definition object.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the list is sorted ordinally with no repeats. Items keeps its own order, which is not the alias
 /// order. Each call constructs new definition, metadata and array instances.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// "antiquity_linen_loincloth" is shared by six outfits here (0026, 0027, 0030, 0031, 0032 and
@@ -24,17 +24,17 @@ public static class Outfits01Stock
         // headcloth. In every outfit here the innermost undergarment comes first in Items.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0026",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_linen_loincloth", "item:antiquity_papyrus_sandals", "item:antiquity_simple_linen_shendyt", "item:antiquity_wrapped_linen_headcloth" },
+                StableKey: "antiquity_outfit_0026",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_linen_loincloth", "item:antiquity_papyrus_sandals", "item:antiquity_simple_linen_shendyt", "item:antiquity_wrapped_linen_headcloth" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Egyptian-inspired common male",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Egyptian-inspired common male",
             Description: @"Builder-facing antiquity clothing outfit for Egyptian-inspired common male.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_papyrus_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_simple_linen_shendyt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_wrapped_linen_headcloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_papyrus_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_simple_linen_shendyt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_wrapped_linen_headcloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// The elite male outfit keeps the loincloth from 0026 and uses fine variants of the sandals
@@ -47,17 +47,17 @@ public static class Outfits01Stock
         // "antiquity_glass_usekh_collar" sorts third among the aliases.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0027",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_fine_linen_headcloth", "item:antiquity_fine_papyrus_sandals", "item:antiquity_glass_usekh_collar", "item:antiquity_linen_loincloth", "item:antiquity_pleated_linen_shendyt", "item:antiquity_sheer_linen_overshirt" },
+                StableKey: "antiquity_outfit_0027",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_fine_linen_headcloth", "item:antiquity_fine_papyrus_sandals", "item:antiquity_glass_usekh_collar", "item:antiquity_linen_loincloth", "item:antiquity_pleated_linen_shendyt", "item:antiquity_sheer_linen_overshirt" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Egyptian-inspired elite male",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Egyptian-inspired elite male",
             Description: @"Builder-facing antiquity clothing outfit for Egyptian-inspired elite male.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_papyrus_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_pleated_linen_shendyt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_sheer_linen_overshirt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_linen_headcloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_glass_usekh_collar", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_papyrus_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_pleated_linen_shendyt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_sheer_linen_overshirt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_linen_headcloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_glass_usekh_collar", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// The female Egyptian outfits (0028, 0029) start Items with the linen breastband where the
@@ -69,17 +69,17 @@ public static class Outfits01Stock
         // aliases.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0028",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_linen_breastband", "item:antiquity_linen_shoulder_shawl", "item:antiquity_papyrus_sandals", "item:antiquity_straight_linen_kalasiris", "item:antiquity_wrapped_linen_headcloth" },
+                StableKey: "antiquity_outfit_0028",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_linen_breastband", "item:antiquity_linen_shoulder_shawl", "item:antiquity_papyrus_sandals", "item:antiquity_straight_linen_kalasiris", "item:antiquity_wrapped_linen_headcloth" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Egyptian-inspired common female",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Egyptian-inspired common female",
             Description: @"Builder-facing antiquity clothing outfit for Egyptian-inspired common female.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_breastband", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_papyrus_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_straight_linen_kalasiris", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_shoulder_shawl", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_wrapped_linen_headcloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_breastband", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_papyrus_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_straight_linen_kalasiris", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_shoulder_shawl", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_wrapped_linen_headcloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// The elite female outfit keeps the breastband from 0028 but swaps the remaining pieces for
@@ -91,17 +91,17 @@ public static class Outfits01Stock
         // of "antiquity_linen_breastband".
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0029",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_fine_linen_headcloth", "item:antiquity_fine_papyrus_sandals", "item:antiquity_fine_pleated_kalasiris", "item:antiquity_fine_sheer_linen_cape", "item:antiquity_glass_usekh_collar", "item:antiquity_linen_breastband" },
+                StableKey: "antiquity_outfit_0029",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_fine_linen_headcloth", "item:antiquity_fine_papyrus_sandals", "item:antiquity_fine_pleated_kalasiris", "item:antiquity_fine_sheer_linen_cape", "item:antiquity_glass_usekh_collar", "item:antiquity_linen_breastband" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Egyptian-inspired elite female",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Egyptian-inspired elite female",
             Description: @"Builder-facing antiquity clothing outfit for Egyptian-inspired elite female.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_breastband", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_papyrus_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_pleated_kalasiris", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_sheer_linen_cape", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_linen_headcloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_glass_usekh_collar", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_breastband", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_papyrus_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_pleated_kalasiris", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_sheer_linen_cape", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_linen_headcloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_glass_usekh_collar", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// This is the only outfit here built around the wool exomis. Per its Description it is meant
@@ -113,17 +113,17 @@ public static class Outfits01Stock
         // aliases.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0030",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_linen_loincloth", "item:antiquity_plain_leather_sandals", "item:antiquity_simple_woven_sash", "item:antiquity_wool_exomis" },
+                StableKey: "antiquity_outfit_0030",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_linen_loincloth", "item:antiquity_plain_leather_sandals", "item:antiquity_simple_woven_sash", "item:antiquity_wool_exomis" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Hellenic workshop labourer",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Hellenic workshop labourer",
             Description: @"Admission: Hellenic urban, dock, mine, kiln, building, and workshop contexts. Purpose: labour dress built around the existing exomis rather than another generic chiton.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_wool_exomis", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_simple_woven_sash", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_plain_leather_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_wool_exomis", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_simple_woven_sash", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_plain_leather_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// Key and method number agree as "antiquity_outfit_0031". A duplicated Key across methods
@@ -136,17 +136,17 @@ public static class Outfits01Stock
         // sagum.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0031",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_knee_length_wool_tunica", "item:antiquity_linen_loincloth", "item:antiquity_roman_plated_military_belt", "item:antiquity_roman_reinforced_caligae", "item:antiquity_roman_wool_focale", "item:antiquity_roman_wool_sagum" },
+                StableKey: "antiquity_outfit_0031",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_knee_length_wool_tunica", "item:antiquity_linen_loincloth", "item:antiquity_roman_plated_military_belt", "item:antiquity_roman_reinforced_caligae", "item:antiquity_roman_wool_focale", "item:antiquity_roman_wool_sagum" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Italic legionary service dress",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Italic legionary service dress",
             Description: @"Admission: Roman Republican or Imperial military service context; clothing only, with armour and weapons supplied separately. Purpose: complete off-duty, camp, march, or under-armour clothing.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_knee_length_wool_tunica", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_roman_wool_focale", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_roman_plated_military_belt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_roman_reinforced_caligae", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_roman_wool_sagum", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_knee_length_wool_tunica", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_roman_wool_focale", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_roman_plated_military_belt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_roman_reinforced_caligae", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_roman_wool_sagum", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// This is one of two outfits here that carry a skin. The tunica entry keeps its own
@@ -161,17 +161,17 @@ public static class Outfits01Stock
         // own.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0032",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item-skin:antiquity_skin_senatorial_broad_striped_tunica", "item:antiquity_fine_leather_sandals", "item:antiquity_fine_linen_tunica", "item:antiquity_fine_toga_praetexta", "item:antiquity_linen_loincloth" },
+                StableKey: "antiquity_outfit_0032",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item-skin:antiquity_skin_senatorial_broad_striped_tunica", "item:antiquity_fine_leather_sandals", "item:antiquity_fine_linen_tunica", "item:antiquity_fine_toga_praetexta", "item:antiquity_linen_loincloth" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Italic senatorial magistrate civic dress",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Italic senatorial magistrate civic dress",
             Description: @"Admission: Roman civic office or senatorial ceremony. Purpose: formal public dress using an existing toga praetexta and a seeded broad-striped tunica skin rather than duplicate behaviour prototypes.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_linen_tunica", TemplateProjectionKey: @"antiquity_skin_senatorial_broad_striped_tunica", WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_toga_praetexta", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_leather_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_linen_tunica", SkinStableReference: @"antiquity_skin_senatorial_broad_striped_tunica", Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_toga_praetexta", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_leather_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// This outfit shares the loincloth, pleated shendyt and fine papyrus sandals with the elite
@@ -184,17 +184,17 @@ public static class Outfits01Stock
         // though it is fourth in Items.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0033",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:antiquity_egyptian_spotted_hide_priest_mantle", "item:antiquity_fine_front_knotted_girdle", "item:antiquity_fine_papyrus_sandals", "item:antiquity_linen_loincloth", "item:antiquity_pleated_linen_shendyt" },
+                StableKey: "antiquity_outfit_0033",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:antiquity_egyptian_spotted_hide_priest_mantle", "item:antiquity_fine_front_knotted_girdle", "item:antiquity_fine_papyrus_sandals", "item:antiquity_linen_loincloth", "item:antiquity_pleated_linen_shendyt" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Egyptian sem-priest temple dress",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Egyptian sem-priest temple dress",
             Description: @"Admission: named Egyptian temple and funerary-ritual context. Purpose: specialised priestly ensemble distinguished by its spotted hide mantle.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_loincloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_pleated_linen_shendyt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_front_knotted_girdle", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_egyptian_spotted_hide_priest_mantle", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_papyrus_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_loincloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_pleated_linen_shendyt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_front_knotted_girdle", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_egyptian_spotted_hide_priest_mantle", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_papyrus_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// This outfit also carries a skin. The veil entry names
@@ -208,17 +208,17 @@ public static class Outfits01Stock
         // skin alias therefore leads the list even though the veil is fifth in Items.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "antiquity_outfit_0034",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item-skin:antiquity_skin_vestal_white_priestly_veil", "item:adjacent_antiquity_priestly_linen_veil", "item:antiquity_fine_leather_sandals", "item:antiquity_fine_long_linen_tunica", "item:antiquity_italic_white_wool_infula", "item:antiquity_linen_breastband", "item:antiquity_wool_stola" },
+                StableKey: "antiquity_outfit_0034",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item-skin:antiquity_skin_vestal_white_priestly_veil", "item:adjacent_antiquity_priestly_linen_veil", "item:antiquity_fine_leather_sandals", "item:antiquity_fine_long_linen_tunica", "item:antiquity_italic_white_wool_infula", "item:antiquity_linen_breastband", "item:antiquity_wool_stola" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Antiquity Italic Vestal-style priestess ceremonial dress",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/AntiquityOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Antiquity Italic Vestal-style priestess ceremonial dress",
             Description: @"Admission: named Italic female priestly institution. Purpose: formal white layered dress using a ritual headband and a white skin on the existing priestly veil.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"antiquity_linen_breastband", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_long_linen_tunica", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_wool_stola", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_italic_white_wool_infula", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"adjacent_antiquity_priestly_linen_veil", TemplateProjectionKey: @"antiquity_skin_vestal_white_priestly_veil", WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"antiquity_fine_leather_sandals", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"antiquity_linen_breastband", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_long_linen_tunica", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_wool_stola", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_italic_white_wool_infula", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"adjacent_antiquity_priestly_linen_veil", SkinStableReference: @"antiquity_skin_vestal_white_priestly_veil", Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"antiquity_fine_leather_sandals", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// All three early modern outfits open Items with the drawstring drawers and then the plain
@@ -229,17 +229,17 @@ public static class Outfits01Stock
         // Eight aliases for eight items, none with a template key.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "earlymodern_outfit_0001",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:earlymodern_western_clothing_broadcloth_work_coat", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:preindustrial_clothing_plain_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_low_leather_shoes", "item:renaissance_shared_clothing_soft_brimless_cap" },
+                StableKey: "earlymodern_outfit_0001",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:earlymodern_western_clothing_broadcloth_work_coat", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:preindustrial_clothing_plain_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_low_leather_shoes", "item:renaissance_shared_clothing_soft_brimless_cap" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Early Modern French rural field labourer male",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Early Modern French rural field labourer male",
             Description: @"Grouping: French / Baroque court and urban. Collection: First-pass civilian outfit manifests.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_drawstring_drawers", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_plain_linen_shirt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_broadcloth_work_coat", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_knee_breeches", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_knitted_wool_stockings", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_low_leather_shoes", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"preindustrial_clothing_plain_leather_belt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_soft_brimless_cap", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_drawstring_drawers", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_plain_linen_shirt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_broadcloth_work_coat", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_knee_breeches", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_knitted_wool_stockings", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_low_leather_shoes", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"preindustrial_clothing_plain_leather_belt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_soft_brimless_cap", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// Nine items. This outfit differs from 0001 by a waistcoat in place of the work coat, footed
@@ -252,17 +252,17 @@ public static class Outfits01Stock
         // "full_wool_cloak" sorts after "buckled_leather_shoes".
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "earlymodern_outfit_0002",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_full_wool_cloak", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_clothing_plain_wool_waistcoat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_felt_brimmed_hat", "item:renaissance_shared_clothing_footed_stockings" },
+                StableKey: "earlymodern_outfit_0002",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_full_wool_cloak", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_clothing_plain_wool_waistcoat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_felt_brimmed_hat", "item:renaissance_shared_clothing_footed_stockings" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Early Modern French prosperous rural vintner male",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Early Modern French prosperous rural vintner male",
             Description: @"Grouping: French / Baroque court and urban. Collection: First-pass civilian outfit manifests.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_drawstring_drawers", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_plain_linen_shirt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_plain_wool_waistcoat", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_knee_breeches", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_footed_stockings", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_buckled_leather_shoes", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"preindustrial_clothing_iron_buckled_leather_belt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_felt_brimmed_hat", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_full_wool_cloak", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_drawstring_drawers", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_plain_linen_shirt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_plain_wool_waistcoat", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_knee_breeches", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_footed_stockings", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_buckled_leather_shoes", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"preindustrial_clothing_iron_buckled_leather_belt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_felt_brimmed_hat", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_full_wool_cloak", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
     /// <summary>
     /// Nine items. This outfit shares the drawers, shirt, waistcoat, breeches and iron-buckled belt
@@ -274,16 +274,16 @@ public static class Outfits01Stock
         // the "earlymodern_western_clothing_" aliases near the front.
         return new CatalogueOutfitDefinition(
             new CatalogueMetadata(
-                Key: "earlymodern_outfit_0003",
-                Family: "outfits",
-                ThemeTags: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-                Aliases: new string[] { "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_linen_day_cap", "item:earlymodern_western_clothing_linen_neckcloth", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_clothing_plain_wool_waistcoat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_low_leather_shoes" },
+                StableKey: "earlymodern_outfit_0003",
+                Module: "outfits",
+                EraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+                Dependencies: new string[] { "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_linen_day_cap", "item:earlymodern_western_clothing_linen_neckcloth", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_clothing_plain_wool_waistcoat", "item:preindustrial_clothing_iron_buckled_leather_belt", "item:renaissance_shared_clothing_drawstring_drawers", "item:renaissance_shared_clothing_low_leather_shoes" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueCommonStock,
                 Readiness: CatalogueReadiness.ImportReady,
-                SourceAnchor: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                NonClaims: new string[0]),
-            DisplayName: "Early Modern French urban journeyman artisan male",
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: new string[0]),
+            Name: "Early Modern French urban journeyman artisan male",
             Description: @"Grouping: French / Baroque court and urban. Collection: First-pass civilian outfit manifests.",
-            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_drawstring_drawers", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_plain_linen_shirt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_plain_wool_waistcoat", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_knee_breeches", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_knitted_wool_stockings", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"renaissance_shared_clothing_low_leather_shoes", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"preindustrial_clothing_iron_buckled_leather_belt", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_linen_neckcloth", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null), new CatalogueOutfitItem(ProjectionKey: @"earlymodern_western_clothing_linen_day_cap", TemplateProjectionKey: null, WearableSkinProjectionKey: null, RelativeDisplayPositionProjectionKey: null, Placement: OutfitTemplateItemPlacement.Worn, GameItemGroup: null) });
+            Items: new CatalogueOutfitItem[] { new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_drawstring_drawers", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_plain_linen_shirt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_plain_wool_waistcoat", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_knee_breeches", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_knitted_wool_stockings", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"renaissance_shared_clothing_low_leather_shoes", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"preindustrial_clothing_iron_buckled_leather_belt", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_linen_neckcloth", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn), new CatalogueOutfitItem(ItemStableReference: @"earlymodern_western_clothing_linen_day_cap", SkinStableReference: null, Placement: OutfitTemplateItemPlacement.Worn) });
     }
 }

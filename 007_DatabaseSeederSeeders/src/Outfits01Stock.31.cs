@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.GameItems;
 
@@ -13,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// dressing order. Adding or dropping a garment means editing both lists, or the two drift
     /// apart.
     /// </summary>
-    public static class Outfits01Stock
+    public static partial class Outfits01Stock
     {
         /// <summary>
         /// Frontier hussar, with nine garments, so nine "item:" dependencies and nine worn entries.

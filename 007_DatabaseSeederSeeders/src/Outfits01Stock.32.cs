@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// earlymodern_outfit_0412 to earlymodern_outfit_0421, one per method, and match the digits in the
 /// method name. All ten share the same era tags, ownership policy, readiness and source string.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// The first five outfits carry the Maghrebi grouping and all begin with the Ottoman collarless

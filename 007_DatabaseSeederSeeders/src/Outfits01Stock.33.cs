@@ -1,15 +1,13 @@
 namespace DatabaseSeeder.Seeders;
 
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 /// <summary>
 /// A catalogue seeder contribution generated from the existing
 /// clothing outfit manifest corpus.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Each factory builds a new definition on every call. The method name repeats the number in
@@ -23,25 +21,25 @@ public static class Outfits01Stock
         // order. Both hold seven entries here. Adding, removing or renaming a garment means
         // editing both lists, each in its own order.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0442",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_short_riding_jacket", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_banner_coat", "item:earlymodern_qing_military_conical_felt_hat", "item:preindustrial_military_support_simple_sword_belt"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Qing banner cavalryman",
-            comment: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_wide_cotton_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_cloth_shoes", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_short_riding_jacket", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_banner_coat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_conical_felt_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "preindustrial_military_support_simple_sword_belt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0442",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_short_riding_jacket", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_banner_coat", "item:earlymodern_qing_military_conical_felt_hat", "item:preindustrial_military_support_simple_sword_belt"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Qing banner cavalryman",
+            Description: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_wide_cotton_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_short_riding_jacket", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_banner_coat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_conical_felt_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "preindustrial_military_support_simple_sword_belt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -55,25 +53,25 @@ public static class Outfits01Stock
         // trousers and shoes and ends with the crossbelt. The crossbelt is therefore put on after
         // the sleeveless surcoat, and the surcoat after the long side-fastened robe.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0443",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_long_sidefastened_robe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_military_sleeveless_surcoat"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Qing Green Standard musketeer",
-            comment: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_wide_cotton_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_cloth_shoes", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_long_sidefastened_robe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_sleeveless_surcoat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_conical_felt_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_uniform_plain_leather_crossbelt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0443",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_long_sidefastened_robe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_military_sleeveless_surcoat"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Qing Green Standard musketeer",
+            Description: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_wide_cotton_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_long_sidefastened_robe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_sleeveless_surcoat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_conical_felt_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_uniform_plain_leather_crossbelt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -87,25 +85,25 @@ public static class Outfits01Stock
         // both after the padded winter coat and the hat. In references these sit by full code, so
         // the crossbelt comes first and the sash near the end.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0444",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_padded_winter_coat", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_shared_clothing_broad_wrapped_sash"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Qing artilleryman",
-            comment: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_wide_cotton_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_cloth_shoes", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_padded_winter_coat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_conical_felt_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_shared_clothing_broad_wrapped_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_uniform_plain_leather_crossbelt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0444",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_padded_winter_coat", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_shared_clothing_broad_wrapped_sash"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Qing artilleryman",
+            Description: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_wide_cotton_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_padded_winter_coat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_conical_felt_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_uniform_plain_leather_crossbelt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -120,27 +118,27 @@ public static class Outfits01Stock
         // cloth badge comes last, after the broad officer sash and the sword belt. The Qing naval
         // officer and the Late Ming officer keep the same trailing order.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0445",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_military_officer_riding_robe", "item:earlymodern_qing_military_sleeveless_surcoat", "item:preindustrial_military_support_simple_sword_belt"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Qing military officer",
-            comment: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_wide_cotton_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_cloth_shoes", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_officer_riding_robe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_sleeveless_surcoat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_conical_felt_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_broad_officer_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "preindustrial_military_support_simple_sword_belt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_embroidered_cloth_badge", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0445",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_military_officer_riding_robe", "item:earlymodern_qing_military_sleeveless_surcoat", "item:preindustrial_military_support_simple_sword_belt"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Qing military officer",
+            Description: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_wide_cotton_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_officer_riding_robe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_sleeveless_surcoat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_conical_felt_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_broad_officer_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "preindustrial_military_support_simple_sword_belt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_embroidered_cloth_badge", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -153,26 +151,26 @@ public static class Outfits01Stock
         // naval command coat replaces both the officer riding robe and the sleeveless surcoat.
         // That leaves eight items and eight references.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0446",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_naval_officer_command_coat", "item:preindustrial_military_support_simple_sword_belt"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Qing naval officer",
-            comment: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_wide_cotton_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_clothing_cloth_shoes", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_naval_officer_command_coat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_qing_military_conical_felt_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_broad_officer_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "preindustrial_military_support_simple_sword_belt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_embroidered_cloth_badge", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0446",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_qing_clothing_cloth_shoes", "item:earlymodern_qing_clothing_crosscollar_innerrobe", "item:earlymodern_qing_clothing_wide_cotton_trousers", "item:earlymodern_qing_military_conical_felt_hat", "item:earlymodern_qing_naval_officer_command_coat", "item:preindustrial_military_support_simple_sword_belt"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Qing naval officer",
+            Description: "Grouping: Qing China. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_wide_cotton_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_clothing_cloth_shoes", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_naval_officer_command_coat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_qing_military_conical_felt_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_broad_officer_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "preindustrial_military_support_simple_sword_belt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_embroidered_cloth_badge", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -186,25 +184,25 @@ public static class Outfits01Stock
         // prefix, while the outfit itself is coded earlymodern. The references entries repeat
         // those item codes exactly, behind the "item:" prefix, whatever era the prefix names.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0447",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_quilted_jacket", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Late Ming musketeer",
-            comment: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_wide_drawstring_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_cloth_courtboots", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_quilted_jacket", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_brimmed_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_shared_clothing_broad_wrapped_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_uniform_plain_leather_crossbelt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0447",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_quilted_jacket", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Late Ming musketeer",
+            Description: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_quilted_jacket", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_brimmed_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_uniform_plain_leather_crossbelt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -217,24 +215,24 @@ public static class Outfits01Stock
         // rank piece, and it has no belt or crossbelt, so its references list also has six
         // entries.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0448",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_rank_wool_service_sash", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_roundcollar_service_robe", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Late Ming pikeman",
-            comment: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_wide_drawstring_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_cloth_courtboots", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_roundcollar_service_robe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_brimmed_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_wool_service_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0448",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_rank_wool_service_sash", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_roundcollar_service_robe", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Late Ming pikeman",
+            Description: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_roundcollar_service_robe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_brimmed_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_wool_service_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -247,25 +245,25 @@ public static class Outfits01Stock
         // broad wrapped sash and then the simple sword belt, so the sword belt is the last item
         // put on.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0449",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Late Ming cavalryman",
-            comment: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_wide_drawstring_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_cloth_courtboots", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_long_sidefastened_jacket", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_brimmed_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_shared_clothing_broad_wrapped_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "preindustrial_military_support_simple_sword_belt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0449",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sidefastened_jacket", "item:renaissance_ming_wide_drawstring_trousers"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Late Ming cavalryman",
+            Description: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sidefastened_jacket", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_brimmed_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "preindustrial_military_support_simple_sword_belt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -278,26 +276,26 @@ public static class Outfits01Stock
         // directly after the quilted jacket, so the robe is put on after the jacket. There are
         // eight items and eight matching references.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0450",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_quilted_jacket", "item:earlymodern_ming_military_roundcollar_service_robe", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Late Ming artilleryman",
-            comment: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_wide_drawstring_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_cloth_courtboots", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_quilted_jacket", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_roundcollar_service_robe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_brimmed_hat", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_shared_clothing_broad_wrapped_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_uniform_plain_leather_crossbelt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0450",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_uniform_plain_leather_crossbelt", "item:earlymodern_ming_military_brimmed_hat", "item:earlymodern_ming_military_quilted_jacket", "item:earlymodern_ming_military_roundcollar_service_robe", "item:earlymodern_shared_clothing_broad_wrapped_sash", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_wide_drawstring_trousers"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Late Ming artilleryman",
+            Description: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_quilted_jacket", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_roundcollar_service_robe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_brimmed_hat", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_uniform_plain_leather_crossbelt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 
     /// <summary>
@@ -310,26 +308,26 @@ public static class Outfits01Stock
         // sleeveless overvest follows the round-collar service robe. The entry then ends with the
         // same sash, sword belt and badge sequence as the Qing officers, for nine items in all.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                code: "earlymodern_outfit_0451",
-                collection: "outfits",
-                tags: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                references: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_ming_military_roundcollar_service_robe", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_soft_scholarcap", "item:renaissance_ming_wide_drawstring_trousers"],
-                ownership: ItemSeederOwnershipPolicy.GeneratorOwned,
-                readiness: CatalogueReadiness.Ready,
-                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                notes: Array.Empty<string>()),
-            name: "Early Modern Late Ming military officer",
-            comment: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
-            items: [
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_crosscollar_innerrobe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_wide_drawstring_trousers", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_cloth_courtboots", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_ming_military_roundcollar_service_robe", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_long_sleeveless_overvest", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "renaissance_ming_soft_scholarcap", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_broad_officer_sash", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "preindustrial_military_support_simple_sword_belt", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: ""),
-                new CatalogueOutfitItem(itemCode: "earlymodern_military_rank_embroidered_cloth_badge", quantity: null, targetBodypart: null, style: null, outfitPlacement: OutfitTemplateItemPlacement.Worn, notes: null, comment: "")]);
+            Metadata: new CatalogueMetadata(
+                StableKey: "earlymodern_outfit_0451",
+                Module: "outfits",
+                EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_embroidered_cloth_badge", "item:earlymodern_ming_military_roundcollar_service_robe", "item:preindustrial_military_support_simple_sword_belt", "item:renaissance_ming_cloth_courtboots", "item:renaissance_ming_crosscollar_innerrobe", "item:renaissance_ming_long_sleeveless_overvest", "item:renaissance_ming_soft_scholarcap", "item:renaissance_ming_wide_drawstring_trousers"],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.GeneratorOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                Evidence: Array.Empty<string>()),
+            Name: "Early Modern Late Ming military officer",
+            Description: "Grouping: Late Ming survival / transition. Collection: Second-pass military uniform and naval-officer manifests.",
+            Items: [
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_crosscollar_innerrobe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_wide_drawstring_trousers", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_cloth_courtboots", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_ming_military_roundcollar_service_robe", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_long_sleeveless_overvest", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "renaissance_ming_soft_scholarcap", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_broad_officer_sash", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "preindustrial_military_support_simple_sword_belt", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: ""),
+                new CatalogueOutfitItem(ItemStableReference: "earlymodern_military_rank_embroidered_cloth_badge", SkinStableReference: null, EntryKey: null, WearProfile: null, Placement: OutfitTemplateItemPlacement.Worn, ContainerKey: null, LoadArguments: "")]);
     }
 }

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Models;
 using DatabaseSeeder.Seeders;
 using MudSharp.GameItems;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// dependency list adds the "item:" prefix and is sorted alphabetically; the garment list uses bare
 /// ids in wear order. Adding or dropping a garment means editing both lists.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// The id suffix matches the method name, 0471. Five garments: the jacket and split waistcloth

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// readiness and source string, so changing one of these for the whole set means editing every
 /// method.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Naval officer. The jacket comes before the overrobe, so the overrobe is worn over it. The

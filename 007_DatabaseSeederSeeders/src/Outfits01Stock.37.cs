@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// and readiness values, and the same source string, so changing one of these in one entry leaves
 /// the others unchanged.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Outfit 0522, a Spanish-colonial artillery officer with 12 garments. The method suffix

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// different outfit from the one that is worn. For example, outfit 0563 has twelve tags and twelve
 /// garments.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Every call builds new metadata, arrays and items, so callers never share an instance. The
@@ -18,12 +18,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0558() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0558",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_caribbean_military_light_militia_coat", "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_military_rank_braided_shoulder_knots", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_brass_officer_gorget", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0558",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_caribbean_military_light_militia_coat", "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_military_rank_braided_shoulder_knots", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_brass_officer_gorget", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Caribbean artillery officer",
         "Grouping: Caribbean / Atlantic plantation. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -37,12 +37,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0559() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0559",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_caribbean_naval_officer_island_coat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_silk_command_scarf", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_naval_officer_cocked_hat", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0559",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_caribbean_naval_officer_island_coat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_silk_command_scarf", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_naval_officer_cocked_hat", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Caribbean privateer or marine officer",
         "Grouping: Caribbean / Atlantic plantation. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -57,12 +57,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0560() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0560",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_caribbean_naval_officer_island_coat", "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0560",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_caribbean_naval_officer_island_coat", "item:earlymodern_colonial_clothing_plain_knee_breeches", "item:earlymodern_colonial_clothing_plain_linen_shirt", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Caribbean colonial field officer",
         "Grouping: Caribbean / Atlantic plantation. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -76,12 +76,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0561() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0561",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_coat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0561",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_coat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Blue-water captain in dress uniform",
         "Grouping: Global maritime and chartered-company trade. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -95,12 +95,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0562() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0562",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_undress_frock", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0562",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_undress_frock", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Watch-standing lieutenant in undress",
         "Grouping: Global maritime and chartered-company trade. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -115,12 +115,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0563() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0563",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_military_rank_braided_shoulder_knots", "item:earlymodern_military_rank_brass_officer_gorget", "item:earlymodern_military_uniform_white_leather_crossbelt", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_military_canvas_gaiters", "item:earlymodern_western_military_cocked_uniform_hat", "item:earlymodern_western_military_fitted_waistcoat", "item:earlymodern_western_military_marine_short_coat", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0563",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_military_rank_braided_shoulder_knots", "item:earlymodern_military_rank_brass_officer_gorget", "item:earlymodern_military_uniform_white_leather_crossbelt", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_military_canvas_gaiters", "item:earlymodern_western_military_cocked_uniform_hat", "item:earlymodern_western_military_fitted_waistcoat", "item:earlymodern_western_military_marine_short_coat", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Marine officer",
         "Grouping: Global maritime and chartered-company trade. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -133,12 +133,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0564() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0564",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_globalmaritime_officer_company_frock", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_military_rank_silk_command_scarf", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0564",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_globalmaritime_officer_company_frock", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_paired_fringed_epaulettes", "item:earlymodern_military_rank_silk_command_scarf", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_knee_breeches", "item:earlymodern_western_clothing_knitted_wool_stockings", "item:earlymodern_western_clothing_plain_linen_shirt", "item:earlymodern_western_naval_officer_cocked_hat", "item:earlymodern_western_naval_officer_dress_waistcoat", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Chartered-company captain",
         "Grouping: Global maritime and chartered-company trade. Collection: Second-pass military uniform and naval-officer manifests.",
@@ -152,12 +152,12 @@ public static class Outfits01Stock
     /// </summary>
     public static CatalogueOutfitDefinition EarlymodernOutfit0565() => new(
         new CatalogueMetadata(
-        key: "earlymodern_outfit_0565",
-        collection: "outfits",
-        eras: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-        tags: new string[] { "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_globalmaritime_officer_tropical_company_coat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_plain_linen_shirt", "item:renaissance_shared_clothing_drawstring_drawers" },
+        stableKey: "earlymodern_outfit_0565",
+        module: "outfits",
+        eraAdmissions: new string[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+        dependencies: new string[] { "item:earlymodern_colonial_clothing_broad_felt_sunhat", "item:earlymodern_colonial_clothing_loose_canvas_trousers", "item:earlymodern_globalmaritime_officer_shipboard_waistcoat", "item:earlymodern_globalmaritime_officer_tropical_company_coat", "item:earlymodern_military_rank_brass_buckled_sword_belt", "item:earlymodern_military_rank_broad_officer_sash", "item:earlymodern_military_rank_single_fringed_epaulette", "item:earlymodern_western_clothing_buckled_leather_shoes", "item:earlymodern_western_clothing_plain_linen_shirt", "item:renaissance_shared_clothing_drawstring_drawers" },
         ownershipPolicy: ItemSeederOwnershipPolicy.Unowned,
-        importSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
+        source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"
         ),
         "Early Modern Tropical company officer",
         "Grouping: Global maritime and chartered-company trade. Collection: Second-pass military uniform and naval-officer manifests.",

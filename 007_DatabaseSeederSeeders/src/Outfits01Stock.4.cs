@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// all leave the last metadata list empty. Every garment entry passes null for the optional fields,
 /// the default placement and an empty final string, so entries differ only by their item key.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Man's outfit of ten garments. It shares every piece with EarlymodernOutfit0005 except the

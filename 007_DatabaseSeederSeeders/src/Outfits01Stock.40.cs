@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// in dressing order, so only their contents have to match, not their order. Adding, dropping or
 /// renaming a garment means editing both lists, or they stop agreeing.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Eleven items and eleven dependencies. Drawers and shirt go on first. The heavy watch coat

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// value, source label and empty trailing string array. Only the ids, titles, descriptions and item
 /// lists differ.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// The travel set layers the male court garment under travel outerwear. It uses high riding

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call returns a new definition with identical content. The methods are independent of each
 /// other, and their order here has no effect.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// Male travel outfit for the Polish-Lithuanian / Hungarian frontier grouping. It differs from

@@ -16,18 +16,18 @@ public static partial class Outfits01Stock
         // in wearing order, from loin drawers out to the signet ring. Adding or dropping a garment
         // means editing both arrays the same way, or they stop matching.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0632",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_maghrebi_noble_court_headwear", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_male_court_garment", "item:earlymodern_maghrebi_noble_male_travel_outerwear", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_trousers" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Maghrebi male outdoor or travel attire",
-        descriptionKeywords: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_male_court_garment"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_male_travel_outerwear"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_court_headwear"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_signet_ring") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0632",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_maghrebi_noble_court_headwear", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_male_court_garment", "item:earlymodern_maghrebi_noble_male_travel_outerwear", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_trousers" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Maghrebi male outdoor or travel attire",
+        Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_male_court_garment"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_male_travel_outerwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_court_headwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring") });
     }
 
     /// <summary>
@@ -40,18 +40,18 @@ public static partial class Outfits01Stock
         // The key suffix 0633 matches the method name, and the same holds for every method here.
         // The era tags are sorted alphabetically and are identical across all nine outfits.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0633",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_male_court_garment", "item:earlymodern_maghrebi_noble_male_formal_mantle", "item:earlymodern_maghrebi_noble_regalia", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Maghrebi male formal or state-occasion dress",
-        descriptionKeywords: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_male_court_garment"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_male_formal_mantle"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_regalia"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_signet_ring") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0633",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_male_court_garment", "item:earlymodern_maghrebi_noble_male_formal_mantle", "item:earlymodern_maghrebi_noble_regalia", "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Maghrebi male formal or state-occasion dress",
+        Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_male_court_garment"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_male_formal_mantle"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_regalia"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring") });
     }
 
     /// <summary>
@@ -64,18 +64,18 @@ public static partial class Outfits01Stock
         // veil, and end with the three jewellery keys. requiredItems holds the same eight keys,
         // each prefixed with "item:".
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0634",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_maghrebi_noble_female_court_gown", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_lace_head_veil", "item:earlymodern_noble_shared_silk_trousers" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Maghrebi female everyday courtly wear",
-        descriptionKeywords: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_female_court_gown"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_lace_head_veil"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_bracelets") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0634",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_maghrebi_noble_female_court_gown", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_lace_head_veil", "item:earlymodern_noble_shared_silk_trousers" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Maghrebi female everyday courtly wear",
+        Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_female_court_gown"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_lace_head_veil"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets") });
     }
 
     /// <summary>
@@ -89,18 +89,18 @@ public static partial class Outfits01Stock
         // then three pieces of jewellery. The outer layer and footwear come before the head veil,
         // as in the male travel outfits.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0635",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_maghrebi_noble_female_court_gown", "item:earlymodern_maghrebi_noble_female_travel_outerwear", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_lace_head_veil", "item:earlymodern_noble_shared_silk_trousers" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Maghrebi female outdoor or travel attire",
-        descriptionKeywords: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_female_court_gown"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_female_travel_outerwear"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_lace_head_veil"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_bracelets") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0635",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_maghrebi_noble_female_court_gown", "item:earlymodern_maghrebi_noble_female_travel_outerwear", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_lace_head_veil", "item:earlymodern_noble_shared_silk_trousers" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Maghrebi female outdoor or travel attire",
+        Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_female_court_gown"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_female_travel_outerwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_lace_head_veil"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets") });
     }
 
     /// <summary>
@@ -113,18 +113,18 @@ public static partial class Outfits01Stock
         // it. Readiness is Ready and the ownership policy is ImportedOnlyUntilOwned, as in every
         // other outfit here.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0636",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_maghrebi_noble_female_formal_gown", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_regalia", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_trousers" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Maghrebi female formal or state-occasion dress",
-        descriptionKeywords: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_female_formal_gown"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_maghrebi_noble_regalia"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_bracelets") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0636",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_maghrebi_noble_female_formal_gown", "item:earlymodern_maghrebi_noble_jewellery", "item:earlymodern_maghrebi_noble_regalia", "item:earlymodern_noble_jewellery_gem_earrings", "item:earlymodern_noble_jewellery_gold_bracelets", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_silk_inner_robe", "item:earlymodern_noble_shared_silk_trousers" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Maghrebi female formal or state-occasion dress",
+        Description: "Grouping: Maghrebi / North African. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_inner_robe"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_female_formal_gown"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_maghrebi_noble_regalia"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gem_earrings"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets") });
     }
 
     /// <summary>
@@ -136,18 +136,18 @@ public static partial class Outfits01Stock
         // The Safavid outfits use the persianate_ item keys. Underwear, trousers, footwear, gloves
         // and the signet ring come from the shared noble_ keys that the Maghrebi outfits also use.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0637",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_jewellery_pearl_necklace", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_court_headwear", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Safavid male everyday courtly wear",
-        descriptionKeywords: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_court_headwear"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_signet_ring"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_pearl_necklace") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0637",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_jewellery_pearl_necklace", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_court_headwear", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Safavid male everyday courtly wear",
+        Description: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_court_headwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_pearl_necklace") });
     }
 
     /// <summary>
@@ -160,18 +160,18 @@ public static partial class Outfits01Stock
         // sourceFile names the same manifest for every outfit here, so only the key, name and item
         // lists tell these outfits apart.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0638",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_court_headwear", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment", "item:earlymodern_persianate_noble_male_travel_outerwear" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Safavid male outdoor or travel attire",
-        descriptionKeywords: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_male_travel_outerwear"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_court_headwear"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_signet_ring") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0638",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_dress_gloves", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_high_riding_boots", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_court_headwear", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment", "item:earlymodern_persianate_noble_male_travel_outerwear" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Safavid male outdoor or travel attire",
+        Description: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_male_travel_outerwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_high_riding_boots"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_dress_gloves"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_court_headwear"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring") });
     }
 
     /// <summary>
@@ -183,17 +183,17 @@ public static partial class Outfits01Stock
         // The descriptionKeywords grouping text is identical for the three Safavid outfits. The
         // name alone separates everyday, travel and formal dress.
         return new CatalogueOutfitDefinition(
-        metadata: new CatalogueMetadata(
-            key: "earlymodern_outfit_0639",
-            pipeline: "outfits",
-            eraTags: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
-            requiredItems: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment", "item:earlymodern_persianate_noble_male_formal_mantle", "item:earlymodern_persianate_noble_regalia" },
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
-            readiness: CatalogueReadiness.Ready,
-            sourceFile: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-            warnings: Array.Empty<string>()),
-        name: "Early Modern Safavid male formal or state-occasion dress",
-        descriptionKeywords: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
-        items: new[] { new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_male_formal_mantle"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(itemKey: "earlymodern_persianate_noble_regalia"), new CatalogueOutfitItem(itemKey: "earlymodern_noble_jewellery_gold_signet_ring") });
+        Metadata: new CatalogueMetadata(
+            StableKey: "earlymodern_outfit_0639",
+            Module: "outfits",
+            EraAdmissions: new[] { "antiquity", "earlymodern", "medieval", "renaissance" },
+            Dependencies: new[] { "item:earlymodern_noble_jewellery_gold_signet_ring", "item:earlymodern_noble_shared_embroidered_slippers", "item:earlymodern_noble_shared_fine_cotton_inner_tunic", "item:earlymodern_noble_shared_fine_cotton_loin_drawers", "item:earlymodern_noble_shared_fine_silk_sash", "item:earlymodern_noble_shared_silk_trousers", "item:earlymodern_persianate_noble_jewellery", "item:earlymodern_persianate_noble_male_court_garment", "item:earlymodern_persianate_noble_male_formal_mantle", "item:earlymodern_persianate_noble_regalia" },
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImportedOnlyUntilOwned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+            Evidence: Array.Empty<string>()),
+        Name: "Early Modern Safavid male formal or state-occasion dress",
+        Description: "Grouping: Safavid / post-Safavid Persianate. Collection: Noble, royal, and court-equivalent outfit manifests.",
+        Items: new[] { new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_loin_drawers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_cotton_inner_tunic"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_silk_trousers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_male_court_garment"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_male_formal_mantle"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_embroidered_slippers"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_shared_fine_silk_sash"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_jewellery"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_persianate_noble_regalia"), new CatalogueOutfitItem(ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring") });
     }
 }

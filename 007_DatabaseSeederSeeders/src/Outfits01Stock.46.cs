@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Outfit definitions built as literals; each call returns a new definition.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     public static CatalogueOutfitDefinition EarlymodernOutfit0666()
     {

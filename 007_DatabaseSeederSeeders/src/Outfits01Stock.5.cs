@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// method name, so EarlymodernOutfit0013 yields "earlymodern_outfit_0013". No method reads input or
 /// shared state, and each call returns a newly constructed definition.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     public static CatalogueOutfitDefinition EarlymodernOutfit0013()
     {

@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using DatabaseSeeder.Seeders;
 using MudSharp.GameItems;
 

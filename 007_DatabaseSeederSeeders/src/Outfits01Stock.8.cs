@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// outfit id ends in the same zero-padded four-digit number as its method name, for example
 /// EarlymodernOutfit0040 builds earlymodern_outfit_0040.
 /// </summary>
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
 	/// <summary>
 	/// All nine outfits share the same four era tags, the Clone ownership policy, the Ready state,

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     /// <summary>
     /// Garments run from the innermost layer outward: undershirt, trousers, tunic, the sash tied

@@ -2,7 +2,7 @@ using System;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Outfits01Stock
+public static partial class Outfits01Stock
 {
     public static CatalogueOutfitDefinition EarlymodernOutfit0219()
     {
@@ -27,24 +27,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Maritime South-east Asian market trader female",
-            description: "Grouping: Maritime South-east Asian trade worlds. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Maritime South-east Asian market trader female",
+            Description: "Grouping: Maritime South-east Asian trade worlds. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_breast_wrap"),
+                    ItemStableReference: "renaissance_shared_clothing_breast_wrap"),
                 new(
-                    templateOrItemAlias: "earlymodern_maritimeseasia_clothing_patterned_sarong"),
+                    ItemStableReference: "earlymodern_maritimeseasia_clothing_patterned_sarong"),
                 new(
-                    templateOrItemAlias: "earlymodern_maritimeseasia_clothing_light_open_blouse"),
+                    ItemStableReference: "earlymodern_maritimeseasia_clothing_light_open_blouse"),
                 new(
-                    templateOrItemAlias: "earlymodern_shared_clothing_broad_wrapped_sash"),
+                    ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_soft_slippers"),
+                    ItemStableReference: "renaissance_shared_clothing_soft_slippers"),
                 new(
-                    templateOrItemAlias: "earlymodern_seasia_clothing_wrapped_headcloth"),
+                    ItemStableReference: "earlymodern_seasia_clothing_wrapped_headcloth"),
                 new(
-                    templateOrItemAlias: "earlymodern_seasia_clothing_light_shoulder_cloth")
+                    ItemStableReference: "earlymodern_seasia_clothing_light_shoulder_cloth")
             }
         );
     }
@@ -73,26 +73,26 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Maritime South-east Asian prosperous merchant household female",
-            description: "Grouping: Maritime South-east Asian trade worlds. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Maritime South-east Asian prosperous merchant household female",
+            Description: "Grouping: Maritime South-east Asian trade worlds. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_breast_wrap"),
+                    ItemStableReference: "renaissance_shared_clothing_breast_wrap"),
                 new(
-                    templateOrItemAlias: "renaissance_seasia_sewn_tubeskirt"),
+                    ItemStableReference: "renaissance_seasia_sewn_tubeskirt"),
                 new(
-                    templateOrItemAlias: "earlymodern_maritimeseasia_clothing_light_open_blouse"),
+                    ItemStableReference: "earlymodern_maritimeseasia_clothing_light_open_blouse"),
                 new(
-                    templateOrItemAlias: "renaissance_seasia_sleeveless_courtvest"),
+                    ItemStableReference: "renaissance_seasia_sleeveless_courtvest"),
                 new(
-                    templateOrItemAlias: "earlymodern_shared_clothing_broad_wrapped_sash"),
+                    ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_soft_slippers"),
+                    ItemStableReference: "renaissance_shared_clothing_soft_slippers"),
                 new(
-                    templateOrItemAlias: "earlymodern_seasia_clothing_wrapped_headcloth"),
+                    ItemStableReference: "earlymodern_seasia_clothing_wrapped_headcloth"),
                 new(
-                    templateOrItemAlias: "earlymodern_seasia_clothing_light_shoulder_cloth")
+                    ItemStableReference: "earlymodern_seasia_clothing_light_shoulder_cloth")
             }
         );
     }
@@ -119,22 +119,22 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe rural herder male",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe rural herder male",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_long_undershirt"),
+                    ItemStableReference: "renaissance_shared_clothing_long_undershirt"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_wide_ridingtrousers"),
+                    ItemStableReference: "renaissance_steppe_wide_ridingtrousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_short_split_ridingcoat"),
+                    ItemStableReference: "renaissance_steppe_short_split_ridingcoat"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap")
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap")
             }
         );
     }
@@ -162,24 +162,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe winter pastoralist male",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe winter pastoralist male",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_long_undershirt"),
+                    ItemStableReference: "renaissance_shared_clothing_long_undershirt"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_wide_ridingtrousers"),
+                    ItemStableReference: "renaissance_steppe_wide_ridingtrousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_quilted_ridingrobe"),
+                    ItemStableReference: "renaissance_steppe_quilted_ridingrobe"),
                 new(
-                    templateOrItemAlias: "earlymodern_shared_clothing_broad_wrapped_sash"),
+                    ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_fur_earflaphat"),
+                    ItemStableReference: "renaissance_steppe_fur_earflaphat"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_mittens")
+                    ItemStableReference: "renaissance_shared_clothing_mittens")
             }
         );
     }
@@ -207,24 +207,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe caravan worker male",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe caravan worker male",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_long_undershirt"),
+                    ItemStableReference: "renaissance_shared_clothing_long_undershirt"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_wide_ridingtrousers"),
+                    ItemStableReference: "renaissance_steppe_wide_ridingtrousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sleeveless_ridingvest"),
+                    ItemStableReference: "renaissance_steppe_sleeveless_ridingvest"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sidefastened_furcoat"),
+                    ItemStableReference: "renaissance_steppe_sidefastened_furcoat"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap")
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap")
             }
         );
     }
@@ -252,24 +252,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe town artisan male",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe town artisan male",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_long_undershirt"),
+                    ItemStableReference: "renaissance_shared_clothing_long_undershirt"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_wide_ridingtrousers"),
+                    ItemStableReference: "renaissance_steppe_wide_ridingtrousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_short_split_ridingcoat"),
+                    ItemStableReference: "renaissance_steppe_short_split_ridingcoat"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sleeveless_ridingvest"),
+                    ItemStableReference: "renaissance_steppe_sleeveless_ridingvest"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap")
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap")
             }
         );
     }
@@ -298,26 +298,26 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe prosperous caravan merchant male",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe prosperous caravan merchant male",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_long_undershirt"),
+                    ItemStableReference: "renaissance_shared_clothing_long_undershirt"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_wide_ridingtrousers"),
+                    ItemStableReference: "renaissance_steppe_wide_ridingtrousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sidefastened_furcoat"),
+                    ItemStableReference: "renaissance_steppe_sidefastened_furcoat"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sleeveless_ridingvest"),
+                    ItemStableReference: "renaissance_steppe_sleeveless_ridingvest"),
                 new(
-                    templateOrItemAlias: "earlymodern_shared_clothing_broad_wrapped_sash"),
+                    ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_fur_earflaphat"),
+                    ItemStableReference: "renaissance_steppe_fur_earflaphat"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_leather_gloves")
+                    ItemStableReference: "renaissance_shared_clothing_leather_gloves")
             }
         );
     }
@@ -344,22 +344,22 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe rural herder female",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe rural herder female",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_straight_underrobe"),
+                    ItemStableReference: "renaissance_shared_clothing_straight_underrobe"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_full_trousers"),
+                    ItemStableReference: "renaissance_shared_clothing_full_trousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_short_split_ridingcoat"),
+                    ItemStableReference: "renaissance_steppe_short_split_ridingcoat"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap")
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap")
             }
         );
     }
@@ -387,24 +387,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe winter household female",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe winter household female",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_straight_underrobe"),
+                    ItemStableReference: "renaissance_shared_clothing_straight_underrobe"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_full_trousers"),
+                    ItemStableReference: "renaissance_shared_clothing_full_trousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_quilted_ridingrobe"),
+                    ItemStableReference: "renaissance_steppe_quilted_ridingrobe"),
                 new(
-                    templateOrItemAlias: "earlymodern_shared_clothing_broad_wrapped_sash"),
+                    ItemStableReference: "earlymodern_shared_clothing_broad_wrapped_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_fur_earflaphat"),
+                    ItemStableReference: "renaissance_steppe_fur_earflaphat"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_mittens")
+                    ItemStableReference: "renaissance_shared_clothing_mittens")
             }
         );
     }
@@ -432,24 +432,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe felt worker female",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe felt worker female",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_straight_underrobe"),
+                    ItemStableReference: "renaissance_shared_clothing_straight_underrobe"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_full_trousers"),
+                    ItemStableReference: "renaissance_shared_clothing_full_trousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sleeveless_ridingvest"),
+                    ItemStableReference: "renaissance_steppe_sleeveless_ridingvest"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_short_split_ridingcoat"),
+                    ItemStableReference: "renaissance_steppe_short_split_ridingcoat"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap")
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap")
             }
         );
     }
@@ -477,24 +477,24 @@ public static class Outfits01Stock
             CatalogueReadiness.Seeded,
             "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
             Array.Empty<string>()),
-            displayName: "Early Modern Steppe market trader female",
-            description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
-            items: new CatalogueOutfitItem[]
+            Name: "Early Modern Steppe market trader female",
+            Description: "Grouping: Inner Asian / steppe frontier. Collection: First-pass civilian outfit manifests.",
+            Items: new CatalogueOutfitItem[]
             {
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_straight_underrobe"),
+                    ItemStableReference: "renaissance_shared_clothing_straight_underrobe"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_full_trousers"),
+                    ItemStableReference: "renaissance_shared_clothing_full_trousers"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_sidefastened_furcoat"),
+                    ItemStableReference: "renaissance_steppe_sidefastened_furcoat"),
                 new(
-                    templateOrItemAlias: "preindustrial_clothing_simple_woven_sash"),
+                    ItemStableReference: "preindustrial_clothing_simple_woven_sash"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_soft_highboots"),
+                    ItemStableReference: "renaissance_steppe_soft_highboots"),
                 new(
-                    templateOrItemAlias: "renaissance_steppe_pointed_feltcap"),
+                    ItemStableReference: "renaissance_steppe_pointed_feltcap"),
                 new(
-                    templateOrItemAlias: "renaissance_shared_clothing_shoulder_shawl")
+                    ItemStableReference: "renaissance_shared_clothing_shoulder_shawl")
             }
         );
     }
