@@ -29,7 +29,7 @@ public static partial class Outfits02Stock
                         new("renaissance_shared_clothing_footed_stockings"),
                         new("renaissance_shared_clothing_low_leather_shoes"),
                         new("renaissance_institution_plain_cassock"),
-                        new("renaissance_institution_linen_surplus", template: "colour=white"),
+                        new("renaissance_institution_linen_surplus", LoadArguments: "colour=white"),
                         new("earlymodern_religious_western_tippet"),
                         new("earlymodern_religious_western_biretta")});
 
@@ -54,7 +54,7 @@ public static partial class Outfits02Stock
                         new("renaissance_shared_clothing_footed_stockings"),
                         new("renaissance_shared_clothing_low_leather_shoes"),
                         new("medieval_latin_white_alb"),
-                        new("medieval_latin_linen_cincture", template: "colour=white"),
+                        new("medieval_latin_linen_cincture", LoadArguments: "colour=white"),
                         new("medieval_latin_stole"),
                         new("earlymodern_religious_western_narrow_chasuble"),
                         new("earlymodern_religious_western_biretta")});
@@ -104,7 +104,7 @@ public static partial class Outfits02Stock
                         new("renaissance_shared_clothing_footed_stockings"),
                         new("renaissance_shared_clothing_low_leather_shoes"),
                         new("medieval_latin_white_alb"),
-                        new("medieval_latin_linen_cincture", template: "colour=white"),
+                        new("medieval_latin_linen_cincture", LoadArguments: "colour=white"),
                         new("medieval_latin_stole"),
                         new("earlymodern_religious_western_narrow_chasuble"),
                         new("medieval_latin_bishop_mitre"),

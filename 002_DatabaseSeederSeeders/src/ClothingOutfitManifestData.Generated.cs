@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// an "item:" prefix, and once in the worn list, in the order the pieces go on. Both lists must
 /// name exactly the same pieces. Adding, removing or renaming a piece means editing both.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// This is the largest loadout in the class, with 11 dependencies and 11 worn pieces running

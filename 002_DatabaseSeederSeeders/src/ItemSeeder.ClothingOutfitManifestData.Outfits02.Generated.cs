@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// method name matches the number at the end of its outfit id, so keep the two in step when
     /// adding or renaming one.
     /// </summary>
-    public static class Outfits02Stock
+    public static partial class Outfits02Stock
     {
         /// <summary>
         /// Theravada novice: two robes and beads. Both robes carry colour text written as
@@ -48,8 +48,8 @@ namespace DatabaseSeeder.Seeders
                 "Grouping: Buddhist. Collection: Fourth-pass religious outfit manifests.",
                 new[]
                 {
-                    new CatalogueOutfitItem("earlymodern_religious_theravada_underrobe", colourText: "colour=\"saffron yellow\""),
-                    new CatalogueOutfitItem("earlymodern_religious_theravada_upperrobe", colourText: "colour=\"saffron yellow\""),
+                    new CatalogueOutfitItem("earlymodern_religious_theravada_underrobe", LoadArguments: "colour=\"saffron yellow\""),
+                    new CatalogueOutfitItem("earlymodern_religious_theravada_upperrobe", LoadArguments: "colour=\"saffron yellow\""),
                     new CatalogueOutfitItem("earlymodern_religious_buddhist_prayer_beads")
                 });
         }
@@ -132,9 +132,9 @@ namespace DatabaseSeeder.Seeders
                 new[]
                 {
                     new CatalogueOutfitItem("renaissance_shared_clothing_long_undershirt"),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", colourText: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", LoadArguments: "colour=\"maroon red\""),
                     new CatalogueOutfitItem("renaissance_shared_clothing_ankle_boots"),
                     new CatalogueOutfitItem("earlymodern_religious_buddhist_prayer_beads")
                 });
@@ -176,9 +176,9 @@ namespace DatabaseSeeder.Seeders
                 new[]
                 {
                     new CatalogueOutfitItem("renaissance_shared_clothing_long_undershirt"),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", colourText: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", LoadArguments: "colour=\"maroon red\""),
                     new CatalogueOutfitItem("renaissance_shared_clothing_ankle_boots"),
                     new CatalogueOutfitItem("earlymodern_religious_tibetan_yellow_hat"),
                     new CatalogueOutfitItem("earlymodern_religious_buddhist_prayer_beads")
@@ -219,9 +219,9 @@ namespace DatabaseSeeder.Seeders
                 new[]
                 {
                     new CatalogueOutfitItem("renaissance_shared_clothing_long_undershirt"),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", colourText: "colour=\"maroon red\""),
-                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", colourText: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_shamtab", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_vest", LoadArguments: "colour=\"maroon red\""),
+                    new CatalogueOutfitItem("earlymodern_religious_tibetan_mantle", LoadArguments: "colour=\"maroon red\""),
                     new CatalogueOutfitItem("renaissance_shared_clothing_ankle_boots"),
                     new CatalogueOutfitItem("earlymodern_religious_buddhist_prayer_beads")
                 });

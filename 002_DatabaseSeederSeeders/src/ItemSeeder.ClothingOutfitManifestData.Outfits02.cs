@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// means changing both. Every call constructs a new definition object, and nothing is cached or
     /// shared between calls.
     /// </summary>
-    public static class Outfits02Stock
+    public static partial class Outfits02Stock
     {
         /// <summary>
         /// This is the male everyday set for the Spanish colonial grouping, with 11 worn pieces.

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// two should be renamed together. Every call builds a new definition with new arrays, so results
 /// from separate calls share no arrays.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// Early Anglo-Saxon common female: chemise, belt, shoes, pinned gown, veil and cloak, all

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 
 // Generated builder-facing manifest from ItemSeeder clothing OutfitManifestSpecs.
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Each call builds a fresh definition, so callers never share an instance. The key suffix 0015

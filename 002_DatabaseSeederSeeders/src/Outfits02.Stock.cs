@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 #pragma warning disable CS1591
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition on every call. The four tags, the two default arguments, the
 /// source string and the empty string array are the same in every entry.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// The metadata's fourth argument lists the needed items with an "item:" prefix in alphabetical

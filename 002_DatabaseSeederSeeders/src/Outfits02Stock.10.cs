@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Keys containing noble_shared or noble_jewellery appear in sets for both regions. Renaming one of
 /// those items means editing every method that lists it.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Caribbean female formal set. It holds the same ten items in the same order as 0786, except
@@ -25,17 +25,17 @@ public static class Outfits02Stock
         // "earlymodern_outfit_0780". The tags, namespace, ownership policy, readiness and
         // provenance are identical in all eight sets.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0780",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0780",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_caribbean_noble_female_formal_gown",
                     "item:earlymodern_caribbean_noble_jewellery",
@@ -50,41 +50,41 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Caribbean female formal or state-occasion dress",
-            description: "Grouping: Caribbean / Atlantic plantation. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Caribbean female formal or state-occasion dress",
+            Description: "Grouping: Caribbean / Atlantic plantation. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shift", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shift", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_faced_stays", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_faced_stays", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_petticoat", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_petticoat", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_caribbean_noble_female_formal_gown", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_caribbean_noble_female_formal_gown", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_buckled_court_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_buckled_court_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_hair_ornament", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_hair_ornament", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_caribbean_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_caribbean_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_caribbean_noble_regalia", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_caribbean_noble_regalia", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gem_earrings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_gem_earrings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_bracelets", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -98,17 +98,17 @@ public static class Outfits02Stock
     {
         // Matches the 11 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0781",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0781",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_court_headwear",
                     "item:earlymodern_globalmaritime_noble_jewellery",
@@ -124,44 +124,44 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade male everyday courtly wear",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade male everyday courtly wear",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_drawers", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_drawers", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shirt", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shirt", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_knee_breeches", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_knee_breeches", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_stockings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_stockings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_male_court_garment", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_male_court_garment", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_buckled_court_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_buckled_court_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_silk_sash", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_silk_sash", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_court_headwear", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_court_headwear", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_signet_ring", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_pearl_necklace", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_pearl_necklace", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -175,17 +175,17 @@ public static class Outfits02Stock
     {
         // Matches the 11 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0782",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0782",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_court_headwear",
                     "item:earlymodern_globalmaritime_noble_jewellery",
@@ -201,44 +201,44 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade male outdoor or travel attire",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade male outdoor or travel attire",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_drawers", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_drawers", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shirt", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shirt", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_knee_breeches", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_knee_breeches", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_stockings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_stockings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_male_court_garment", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_male_court_garment", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_male_travel_outerwear", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_male_travel_outerwear", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_high_riding_boots", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_high_riding_boots", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_dress_gloves", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_dress_gloves", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_court_headwear", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_court_headwear", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_signet_ring", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -252,17 +252,17 @@ public static class Outfits02Stock
     {
         // Matches the 12 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0783",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0783",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_court_headwear",
                     "item:earlymodern_globalmaritime_noble_jewellery",
@@ -279,47 +279,47 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade male formal or state-occasion dress",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade male formal or state-occasion dress",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_drawers", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_drawers", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shirt", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shirt", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_knee_breeches", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_knee_breeches", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_stockings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_stockings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_male_court_garment", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_male_court_garment", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_male_formal_mantle", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_male_formal_mantle", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_buckled_court_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_buckled_court_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_silk_sash", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_silk_sash", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_court_headwear", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_court_headwear", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_regalia", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_regalia", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_signet_ring", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_signet_ring", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -334,17 +334,17 @@ public static class Outfits02Stock
     {
         // Matches the 9 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0784",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0784",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_female_court_gown",
                     "item:earlymodern_globalmaritime_noble_jewellery",
@@ -358,38 +358,38 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade female everyday courtly wear",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade female everyday courtly wear",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shift", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shift", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_faced_stays", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_faced_stays", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_petticoat", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_petticoat", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_female_court_gown", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_female_court_gown", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_buckled_court_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_buckled_court_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_lace_head_veil", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_lace_head_veil", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gem_earrings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_gem_earrings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_bracelets", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -403,17 +403,17 @@ public static class Outfits02Stock
     {
         // Matches the 11 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0785",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0785",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_female_court_gown",
                     "item:earlymodern_globalmaritime_noble_female_travel_outerwear",
@@ -429,44 +429,44 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade female outdoor or travel attire",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade female outdoor or travel attire",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shift", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shift", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_faced_stays", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_faced_stays", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_petticoat", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_petticoat", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_female_court_gown", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_female_court_gown", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_female_travel_outerwear", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_female_travel_outerwear", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_high_riding_boots", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_high_riding_boots", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_dress_gloves", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_dress_gloves", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_lace_head_veil", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_lace_head_veil", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gem_earrings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_gem_earrings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_bracelets", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -480,17 +480,17 @@ public static class Outfits02Stock
     {
         // Matches the 10 itemKeys below, sorted alphabetically.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0786",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0786",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_globalmaritime_noble_female_formal_gown",
                     "item:earlymodern_globalmaritime_noble_jewellery",
@@ -505,41 +505,41 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Global maritime and chartered-company trade female formal or state-occasion dress",
-            description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Global maritime and chartered-company trade female formal or state-occasion dress",
+            Description: "Grouping: Global maritime and chartered-company trade. Collection: Noble, royal, and court-equivalent outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_fine_linen_shift", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_fine_linen_shift", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_faced_stays", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_faced_stays", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_silk_petticoat", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_silk_petticoat", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_female_formal_gown", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_female_formal_gown", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_shared_buckled_court_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_shared_buckled_court_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_hair_ornament", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_hair_ornament", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_jewellery", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_jewellery", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_globalmaritime_noble_regalia", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_globalmaritime_noble_regalia", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gem_earrings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_noble_jewellery_gem_earrings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_noble_jewellery_gold_bracelets", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_noble_jewellery_gold_bracelets", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 
@@ -554,17 +554,17 @@ public static class Outfits02Stock
         // The same 8 keys as the items array. Alphabetical sorting puts every renaissance_ key
         // after the earlymodern_ keys, so this order differs from the dressing order below.
         return new CatalogueOutfitDefinition(
-            metadata: new CatalogueMetadata(
-                logicalKey: "earlymodern_outfit_0787",
-                primaryNamespace: "outfits",
-                tags: new[]
+            Metadata: new CatalogueMetadata(
+                stableKey: "earlymodern_outfit_0787",
+                module: "outfits",
+                eraAdmissions: new[]
                 {
                     "antiquity",
                     "earlymodern",
                     "medieval",
                     "renaissance"
                 },
-                relatedKeys: new[]
+                dependencies: new[]
                 {
                     "item:earlymodern_religious_western_clerical_skullcap",
                     "item:earlymodern_religious_western_short_clerical_cape",
@@ -577,35 +577,35 @@ public static class Outfits02Stock
                 },
                 ownershipPolicy: ItemSeederOwnershipPolicy.Builder,
                 readiness: CatalogueReadiness.Experimental,
-                provenance: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-            name: "Early Modern Latin parish cleric in ordinary town dress",
-            description: "Grouping: Western Christian. Collection: Fourth-pass religious outfit manifests.",
-            items: new[]
+                source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+            Name: "Early Modern Latin parish cleric in ordinary town dress",
+            Description: "Grouping: Western Christian. Collection: Fourth-pass religious outfit manifests.",
+            Items: new[]
             {
                 new CatalogueOutfitItem(
-                    itemKey: "renaissance_shared_clothing_drawstring_drawers", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "renaissance_shared_clothing_drawstring_drawers", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_western_clothing_plain_linen_shirt", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_western_clothing_plain_linen_shirt", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_western_clothing_knee_breeches", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_western_clothing_knee_breeches", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "renaissance_shared_clothing_footed_stockings", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "renaissance_shared_clothing_footed_stockings", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "renaissance_shared_clothing_low_leather_shoes", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "renaissance_shared_clothing_low_leather_shoes", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "renaissance_institution_plain_cassock", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "renaissance_institution_plain_cassock", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_religious_western_clerical_skullcap", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
+                    ItemStableReference: "earlymodern_religious_western_clerical_skullcap", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal),
                 new CatalogueOutfitItem(
-                    itemKey: "earlymodern_religious_western_short_clerical_cape", 
-                    placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
+                    ItemStableReference: "earlymodern_religious_western_short_clerical_cape", 
+                    Placement: MudSharp.GameItems.OutfitTemplateItemPlacement.Normal)
             });
     }
 }

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// grouping text and garment lists. The number in each method name matches the number in its id
 /// string, but nothing here ties the two together, so renaming one leaves the other unchanged.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Dressing order for the Capuchin friar: drawers, undershirt, sandals, habit, cincture, cowl,

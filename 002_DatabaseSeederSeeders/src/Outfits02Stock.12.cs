@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System.Collections.Generic;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// that changes a returned list affects neither later calls nor other outfits. Each method has the
 /// same shape: metadata, display name, grouping text, then the worn pieces in dressing order.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Gets Early Modern Reformed professor-preacher.
@@ -60,7 +59,7 @@ public static class Outfits02Stock
                 new("renaissance_shared_clothing_low_leather_shoes"),
                 new("renaissance_institution_plain_cassock"),
                 new("renaissance_institution_academic_robe"),
-                new("earlymodern_religious_reformed_preaching_bands", ColourOverride: "colour=white"),
+                new("earlymodern_religious_reformed_preaching_bands", LoadArguments: "colour=white"),
                 new("earlymodern_religious_reformed_clerical_ruff"),
                 new("earlymodern_religious_reformed_square_cap")
             });
@@ -198,7 +197,7 @@ public static class Outfits02Stock
             {
                 new("renaissance_shared_clothing_straight_underrobe"),
                 new("renaissance_shared_clothing_low_leather_shoes"),
-                new("medieval_eastern_black_riassa", ColourOverride: "colour=black"),
+                new("medieval_eastern_black_riassa", LoadArguments: "colour=black"),
                 new("earlymodern_religious_eastern_skufia"),
                 new("earlymodern_religious_eastern_pectoral_cross")
             });
@@ -245,7 +244,7 @@ public static class Outfits02Stock
                 new("renaissance_shared_clothing_drawstring_drawers"),
                 new("earlymodern_western_clothing_plain_linen_shirt"),
                 new("renaissance_shared_clothing_low_leather_shoes"),
-                new("medieval_eastern_sticharion", ColourOverride: "colour=white"),
+                new("medieval_eastern_sticharion", LoadArguments: "colour=white"),
                 new("medieval_eastern_epitrachelion"),
                 new("medieval_eastern_epimanikia"),
                 new("medieval_eastern_phelonion"),
@@ -294,10 +293,10 @@ public static class Outfits02Stock
                 new("renaissance_shared_clothing_drawstring_drawers"),
                 new("earlymodern_western_clothing_plain_linen_shirt"),
                 new("renaissance_shared_clothing_low_leather_shoes"),
-                new("medieval_eastern_sticharion", ColourOverride: "colour=white"),
+                new("medieval_eastern_sticharion", LoadArguments: "colour=white"),
                 new("medieval_eastern_orarion"),
                 new("medieval_eastern_epimanikia"),
-                new("medieval_eastern_kamilavkion", ColourOverride: "colour=black")
+                new("medieval_eastern_kamilavkion", LoadArguments: "colour=black")
             });
     }
 
@@ -391,7 +390,7 @@ public static class Outfits02Stock
             {
                 new("renaissance_shared_clothing_straight_underrobe"),
                 new("renaissance_shared_clothing_low_leather_shoes"),
-                new("medieval_eastern_black_riassa", ColourOverride: "colour=black"),
+                new("medieval_eastern_black_riassa", LoadArguments: "colour=black"),
                 new("medieval_eastern_monastic_mantle"),
                 new("medieval_eastern_black_klobuk"),
                 new("earlymodern_religious_eastern_prayer_rope")
@@ -436,7 +435,7 @@ public static class Outfits02Stock
             {
                 new("earlymodern_western_clothing_long_linen_shift"),
                 new("renaissance_shared_clothing_low_leather_shoes"),
-                new("medieval_eastern_black_riassa", ColourOverride: "colour=black"),
+                new("medieval_eastern_black_riassa", LoadArguments: "colour=black"),
                 new("medieval_eastern_monastic_mantle"),
                 new("medieval_eastern_womens_monastic_veil"),
                 new("earlymodern_religious_eastern_prayer_rope")

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.Contracts.Sdk;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition, and nothing here holds state. Every outfit carries the same four Grouping tags and
 /// the same SourceReference, and is marked Ready with no unresolved source items.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
         /// <summary>
         /// Travelling Jewish scholar, eight items. The References list holds the same eight ids as
@@ -23,10 +21,10 @@ public static class Outfits02Stock
             // put on. The two lists differ only in the "item:" prefix and in their ordering.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0841",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0841",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_western_clothing_full_wool_cloak",
                         "item:earlymodern_western_clothing_plain_linen_shirt",
                         "item:medieval_jewish_scholars_robe",
@@ -36,21 +34,21 @@ public static class Outfits02Stock
                         "item:renaissance_shared_clothing_drawstring_drawers",
                         "item:renaissance_shared_clothing_straight_trousers"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Travelling Jewish scholar",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Travelling Jewish scholar",
                 Description: "Grouping: Jewish. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_shared_clothing_drawstring_drawers"),
                     new CatalogueOutfitItem("earlymodern_western_clothing_plain_linen_shirt"),
                     new CatalogueOutfitItem("renaissance_shared_clothing_straight_trousers"),
                     new CatalogueOutfitItem("renaissance_shared_clothing_ankle_boots"),
-                    new CatalogueOutfitItem("medieval_jewish_tallit_katan", Arguments: "colour=white"),
-                    new CatalogueOutfitItem("medieval_jewish_scholars_robe", Arguments: ""),
-                    new CatalogueOutfitItem("medieval_jewish_skullcap", Arguments: "colour=black"),
-                    new CatalogueOutfitItem("earlymodern_western_clothing_full_wool_cloak", Arguments: "")
+                    new CatalogueOutfitItem("medieval_jewish_tallit_katan", LoadArguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_jewish_scholars_robe", LoadArguments: ""),
+                    new CatalogueOutfitItem("medieval_jewish_skullcap", LoadArguments: "colour=black"),
+                    new CatalogueOutfitItem("earlymodern_western_clothing_full_wool_cloak", LoadArguments: "")
                 ]);
         }
 
@@ -65,10 +63,10 @@ public static class Outfits02Stock
             // Arguments.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0842",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0842",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:earlymodern_religious_hindu_sacred_thread",
                         "item:medieval_hindu_white_priest_dhoti",
@@ -77,18 +75,18 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_flat_wound_turban",
                         "item:renaissance_southasian_stitched_loindrawers"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern North Indian temple priest",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern North Indian temple priest",
                 Description: "Grouping: Hindu. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
-                    new CatalogueOutfitItem("medieval_hindu_white_priest_dhoti", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_hindu_white_priest_dhoti", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("renaissance_shared_clothing_leather_sandals"),
                     new CatalogueOutfitItem("medieval_hindu_white_uttariya"),
-                    new CatalogueOutfitItem("earlymodern_religious_hindu_sacred_thread", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("earlymodern_religious_hindu_sacred_thread", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("earlymodern_religious_hindu_prayer_mala"),
                     new CatalogueOutfitItem("renaissance_southasian_flat_wound_turban")
                 ]);
@@ -105,10 +103,10 @@ public static class Outfits02Stock
             // thread and mala on top.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0843",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0843",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:earlymodern_religious_hindu_sacred_thread",
                         "item:medieval_hindu_white_uttariya",
@@ -116,18 +114,18 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_stitched_loindrawers",
                         "item:renaissance_southasian_toepost_woodensandals"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern South Indian temple priest",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern South Indian temple priest",
                 Description: "Grouping: Hindu. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
                     new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),
                     new CatalogueOutfitItem("renaissance_southasian_toepost_woodensandals"),
                     new CatalogueOutfitItem("medieval_hindu_white_uttariya"),
-                    new CatalogueOutfitItem("earlymodern_religious_hindu_sacred_thread", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("earlymodern_religious_hindu_sacred_thread", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("earlymodern_religious_hindu_prayer_mala")
                 ]);
         }
@@ -142,24 +140,24 @@ public static class Outfits02Stock
             // EarlymodernOutfit0845.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0844",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0844",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:medieval_hindu_kaupina",
                         "item:medieval_hindu_ochre_ascetic_wrap",
                         "item:medieval_hindu_ochre_shoulder_cloth",
                         "item:renaissance_shared_clothing_leather_sandals"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Hindu ascetic male",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Hindu ascetic male",
                 Description: "Grouping: Hindu. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
-                    new CatalogueOutfitItem("medieval_hindu_kaupina", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_hindu_kaupina", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("medieval_hindu_ochre_ascetic_wrap"),
                     new CatalogueOutfitItem("medieval_hindu_ochre_shoulder_cloth"),
                     new CatalogueOutfitItem("renaissance_shared_clothing_leather_sandals"),
@@ -178,10 +176,10 @@ public static class Outfits02Stock
             // referenced item, the prayer mala, is the last one worn.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0845",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0845",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:medieval_hindu_ochre_ascetic_wrap",
                         "item:medieval_hindu_ochre_shoulder_cloth",
@@ -190,11 +188,11 @@ public static class Outfits02Stock
                         "item:renaissance_shared_clothing_leather_sandals",
                         "item:renaissance_southasian_gathered_longskirt"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Hindu ascetic female",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Hindu ascetic female",
                 Description: "Grouping: Hindu. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
@@ -218,27 +216,27 @@ public static class Outfits02Stock
             // uses stitched loindrawers and the nun uses a breast wrap.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0846",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0846",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:earlymodern_religious_jain_mouthcloth",
                         "item:medieval_jain_white_ascetic_robe",
                         "item:medieval_jain_white_shoulder_wrap",
                         "item:renaissance_southasian_stitched_loindrawers"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Śvetāmbara Jain monk",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Śvetāmbara Jain monk",
                 Description: "Grouping: Jain. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_southasian_stitched_loindrawers"),
-                    new CatalogueOutfitItem("medieval_jain_white_ascetic_robe", Arguments: "colour=white"),
-                    new CatalogueOutfitItem("medieval_jain_white_shoulder_wrap", Arguments: "colour=white"),
-                    new CatalogueOutfitItem("earlymodern_religious_jain_mouthcloth", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_jain_white_ascetic_robe", LoadArguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_jain_white_shoulder_wrap", LoadArguments: "colour=white"),
+                    new CatalogueOutfitItem("earlymodern_religious_jain_mouthcloth", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("earlymodern_religious_hindu_prayer_mala")
                 ]);
         }
@@ -253,27 +251,27 @@ public static class Outfits02Stock
             // referenced id from loindrawers to breast wrap.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0847",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0847",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_hindu_prayer_mala",
                         "item:earlymodern_religious_jain_mouthcloth",
                         "item:medieval_jain_white_ascetic_robe",
                         "item:medieval_jain_white_shoulder_wrap",
                         "item:renaissance_shared_clothing_breast_wrap"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Śvetāmbara Jain nun",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Śvetāmbara Jain nun",
                 Description: "Grouping: Jain. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("renaissance_shared_clothing_breast_wrap"),
-                    new CatalogueOutfitItem("medieval_jain_white_ascetic_robe", Arguments: "colour=white"),
-                    new CatalogueOutfitItem("medieval_jain_white_shoulder_wrap", Arguments: "colour=white"),
-                    new CatalogueOutfitItem("earlymodern_religious_jain_mouthcloth", Arguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_jain_white_ascetic_robe", LoadArguments: "colour=white"),
+                    new CatalogueOutfitItem("medieval_jain_white_shoulder_wrap", LoadArguments: "colour=white"),
+                    new CatalogueOutfitItem("earlymodern_religious_jain_mouthcloth", LoadArguments: "colour=white"),
                     new CatalogueOutfitItem("earlymodern_religious_hindu_prayer_mala")
                 ]);
         }
@@ -288,10 +286,10 @@ public static class Outfits02Stock
             // outfits adds or swaps one or two items against this list.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0848",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0848",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_sikh_chola",
                         "item:earlymodern_religious_sikh_kachera",
                         "item:earlymodern_religious_sikh_kanga",
@@ -300,11 +298,11 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_curvedtoe_shoes",
                         "item:renaissance_southasian_flat_wound_turban"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Khalsa Sikh male",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Khalsa Sikh male",
                 Description: "Grouping: Sikh. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("earlymodern_religious_sikh_kachera"),
@@ -327,10 +325,10 @@ public static class Outfits02Stock
             // listed in both instead.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0849",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0849",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_sikh_kachera",
                         "item:earlymodern_religious_sikh_kanga",
                         "item:earlymodern_religious_sikh_kara",
@@ -339,11 +337,11 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_flat_wound_turban",
                         "item:renaissance_southasian_shoulderdraped_garment"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Khalsa Sikh female",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Khalsa Sikh female",
                 Description: "Grouping: Sikh. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("earlymodern_religious_sikh_kachera"),
@@ -366,10 +364,10 @@ public static class Outfits02Stock
             // it sorts after the sikh ids and before the "renaissance_" ids.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0850",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0850",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_sikh_chola",
                         "item:earlymodern_religious_sikh_kachera",
                         "item:earlymodern_religious_sikh_kanga",
@@ -379,11 +377,11 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_curvedtoe_shoes",
                         "item:renaissance_southasian_flat_wound_turban"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Sikh granthi or scripture reader",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Sikh granthi or scripture reader",
                 Description: "Grouping: Sikh. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("earlymodern_religious_sikh_kachera"),
@@ -407,10 +405,10 @@ public static class Outfits02Stock
             // References, but are still worn fourth in Items.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0851",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0851",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_sikh_chola",
                         "item:earlymodern_religious_sikh_kachera",
                         "item:earlymodern_religious_sikh_kanga",
@@ -420,11 +418,11 @@ public static class Outfits02Stock
                         "item:renaissance_southasian_bunched_ankletrousers",
                         "item:renaissance_southasian_flat_wound_turban"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Travelling Sikh",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Travelling Sikh",
                 Description: "Grouping: Sikh. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
                     new CatalogueOutfitItem("earlymodern_religious_sikh_kachera"),
@@ -448,22 +446,22 @@ public static class Outfits02Stock
             // robe ids.
             return new CatalogueOutfitDefinition(
                 new CatalogueMetadata(
-                    Id: "earlymodern_outfit_0852",
-                    Category: "outfits",
-                    Grouping: ["antiquity", "earlymodern", "medieval", "renaissance"],
-                    References: [
+                    StableKey: "earlymodern_outfit_0852",
+                    Module: "outfits",
+                    EraAdmissions: ["antiquity", "earlymodern", "medieval", "renaissance"],
+                    Dependencies: [
                         "item:earlymodern_religious_theravada_underrobe",
                         "item:earlymodern_religious_theravada_upperrobe"
                     ],
-                    ItemOwnership: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.CreateNewRequiredItems,
                     CatalogueReadiness.Ready,
-                    SourceReference: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
-                    UnresolvedSourceItems: []),
-                DisplayName: "Early Modern Theravada monk",
+                    Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",
+                    Evidence: []),
+                Name: "Early Modern Theravada monk",
                 Description: "Grouping: Buddhist. Collection: Fourth-pass religious outfit manifests.",
                 Items: [
-                    new CatalogueOutfitItem("earlymodern_religious_theravada_underrobe", Arguments: "colour=\"saffron yellow\""),
-                    new CatalogueOutfitItem("earlymodern_religious_theravada_upperrobe", Arguments: "colour=\"saffron yellow\"")
+                    new CatalogueOutfitItem("earlymodern_religious_theravada_underrobe", LoadArguments: "colour=\"saffron yellow\""),
+                    new CatalogueOutfitItem("earlymodern_religious_theravada_upperrobe", LoadArguments: "colour=\"saffron yellow\"")
                 ]);
         }
 }

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the form "Grouping: X. Collection: Y.". The number in a method's name matches the number in its
 /// "earlymodern_outfit_NNNN" id, so keep them in step when copying an entry.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 /// <summary>
 /// The same items are listed twice, and both lists must hold the same set of ids. The metadata list

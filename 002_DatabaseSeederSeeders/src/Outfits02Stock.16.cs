@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.CharacterCreation.Roles;
 using MudSharp.Character;
 using MudSharp.Character.Heritage;
@@ -175,12 +174,12 @@ public static partial class Outfits02Stock
             "Grouping: Zoroastrian. Collection: Fourth-pass religious outfit manifests.",
             new[]
             {
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", colour: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", LoadArguments: "colour=white"),
                 new CatalogueOutfitItem("renaissance_persianate_close_ankle_trousers"),
                 new CatalogueOutfitItem("renaissance_persianate_long_fitted_coat"),
                 new CatalogueOutfitItem("renaissance_persianate_pointed_slippers"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", colour: "colour=white"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", colour: "colour=white")
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", LoadArguments: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", LoadArguments: "colour=white")
             });
     }
 
@@ -199,12 +198,12 @@ public static partial class Outfits02Stock
             "Grouping: Zoroastrian. Collection: Fourth-pass religious outfit manifests.",
             new[]
             {
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", colour: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", LoadArguments: "colour=white"),
                 new CatalogueOutfitItem("renaissance_southasian_pleated_waistcloth"),
                 new CatalogueOutfitItem("renaissance_southasian_long_crossover_robe"),
                 new CatalogueOutfitItem("renaissance_southasian_toepost_woodensandals"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", colour: "colour=white"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", colour: "colour=white")
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", LoadArguments: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", LoadArguments: "colour=white")
             });
     }
 
@@ -223,12 +222,12 @@ public static partial class Outfits02Stock
             new[]
             {
                 new CatalogueOutfitItem("renaissance_shared_clothing_drawstring_drawers"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", colour: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_sudreh", LoadArguments: "colour=white"),
                 new CatalogueOutfitItem("renaissance_persianate_close_ankle_trousers"),
                 new CatalogueOutfitItem("renaissance_persianate_pointed_slippers"),
                 new CatalogueOutfitItem("earlymodern_religious_zoroastrian_priest_robe"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", colour: "colour=white"),
-                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", colour: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_kusti", LoadArguments: "colour=white"),
+                new CatalogueOutfitItem("earlymodern_religious_zoroastrian_prayer_cap", LoadArguments: "colour=white"),
                 new CatalogueOutfitItem("earlymodern_religious_zoroastrian_padan")
             });
     }
@@ -255,8 +254,8 @@ public static partial class Outfits02Stock
                 new CatalogueOutfitItem("earlymodern_western_clothing_knee_breeches"),
                 new CatalogueOutfitItem("renaissance_shared_clothing_footed_stockings"),
                 new CatalogueOutfitItem("earlymodern_western_clothing_buckled_leather_shoes"),
-                new CatalogueOutfitItem("renaissance_institution_academic_robe", templateItemName: "earlymodern_skin_judicial_full_sleeved_robe", colour: "colour=black"),
-                new CatalogueOutfitItem("earlymodern_religious_reformed_preaching_bands", colour: "colour=white"),
+                new CatalogueOutfitItem("renaissance_institution_academic_robe", SkinStableReference: "earlymodern_skin_judicial_full_sleeved_robe", LoadArguments: "colour=black"),
+                new CatalogueOutfitItem("earlymodern_religious_reformed_preaching_bands", LoadArguments: "colour=white"),
                 new CatalogueOutfitItem("earlymodern_headwear_fullbottom_court_wig")
             });
     }
@@ -279,7 +278,7 @@ public static partial class Outfits02Stock
                 new CatalogueOutfitItem("earlymodern_western_clothing_long_linen_shift"),
                 new CatalogueOutfitItem("earlymodern_western_clothing_canvas_stays"),
                 new CatalogueOutfitItem("earlymodern_western_clothing_full_wool_petticoat"),
-                new CatalogueOutfitItem("earlymodern_western_clothing_plain_mantua_gown", templateItemName: "earlymodern_skin_formal_mourning_mantua"),
+                new CatalogueOutfitItem("earlymodern_western_clothing_plain_mantua_gown", SkinStableReference: "earlymodern_skin_formal_mourning_mantua"),
                 new CatalogueOutfitItem("renaissance_shared_clothing_footed_stockings"),
                 new CatalogueOutfitItem("earlymodern_western_clothing_buckled_leather_shoes"),
                 new CatalogueOutfitItem("earlymodern_headwear_furtrim_mourning_hood"),

@@ -4,7 +4,7 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Second bounded medieval clothing catalogue outfit stock batch.</summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>Creates medieval_outfit_0028.</summary>
     public static CatalogueOutfitDefinition MedievalOutfit0028()

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Seeders.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Outfits come four to a culture, in the order common male, elite male, common female, elite
 /// female.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Every call builds new arrays and a new definition, so a caller that changes what it gets

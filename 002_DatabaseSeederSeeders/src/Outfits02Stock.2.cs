@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// the definitions share the same four period tags, Shared ownership, DraftReviewed readiness and
 /// source string.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// Steppe male everyday courtly set. It is the only definition in this file that includes the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every call allocates its arrays and definitions afresh, so no two calls return the same
 /// instances.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// The id "medieval_outfit_0067" mirrors the method name, so renumbering one without the other

@@ -1,5 +1,4 @@
 using DatabaseSeeder.Seeders;
-using DatabaseSeeder.Seeders.Manifests;
 using MudSharp.GameItems;
 using MudSharp.Framework;
 using System;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// garments without the prefix in wearing order. Adding, removing or renaming a garment means
 /// editing both arrays, which here always name the same set.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Shoes go on first and the headcloth last, with the jacket before the chima. The dependency

@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// differ. The method name mirrors the key: MedievalOutfit0110 returns "medieval_outfit_0110". Keep
 /// the four-digit, zero-padded number in step when adding an entry.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// The era tags reach from antiquity to the early modern period, although the name and

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// of its catalogue key, so MedievalOutfit0123 builds "medieval_outfit_0123". Keep the two matched,
 /// and keep every key unique, when adding or renumbering outfits.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// Islamic qadi outfit with six items. The metadata lists six "item:" entries and the outfit

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Holds one method per outfit. Each builds its definition from literals and keeps no state, so the
 /// methods can be called in any order and every call returns a new definition.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// This is the only outfit here whose garments carry a setting in their last argument: a

@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using DatabaseSeeder;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// category, all four era tags, ownership policy, readiness and source label. Only the id, name,
 /// description, dependency list and garment list vary.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Western household servant: six garments, with the undertunic first, then service tunic, hose

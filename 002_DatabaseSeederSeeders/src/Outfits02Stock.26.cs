@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// alphabetically. The item list holds the same keys in the order they are put on. Adding, renaming
 /// or dropping a piece means editing both lists.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// High-medieval archer's service dress, eight pieces. The description keeps bow, quiver,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// manifest-spec path. Every item in every loadout is given the same empty material-marker string.
 /// Articulated gauntlets are the one piece that appears in all twelve loadouts.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Seven pieces, tied with the Transylvanian frontier infantry as the largest loadout here. It
@@ -23,13 +23,13 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_polish_winged_hussar", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_hussar_cuirass_ridged", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_hussar_mail_shirt", "item:renaissance_military_plate_greaves", "item:renaissance_military_sabatons_lamed", "item:renaissance_military_shishak_polish" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Polish winged hussar", "Builder-facing Renaissance armour loadout for a Polish winged hussar.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_shishak_polish", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_cuirass_ridged", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sabatons_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_shishak_polish", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_cuirass_ridged", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sabatons_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -42,12 +42,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_hungarian_hussar", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_hussar_cuirass_ridged", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_hussar_mail_shirt", "item:renaissance_military_plate_greaves", "item:renaissance_military_zischagge_hungarian" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Hungarian hussar", "Builder-facing Renaissance armour loadout for a Hungarian hussar.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_cuirass_ridged", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_cuirass_ridged", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -59,12 +59,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_polish_infantryman", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_gorget_two_piece", "item:renaissance_military_kuyak_muscovite", "item:renaissance_military_padded_jack", "item:renaissance_military_plate_greaves", "item:renaissance_military_zischagge_hungarian" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Polish infantryman", "Builder-facing Renaissance armour loadout for a Polish infantryman.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_padded_jack", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_gorget_two_piece", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_padded_jack", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_gorget_two_piece", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -76,12 +76,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_lithuanian_frontier_cavalry", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_hussar_mail_shirt", "item:renaissance_military_kuyak_muscovite", "item:renaissance_military_plate_greaves", "item:renaissance_military_shishak_polish" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Lithuanian frontier cavalry", "Builder-facing Renaissance armour loadout for a Lithuanian frontier cavalry soldier.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_shishak_polish", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_shishak_polish", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -93,13 +93,13 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_transylvanian_frontier_infantry", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_coat_of_plates", "item:renaissance_military_gorget_two_piece", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_padded_jack", "item:renaissance_military_plate_greaves", "item:renaissance_military_zischagge_hungarian" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Transylvanian frontier infantry", "Builder-facing Renaissance armour loadout for Transylvanian frontier infantry.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_padded_jack", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_coat_of_plates", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_gorget_two_piece", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_zischagge_hungarian", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_padded_jack", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_coat_of_plates", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_gorget_two_piece", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -112,12 +112,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_muscovite_boyar", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_hussar_mail_shirt", "item:renaissance_military_kuyak_muscovite", "item:renaissance_military_shishak_muscovite", "item:renaissance_military_sipahi_greaves_lamed" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Muscovite boyar", "Builder-facing Renaissance armour loadout for a Muscovite boyar.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_shishak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_shishak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_mail_shirt", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -130,12 +130,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_streltsy", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_hussar_karwasze", "item:renaissance_military_kuyak_muscovite", "item:renaissance_military_plate_greaves", "item:renaissance_military_shishak_muscovite", "item:renaissance_military_streltsy_caftan_padded" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Streltsy", "Builder-facing Renaissance armour loadout for a Streltsy firearm soldier.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_shishak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_streltsy_caftan_padded", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_plate_greaves", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_shishak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_streltsy_caftan_padded", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_kuyak_muscovite", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_hussar_karwasze", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_plate_greaves", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -148,11 +148,11 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_ottoman_janissary", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_bazubands_ottoman", "item:renaissance_military_janissary_vest_plated", "item:renaissance_military_sipahi_greaves_lamed", "item:renaissance_military_turban_helmet_ottoman" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Ottoman janissary", "Builder-facing Renaissance armour loadout for an Ottoman janissary.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_janissary_vest_plated", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_janissary_vest_plated", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -164,11 +164,11 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_ottoman_sipahi", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_bazubands_ottoman", "item:renaissance_military_mail_plate_shirt_ottoman", "item:renaissance_military_sipahi_greaves_lamed", "item:renaissance_military_turban_helmet_ottoman" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Ottoman sipahi", "Builder-facing Renaissance armour loadout for an Ottoman sipahi.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_mail_plate_shirt_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_mail_plate_shirt_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -182,11 +182,11 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_ottoman_akinci", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_bazubands_ottoman", "item:renaissance_military_buff_leather_jerkin", "item:renaissance_military_sipahi_greaves_lamed", "item:renaissance_military_turban_helmet_ottoman" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Ottoman akinji", "Builder-facing Renaissance armour loadout for an Ottoman akinji.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_buff_leather_jerkin", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_buff_leather_jerkin", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -199,12 +199,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_ottoman_palace_guard", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_bazubands_ottoman", "item:renaissance_military_janissary_vest_plated", "item:renaissance_military_mail_plate_shirt_ottoman", "item:renaissance_military_sipahi_greaves_lamed", "item:renaissance_military_turban_helmet_ottoman" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Ottoman palace guard", "Builder-facing Renaissance armour loadout for an Ottoman palace guard.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_mail_plate_shirt_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_janissary_vest_plated", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_turban_helmet_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_mail_plate_shirt_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_janissary_vest_plated", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_bazubands_ottoman", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
     /// <summary>
@@ -219,12 +219,12 @@ public static class Outfits02Stock
         return new CatalogueOutfitDefinition(new CatalogueMetadata("renaissance_military_armour_outfit_safavid_qizilbash", "renaissance", new[] { "renaissance" }, new[] { "item:renaissance_military_articulated_gauntlets", "item:renaissance_military_bazubands_safavid", "item:renaissance_military_char_aina_safavid", "item:renaissance_military_mail_shirt_safavid", "item:renaissance_military_safavid_helmet_turban", "item:renaissance_military_sipahi_greaves_lamed" }, ItemSeederOwnershipPolicy.MissingContentIsDrift, CatalogueReadiness.GeneralReadyForLoad, "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceMilitaryArmourOutfitManifestSpecs"), "Renaissance Armour: Safavid Qizilbash", "Builder-facing Renaissance armour loadout for a Safavid Qizilbash cavalryman.",
             new[]
             {
-                new CatalogueOutfitItem("renaissance_military_safavid_helmet_turban", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_char_aina_safavid", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_bazubands_safavid", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_mail_shirt_safavid", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", PreferredOutfitMaterialMarkers: ""),
-                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", PreferredOutfitMaterialMarkers: ""),
+                new CatalogueOutfitItem("renaissance_military_safavid_helmet_turban", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_char_aina_safavid", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_bazubands_safavid", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_mail_shirt_safavid", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_articulated_gauntlets", LoadArguments: ""),
+                new CatalogueOutfitItem("renaissance_military_sipahi_greaves_lamed", LoadArguments: ""),
             });
     }
 }

@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition on every call. Each metadata id is the method name in snake
 /// case, and every loadout carries the "renaissance" group and tag.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// Seven pieces. Helmet and body go first, then shoulders, forearms, skirt and shins, with the

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// African women, Kongo men, Kongo women) has three entries: everyday, travel and formal. Every
 /// call builds new arrays and a new definition, and nothing is cached between calls.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Everyday West African court wear for women, 8 pieces. It has an inner robe, waistcloth,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// declare as a dependency, or declares one it never uses. Every outfit here carries the same four
 /// era tags, also in alphabetical order.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 	/// <summary>
 	/// Wearing order runs undershirt, trousers, caftan, cap, boots. That is body layers from inside

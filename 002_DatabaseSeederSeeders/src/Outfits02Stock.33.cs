@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// worn item as "item:&lt;id&gt;" plus any skin as "item-skin:&lt;id&gt;", sorted by ordinal
     /// order ("item-skin:" sorts before "item:").
     /// </summary>
-    public static class Outfits02Stock
+    public static partial class Outfits02Stock
     {
         /// <summary>
         /// The gown depends on a full layered foundation: chemise, stiffened bodies, petticoat and

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// inner layer, waistcloth, main garment, any outer layer, footwear and gloves, then sash, headwear
 /// and jewellery. Adding or removing a piece means editing both lists.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
 #region Auto-generated 721
 
@@ -24,16 +23,16 @@ public static class Outfits02Stock
 		// distinct. All nine share the same table, tags, ownership policy, readiness and
 		// SourceOrigin.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0721",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0721",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gold_signet_ring",
 					"item:earlymodern_noble_shared_fine_cotton_inner_tunic",
@@ -44,11 +43,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_jewellery",
 					"item:earlymodern_sahel_noble_male_court_garment"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian male everyday courtly wear",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian male everyday courtly wear",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),
@@ -75,16 +74,16 @@ public static class Outfits02Stock
 		// Outerwear sits right after the court garment and gloves right after the sandals, so
 		// layers over the garment come before the accessories.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0722",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0722",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gold_signet_ring",
 					"item:earlymodern_noble_shared_dress_gloves",
@@ -96,11 +95,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_male_court_garment",
 					"item:earlymodern_sahel_noble_male_travel_outerwear"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian male outdoor or travel attire",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian male outdoor or travel attire",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),
@@ -127,16 +126,16 @@ public static class Outfits02Stock
 		// The mantle follows the court garment as the outer layer. The regalia sits among the
 		// jewellery, just before the signet ring.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0723",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0723",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gold_signet_ring",
 					"item:earlymodern_noble_shared_fine_cotton_inner_tunic",
@@ -149,11 +148,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_male_formal_mantle",
 					"item:earlymodern_sahel_noble_regalia"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian male formal or state-occasion dress",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian male formal or state-occasion dress",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),
@@ -183,16 +182,16 @@ public static class Outfits02Stock
 		// The hair ornament comes before the Sahelian jewellery, and the earrings and bracelets
 		// come last.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0724",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0724",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gem_earrings",
 					"item:earlymodern_noble_jewellery_gold_bracelets",
@@ -203,11 +202,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_female_court_gown",
 					"item:earlymodern_sahel_noble_jewellery"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian female everyday courtly wear",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian female everyday courtly wear",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe"),
@@ -234,16 +233,16 @@ public static class Outfits02Stock
 		// The outerwear follows the court gown and the gloves follow the sandals, as in the male
 		// travel order.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0725",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0725",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gem_earrings",
 					"item:earlymodern_noble_jewellery_gold_bracelets",
@@ -256,11 +255,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_female_travel_outerwear",
 					"item:earlymodern_sahel_noble_jewellery"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian female outdoor or travel attire",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian female outdoor or travel attire",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe"),
@@ -288,16 +287,16 @@ public static class Outfits02Stock
 	{
 		// The regalia sits between the Sahelian jewellery and the earrings.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0726",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0726",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_noble_jewellery_gem_earrings",
 					"item:earlymodern_noble_jewellery_gold_bracelets",
@@ -309,11 +308,11 @@ public static class Outfits02Stock
 					"item:earlymodern_sahel_noble_jewellery",
 					"item:earlymodern_sahel_noble_regalia"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Sahelian female formal or state-occasion dress",
-			Summary: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Sahelian female formal or state-occasion dress",
+			Description: "Grouping: Sahelian / Hausa / Islamic West Africa. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe"),
@@ -342,16 +341,16 @@ public static class Outfits02Stock
 		// The Summary uses the Ethiopian / Red Sea grouping. Its collection line is the same as in
 		// the Sahelian sets.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0727",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0727",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_ethiopian_noble_court_headwear",
 					"item:earlymodern_ethiopian_noble_jewellery",
@@ -362,11 +361,11 @@ public static class Outfits02Stock
 					"item:earlymodern_noble_shared_fine_silk_sash",
 					"item:earlymodern_noble_shared_silk_waistcloth"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Ethiopian male everyday courtly wear",
-			Summary: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Ethiopian male everyday courtly wear",
+			Description: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),
@@ -393,16 +392,16 @@ public static class Outfits02Stock
 		// The Ethiopian travel outerwear goes after the court garment and the gloves after the
 		// sandals, matching the Sahelian travel order.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0728",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0728",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_ethiopian_noble_court_headwear",
 					"item:earlymodern_ethiopian_noble_jewellery",
@@ -414,11 +413,11 @@ public static class Outfits02Stock
 					"item:earlymodern_noble_shared_fine_leather_sandals",
 					"item:earlymodern_noble_shared_silk_waistcloth"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Ethiopian male outdoor or travel attire",
-			Summary: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Ethiopian male outdoor or travel attire",
+			Description: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),
@@ -446,16 +445,16 @@ public static class Outfits02Stock
 		// The regalia follows the Ethiopian jewellery and comes before the signet ring, as in
 		// 0723.
 		return new CatalogueOutfitDefinition(new CatalogueMetadata(
-				StockId: "earlymodern_outfit_0729",
-				Table: "outfits",
-				PreferredTags:
+				stableKey: "earlymodern_outfit_0729",
+				module: "outfits",
+				eraAdmissions:
 				[
 					"antiquity",
 					"earlymodern",
 					"medieval",
 					"renaissance"
 				],
-				RequiredFeatures:
+				dependencies:
 				[
 					"item:earlymodern_ethiopian_noble_jewellery",
 					"item:earlymodern_ethiopian_noble_male_court_garment",
@@ -467,11 +466,11 @@ public static class Outfits02Stock
 					"item:earlymodern_noble_shared_fine_silk_sash",
 					"item:earlymodern_noble_shared_silk_waistcloth"
 				],
-				OwnershipPolicy: ItemSeederOwnershipPolicy.None,
-				Readiness: CatalogueReadiness.Ready,
-				SourceOrigin: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
-			CanonicalName: "Early Modern Ethiopian male formal or state-occasion dress",
-			Summary: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
+				ownershipPolicy: ItemSeederOwnershipPolicy.None,
+				readiness: CatalogueReadiness.Ready,
+				source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs"),
+			Name: "Early Modern Ethiopian male formal or state-occasion dress",
+			Description: "Grouping: Ethiopian / Red Sea. Collection: Noble, royal, and court-equivalent outfit manifests.",
 			Items:
 			[
 				new CatalogueOutfitItem("earlymodern_noble_shared_fine_cotton_inner_tunic"),

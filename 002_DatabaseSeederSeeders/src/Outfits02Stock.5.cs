@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 using System;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// form one unbroken run. All nine share the same four period tags, ownership policy, readiness and
 /// source reference. They differ only in their items, name and description.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     /// <summary>
     /// Ethiopian female everyday court dress, eight pieces. Dressing runs inner silk robe,

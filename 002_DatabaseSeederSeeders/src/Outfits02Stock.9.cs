@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method is expression-bodied and builds a new CatalogueOutfitDefinition on every call, so
 /// callers get a fresh instance each time and nothing is cached in this class.
 /// </summary>
-public static class Outfits02Stock
+public static partial class Outfits02Stock
 {
     // Grouping: Andean colonial and Indigenous. Collection: Noble, royal, and court-equivalent outfit manifests.
     public static CatalogueOutfitDefinition EarlymodernOutfit0772() => new(new CatalogueMetadata("earlymodern_outfit_0772","outfits",["antiquity","earlymodern","medieval","renaissance"],["item:earlymodern_andean_noble_female_court_gown","item:earlymodern_andean_noble_jewellery","item:earlymodern_noble_jewellery_gem_earrings","item:earlymodern_noble_jewellery_gold_bracelets","item:earlymodern_noble_jewellery_hair_ornament","item:earlymodern_noble_shared_fine_leather_sandals","item:earlymodern_noble_shared_fine_silk_inner_robe","item:earlymodern_noble_shared_fine_wool_wrap_lower"],ItemSeederOwnershipPolicy.Reuse,CatalogueReadiness.Ready,"ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitManifestSpecs",[]),"Early Modern Andean colonial and Indigenous female everyday courtly wear","Grouping: Andean colonial and Indigenous. Collection: Noble, royal, and court-equivalent outfit manifests.",new[]{new CatalogueOutfitItem("earlymodern_noble_shared_fine_silk_inner_robe"),new CatalogueOutfitItem("earlymodern_noble_shared_fine_wool_wrap_lower"),new CatalogueOutfitItem("earlymodern_andean_noble_female_court_gown"),new CatalogueOutfitItem("earlymodern_noble_shared_fine_leather_sandals"),new CatalogueOutfitItem("earlymodern_noble_jewellery_hair_ornament"),new CatalogueOutfitItem("earlymodern_andean_noble_jewellery"),new CatalogueOutfitItem("earlymodern_noble_jewellery_gem_earrings"),new CatalogueOutfitItem("earlymodern_noble_jewellery_gold_bracelets")});
