@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,8 +9,8 @@ public static partial class ClothingSources02Stock
     /// written. Calling this method runs none of the factories. Each factory runs only when the
     /// enumerator reaches its line. Every fresh enumeration runs all of them again from the top, so
     /// a consumer that reads the list more than once should materialise it once, for example with
-    /// ToList. The sequence is finite, with one entry per line from here to the last yield: 524
-    /// items in all.
+    /// ToList. The sequence is finite, with one entry per line from here to the last yield: 434
+    /// items in all. The 90 other items the outfits name have no factory in this catalogue.
     /// </summary>
     public static IEnumerable<CatalogueItemDefinition> EarlyModernOutfitReferencedItemSpecs()
     {
@@ -54,20 +53,6 @@ public static partial class ClothingSources02Stock
         yield return EarlymodernMainlandseasiaNavalOfficerRiverCoat();
         yield return EarlymodernMainlandseasiaNobleCourtHeadwear();
         yield return EarlymodernMainlandseasiaNobleFemaleCourtGown();
-        yield return EarlymodernMainlandseasiaNobleFemaleFormalGown();
-        yield return EarlymodernMainlandseasiaNobleFemaleTravelOuterwear();
-        yield return EarlymodernMainlandseasiaNobleJewellery();
-        yield return EarlymodernMainlandseasiaNobleMaleCourtGarment();
-        yield return EarlymodernMainlandseasiaNobleMaleFormalMantle();
-        yield return EarlymodernMainlandseasiaNobleMaleTravelOuterwear();
-        yield return EarlymodernMainlandseasiaNobleRegalia();
-        yield return EarlymodernMaritimeseasiaClothingLightOpenBlouse();
-        yield return EarlymodernMaritimeseasiaClothingLooseLongTunic();
-        yield return EarlymodernMaritimeseasiaClothingPatternedSarong();
-        yield return EarlymodernMaritimeseasiaMilitaryCommandHeadcloth();
-        yield return EarlymodernMaritimeseasiaMilitaryOfficerOverrobe();
-        yield return EarlymodernMaritimeseasiaMilitaryShortCoat();
-        yield return EarlymodernMaritimeseasiaNavalOfficerJacket();
         yield return EarlymodernMaritimeseasiaNobleCourtHeadwear();
         yield return EarlymodernMaritimeseasiaNobleFemaleCourtGown();
         yield return EarlymodernMaritimeseasiaNobleFemaleFormalGown();
@@ -115,21 +100,6 @@ public static partial class ClothingSources02Stock
         yield return EarlymodernMingNobleFemaleFormalGown();
         yield return EarlymodernMingNobleFemaleTravelOuterwear();
         yield return EarlymodernMingNobleJewellery();
-        yield return EarlymodernMingNobleMaleCourtGarment();
-        yield return EarlymodernMingNobleMaleFormalMantle();
-        yield return EarlymodernMingNobleMaleTravelOuterwear();
-        yield return EarlymodernMingNobleRegalia();
-        yield return EarlymodernMughalMilitaryFanCrestedTurban();
-        yield return EarlymodernMughalMilitaryFlaredJama();
-        yield return EarlymodernMughalMilitaryQuiltedJama();
-        yield return EarlymodernMughalMilitarySleevelessCommandCoat();
-        yield return EarlymodernMughalNobleCourtHeadwear();
-        yield return EarlymodernMughalNobleFemaleCourtGown();
-        yield return EarlymodernMughalNobleFemaleFormalGown();
-        yield return EarlymodernMughalNobleFemaleTravelOuterwear();
-        yield return EarlymodernMughalNobleJewellery();
-        yield return EarlymodernMughalNobleMaleCourtGarment();
-        yield return EarlymodernMughalNobleMaleFormalMantle();
         yield return EarlymodernMughalNobleMaleTravelOuterwear();
         yield return EarlymodernMughalNobleRegalia();
         // The noble jewellery pieces and the "NobleShared" undergarments, footwear and accessories
@@ -258,20 +228,6 @@ public static partial class ClothingSources02Stock
         // by the tradition word after "Religious", so a new religious item is placed by that word
         // rather than by region.
         yield return EarlymodernReligiousBektashiTaj();
-        yield return EarlymodernReligiousBuddhistPrayerBeads();
-        yield return EarlymodernReligiousCapuchinPointedCowl();
-        yield return EarlymodernReligiousDaoistCloudShoes();
-        yield return EarlymodernReligiousDaoistLotusCrown();
-        yield return EarlymodernReligiousEastasianBrocadeKasaya();
-        yield return EarlymodernReligiousEasternCrownMitre();
-        yield return EarlymodernReligiousEasternEpigonation();
-        yield return EarlymodernReligiousEasternPanagia();
-        yield return EarlymodernReligiousEasternPectoralCross();
-        yield return EarlymodernReligiousEasternPrayerRope();
-        yield return EarlymodernReligiousEasternSkufia();
-        yield return EarlymodernReligiousEthiopianClericalCape();
-        yield return EarlymodernReligiousEthiopianPectoralCross();
-        yield return EarlymodernReligiousEthiopianPriestTurban();
         yield return EarlymodernReligiousEthiopianWhiteShamma();
         yield return EarlymodernReligiousHinduPrayerMala();
         yield return EarlymodernReligiousHinduSacredThread();
@@ -301,21 +257,6 @@ public static partial class ClothingSources02Stock
         yield return EarlymodernReligiousRyukyuNoroHeadcloth();
         yield return EarlymodernReligiousRyukyuNoroNecklace();
         yield return EarlymodernReligiousRyukyuNoroRobe();
-        yield return EarlymodernReligiousSafavidTaj();
-        yield return EarlymodernReligiousSikhChola();
-        yield return EarlymodernReligiousSikhKachera();
-        yield return EarlymodernReligiousSikhKanga();
-        yield return EarlymodernReligiousSikhKara();
-        yield return EarlymodernReligiousSufiPrayerBeads();
-        yield return EarlymodernReligiousTheravadaNunRobe();
-        yield return EarlymodernReligiousTheravadaUnderrobe();
-        yield return EarlymodernReligiousTheravadaUpperrobe();
-        yield return EarlymodernReligiousTibetanMantle();
-        yield return EarlymodernReligiousTibetanShamtab();
-        yield return EarlymodernReligiousTibetanVest();
-        yield return EarlymodernReligiousTibetanYellowHat();
-        yield return EarlymodernReligiousWesternBiretta();
-        yield return EarlymodernReligiousWesternClericalSkullcap();
         yield return EarlymodernReligiousWesternEpiscopalRing();
         yield return EarlymodernReligiousWesternLaceCotta();
         yield return EarlymodernReligiousWesternMozzetta();
@@ -363,21 +304,6 @@ public static partial class ClothingSources02Stock
         yield return EarlymodernRyukyuNobleFemaleTravelOuterwear();
         yield return EarlymodernRyukyuNobleJewellery();
         yield return EarlymodernRyukyuNobleMaleCourtGarment();
-        yield return EarlymodernRyukyuNobleMaleFormalMantle();
-        yield return EarlymodernRyukyuNobleMaleTravelOuterwear();
-        yield return EarlymodernRyukyuNobleRegalia();
-        yield return EarlymodernSahelMilitaryCavalryTurban();
-        yield return EarlymodernSahelMilitaryGuardOverrobe();
-        yield return EarlymodernSahelMilitaryLeatherRidingCoat();
-        yield return EarlymodernSahelNobleCourtHeadwear();
-        yield return EarlymodernSahelNobleFemaleCourtGown();
-        yield return EarlymodernSahelNobleFemaleFormalGown();
-        yield return EarlymodernSahelNobleFemaleTravelOuterwear();
-        yield return EarlymodernSahelNobleJewellery();
-        yield return EarlymodernSahelNobleMaleCourtGarment();
-        yield return EarlymodernSahelNobleMaleFormalMantle();
-        yield return EarlymodernSahelNobleMaleTravelOuterwear();
-        yield return EarlymodernSahelNobleRegalia();
         // "Seasia", "Shared", "Southasian" and "Southindian" entries are interleaved only by
         // spelling. A new item for any of these prefixes must be placed by its full name, not
         // appended to the end of its region's run.
@@ -551,25 +477,8 @@ public static partial class ClothingSources02Stock
         yield return MedievalLatinWhiteCarthusianHabit();
         yield return MedievalLatinWhiteFriarHabit();
         yield return MedievalLatinWhiteFriarMantle();
-        yield return MedievalLatinWhiteMonasticTunic();
-        yield return MedievalShintoMikoRedHakama();
-        yield return MedievalShintoMikoWhiteKosode();
-        yield return MedievalShintoPriestEboshi();
-        yield return MedievalShintoPriestHakama();
-        yield return MedievalShintoWhiteJoeRobe();
-        yield return MedievalSteppeRitualFeltCoat();
-        yield return MedievalSteppeRitualFurCap();
-        yield return MedievalSteppeRitualSash();
-        yield return MedievalSufiCoarseWoolCloak();
-        yield return MedievalSufiFeltCap();
-        yield return MedievalSufiPatchedKhirqa();
-        yield return MedievalSufiWoolSash();
-        // The Preindustrial belts and sash come last only because of their prefix. Any new
+        // The Preindustrial belts and sash would come last only because of their prefix. Any new
         // Preindustrial entry belongs here, after every Medieval one, to keep the whole list in
         // one sorted order.
-        yield return PreindustrialClothingIronBuckledLeatherBelt();
-        yield return PreindustrialClothingPlainLeatherBelt();
-        yield return PreindustrialClothingSimpleWovenSash();
-        yield return PreindustrialMilitarySupportSimpleSwordBelt();
     }
 }
