@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// shares the same tail: the "outfits" category, the four era keys, Locked ownership, Complete
 /// readiness and the same source reference. Only the first argument differs between definitions.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Neither description contains $colour and no Variable_ component is listed, so these boots

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// six components in one fixed order: Holdable, a Destroyable kind, a Wear kind, an Armour kind, an
 /// Insulation kind, then a Variable colour kind. The two metal pieces list only the first three.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// This is the baseline standard-quality wool piece, at 720.0 grams and a cost of 33. The

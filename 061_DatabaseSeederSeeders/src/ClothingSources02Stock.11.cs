@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -14,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// The Material value reappears in the description text. The outfit counts in BuilderNotes are
 /// plain text, and nothing here derives them.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Like the other headwear, this cap is Small, with Armour_LightClothing. At 230 g and a cost

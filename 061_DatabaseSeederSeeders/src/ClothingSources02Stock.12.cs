@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 using System;
 
@@ -15,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// description follows Quality: "practical and even" for Standard, "Careful finishing" for Good,
 /// "Exceptionally precise" for Great.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// This is Ottoman regalia as a gold forehead jewel. It has no "$colour" token and no Variable_

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// call. The metadata key passed first is the method name in snake case; keep the two aligned when
 /// renaming either. Every entry sets AllowLegacyShortDescriptionMatch to false.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// In every cloth entry, a $colour token in both descriptions is paired with exactly one

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Metadata category, era list, ExportOnly policy and existing-item source. Only the first Metadata
 /// argument differs, and it is the method name written in snake case.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Cost is set by hand for each entry and is not derived from weight, material or quality. This
@@ -18,7 +18,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingMilitaryConicalFeltHat() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_military_conical_felt_hat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_military_conical_felt_hat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "hat",
         ShortDescription = "a conical $colour felt military hat",
         FullDescription = """
@@ -43,7 +43,7 @@ A conical $colour felt military hat is cut and sewn from felt so that the outwar
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingMilitaryOfficerRidingRobe() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_military_officer_riding_robe", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_military_officer_riding_robe", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "robe",
         ShortDescription = "a fine $colour military riding robe",
         FullDescription = """
@@ -67,7 +67,7 @@ A fine $colour military riding robe is cut and sewn from silk so that the outwar
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingMilitarySleevelessSurcoat() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_military_sleeveless_surcoat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_military_sleeveless_surcoat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "surcoat",
         ShortDescription = "a sleeveless $colour military surcoat",
         FullDescription = """
@@ -92,7 +92,7 @@ A sleeveless $colour military surcoat is cut and sewn from broadcloth so that th
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNavalOfficerCommandCoat() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_naval_officer_command_coat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_naval_officer_command_coat", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "coat",
         ShortDescription = "a fine $colour naval command coat",
         FullDescription = """
@@ -119,7 +119,7 @@ A fine $colour naval command coat is cut and sewn from silk so that the outward 
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleCourtHeadwear() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_court_headwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_court_headwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "hat",
         ShortDescription = "a domed $colour velvet court hat",
         FullDescription = """
@@ -143,7 +143,7 @@ A domed $colour velvet court hat is cut and sewn from velvet so that the outward
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleFemaleCourtGown() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_court_gown", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_court_gown", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "gown",
         ShortDescription = "a long $colour silk court robe-gown",
         FullDescription = """
@@ -168,7 +168,7 @@ A long $colour silk court robe-gown is cut and sewn from silk so that the outwar
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleFemaleFormalGown() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_formal_gown", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_formal_gown", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "gown",
         ShortDescription = "an embroidered $colour silk formal robe-gown",
         FullDescription = """
@@ -193,7 +193,7 @@ An embroidered $colour silk formal robe-gown is cut and sewn from silk so that t
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleFemaleTravelOuterwear() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_travel_outerwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_female_travel_outerwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "cloak",
         ShortDescription = "a fur-edged $colour silk travelling cloak",
         FullDescription = """
@@ -220,7 +220,7 @@ A fur-edged $colour silk travelling cloak is cut and sewn from silk so that the 
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleJewellery() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_jewellery", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_jewellery", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "necklace",
         ShortDescription = "a long jade-and-gold court necklace",
         FullDescription = """
@@ -244,7 +244,7 @@ A long jade-and-gold court necklace is cut and sewn from jade so that the outwar
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleMaleCourtGarment() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_court_garment", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_court_garment", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "robe",
         ShortDescription = "a round-collared $colour silk court robe",
         FullDescription = """
@@ -269,7 +269,7 @@ A round-collared $colour silk court robe is cut and sewn from silk so that the o
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleMaleFormalMantle() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_formal_mantle", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_formal_mantle", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "mantle",
         ShortDescription = "a full $colour velvet ceremonial mantle",
         FullDescription = """
@@ -294,7 +294,7 @@ A full $colour velvet ceremonial mantle is cut and sewn from velvet so that the 
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleMaleTravelOuterwear() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_travel_outerwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_male_travel_outerwear", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "robe",
         ShortDescription = "a fur-lined $colour silk travelling robe",
         FullDescription = """
@@ -319,7 +319,7 @@ A fur-lined $colour silk travelling robe is cut and sewn from silk so that the o
     /// </summary>
     public static CatalogueItemDefinition EarlymodernQingNobleRegalia() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_qing_noble_regalia", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_qing_noble_regalia", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "ornament",
         ShortDescription = "a gem-set gold head ornament",
         FullDescription = """
@@ -344,7 +344,7 @@ A gem-set gold head ornament is worked and joined from gold so that the outward 
     /// </summary>
     public static CatalogueItemDefinition EarlymodernRedseaClothingNarrowCottonTrousers() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_redsea_clothing_narrow_cotton_trousers", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_redsea_clothing_narrow_cotton_trousers", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "trousers",
         ShortDescription = "a pair of narrow $colour cotton trousers",
         FullDescription = """
@@ -369,7 +369,7 @@ A pair of narrow $colour cotton trousers is cut and sewn from cotton so that the
     /// </summary>
     public static CatalogueItemDefinition EarlymodernReligiousBektashiTaj() => new()
     {
-        Metadata = new CatalogueMetadata("earlymodern_religious_bektashi_taj", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], runtimeOverrides: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, existingItemSource: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata("earlymodern_religious_bektashi_taj", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], dependencies: [], ownershipPolicy: ItemSeederOwnershipPolicy.ExportOnly, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "cap",
         ShortDescription = "a twelve-gored felt dervish cap",
         FullDescription = """

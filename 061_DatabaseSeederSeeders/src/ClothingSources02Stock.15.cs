@@ -1,5 +1,4 @@
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "outfits" category, the four-era list, the same source reference string and
 /// AllowLegacyShortDescriptionMatch = false. Their Tags name only the Early Modern era.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Jewellery entry. It uses Destroyable_Misc and Wear_Necklace and has no armour or insulation

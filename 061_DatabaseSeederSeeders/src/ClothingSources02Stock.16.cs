@@ -1,4 +1,3 @@
-using DatabaseSeeder.Helpers;
 using static DatabaseSeeder.Helpers.CatalogueItemBuildHelpers;
 using MudSharp.GameItems;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// the first argument, the key, differs, and it is the method name in snake case. Every entry
     /// sets AllowLegacyShortDescriptionMatch to false.
     /// </summary>
-    public static class ClothingSources02Stock
+    public static partial class ClothingSources02Stock
     {
         /// <summary>
         /// The closing sentence of each templated FullDescription follows Quality. Great uses

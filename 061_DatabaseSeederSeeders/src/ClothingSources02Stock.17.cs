@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// short description. The full description opens by repeating the short description with a capital
 /// letter. Keep all three in step when renaming or rewording an entry.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Across this class, cost follows quality: Standard entries run 6 to 60, Good 48 to 160, Great

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// result without affecting another result or a later call. The class holds no state, so the
 /// methods can be called in any order.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// The first Metadata argument is the item key. In this file every key is distinct and is the

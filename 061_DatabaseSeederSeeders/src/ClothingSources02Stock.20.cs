@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// ones. Each key is the method name in lower snake case, so keep the two in step when adding or
 /// renaming an entry. AllowLegacyShortDescriptionMatch is false on every entry.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Fur court hat. The FullDescription opens by restating the ShortDescription with a capital

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// after "cut and sewn from" or "worked and joined from". The era list, the empty second list, the
 /// ownership policy and AllowLegacyShortDescriptionMatch = false are the same on every entry.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// This entry and EarlymodernSwahiliNobleMaleTravelOuterwear share weight (1474 g), cost
@@ -24,7 +24,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleFemaleTravelOuterwear( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_female_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_female_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "shawl",
         ShortDescription = "a fringed $colour silk travelling shawl",
         FullDescription = "A fringed $colour silk travelling shawl is cut and sewn from silk so that the outward silhouette of the shawl remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the shawl its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -49,7 +49,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleJewellery( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_jewellery","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_jewellery","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "necklace",
         ShortDescription = "a pearl-and-gold court necklace",
         FullDescription = "A pearl-and-gold court necklace is worked and joined from gold so that the outward silhouette of the necklace remains clear. The gold has been smoothed on the broad faces while shallow tool traces remain around the joins and recessed edges. The contact points and fastenings are kept smooth, while the visible body of the necklace carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -73,7 +73,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleMaleCourtGarment( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_court_garment","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_court_garment","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "robe",
         ShortDescription = "a long $colour silk coastal court robe",
         FullDescription = "A long $colour silk coastal court robe is cut and sewn from silk so that the outward silhouette of the robe remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the robe its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -97,7 +97,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleMaleFormalMantle( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_formal_mantle","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_formal_mantle","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "mantle",
         ShortDescription = "a broad $colour velvet ceremonial mantle",
         FullDescription = "A broad $colour velvet ceremonial mantle is cut and sewn from velvet so that the outward silhouette of the mantle remains clear. The velvet falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -120,7 +120,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleMaleTravelOuterwear( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_male_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "coat",
         ShortDescription = "a light $colour silk travelling coat",
         FullDescription = "A light $colour silk travelling coat is cut and sewn from silk so that the outward silhouette of the coat remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the coat its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -143,7 +143,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernSwahiliNobleRegalia( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_regalia","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_swahili_noble_regalia","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "chain",
         ShortDescription = "a fine gold waist chain",
         FullDescription = "A fine gold waist chain is worked and joined from gold so that the outward silhouette of the chain remains clear. The gold has been smoothed on the broad faces while shallow tool traces remain around the joins and recessed edges. The contact points and fastenings are kept smooth, while the visible body of the chain carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -166,7 +166,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanMilitaryCanoeCommandMantle( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_canoe_command_mantle","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_canoe_command_mantle","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "mantle",
         ShortDescription = "a broad $colour canoe-command mantle",
         FullDescription = "A broad $colour canoe-command mantle is cut and sewn from cotton so that the outward silhouette of the mantle remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -188,7 +188,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanMilitaryShortGuardJacket( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_short_guard_jacket","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_short_guard_jacket","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "jacket",
         ShortDescription = "a short $colour military guard jacket",
         FullDescription = "A short $colour military guard jacket is cut and sewn from cotton so that the outward silhouette of the jacket remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the jacket bends or fastens rather than spread as decoration. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -211,7 +211,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanMilitarySleevelessOverrobe( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_sleeveless_overrobe","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_sleeveless_overrobe","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "robe",
         ShortDescription = "a sleeveless $colour military over-robe",
         FullDescription = "A sleeveless $colour military over-robe is cut and sewn from cotton so that the outward silhouette of the robe remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the robe bends or fastens rather than spread as decoration. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -235,7 +235,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanMilitaryStripwovenWarTunic( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_stripwoven_war_tunic","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_stripwoven_war_tunic","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "tunic",
         ShortDescription = "a long $colour strip-woven war tunic",
         FullDescription = "A long $colour strip-woven war tunic is cut and sewn from cotton so that the outward silhouette of the tunic remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the tunic bends or fastens rather than spread as decoration. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -257,7 +257,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanMilitaryTallWovenCap( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_tall_woven_cap","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_military_tall_woven_cap","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "cap",
         ShortDescription = "a tall $colour woven military cap",
         FullDescription = "A tall $colour woven military cap is cut and sewn from cotton so that the outward silhouette of the cap remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the cap around the head while leaving the characteristic outline plainly visible from the front and side. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -280,7 +280,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanNobleCourtHeadwear( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_court_headwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_court_headwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "cap",
         ShortDescription = "a tall woven $colour silk court cap",
         FullDescription = "A tall woven $colour silk court cap is cut and sewn from silk so that the outward silhouette of the cap remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the cap around the head while leaving the characteristic outline plainly visible from the front and side. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -303,7 +303,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanNobleFemaleCourtGown( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_court_gown","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_court_gown","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "gown",
         ShortDescription = "a layered $colour silk wrapper-gown",
         FullDescription = "A layered $colour silk wrapper-gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -325,7 +325,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanNobleFemaleFormalGown( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_formal_gown","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_formal_gown","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "gown",
         ShortDescription = "a full-layered $colour silk formal gown",
         FullDescription = "A full-layered $colour silk formal gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -348,7 +348,7 @@ public static class ClothingSources02Stock
     /// </summary>
     public static CatalogueItemDefinition EarlymodernWestafricanNobleFemaleTravelOuterwear( ) => new( )
     {
-        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,Readiness: CatalogueReadiness.SeedReady,Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+        Metadata = new CatalogueMetadata( "earlymodern_westafrican_noble_female_travel_outerwear","outfits",["antiquity","medieval","renaissance","earlymodern"],[],ItemSeederOwnershipPolicy.AnyDeterministicItemSymbol,readiness: CatalogueReadiness.SeedReady,source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
         Noun = "mantle",
         ShortDescription = "a broad $colour silk travelling shoulder mantle",
         FullDescription = "A broad $colour silk travelling shoulder mantle is cut and sewn from silk so that the outward silhouette of the mantle remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders
     /// "serviceable", Good gets "Careful finishing" and Standard gets "practical and even". Keep
     /// these in step when changing a field.
     /// </summary>
-    public static class ClothingSources02Stock
+    public static partial class ClothingSources02Stock
     {
         /// <summary>
         /// Gold pieces take Destroyable_Misc rather than Destroyable_Clothing, and they have no

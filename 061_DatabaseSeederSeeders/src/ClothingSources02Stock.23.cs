@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// while wool and broadcloth take Moderate or Strong. Only the cloak and the long coat use the
 /// Strong and HeavyClothing tiers.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
 	/// <summary>
 	/// The Metadata id is the method name in snake case, and every entry here follows that rule.

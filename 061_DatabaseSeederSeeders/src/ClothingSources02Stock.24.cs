@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// changes the returned object does not affect later calls. Every entry shares the same metadata
 /// apart from its key: era list, "outfits", ownership policy, readiness and source reference.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// The metadata key is the method name in lower snake case. Every entry here follows that

@@ -28,7 +28,7 @@ namespace DatabaseSeeder.Seeders;
 /// entry whose text names a fixed colour never lists one. Second, Good quality always goes with the
 /// Luxury Clothing market tag, and Standard quality with the Standard Clothing tag.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Colour and material are fixed: the short description says black, the material is wool and no
@@ -43,12 +43,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_black_klobuk",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "klobuk",
             ShortDescription = "a black veiled klobuk",
             FullDescription = "A black veiled klobuk is cut and sewn from wool so that the outward silhouette of the klobuk remains clear. The wool falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the klobuk around the head while leaving the characteristic outline plainly visible from the front and side. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -86,12 +84,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_black_riassa",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "riassa",
             ShortDescription = "a $colour wool riassa",
             FullDescription = "This riassa is cut from ample lengths of $colour wool, with a loose body and broad sleeves. The cloth falls in long folds from the shoulders to the lower hem. Plain seams and narrow edge finishing leave the wool's soft, matte surface exposed. Neither the sleeve ends nor the front edges carry contrasting braid, making the broad outline of the robe its principal feature.",
@@ -131,12 +127,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_epimanikia",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "epimanikia",
             ShortDescription = "a pair of $colour silk epimanikia",
             FullDescription = "These $colour silk epimanikia are fitted cuffs made to wrap around the lower sleeves. The silk panels are small but carefully shaped, with ties or narrow bands visible at the inner wrist. Their $colour surface gives a bright, formal finish to the hands and forearms.",
@@ -175,12 +169,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_epitrachelion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "epitrachelion",
             ShortDescription = "a $colour silk epitrachelion",
             FullDescription = "This $colour silk epitrachelion is a paired stole joined at the neck and falling in two long panels down the front. The $colour silk has a formal sheen, broken by the fold where the fabric sits around the collar. Its length, symmetry, and careful edging make it distinct from an ordinary scarf.",
@@ -218,12 +210,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_kamilavkion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "kamilavkion",
             ShortDescription = "a $colour felt kamilavkion",
             FullDescription = "Dense $colour felt gives this kamilavkion its stiff cylindrical shape. Straight sides rise from the lower rim to a flat, neatly bounded crown. The surface is matte and closely packed, with little loose fibre projecting from it. A plain finished edge runs around the opening, and there is no brim, tassel or attached veil to break the upright outline.",
@@ -262,12 +252,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_monastic_mantle",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "mantle",
             ShortDescription = "a black wool monastic mantle",
             FullDescription = "A black wool monastic mantle is cut and sewn from wool so that the outward silhouette of the mantle remains clear. The wool falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -306,12 +294,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_omophorion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "omophorion",
             ShortDescription = "a fine white silk omophorion",
             FullDescription = "A fine white silk omophorion is cut and sewn from silk so that the outward silhouette of the omophorion remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the omophorion carries the shape and surface detail that distinguish it at a glance. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -349,12 +335,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_orarion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "orarion",
             ShortDescription = "a $colour silk orarion",
             FullDescription = "A $colour silk orarion is cut and sewn from silk so that the outward silhouette of the orarion remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the orarion carries the shape and surface detail that distinguish it at a glance. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -393,12 +377,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_phelonion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "phelonion",
             ShortDescription = "a fine $colour silk phelonion",
             FullDescription = "This fine $colour silk phelonion is a wide sleeveless outer vestment with a rounded fall from the shoulders. The front is cut to clear the hands while the back drops in a fuller sweep, showing the $colour silk in deep folds. Its form resembles a ceremonial mantle, but the head opening and continuous body give it a distinctive liturgical shape.",
@@ -437,12 +419,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_sakkos",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "sakkos",
             ShortDescription = "a fine $colour silk sakkos",
             FullDescription = "A fine $colour silk sakkos is cut and sewn from silk so that the outward silhouette of the sakkos remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the sakkos its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -482,12 +462,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_sticharion",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "sticharion",
             ShortDescription = "a $colour linen sticharion",
             FullDescription = "Long panels of $colour linen give this sticharion a straight, nearly floor-length fall. Close sleeves extend from a simply finished shoulder line. Fine, even seams lie flat against the cloth rather than forming raised decorative bands. The lower hem is carefully turned, and the lightly creased linen shows an unbroken surface without embroidery or contrasting trim.",
@@ -526,12 +504,10 @@ public static class ClothingSources02Stock
                 "medieval_eastern_womens_monastic_veil",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "veil",
             ShortDescription = "a black monastic veil",
             FullDescription = "A black monastic veil is cut and sewn from wool so that the outward silhouette of the veil remains clear. The wool falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the veil around the head while leaving the characteristic outline plainly visible from the front and side. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -568,12 +544,10 @@ public static class ClothingSources02Stock
                 "medieval_hindu_kaupina",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "kaupina",
             ShortDescription = "a plain $colour cotton kaupina",
             FullDescription = "This kaupina consists of a narrow length of light $colour cotton. Its centre broadens enough to form a small covering panel, while the remaining cloth folds into a compact loincloth. Fine hems finish the exposed edges without adding bulky reinforcement. There is no embroidery or contrasting border, and the plain weave is visible across the unbroken centre.",
@@ -611,12 +585,10 @@ public static class ClothingSources02Stock
                 "medieval_hindu_ochre_ascetic_wrap",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "wrap",
             ShortDescription = "an ochre cotton ascetic wrap",
             FullDescription = "An ochre cotton ascetic wrap is cut and sewn from cotton so that the outward silhouette of the wrap remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the wrap its recognisable proportion when worn. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -654,12 +626,10 @@ public static class ClothingSources02Stock
                 "medieval_hindu_ochre_shoulder_cloth",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "cloth",
             ShortDescription = "an ochre cotton shoulder cloth",
             FullDescription = "An ochre cotton shoulder cloth is cut and sewn from cotton so that the outward silhouette of the cloth remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the cloth its recognisable proportion when worn. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -697,12 +667,10 @@ public static class ClothingSources02Stock
                 "medieval_hindu_white_priest_dhoti",
                 "outfits",
                 new List<string> { "antiquity", "medieval", "renaissance", "earlymodern" },
-                legacyAliases: Array.Empty<string>(),
+                dependencies: Array.Empty<string>(),
                 ownershipPolicy: ItemSeederOwnershipPolicy.EarlierEraCanonical,
-                generatedSourceFile:
-                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                scriptNames:
-                    Array.Empty<string>()),
+                source:
+                    "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "dhoti",
             ShortDescription = "a $colour cotton dhoti",
             FullDescription = "A long rectangle of $colour cotton forms this dhoti, with firm edges and a narrow finished hem at either end. The cloth is light enough to gather into closely stacked folds. Its length allows a section to pass between the legs while the remaining breadth forms the lower drape. There are no sewn leg tubes, buttons or fitted waistband to interrupt the continuous fabric.",

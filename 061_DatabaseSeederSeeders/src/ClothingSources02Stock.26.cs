@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// Bodywear for everything else. The first Metadata string is the snake_case form of the method
 /// name, and every entry carries the same four era tags, antiquity included.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// This is a fixed-colour entry. "white" is written into both descriptions and Components has

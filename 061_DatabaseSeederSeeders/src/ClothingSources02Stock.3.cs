@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// component names, tag paths and material names are all plain strings, so the compiler checks
     /// none of them; a misspelling surfaces only where the string is looked up.
     /// </summary>
-    public static class ClothingSources02Stock
+    public static partial class ClothingSources02Stock
     {
         /// <summary>
         /// Jewellery pattern shared with the regalia entry: Size VerySmall, Destroyable_Misc, a

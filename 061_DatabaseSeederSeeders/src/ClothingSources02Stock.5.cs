@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// lower snake case. Every template here shares the same category, era list, ownership policy,
 /// readiness and source string, so a new entry should copy those unless it is meant to differ.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
 	public static CatalogueItemDefinition EarlymodernMaritimeseasiaNobleCourtHeadwear()
 	{

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// call returns. Component, tag and material names are plain strings, so a misspelt name still
 /// compiles.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Cost is a decimal literal (M suffix), so prices such as 3990.0 are held exactly.

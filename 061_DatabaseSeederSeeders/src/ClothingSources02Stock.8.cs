@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// every entry the metadata key is the method name in lower snake case. Every entry also shares the
 /// same category, era list, BuilderOwned policy, CatalogueReady state and source string.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Linen shift using the long-sleeved gown wear profile. At 620 g it weighs the same as the

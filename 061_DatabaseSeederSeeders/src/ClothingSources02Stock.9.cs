@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same era list, empty arrays, default ownership policy and readiness, and source reference to
 /// CatalogueMetadata. Only the first argument, the catalogue key, differs between them.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Standard-quality shirt that the builder note places in both civilian and military outfits.

@@ -4,7 +4,7 @@ using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Approved raw-to-catalogue conversions for successive DB02 clothing outfits.</summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// Each call builds a new definition, so callers who ask for the same entry twice get two

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     public static IEnumerable<CatalogueItemDefinition> AntiquityOutfitSupplementalItemSpecs()
     {

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// finishing" closing sentence, and Standard with the "practical and even" one. Keep these in step
 /// when adding or editing an entry.
 /// </summary>
-public static class ClothingSources02Stock
+public static partial class ClothingSources02Stock
 {
     /// <summary>
     /// The only entry without military markers. Its tags are the era plus "Market / Clothing /
