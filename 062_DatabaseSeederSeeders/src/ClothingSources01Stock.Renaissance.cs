@@ -5,10 +5,11 @@ namespace DatabaseSeeder.Seeders;
 public static partial class ClothingSources01Stock
 {
     /// <summary>
-    /// Iterator over 472 definitions. Nothing runs until the caller enumerates. Each enumeration
+    /// Iterator over 353 definitions. Nothing runs until the caller enumerates. Each enumeration
     /// calls every factory again, in order. If a factory throws, enumeration stops there, and only
     /// the entries before it have been produced. Nothing here removes duplicates, so a method
     /// listed twice is yielded twice.
+    /// The 119 other items the outfits name have no factory in this catalogue.
     /// </summary>
     public static IEnumerable<CatalogueItemDefinition> RenaissanceClothingItemSpecs()
     {
@@ -26,21 +27,6 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceAfricancourtDoublelayerWrapper();
         yield return RenaissanceAfricancourtFeatherworkShouldermantle();
         yield return RenaissanceAfricancourtFittedShortjacket();
-        yield return RenaissanceAfricancourtFullGatheredCourtskirt();
-        yield return RenaissanceAfricancourtHidePrestigecloak();
-        yield return RenaissanceAfricancourtIndigoWorksmock();
-        yield return RenaissanceAfricancourtLongOpenCourtcoat();
-        yield return RenaissanceAfricancourtLongsleeveSideslitTunic();
-        yield return RenaissanceAfricancourtNarrowWaistwrapper();
-        yield return RenaissanceAfricancourtPanelledDanceskirt();
-        yield return RenaissanceAfricancourtRaffiaBrimhat();
-        yield return RenaissanceAfricancourtRaffiaFringeSkirt();
-        yield return RenaissanceAfricancourtRaffiaShouldercape();
-        yield return RenaissanceAfricancourtRaisedWoodensandals();
-        yield return RenaissanceAfricancourtSewnTubewrapper();
-        yield return RenaissanceAfricancourtShortsleeveTunic();
-        yield return RenaissanceAfricancourtSleevelessStraighttunic();
-        yield return RenaissanceAfricancourtSoftEmbroideredcap();
         yield return RenaissanceAfricancourtStructuredCrownheadcloth();
         yield return RenaissanceAfricancourtTallWovencap();
         // Andean group: 16 entries.
@@ -74,7 +60,7 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceContactHybridLacedtunic();
         yield return RenaissanceContactMissionCatechistrobe();
         yield return RenaissanceContactTradeclothPanelskirt();
-        // Frontier group: 16 entries. FurTrimmedShortCoat comes before FurlinedRidingcap under the
+        // Frontier group: 15 entries. FurTrimmedShortCoat comes before FurlinedRidingcap under the
         // same uppercase-first rule.
         yield return RenaissanceFrontierBeltedWoolCaftan();
         yield return RenaissanceFrontierCloseButtonedLongcoat();
@@ -91,25 +77,9 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceFrontierSplitSkirtRidingBoots();
         yield return RenaissanceFrontierSplitSleeveNoblecoat();
         yield return RenaissanceFrontierTallFurHat();
-        yield return RenaissanceFrontierWideHungarianTrousers();
-        // This is the only Globalmaritime entry. It sorts between Frontier and Iberian by name and
-        // is separate from the Maritime group further down.
-        yield return RenaissanceGlobalmaritimeKnottedHeadscarf();
-        // Iberian group: 11 entries.
-        yield return RenaissanceIberianBroadCrownedHat();
-        yield return RenaissanceIberianCanvasDeckSmock();
-        yield return RenaissanceIberianConfraternityRobe();
-        yield return RenaissanceIberianFoldedMonteraCap();
-        yield return RenaissanceIberianFullShipboardBreeches();
-        yield return RenaissanceIberianHighSeaBoots();
-        yield return RenaissanceIberianHoodedWeatherCape();
-        yield return RenaissanceIberianKnittedSailorCap();
-        yield return RenaissanceIberianLaceEdgedHeadveil();
-        yield return RenaissanceIberianPilgrimShoulderCape();
-        yield return RenaissanceIberianShortSailorJacket();
-        // Indianocean group: 8 entries. It precedes Indopersian because 'a' sorts before 'o'.
-        yield return RenaissanceIndianoceanEmbroideredRoundcap();
-        yield return RenaissanceIndianoceanLongCoastalrobe();
+        // The Globalmaritime entry and the 11 Iberian entries that would sort here have no
+        // factory in this catalogue.
+        // Indianocean group: 6 entries. It precedes Indopersian because 'a' sorts before 'o'.
         yield return RenaissanceIndianoceanOpenMerchantcoat();
         yield return RenaissanceIndianoceanPortTurban();
         yield return RenaissanceIndianoceanSewnWrapskirt();
@@ -199,8 +169,7 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceMesoamericanTriangleShouldergarment();
         yield return RenaissanceMesoamericanWovenFibresandals();
         yield return RenaissanceMesoamericanWovenHeadcap();
-        // Ming group: 21 entries. NarrowAnkletrousers precedes NarrowsleeveWorkerrobe ('A' before
-        // 's').
+        // Ming group: 7 entries.
         yield return RenaissanceMingBlackClothScholarshoes();
         yield return RenaissanceMingClothCourtboots();
         yield return RenaissanceMingCloudshoulderCapelet();
@@ -208,22 +177,7 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceMingFourcornerScholarcap();
         yield return RenaissanceMingGauzeOfficialhat();
         yield return RenaissanceMingHorsefacePanelskirt();
-        yield return RenaissanceMingLongSidefastenedJacket();
-        yield return RenaissanceMingLongSleevelessOvervest();
-        yield return RenaissanceMingNarrowAnkletrousers();
-        yield return RenaissanceMingNarrowsleeveWorkerrobe();
-        yield return RenaissanceMingPleatedPanelskirt();
-        yield return RenaissanceMingRoundcollarLongrobe();
-        yield return RenaissanceMingShortSidefastenedJacket();
-        yield return RenaissanceMingSoftScholarcap();
-        yield return RenaissanceMingStraightcollarOpenrobe();
-        yield return RenaissanceMingWideDrawstringTrousers();
-        yield return RenaissanceMingWidesleeveScholarrobe();
-        yield return RenaissanceMingWingedOfficialhat();
-        yield return RenaissanceMingWovenBambooRainhat();
-        yield return RenaissanceMingWovenStrawRainovershoes();
-        // Northamerican group: 9 entries.
-        yield return RenaissanceNorthamericanFeatheredMantle();
+        // Northamerican group: 8 entries.
         yield return RenaissanceNorthamericanFurRobe();
         yield return RenaissanceNorthamericanFurlinedMoccasins();
         yield return RenaissanceNorthamericanHideBreechcloth();
@@ -330,7 +284,7 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceSeasiaSplitRidingWaistcloth();
         yield return RenaissanceSeasiaStructuredHeadclothcrown();
         yield return RenaissanceSeasiaWrappedMonasticrobe();
-        // SharedClothing group: 71 entries, the second largest. It sits between Seasia and
+        // SharedClothing group: 67 entries, the largest. It sits between Seasia and
         // Southasian by name, not at the end of the list.
         yield return RenaissanceSharedClothingAnkleBoots();
         yield return RenaissanceSharedClothingBreastWrap();
@@ -399,23 +353,8 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceSharedClothingTextileSandals();
         yield return RenaissanceSharedClothingThicksoledWorkshoes();
         yield return RenaissanceSharedClothingTravellingCoat();
-        yield return RenaissanceSharedClothingWoodenSoledOvershoes();
-        yield return RenaissanceSharedClothingWrapJacket();
-        yield return RenaissanceSharedClothingWrapSkirt();
-        yield return RenaissanceSharedClothingWrappedLoincloth();
-        // Southasian group: 25 entries. LongSideslitTunic precedes LongsleeveBodice ('S' before
+        // Southasian group: 14 entries. LongSideslitTunic precedes LongsleeveBodice ('S' before
         // 's').
-        yield return RenaissanceSouthasianBacktiedBodice();
-        yield return RenaissanceSouthasianBeadedSilkHairnet();
-        yield return RenaissanceSouthasianBunchedAnkletrousers();
-        yield return RenaissanceSouthasianChintiedRidingturban();
-        yield return RenaissanceSouthasianCurvedtoeShoes();
-        yield return RenaissanceSouthasianFancrestedTurban();
-        yield return RenaissanceSouthasianFittedShortbodice();
-        yield return RenaissanceSouthasianFlaredskirtTunic();
-        yield return RenaissanceSouthasianFlatWoundTurban();
-        yield return RenaissanceSouthasianGatheredLongskirt();
-        yield return RenaissanceSouthasianHeadbandedCourtveil();
         yield return RenaissanceSouthasianLeatherFieldsandals();
         yield return RenaissanceSouthasianLongCrossoverRobe();
         yield return RenaissanceSouthasianLongSideslitTunic();
@@ -430,40 +369,10 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceSouthasianSplitRidingWaistcloth();
         yield return RenaissanceSouthasianStitchedLoindrawers();
         yield return RenaissanceSouthasianToepostWoodensandals();
-        // Steppe group: 8 entries.
+        // Steppe group: 1 entry.
         yield return RenaissanceSteppeFurEarflaphat();
-        yield return RenaissanceSteppePointedFeltcap();
-        yield return RenaissanceSteppeQuiltedRidingrobe();
-        yield return RenaissanceSteppeShortSplitRidingcoat();
-        yield return RenaissanceSteppeSidefastenedFurcoat();
-        yield return RenaissanceSteppeSleevelessRidingvest();
-        yield return RenaissanceSteppeSoftHighboots();
-        yield return RenaissanceSteppeWideRidingtrousers();
-        // Western group: 82 entries, the largest. It runs to the end of the method. The group
-        // totals sum to 472.
-        yield return RenaissanceWesternBackLacedBodice();
-        yield return RenaissanceWesternBroadPlumedRidinghat();
-        yield return RenaissanceWesternChopines();
-        yield return RenaissanceWesternClothJerkin();
-        yield return RenaissanceWesternDressApron();
-        yield return RenaissanceWesternEmbroideredLinenNightcap();
-        yield return RenaissanceWesternFalseSleeveOvergown();
-        yield return RenaissanceWesternFeatheredVelvetBonnet();
-        yield return RenaissanceWesternFineLatchetShoes();
-        yield return RenaissanceWesternFittedCourtGown();
-        yield return RenaissanceWesternFittedDressGloves();
-        yield return RenaissanceWesternFittedKirtle();
-        yield return RenaissanceWesternFlatCap();
-        yield return RenaissanceWesternFrenchHood();
-        yield return RenaissanceWesternFrontLacedBodice();
-        yield return RenaissanceWesternFrontOpeningGown();
-        yield return RenaissanceWesternFrontOpeningKirtle();
-        yield return RenaissanceWesternFullCircleCloak();
-        yield return RenaissanceWesternFullPetticoat();
-        yield return RenaissanceWesternFurlinedLowshoes();
-        yield return RenaissanceWesternFurredGown();
-        yield return RenaissanceWesternGableHood();
-        yield return RenaissanceWesternGatheredLinenShirt();
+        // Western group: 30 entries. It runs to the end of the method. The group
+        // totals sum to 353.
         yield return RenaissanceWesternHangingSleeveOvergown();
         yield return RenaissanceWesternHardsoleMerchantshoes();
         yield return RenaissanceWesternHeeledCourtshoes();
@@ -479,21 +388,6 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceWesternLongShift();
         yield return RenaissanceWesternLongSkirtedDoublet();
         yield return RenaissanceWesternLongSkirtedJerkin();
-        yield return RenaissanceWesternLooseHouseGown();
-        yield return RenaissanceWesternNettedCaul();
-        yield return RenaissanceWesternOpenNeckWorkShirt();
-        yield return RenaissanceWesternPaddedDoublet();
-        yield return RenaissanceWesternPanedTrunkHose();
-        yield return RenaissanceWesternPartlet();
-        yield return RenaissanceWesternPattens();
-        yield return RenaissanceWesternPeascodDoublet();
-        yield return RenaissanceWesternPlainKirtle();
-        yield return RenaissanceWesternPleatedLinenShirt();
-        yield return RenaissanceWesternPluderhosen();
-        yield return RenaissanceWesternPointedAttifetHood();
-        yield return RenaissanceWesternQuiltedSilkDressingcap();
-        yield return RenaissanceWesternRobeStyleGown();
-        yield return RenaissanceWesternRolledVelvetBalzo();
         yield return RenaissanceWesternRoundBonnet();
         yield return RenaissanceWesternRoundGown();
         yield return RenaissanceWesternShortCloak();
@@ -509,19 +403,5 @@ public static partial class ClothingSources01Stock
         yield return RenaissanceWesternSleevelessOverbodice();
         yield return RenaissanceWesternSpanishFarthingale();
         yield return RenaissanceWesternSplitHose();
-        yield return RenaissanceWesternSquareNeckBodice();
-        yield return RenaissanceWesternSquareNeckChemise();
-        yield return RenaissanceWesternSquareNeckGown();
-        yield return RenaissanceWesternSquareToedShoes();
-        yield return RenaissanceWesternStandingRuff();
-        yield return RenaissanceWesternStiffenedPairOfBodies();
-        yield return RenaissanceWesternStomacheredBodice();
-        yield return RenaissanceWesternSugarloafFelthat();
-        yield return RenaissanceWesternTrainedGown();
-        yield return RenaissanceWesternTrunkHose();
-        yield return RenaissanceWesternVenetianBreeches();
-        yield return RenaissanceWesternWheelFarthingale();
-        yield return RenaissanceWesternWiredLinenCoif();
-        yield return RenaissanceWesternWorkSmock();
     }
 }

@@ -5,10 +5,11 @@ namespace DatabaseSeeder.Seeders;
 public static partial class ClothingSources01Stock
 {
   /// <summary>
-  /// Lazily yields 510 item definitions, one per factory call, in the order listed. Nothing is
+  /// Lazily yields 419 item definitions, one per factory call, in the order listed. Nothing is
   /// built until the result is enumerated. Each new enumeration calls every factory again, so a
   /// caller that needs the set more than once should materialise it first, for example with ToList.
-  /// A factory that is not listed here is never yielded, however it is defined.
+  /// A factory that is not listed here is never yielded, however it is defined. The 91 other items
+  /// the outfits name have no factory in this catalogue.
   /// </summary>
   public static IEnumerable<CatalogueItemDefinition> EarlyModernOutfitReferencedItemSpecs()
   {
@@ -18,7 +19,6 @@ public static partial class ClothingSources01Stock
     // iterator does no de-duplication, so a factory listed twice yields two definitions. A null
     // return is passed through as null. If a factory throws, enumeration stops at that entry, and
     // a caller processing items as they arrive will already have handled every entry before it.
-    yield return EarlymodernAfricanatlanticClothingFullHeadwrap();
     yield return EarlymodernAfricanatlanticClothingShortCottonBlouse();
     yield return EarlymodernAndeanMilitaryCommandSash();
     yield return EarlymodernAndeanMilitaryServiceTunic();
@@ -79,21 +79,6 @@ public static partial class ClothingSources01Stock
     yield return EarlymodernColonialClothingLongLinenShift();
     yield return EarlymodernColonialClothingLooseCanvasTrousers();
     yield return EarlymodernColonialClothingPlainKneeBreeches();
-    yield return EarlymodernColonialClothingPlainLinenShirt();
-    yield return EarlymodernColonialClothingPlainWoolBodice();
-    yield return EarlymodernColonialClothingShortWoolJacket();
-    yield return EarlymodernColonialMilitaryFrontierHuntingShirt();
-    yield return EarlymodernColonialMilitaryShortMilitiaCoat();
-    yield return EarlymodernColonialMilitaryTropicalGarrisonCoat();
-    yield return EarlymodernColonialnorthamericaClothingHoodedWoolCapote();
-    yield return EarlymodernColonialnorthamericaClothingLinenWorkCap();
-    yield return EarlymodernColonialnorthamericaClothingSoftMoccasins();
-    yield return EarlymodernColonialnorthamericaClothingWoolShortgown();
-    yield return EarlymodernColonialnorthamericaNobleCourtHeadwear();
-    yield return EarlymodernColonialnorthamericaNobleFemaleCourtGown();
-    yield return EarlymodernColonialnorthamericaNobleFemaleFormalGown();
-    yield return EarlymodernColonialnorthamericaNobleFemaleTravelOuterwear();
-    yield return EarlymodernColonialnorthamericaNobleJewellery();
     yield return EarlymodernColonialnorthamericaNobleMaleCourtGarment();
     yield return EarlymodernColonialnorthamericaNobleMaleFormalMantle();
     yield return EarlymodernColonialnorthamericaNobleMaleTravelOuterwear();
@@ -185,20 +170,6 @@ public static partial class ClothingSources01Stock
     yield return EarlymodernFootwearRedheelCourtShoes();
     yield return EarlymodernFootwearRedseaStitchedHighlandShoes();
     yield return EarlymodernFootwearRussianWovenBastShoes();
-    yield return EarlymodernFootwearSahelQuiltedRidingboots();
-    yield return EarlymodernFootwearSeasiaRaisedCourtsandals();
-    yield return EarlymodernFootwearSilkLouisheelShoes();
-    yield return EarlymodernFootwearSilkcoveredLatchetShoes();
-    yield return EarlymodernFootwearSouthasianBacklessCourtMules();
-    yield return EarlymodernFootwearSteppeQuiltedRidingboots();
-    yield return EarlymodernFootwearStiffJackboots();
-    yield return EarlymodernFootwearStrapBuckledHalfboots();
-    yield return EarlymodernFootwearTarredDeckShoes();
-    yield return EarlymodernFootwearThicksoleWalkingShoes();
-    yield return EarlymodernFootwearTiedLatchetShoes();
-    yield return EarlymodernFootwearTurncuffSeaBoots();
-    yield return EarlymodernFootwearVelvetHouseSlippers();
-    yield return EarlymodernFrenchClothingLaceTrimmedDayCap();
     yield return EarlymodernFrenchClothingLongSkirtedCoat();
     yield return EarlymodernFrenchClothingShortCasaquinJacket();
     yield return EarlymodernFrenchNobleCourtHeadwear();
@@ -273,20 +244,6 @@ public static partial class ClothingSources01Stock
     yield return EarlymodernHeadwearNarrowbrimTownHat();
     yield return EarlymodernHeadwearOttomanBroadMuslinHeadveil();
     yield return EarlymodernHeadwearOttomanQuiltedHouseCap();
-    yield return EarlymodernHeadwearPaddedNavalWatchhood();
-    yield return EarlymodernHeadwearPhysiciansRoundCap();
-    yield return EarlymodernHeadwearPinnedRidingHood();
-    yield return EarlymodernHeadwearPostilionLeatherCap();
-    yield return EarlymodernHeadwearQingBroadConicalWorkhat();
-    yield return EarlymodernHeadwearQingSummerCourtHat();
-    yield return EarlymodernHeadwearQingWinterCourtHat();
-    yield return EarlymodernHeadwearQuiltedSleepingCap();
-    yield return EarlymodernHeadwearRussianWomensFurBonnet();
-    yield return EarlymodernHeadwearSahelEmbroideredScholarcap();
-    yield return EarlymodernHeadwearSeasiaLacqueredCourtCrown();
-    yield return EarlymodernHeadwearShortBobWig();
-    yield return EarlymodernHeadwearSouthasianFineHeadVeil();
-    yield return EarlymodernHeadwearSquaretopRidingCap();
     yield return EarlymodernHeadwearStrawBergereHat();
     yield return EarlymodernHeadwearStructuredAcademicCap();
     yield return EarlymodernHeadwearStructuredKokoshnik();
@@ -332,30 +289,11 @@ public static partial class ClothingSources01Stock
     yield return EarlymodernJoseonMilitaryOfficerOvercoat();
     yield return EarlymodernJoseonMilitarySleevelessOvervest();
     yield return EarlymodernJoseonMilitaryTwoColourRobe();
-    yield return EarlymodernJoseonNobleCourtHeadwear();
-    yield return EarlymodernJoseonNobleFemaleCourtGown();
-    yield return EarlymodernJoseonNobleFemaleFormalGown();
-    yield return EarlymodernJoseonNobleFemaleTravelOuterwear();
-    yield return EarlymodernJoseonNobleJewellery();
-    yield return EarlymodernJoseonNobleMaleCourtGarment();
-    yield return EarlymodernJoseonNobleMaleFormalMantle();
-    yield return EarlymodernJoseonNobleMaleTravelOuterwear();
-    yield return EarlymodernJoseonNobleRegalia();
-    yield return EarlymodernKongoNobleCourtHeadwear();
-    yield return EarlymodernKongoNobleFemaleCourtGown();
-    yield return EarlymodernKongoNobleFemaleFormalGown();
-    yield return EarlymodernKongoNobleFemaleTravelOuterwear();
     // Renaissance entries come after all early modern ones only because 'E' sorts before 'R'. That
-    // gives 322 early modern entries above this point and 188 below, 510 in total.
+    // gives 265 early modern entries above this point and 154 below, 419 in total.
     yield return RenaissanceAfricancourtBarkclothStraighttunic();
     yield return RenaissanceAfricancourtBarkclothWrapskirt();
     yield return RenaissanceAfricancourtBroadWaistwrapper();
-    yield return RenaissanceAfricancourtLongsleeveSideslitTunic();
-    yield return RenaissanceAfricancourtNarrowWaistwrapper();
-    yield return RenaissanceAfricancourtSewnTubewrapper();
-    yield return RenaissanceAfricancourtShortsleeveTunic();
-    yield return RenaissanceAfricancourtSleevelessStraighttunic();
-    yield return RenaissanceAfricancourtSoftEmbroideredcap();
     yield return RenaissanceAndeanBraidedFibresandals();
     yield return RenaissanceAndeanFringedCamelidshawl();
     yield return RenaissanceAndeanLongHeadcloth();
@@ -378,9 +316,6 @@ public static partial class ClothingSources01Stock
     yield return RenaissanceFrontierMuscoviteLongCaftan();
     yield return RenaissanceFrontierSleevelessLongGown();
     yield return RenaissanceFrontierSplitSkirtRidingBoots();
-    yield return RenaissanceFrontierWideHungarianTrousers();
-    yield return RenaissanceIndianoceanEmbroideredRoundcap();
-    yield return RenaissanceIndianoceanLongCoastalrobe();
     yield return RenaissanceIndianoceanOpenMerchantcoat();
     yield return RenaissanceIndianoceanSewnWrapskirt();
     yield return RenaissanceIndianoceanShortCoastaltunic();
@@ -419,15 +354,6 @@ public static partial class ClothingSources01Stock
     yield return RenaissanceMesoamericanWovenHeadcap();
     yield return RenaissanceMingClothCourtboots();
     yield return RenaissanceMingCrosscollarInnerrobe();
-    yield return RenaissanceMingLongSidefastenedJacket();
-    yield return RenaissanceMingLongSleevelessOvervest();
-    yield return RenaissanceMingNarrowsleeveWorkerrobe();
-    yield return RenaissanceMingPleatedPanelskirt();
-    yield return RenaissanceMingRoundcollarLongrobe();
-    yield return RenaissanceMingShortSidefastenedJacket();
-    yield return RenaissanceMingSoftScholarcap();
-    yield return RenaissanceMingStraightcollarOpenrobe();
-    yield return RenaissanceMingWideDrawstringTrousers();
     yield return RenaissanceNorthamericanFurRobe();
     yield return RenaissanceNorthamericanHideBreechcloth();
     yield return RenaissanceNorthamericanHideShirt();
@@ -511,14 +437,6 @@ public static partial class ClothingSources01Stock
     yield return RenaissanceSharedClothingStraightUnderrobe();
     yield return RenaissanceSharedClothingTextileSandals();
     yield return RenaissanceSharedClothingTravellingCoat();
-    yield return RenaissanceSharedClothingWrapJacket();
-    yield return RenaissanceSharedClothingWrappedLoincloth();
-    yield return RenaissanceSouthasianBacktiedBodice();
-    yield return RenaissanceSouthasianBunchedAnkletrousers();
-    yield return RenaissanceSouthasianCurvedtoeShoes();
-    yield return RenaissanceSouthasianFittedShortbodice();
-    yield return RenaissanceSouthasianFlatWoundTurban();
-    yield return RenaissanceSouthasianGatheredLongskirt();
     yield return RenaissanceSouthasianLongCrossoverRobe();
     yield return RenaissanceSouthasianLongSideslitTunic();
     yield return RenaissanceSouthasianPanelledLongskirt();
@@ -529,13 +447,5 @@ public static partial class ClothingSources01Stock
     yield return RenaissanceSouthasianStitchedLoindrawers();
     yield return RenaissanceSouthasianToepostWoodensandals();
     yield return RenaissanceSteppeFurEarflaphat();
-    yield return RenaissanceSteppePointedFeltcap();
-    yield return RenaissanceSteppeQuiltedRidingrobe();
-    yield return RenaissanceSteppeShortSplitRidingcoat();
-    yield return RenaissanceSteppeSidefastenedFurcoat();
-    yield return RenaissanceSteppeSleevelessRidingvest();
-    yield return RenaissanceSteppeSoftHighboots();
-    yield return RenaissanceSteppeWideRidingtrousers();
-    yield return RenaissanceWesternFittedDressGloves();
   }
 }
