@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// CatalogueItemDefinition and fresh tag and component arrays on every call, so changing one
 /// returned object does not affect later calls. Only the Array.Empty values are shared instances.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The only clothing template here with a fixed colour. It is also the only one with Good

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// FullDescription is fixed per Quality tier: Standard, Good, Great and Excellent each reuse one
 /// wording. Changing Quality therefore means replacing that sentence.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
 	/// <summary>
 	/// The noun is "coat", but it is worn through Wear_Cloak_(Open) with Armour_HeavyClothing. That

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// method here. All entries share the same era list, source string, ownership policy and readiness
 /// value.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The full description opens with the short description, capitalised, and repeats the noun

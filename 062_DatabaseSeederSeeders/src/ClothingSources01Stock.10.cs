@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// FullDescription always equals Material. The Noun reappears in both descriptions. Headwear and
 /// footwear are Small; everything else is Normal.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The builder note admits military and status skins without an armour claim. The entry holds

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Insulation_Moderate and all others Insulation_Minor; ItemQuality.Good pairs with the Luxury
 /// Clothing market tag and Standard with Standard Clothing.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Headwrap entry, worn through Wear_Turban.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// values, the same two Tags and AllowLegacyShortDescriptionMatch = false. Only the key string and
 /// the garment fields differ.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
 	/// <summary>
 	/// The templated entries share one shape. The Metadata key is the method name in snake case,

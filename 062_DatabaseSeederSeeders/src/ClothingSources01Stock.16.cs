@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// contains the $colour token, and every component list includes Variable_BasicColour. Keep the two
 /// together when adding or editing an entry.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// This is the only entry at Good quality, the only one tagged as luxury clothing, and the

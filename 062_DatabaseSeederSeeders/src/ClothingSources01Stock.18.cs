@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// are plain strings, so the compiler cannot catch a misspelt name. Copy them exactly, including
 /// forms such as "Wear_Cloak_(Open)".
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The poncho costs 33, the same as the wool shortgown, but weighs 940 g against 720 g. Its

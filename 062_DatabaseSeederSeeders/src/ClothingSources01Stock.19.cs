@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// later results. aliases and missingTags share the cached Array.Empty&lt;string&gt;() instance,
 /// which has no elements to change.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Court gown in silk at Great quality. It has the same 1141 g weight and component list as the
@@ -29,14 +29,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_female_court_gown",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_female_court_gown",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "gown",
             ShortDescription = "a fitted $colour silk court gown",
             FullDescription = "A fitted $colour silk court gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -67,14 +67,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_female_formal_gown",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_female_formal_gown",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "gown",
             ShortDescription = "a long-trained $colour silk court gown",
             FullDescription = "A long-trained $colour silk court gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -103,14 +103,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_female_travel_outerwear",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_female_travel_outerwear",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "cloak",
             ShortDescription = "a hooded $colour broadcloth riding cloak",
             FullDescription = "A hooded $colour broadcloth riding cloak is cut and sewn from broadcloth so that the outward silhouette of the cloak remains clear. The broadcloth falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the cloak its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -141,14 +141,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_jewellery",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_jewellery",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "brooch",
             ShortDescription = "a diamond-set gold breast brooch",
             FullDescription = "A diamond-set gold breast brooch is worked and joined from gold so that the outward silhouette of the brooch remains clear. The gold has been smoothed on the broad faces while shallow tool traces remain around the joins and recessed edges. The contact points and fastenings are kept smooth, while the visible body of the brooch carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -179,14 +179,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_male_court_garment",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_male_court_garment",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "coat",
             ShortDescription = "an embroidered $colour silk court coat",
             FullDescription = "An embroidered $colour silk court coat is cut and sewn from silk so that the outward silhouette of the coat remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the coat bends or fastens rather than spread as decoration. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -213,14 +213,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_male_formal_mantle",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_male_formal_mantle",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "mantle",
             ShortDescription = "a fur-edged $colour velvet state mantle",
             FullDescription = "A fur-edged $colour velvet state mantle is cut and sewn from velvet so that the outward silhouette of the mantle remains clear. The velvet falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -246,14 +246,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_male_travel_outerwear",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_male_travel_outerwear",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "cloak",
             ShortDescription = "a long $colour broadcloth riding greatcloak",
             FullDescription = "A long $colour broadcloth riding greatcloak is cut and sewn from broadcloth so that the outward silhouette of the cloak remains clear. The broadcloth falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the cloak its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -282,14 +282,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_british_noble_regalia",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_british_noble_regalia",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "coronet",
             ShortDescription = "a gem-set gold coronet",
             FullDescription = "A gem-set gold coronet is worked and joined from gold so that the outward silhouette of the coronet remains clear. The gold has been smoothed on the broad faces while shallow tool traces remain around the joins and recessed edges. The contact points and fastenings are kept smooth, while the visible body of the coronet carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -319,14 +319,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_military_light_militia_coat",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_military_light_militia_coat",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "coat",
             ShortDescription = "a light $colour cotton militia coat",
             FullDescription = "A light $colour cotton militia coat is cut and sewn from cotton so that the outward silhouette of the coat remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the coat bends or fastens rather than spread as decoration. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -353,14 +353,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_naval_officer_island_coat",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_naval_officer_island_coat",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "coat",
             ShortDescription = "a light $colour island naval coat",
             FullDescription = "A light $colour island naval coat is cut and sewn from cotton so that the outward silhouette of the coat remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the coat carries the shape and surface detail that distinguish it at a glance. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -387,14 +387,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_noble_court_headwear",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_noble_court_headwear",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "hat",
             ShortDescription = "a broad $colour felt sun hat",
             FullDescription = "A broad $colour felt sun hat is cut and sewn from felt so that the outward silhouette of the hat remains clear. The felt falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the hat around the head while leaving the characteristic outline plainly visible from the front and side. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -421,14 +421,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_noble_female_court_gown",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_noble_female_court_gown",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "gown",
             ShortDescription = "a light $colour silk court gown",
             FullDescription = "A light $colour silk court gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -454,14 +454,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_noble_female_formal_gown",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_noble_female_formal_gown",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "gown",
             ShortDescription = "a pearl-trimmed $colour silk formal gown",
             FullDescription = "A pearl-trimmed $colour silk formal gown is cut and sewn from silk so that the outward silhouette of the gown remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The contact points and fastenings are kept smooth, while the visible body of the gown carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",
@@ -488,14 +488,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_noble_female_travel_outerwear",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_noble_female_travel_outerwear",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "mantle",
             ShortDescription = "a broad $colour silk travelling mantle",
             FullDescription = "A broad $colour silk travelling mantle is cut and sewn from silk so that the outward silhouette of the mantle remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the mantle its recognisable proportion when worn. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -523,14 +523,14 @@ public static class ClothingSources01Stock
         return new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                key: "earlymodern_caribbean_noble_jewellery",
-                category: "outfits",
-                eraTags: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
-                aliases: Array.Empty<string>(),
+                StableKey: "earlymodern_caribbean_noble_jewellery",
+                Module: "outfits",
+                EraAdmissions: new[] { "antiquity", "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
                 ItemSeederOwnershipPolicy.EntityScoped,
                 CatalogueReadiness.Ready,
-                sourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
-                missingTags: Array.Empty<string>()),
+                Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs",
+                Evidence: Array.Empty<string>()),
             Noun = "necklace",
             ShortDescription = "a pearl-and-gold prestige necklace",
             FullDescription = "A pearl-and-gold prestige necklace is worked and joined from gold so that the outward silhouette of the necklace remains clear. The gold has been smoothed on the broad faces while shallow tool traces remain around the joins and recessed edges. The contact points and fastenings are kept smooth, while the visible body of the necklace carries the shape and surface detail that distinguish it at a glance. The finish is serviceable, with the construction left legible wherever close inspection reaches an edge or join.",

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// also sets AllowLegacyShortDescriptionMatch to false. A new entry should follow the same pattern
 /// unless it is meant to differ.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The $colour token appears in both descriptions, and every entry pairs it with

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// none. The FullDescription opens by restating the ShortDescription with a capital letter. Keep
 /// these in step when adding or editing an entry.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Expression-bodied, so every call returns a new object and a caller that changes the result

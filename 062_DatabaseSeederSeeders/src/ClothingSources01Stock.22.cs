@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// Variable_ component and are also the only ones with Skinnable false. Keep the token, the colour
 /// component and the skinnable flag in step when editing any of them.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The closing sentence of FullDescription matches Quality on every Standard, Good and Great

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using System.Linq;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the "outfits" category, lists the same four eras in its metadata and cites the same reference
 /// string, while its tags name only the Early Modern era.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// This is the Exceptional court gown at 1253 g and a cost of 1820. The formal gown below has

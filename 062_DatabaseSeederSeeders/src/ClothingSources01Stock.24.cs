@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -19,7 +18,7 @@ public static partial class ClothingSources01Stock
         // Variable_Colour rather than a finer variant, and the only one in the Maritime market.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_indianocean_ropesole_deckshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_indianocean_ropesole_deckshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of $colour rope-soled canvas shoes",
             FullDescription = "These low shoes have pliable $colour canvas uppers drawn over flat soles of closely coiled rope. Small stitches hold the coils together and fasten the turned-in cloth along their outer edges. The toes are rounded, and the sides rise only a little above the foot before ending in narrow bound openings. Coarse fibres remain visible along the sole edges, beneath the tighter weave of the unadorned uppers.",
@@ -59,7 +58,7 @@ public static partial class ClothingSources01Stock
         // uses Wear_Shoes. Keep that pairing when renaming a noun.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_joseon_leather_ridingboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_joseon_leather_ridingboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "boots",
             ShortDescription = "a pair of black leather riding boots",
             FullDescription = "A pair of black leather riding boots is cut and stitched from leather so that the outward silhouette of the boots remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The boots is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -97,7 +96,7 @@ public static partial class ClothingSources01Stock
         // token comes with Variable_FineColour and Skinnable true.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_joseon_padded_wintershoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_joseon_padded_wintershoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of padded $colour cloth winter shoes",
             FullDescription = "A pair of padded $colour cloth winter shoes is cut and sewn from cotton so that the outward silhouette of the shoes remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -136,7 +135,7 @@ public static partial class ClothingSources01Stock
         // stay alike.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_low_hunting_boots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_low_hunting_boots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "boots",
             ShortDescription = "a pair of low cuffed hunting boots",
             FullDescription = "A pair of low cuffed hunting boots is cut and stitched from leather so that the outward silhouette of the boots remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The boots is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -172,7 +171,7 @@ public static partial class ClothingSources01Stock
         // This Good-quality leather shoe has no $colour token, so it lists no Variable_ component.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_maghrebi_stitched_ankle_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_maghrebi_stitched_ankle_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of stitched leather ankle shoes",
             FullDescription = "A pair of stitched leather ankle shoes is cut and stitched from leather so that the outward silhouette of the shoes remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -212,7 +211,7 @@ public static partial class ClothingSources01Stock
         // raising one does not imply the other.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_northamerican_furlined_moccasinboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_northamerican_furlined_moccasinboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "boots",
             ShortDescription = "a pair of $colour fur-lined moccasin boots",
             FullDescription = "Soft $colour deer leather forms the outer panels of these high-sided boots. Their rounded feet have flexible hide soles, joined to the uppers by closely spaced stitches rather than a separate rigid heel. A thick fur lining follows the interior and shows as a soft fringe at the upper openings. The cuffs fold against the legs, and narrow leather ties pass around them to draw the supple shafts together.",
@@ -251,7 +250,7 @@ public static partial class ClothingSources01Stock
         // Standard entry carries that tag.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_persian_heeled_ridingshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_persian_heeled_ridingshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of low-heeled $colour riding shoes",
             FullDescription = "A pair of low-heeled $colour riding shoes is cut and stitched from leather so that the outward silhouette of the shoes remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Fine finishing has made the borders and fastenings exceptionally even, with ornament and structure resolved cleanly rather than heavily.",
@@ -292,7 +291,7 @@ public static partial class ClothingSources01Stock
         // and Skinnable is false.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_pilgrim_road_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_pilgrim_road_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of stout pilgrim road shoes",
             FullDescription = "A pair of stout pilgrim road shoes is cut and stitched from leather so that the outward silhouette of the shoes remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -331,7 +330,7 @@ public static partial class ClothingSources01Stock
         // and Skinnable is true.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_pointed_womens_courtshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_pointed_womens_courtshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of pointed $colour court shoes",
             FullDescription = "A pair of pointed $colour court shoes is cut and sewn from silk so that the outward silhouette of the shoes remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -370,7 +369,7 @@ public static partial class ClothingSources01Stock
         // repeated in the description.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_qing_felt_winterboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_qing_felt_winterboots", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "boots",
             ShortDescription = "a pair of felt-lined cloth winter boots",
             FullDescription = "A pair of felt-lined cloth winter boots is cut and sewn from felt so that the outward silhouette of the boots remains clear. The felt falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The boots is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -408,7 +407,7 @@ public static partial class ClothingSources01Stock
         // token does. The Material "wood" is repeated in the description's opening sentence.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_qing_flowerpot_platformshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_qing_flowerpot_platformshoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of high platform court shoes",
             FullDescription = "A pair of high platform court shoes is shaped and bound from wood so that the outward silhouette of the shoes remains clear. The wood keeps its natural texture visible, and the bindings follow the change from broad surfaces to narrower edges without hiding how the piece was assembled. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -446,7 +445,7 @@ public static partial class ClothingSources01Stock
         // here. Like every Great-quality item in this group, it is tagged Luxury Clothing.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_redheel_court_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_redheel_court_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of $colour red-heeled court shoes",
             FullDescription = "A pair of $colour red-heeled court shoes is cut and stitched from leather so that the outward silhouette of the shoes remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. Exceptionally precise finishing leaves the borders, joins, and ornament balanced from every commonly viewed angle.",
@@ -484,7 +483,7 @@ public static partial class ClothingSources01Stock
         // other Standard entries are in the Maritime and Religious markets.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_redsea_stitched_highland_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_redsea_stitched_highland_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of stitched leather highland shoes",
             FullDescription = "A pair of stitched leather highland shoes is cut and stitched from leather so that the outward silhouette of the shoes remains clear. The leather shows a supple grain across the larger panels, with doubled edges and close stitching where repeated movement would otherwise pull it out of shape. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -522,7 +521,7 @@ public static partial class ClothingSources01Stock
         // stays false.
         return new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("earlymodern_footwear_russian_woven_bast_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], Readiness: CatalogueReadiness.Ready, SourcePath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
+            Metadata = new CatalogueMetadata("earlymodern_footwear_russian_woven_bast_shoes", "outfits", ["antiquity", "medieval", "renaissance", "earlymodern"], [], readiness: CatalogueReadiness.Ready, source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/EarlyModernOutfitReferencedItemSpecs"),
             Noun = "shoes",
             ShortDescription = "a pair of woven bark-fibre shoes",
             FullDescription = "A pair of woven bark-fibre shoes is shaped and bound from barkcloth so that the outward silhouette of the shoes remains clear. The barkcloth keeps its natural texture visible, and the bindings follow the change from broad surfaces to narrower edges without hiding how the piece was assembled. The shoes is built around the foot and ankle, with a firm lower edge and an opening arranged for secure wear without disguising the shape described above. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",

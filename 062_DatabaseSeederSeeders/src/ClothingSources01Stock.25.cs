@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// the one Standard entry "practical and even…". A change of Quality should bring the matching
 /// sentence with it.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
 	/// <summary>
 	/// This is the heaviest entry in the class at 1500 g. It is the only coat worn through

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// readiness and source path are the same in every entry, and so is
     /// AllowLegacyShortDescriptionMatch = false.
     /// </summary>
-    public static class ClothingSources01Stock
+    public static partial class ClothingSources01Stock
     {
         /// <summary>
         /// Only entries that list Variable_FineColour carry the $colour token. They carry it in

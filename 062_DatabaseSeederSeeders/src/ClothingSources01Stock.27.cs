@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders {
 	/// Skinnable is true and Components lists Variable_FineColour. Keep those three in step when
 	/// adding or editing an entry.
 	/// </summary>
-	public static class ClothingSources01Stock
+	public static partial class ClothingSources01Stock
 	{
 		/// <summary>
 		/// The waistcoat is worn as a vest and is one of only two Normal-sized entries. The outfit

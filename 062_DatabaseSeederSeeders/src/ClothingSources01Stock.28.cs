@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders
 {

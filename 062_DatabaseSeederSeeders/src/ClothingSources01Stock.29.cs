@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// "Careful finishing", VeryGood gets "Fine finishing" and Great gets "Exceptionally precise".
 /// Third, the metadata key is the method name in snake case.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
 	/// <summary>
 	/// Fixed appearance, so there is no $colour, no Variable component and Skinnable is false. This

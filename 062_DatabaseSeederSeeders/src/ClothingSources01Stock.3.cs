@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Renaissance Era" tag. The eligible eras reach back to antiquity while the only era tag names the
 /// Renaissance, so a change to either leaves the other as it is.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The method name mirrors the template key in PascalCase:
@@ -23,12 +23,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_andean_straight_sleevelesstunic",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_andean_straight_sleevelesstunic",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "tunic",
             ShortDescription        = "a straight sleeveless $colour camelid-wool tunic",
@@ -55,12 +55,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_andean_woven_earflapcap",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_andean_woven_earflapcap",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "cap",
             ShortDescription        = "a woven $colour camelid-wool ear-flap cap",
@@ -88,12 +88,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_andean_wrapped_fulllengthdress",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_andean_wrapped_fulllengthdress",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "dress",
             ShortDescription        = "a wrapped full-length $colour camelid-wool dress",
@@ -120,12 +120,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_cotton_loinapron",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_cotton_loinapron",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "apron",
             ShortDescription        = "a panelled $colour cotton loin apron",
@@ -151,12 +151,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_cotton_wrapskirt",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_cotton_wrapskirt",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "skirt",
             ShortDescription        = "a short $colour cotton wrap skirt",
@@ -185,12 +185,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_feathered_headband",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_feathered_headband",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "headband",
             ShortDescription        = "a $colour narrow feathered headband",
@@ -218,12 +218,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_gathered_rawhide_shoes",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_gathered_rawhide_shoes",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "shoes",
             ShortDescription        = "a pair of $colour side-stitched rawhide shoes",
@@ -250,12 +250,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_sleeveless_cottontunic",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_sleeveless_cottontunic",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "tunic",
             ShortDescription        = "a loose sleeveless $colour cotton tunic",
@@ -282,12 +282,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_woven_fibresandals",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_woven_fibresandals",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "sandals",
             ShortDescription        = "a pair of $colour woven fibre sandals",
@@ -314,12 +314,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_caribbean_woven_shouldercape",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_caribbean_woven_shouldercape",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "cape",
             ShortDescription        = "a short $colour cotton shoulder cape",
@@ -347,12 +347,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_contact_broadbrim_sunhood",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_contact_broadbrim_sunhood",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "hood",
             ShortDescription        = "a $colour broad-brimmed cloth sun hood",
@@ -380,12 +380,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_contact_hybrid_buttoned_wrapjacket",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_contact_hybrid_buttoned_wrapjacket",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "front",
             ShortDescription        = "a $colour wrap jacket with buttoned front",
@@ -413,12 +413,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_contact_hybrid_lacedtunic",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_contact_hybrid_lacedtunic",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "lacing",
             ShortDescription        = "a $colour side-slit cotton tunic with front lacing",
@@ -445,12 +445,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_contact_mission_catechistrobe",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_contact_mission_catechistrobe",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "robe",
             ShortDescription        = "a $colour plain long mission-associated robe",
@@ -478,12 +478,12 @@ public static class ClothingSources01Stock
         return new()
         {
             Metadata = new CatalogueMetadata(
-                TemplateKey:        "renaissance_contact_tradecloth_panelskirt",
-                PackKey:            "outfits",
-                EligibleEras:       ["antiquity", "medieval", "renaissance", "earlymodern"],
-                Provenance:         ItemSeederOwnershipPolicy.Generated,
-                Readiness:          CatalogueReadiness.Blocked,
-                SourcePath:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
+                stableKey:        "renaissance_contact_tradecloth_panelskirt",
+                module:            "outfits",
+                eraAdmissions:       ["antiquity", "medieval", "renaissance", "earlymodern"],
+                ownershipPolicy:         ItemSeederOwnershipPolicy.Generated,
+                readiness:          CatalogueReadiness.Blocked,
+                source:         "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs"
             ),
             Noun                    = "skirt",
             ShortDescription        = "a $colour pieced trade-cloth panel skirt",

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// to. Each metadata key is the method name in lower snake case. Every entry here has the same
 /// category, era list, ownership policy, readiness and source reference, so only the key differs.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The $colour token in both descriptions goes with Variable_FineColour, so the token and the

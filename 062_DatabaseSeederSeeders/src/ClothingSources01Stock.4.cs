@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// of those keys in this class are distinct. A new entry should copy an existing one and change the
 /// key, noun, texts and figures.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// In templated entries such as this, FullDescription opens by repeating ShortDescription with

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Good-quality silk with the FineColour part, 420 g (0.42 kg) at 202.0, which is about 0.48

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Headwear and footwear are Small and body garments are Normal. If you change one field of a pair,
 /// change its partner in the same entry.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Metadata is the same in every entry except its first argument, the key. The key is this

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Standard Clothing tag and the "practical and even" closing sentence. If you change one of the
 /// three, change the other two with it.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The Metadata key is the method name in lower snake case, split only at capitals. So

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// name in lower snake case. Tags, materials and component names are plain strings, so a
 /// misspelling still compiles.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// This is the only entry here with Armour_HeavyClothing and Insulation_Strong, in keeping with

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// SourceManifestPath. Changing one of these in a single method makes that entry differ from the
 /// rest. The Eras list names four eras, but every Tags list carries only "Era / Renaissance Era".
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
 /// <summary>
 /// A linen alb of Standard quality. The BuilderNotes list inside the metadata is empty; the
@@ -23,14 +22,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionLiturgicalAlb()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_liturgical_alb",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_liturgical_alb",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "robe",
         ShortDescription = "a long $colour linen alb",
         FullDescription = "This long alb is made from $colour linen with a plain neckline and close, full-length sleeves. The body widens gently below the shoulders into loose vertical folds. Narrow seams lie flat against the unlined cloth, and a simply turned hem finishes the lower edge. Its smooth surface has no embroidered panels, lace inserts or attached girdle.",
@@ -57,14 +56,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionMonasticHabit()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_monastic_habit",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_monastic_habit",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "habit",
         ShortDescription = "a $colour long belted monastic habit",
         FullDescription = "A $colour long belted monastic habit is cut and sewn from wool so that the outward silhouette of the habit remains clear. The wool falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the habit its recognisable proportion when worn. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -95,14 +94,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionMonasticScapular()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_monastic_scapular",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_monastic_scapular",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "scapular",
         ShortDescription = "a long $colour wool scapular",
         FullDescription = "Two long panels of $colour wool hang from the joined shoulders of this scapular. A simple opening passes over the head, leaving the cloth to fall down the front and back with the sides open. The panels are broad and straight, their edges secured by narrow turned hems. There are no sleeves, pockets or attached hood, and the plain, softly napped surface has no badge or contrasting trim.",
@@ -128,14 +127,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionPhysiciansRoundcap()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_physicians_roundcap",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_physicians_roundcap",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "cap",
         ShortDescription = "a $colour full round physician cap",
         FullDescription = "A $colour full round physician cap is cut and sewn from velvet so that the outward silhouette of the cap remains clear. The velvet falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. Its crown, folds, or framing edges hold the cap around the head while leaving the characteristic outline plainly visible from the front and side. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -162,14 +161,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionPlainCassock()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_plain_cassock",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_plain_cassock",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "cassock",
         ShortDescription = "a long $colour close-buttoned cassock",
         FullDescription = "This long cassock is cut from $colour broadcloth with a close-fitting upper body and a fuller lower skirt. A line of small covered buttons follows the front opening, rising toward a modest standing collar. The sleeves taper gently at the wrists, and the closely worked seams keep the shoulders smooth. Its dense outer surface has an even finish, with no attached sash, embroidered insignia or contrasting piping.",
@@ -199,14 +198,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionPreachingGown()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_preaching_gown",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_preaching_gown",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "gown",
         ShortDescription = "a full-sleeved preaching gown",
         FullDescription = "A full-sleeved preaching gown is cut and sewn from broadcloth so that the outward silhouette of the gown remains clear. The broadcloth falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the gown its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -233,14 +232,14 @@ public static CatalogueItemDefinition RenaissanceInstitutionProcessionalCope()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_institution_processional_cope",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_institution_processional_cope",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "cope",
         ShortDescription = "a $colour long clasped ceremonial cope",
         FullDescription = "A $colour long clasped ceremonial cope is cut and sewn from silk so that the outward silhouette of the cope remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the cope its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -266,14 +265,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseBroadSedgeTravelhat()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_broad_sedge_travelhat",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_broad_sedge_travelhat",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "hat",
         ShortDescription = "a $colour broad sedge travel hat",
         FullDescription = "A $colour broad sedge travel hat is shaped and bound from straw so that the outward silhouette of the hat remains clear. The straw keeps its natural texture visible, and the bindings follow the change from broad surfaces to narrower edges without hiding how the piece was assembled. Its crown, folds, or framing edges hold the hat around the head while leaving the characteristic outline plainly visible from the front and side. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -299,14 +298,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseBroadsleeveFormalrobe()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_broadsleeve_formalrobe",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_broadsleeve_formalrobe",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "robe",
         ShortDescription = "a $colour broad-sleeved formal robe",
         FullDescription = "A $colour broad-sleeved formal robe is cut and sewn from silk so that the outward silhouette of the robe remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the robe its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -332,14 +331,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseDividedRidingHakama()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_divided_riding_hakama",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_divided_riding_hakama",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "trousers",
         ShortDescription = "a $colour divided pleated riding trousers",
         FullDescription = "A $colour divided pleated riding trousers is cut and sewn from silk so that the outward silhouette of the trousers remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. A reinforced waist carries the trousers, from which the lower panels fall with enough room for ordinary movement while retaining their deliberate cut. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -367,14 +366,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseFieldTrousers()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_field_trousers",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_field_trousers",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "trousers",
         ShortDescription = "a pair of close $colour ramie field trousers",
         FullDescription = "A pair of close $colour ramie field trousers is cut and sewn from ramie cloth so that the outward silhouette of the trousers remains clear. The ramie cloth falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. A reinforced waist carries the trousers, from which the lower panels fall with enough room for ordinary movement while retaining their deliberate cut. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -404,14 +403,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseFullPleatedHakama()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_full_pleated_hakama",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_full_pleated_hakama",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "hakama",
         ShortDescription = "a full pleated $colour lower garment",
         FullDescription = "A full pleated $colour lower garment is cut and sewn from silk so that the outward silhouette of the hakama remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. A reinforced waist carries the hakama, from which the lower panels fall with enough room for ordinary movement while retaining their deliberate cut. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -439,14 +438,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseHeavyOuterrobe()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_heavy_outerrobe",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_heavy_outerrobe",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "robe",
         ShortDescription = "a $colour heavy lined outer robe",
         FullDescription = "A $colour heavy lined outer robe is cut and sewn from silk so that the outward silhouette of the robe remains clear. The silk falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The main panels settle from the shoulders into a controlled fall, and the hem and opening give the robe its recognisable proportion when worn. Careful finishing keeps the seams, borders, and fastenings even, with only discreet hand-worked variation remaining.",
@@ -473,14 +472,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseLacqueredConicalhat()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_lacquered_conicalhat",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_lacquered_conicalhat",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "hat",
         ShortDescription = "a lacquered wooden conical hat",
         FullDescription = "A lacquered wooden conical hat is shaped and bound from wood so that the outward silhouette of the hat remains clear. The wood keeps its natural texture visible, and the bindings follow the change from broad surfaces to narrower edges without hiding how the piece was assembled. Its crown, folds, or framing edges hold the hat around the head while leaving the characteristic outline plainly visible from the front and side. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",
@@ -507,14 +506,14 @@ public static CatalogueItemDefinition RenaissanceJapaneseQuiltedSleevelessvest()
     return new CatalogueItemDefinition
     {
         Metadata = new CatalogueMetadata(
-            CatalogueKey: "renaissance_japanese_quilted_sleevelessvest",
-            CategoryKey: "outfits",
-            Eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
-            Aliases: [],
+            StableKey: "renaissance_japanese_quilted_sleevelessvest",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            Dependencies: [],
             OwnershipPolicy: ItemSeederOwnershipPolicy.ExactlyOne,
             Readiness: CatalogueReadiness.Sandbox,
-            SourceManifestPath: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
-            BuilderNotes: []),
+            Source: "ItemSeeder.ClothingOutfitManifestData.Generated.cs/RenaissanceClothingItemSpecs",
+            Evidence: []),
         Noun = "vest",
         ShortDescription = "a $colour quilted sleeveless vest",
         FullDescription = "A $colour quilted sleeveless vest is cut and sewn from cotton so that the outward silhouette of the vest remains clear. The cotton falls in visible folds between reinforced seams, with the weave left clear at the hems and turned edges. The body and openings are proportioned for close, practical wear, with reinforcement placed where the vest bends or fastens rather than spread as decoration. The finish is practical and even, though small irregularities at the less-visible seams show ordinary hand work.",

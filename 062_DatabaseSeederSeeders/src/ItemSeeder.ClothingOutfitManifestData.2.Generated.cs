@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.ContentCatalogue;
 
 namespace DatabaseSeeder.Seeders;
 

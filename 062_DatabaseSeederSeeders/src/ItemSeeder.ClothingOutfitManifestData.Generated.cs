@@ -21,9 +21,9 @@ public static partial class ClothingSources01Stock
         // AntiquityOutfitSupplementalItemSpecs and Renaissance entries use
         // RenaissanceClothingItemSpecs.
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_fine_pleated_kalasiris",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_fine_pleated_kalasiris",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -61,9 +61,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition AntiquityFineSheerLinenCape()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_fine_sheer_linen_cape",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_fine_sheer_linen_cape",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -100,9 +100,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition AntiquityPleatedLinenShendyt()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_pleated_linen_shendyt",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_pleated_linen_shendyt",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -139,9 +139,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition AntiquitySheerLinenOvershirt()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_sheer_linen_overshirt",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_sheer_linen_overshirt",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -177,9 +177,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition AntiquitySimpleLinenShendyt()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_simple_linen_shendyt",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_simple_linen_shendyt",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -215,9 +215,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition AntiquityStraightLinenKalasiris()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "antiquity_straight_linen_kalasiris",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "antiquity_straight_linen_kalasiris",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -255,9 +255,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBarkclothStraighttunic()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_barkcloth_straighttunic",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_barkcloth_straighttunic",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -297,9 +297,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBarkclothWrapskirt()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_barkcloth_wrapskirt",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_barkcloth_wrapskirt",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -334,9 +334,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBeadedChestmantle()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_beaded_chestmantle",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_beaded_chestmantle",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -367,9 +367,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBeadworkCeremonialapron()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_beadwork_ceremonialapron",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_beadwork_ceremonialapron",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -405,9 +405,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBroadWaistwrapper()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_broad_waistwrapper",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_broad_waistwrapper",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -438,9 +438,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtBroadsleeveCourtrobe()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_broadsleeve_courtrobe",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_broadsleeve_courtrobe",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -476,9 +476,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtDoublelayerWrapper()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_doublelayer_wrapper",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_doublelayer_wrapper",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -513,9 +513,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtFeatherworkShouldermantle()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_featherwork_shouldermantle",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_featherwork_shouldermantle",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),
@@ -550,9 +550,9 @@ public static partial class ClothingSources01Stock
     public static CatalogueItemDefinition RenaissanceAfricancourtFittedShortjacket()
     {
         var metadata = new CatalogueMetadata(
-            stableKey: "renaissance_africancourt_fitted_shortjacket",
-            folder: "outfits",
-            eras: ["antiquity", "medieval", "renaissance", "earlymodern"],
+            StableKey: "renaissance_africancourt_fitted_shortjacket",
+            Module: "outfits",
+            EraAdmissions: ["antiquity", "medieval", "renaissance", "earlymodern"],
             [],
             default(ItemSeederOwnershipPolicy),
             default(CatalogueReadiness),

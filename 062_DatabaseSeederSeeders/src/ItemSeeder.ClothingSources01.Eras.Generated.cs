@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// positions, MergeIntoPeerGroup, Ready, and the same source reference string. Only the first
 /// argument, the key, differs.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// Highest-echelon pendant for the Ethiopian / Red Sea family. Like the regalia entry, it uses

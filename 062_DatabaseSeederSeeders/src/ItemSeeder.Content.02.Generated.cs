@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using SizeCategory = MudSharp.GameItems.SizeCategory;
 using ItemQuality = MudSharp.GameItems.ItemQuality;
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Clothing / Luxury Clothing" tag and Standard quality with "Market / Clothing / Standard
 /// Clothing". Keep the tag in step when changing Quality.
 /// </summary>
-public static class ClothingSources01Stock
+public static partial class ClothingSources01Stock
 {
     /// <summary>
     /// The first Metadata argument is the catalogue key. In this class it is always the member name
