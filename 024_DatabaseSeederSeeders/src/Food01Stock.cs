@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.FutureProg;
 using MudSharp.Form.Shape;
 using System.Collections.Generic;
@@ -8,9 +7,9 @@ namespace DatabaseSeeder.Seeders;
 public static partial class Food01Stock
 {
     /// <summary>
-    /// Returns the whole food catalogue as a lazy sequence of 1000 definitions, one per yield
+    /// Returns the whole food catalogue as a lazy sequence of 987 definitions, one per yield
     /// statement below. Nothing is built until a caller enumerates. Each factory method runs when
-    /// its entry is reached, not when All() is called. Enumerating the result twice runs all 1000
+    /// its entry is reached, not when All() is called. Enumerating the result twice runs all 987
     /// factories twice. For example, calling Count() and then a foreach does the work two times, so
     /// callers that need several passes should materialise the sequence once. Stopping early skips
     /// the rest: Take(10) runs only the first ten factories. If a factory throws, enumeration ends
@@ -480,7 +479,7 @@ public static partial class Food01Stock
         yield return MedievalFoodBuddhistGlutenWashedMass();
         yield return MedievalFoodCouscousUnsteamedGranules();
         yield return MedievalFoodInjeraFermentingBatter();
-        // The renaissance block starts here: 200 finished dishes, then 25 working-stage entries.
+        // The renaissance block starts here: 200 finished dishes, then 15 working-stage entries.
         // The running total before this line is 450 entries.
         yield return RenaissanceFoodItalianButteredMacaroni();
         yield return RenaissanceFoodItalianSugarSpicedMacaroni();
@@ -684,7 +683,8 @@ public static partial class Food01Stock
         yield return RenaissanceFoodJoseonNewChilePreserve();
         yield return RenaissanceFoodPortugueseContactFishTempura();
         yield return RenaissanceFoodAtlanticShipTurkeyPastie();
-        // These are the 25 renaissance working-stage entries. They bring the running total to 675.
+        // These are the 15 renaissance working-stage entries in this catalogue (10 more have no
+        // factory here). They bring the running total to 665.
         yield return RenaissanceFoodPastaSheetDryingFrame();
         yield return RenaissanceFoodUncookedRavioliTray();
         yield return RenaissanceFoodUnbakedTortaShell();
@@ -700,23 +700,10 @@ public static partial class Food01Stock
         yield return RenaissanceFoodBaklavaUnbakedLayeredTray();
         yield return RenaissanceFoodOttomanRawMantiBoard();
         yield return RenaissanceFoodMughalSealedUncookedRicePot();
-        yield return RenaissanceFoodMughalAlmondKormaPaste();
-        yield return RenaissanceFoodMingMockGooseUncookedRoll();
-        yield return RenaissanceFoodPulledSugarWorkingLump();
-        yield return RenaissanceFoodNixtamalWetMaizeDough();
-        yield return RenaissanceFoodUncookedCeremonialTamaleBundle();
-        yield return RenaissanceFoodGroundCacaoSpicePaste();
-        yield return RenaissanceFoodUnfinishedAmaranthRitualFigure();
-        yield return RenaissanceFoodChunoThawingPressBundle();
-        yield return RenaissanceFoodCharquiSaltedDryingStrips();
-        yield return RenaissanceFoodContactTurkeyBriningJoint();
-        // The pre-industrial block runs to the end with 325 entries, which brings the total to
-        // 1000. Unlike the three blocks before it, it does not hold all its working-stage entries
-        // in a single group at the end. Doughs, starters, curds and blanks are mixed in among
+        // The pre-industrial block runs to the end with 322 entries (3 relishes have no factory
+        // here), which brings the total to 987. Unlike the three blocks before it, it does not
+        // hold all its working-stage entries in a single group at the end. Doughs, starters, curds and blanks are mixed in among
         // finished dishes by ingredient family.
-        yield return PreindustrialFoodFreshHerbRelish();
-        yield return PreindustrialFoodSaltedGreensRelish();
-        yield return PreindustrialFoodOnionRelish();
         yield return PreindustrialFoodGarlicRelish();
         yield return PreindustrialFoodLeekRelish();
         yield return PreindustrialFoodCabbageRelish();
@@ -970,7 +957,7 @@ public static partial class Food01Stock
         yield return PreindustrialFoodEggAndCheeseFeastPie();
         yield return PreindustrialFoodSpicedSweetEggCake();
         // Fish entries start here and end the catalogue. Anything added after the last one becomes
-        // the final entry, numbered 1001 or higher.
+        // the final entry, numbered 988 or higher.
         yield return PreindustrialFoodWholeEmberRoastedFish();
         yield return PreindustrialFoodSplitFireGrilledFish();
         yield return PreindustrialFoodLeafBakedRiverFish();
