@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// to 66, in the order the methods appear. They are plain literals, so reordering methods does not
 /// change them.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Lattice strips: 360 g for 0.76, Good quality, dough, RegionalOldWorld. The stable key is the

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Scope-specific seeder member methods for Renaissance.
 /// These methods return CatalogueItemDefinition and CatalogueFoodDefinition rows.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     public static CatalogueFoodDefinition RenaissanceFoodJapaneseNanbanTempura()
     {

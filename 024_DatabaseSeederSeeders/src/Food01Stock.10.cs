@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition with its own tag and component lists, so a caller that edits a returned row does not
 /// change what later calls return.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// The RowId is the method name in snake case, so EarlymodernFoodIceCreamCustardBase gives
@@ -28,14 +28,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_ice_cream_custard_base",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_ice_cream_custard_base",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "vessel",
 				ShortDescription = "a vessel of unfrozen custard base",
 				LongDescription = null,
@@ -89,14 +89,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_tied_raw_plum_pudding_cloth",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_tied_raw_plum_pudding_cloth",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "cloth",
 				ShortDescription = "a tied uncooked pudding cloth",
 				LongDescription = null,
@@ -146,14 +146,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_portable_soup_reduction_slab",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_portable_soup_reduction_slab",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "reduction",
 				ShortDescription = "an unset portable-soup reduction",
 				LongDescription = null,
@@ -203,14 +203,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_ground_chocolate_conching_paste",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_ground_chocolate_conching_paste",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "paste",
 				ShortDescription = "a warm ground chocolate paste",
 				LongDescription = null,
@@ -259,14 +259,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_coffee_biscuit_raw_sheet",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_coffee_biscuit_raw_sheet",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "sheet",
 				ShortDescription = "a raw coffee-biscuit sheet",
 				LongDescription = null,
@@ -316,14 +316,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_tea_cake_proving_dough",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_tea_cake_proving_dough",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "bowl",
 				ShortDescription = "a bowl of proving tea-cake dough",
 				LongDescription = null,
@@ -373,14 +373,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_grated_raw_potato_dumpling_mix",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_grated_raw_potato_dumpling_mix",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "bowl",
 				ShortDescription = "a bowl of raw potato dumpling mixture",
 				LongDescription = null,
@@ -429,14 +429,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_tomato_conserve_reduction_base",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_tomato_conserve_reduction_base",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "pan",
 				ShortDescription = "a pan of unfinished tomato conserve",
 				LongDescription = null,
@@ -486,14 +486,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_soaking_salt_cod_bundle",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_soaking_salt_cod_bundle",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "bundle",
 				ShortDescription = "a bundle of soaking salt cod",
 				LongDescription = null,
@@ -544,14 +544,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_unbaked_ship_sea_pie_layers",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_unbaked_ship_sea_pie_layers",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "layers",
 				ShortDescription = "uncooked sea-pie layers",
 				LongDescription = null,
@@ -601,14 +601,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_ottoman_uncooked_phyllo_coil",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_ottoman_uncooked_phyllo_coil",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "coil",
 				ShortDescription = "an uncooked filled phyllo coil",
 				LongDescription = null,
@@ -657,14 +657,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_elastic_starch_delight_mass",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_elastic_starch_delight_mass",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "mass",
 				ShortDescription = "a hot starch-confection mass",
 				LongDescription = null,
@@ -714,14 +714,14 @@ public static class Food01Stock
 			new CatalogueItemDefinition
 			{
 				Metadata = new CatalogueMetadata(
-					RowId: "earlymodern_food_mughal_raw_kebab_marinade",
-					ContentPackId: "earlymodern",
-					PlanReferences: ["earlymodern"],
-					RequiredDesignPacks: [],
+					StableKey: "earlymodern_food_mughal_raw_kebab_marinade",
+					Module: "earlymodern",
+					EraAdmissions: ["earlymodern"],
+					Dependencies: [],
 					OwnershipPolicy: ItemSeederOwnershipPolicy.MustExistInPreexistingDatabase,
 					Readiness: CatalogueReadiness.ReadyToImplement,
-					SourceReference: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-					Prerequisites: []),
+					Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+					Evidence: []),
 				Noun = "meat",
 				ShortDescription = "raw meat in Mughal kebab marinade",
 				LongDescription = null,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 // This class contains only TSV-owned stock.
 // ============================================================
 
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Each factory method returns a newly built definition on every call, so no instance is shared

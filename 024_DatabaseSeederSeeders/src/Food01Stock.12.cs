@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Tags or Components does not affect later calls. Every method repeats the same shape, so a change
 /// to that shape (a new field or a reordered argument) has to be made in each one.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// This is the shared source reference that goes into every entry's CatalogueMetadata. The row

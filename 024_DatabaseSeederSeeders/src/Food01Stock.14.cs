@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// result without touching another. The methods follow the medieval food TSV rows 67 to 78 in
 /// order, one method per row.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// The family tag reads "Fish" while the enum is FishSeafood, so the tag text and the enum

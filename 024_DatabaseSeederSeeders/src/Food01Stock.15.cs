@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// every row the stable reference appears twice: as the first metadata argument and as the suffix
 /// after "PreparedFood_Catalogue_" in Components. Both must change together when a row is renamed.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// This is the only row here tagged with the Ordinary social register and given the Hearty

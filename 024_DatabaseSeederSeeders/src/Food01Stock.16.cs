@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// name after "PreparedFood_Catalogue_", and in camel case as the method name. All three have to
 /// change together.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Cost does not follow weight. This sweet is 28 for 180 grams, about 155.6 per kilogram. The

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// here has Scope Medieval, Kind Dish, Freshness Prepared, admission EraSpecific, Size Small, and
 /// the Holdable and Destroyable_Misc components.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Every call returns a freshly built definition, so a caller changing the returned object

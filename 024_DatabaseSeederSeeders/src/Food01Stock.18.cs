@@ -2,8 +2,6 @@ using System;
 
 using MudSharp.GameItems;
 
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -17,7 +15,7 @@ namespace DatabaseSeeder.Seeders
     /// components plus one per-item component, and all morph and destroyed-item references left
     /// null.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// Fermented dosa scroll. The source references on these methods point at consecutive rows

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// components "Holdable" and "Destroyable_Misc". Each adds one component named after its own
     /// stable reference.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// Feast band with Fresh freshness. At 44.00 for 300 grams this is about 0.147 per gram,
@@ -29,7 +29,7 @@ namespace DatabaseSeeder.Seeders
             // made in the note text. The number after the colon in stagingProvenance is this
             // entry's row in the medieval staging file.
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_sultanate_almond_meat_halwa", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "halwa",
@@ -52,13 +52,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Dense savour hides beneath nut paste, caramel sweetness, and warm perfume.",
-                nutritionBand: FoodNutritionBand.Feast,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:139");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Dense savour hides beneath nut paste, caramel sweetness, and warm perfume.",
+                Nutrition: FoodNutritionBand.Feast,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:139");
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace DatabaseSeeder.Seeders
             // Array.Empty<string>() gives a shared zero-length array for both unused list
             // arguments, so the empty lists do not allocate a new array on each call.
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_milk_reduced_peda_tablets", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "tablets",
@@ -94,13 +94,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Concentrated dairy richness tastes caramelised, floral, and softly grainy.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Dried,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:140");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Concentrated dairy richness tastes caramelised, floral, and softly grainy.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Dried,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:140");
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodSaffronMilkRiceCake()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_saffron_milk_rice_cake", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "cake",
@@ -134,13 +134,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Creamy grain carries floral sweetness and deep aromatic warmth.",
-                nutritionBand: FoodNutritionBand.Feast,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:141");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Creamy grain carries floral sweetness and deep aromatic warmth.",
+                Nutrition: FoodNutritionBand.Feast,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:141");
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace DatabaseSeeder.Seeders
             // and the noodle bowl. Those three are the only entries not using a named ingredient
             // material.
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_south_asian_market_kachori", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "kachori",
@@ -177,13 +177,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.BeanPulseAndLegumeFood,
-                foodSensation: "Flaky dough reveals earthy filling, peppery heat, and savoury fat.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:142");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.BeanPulseAndLegumeFood,
+                Taste: "Flaky dough reveals earthy filling, peppery heat, and savoury fat.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:142");
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodRoyalBetelSpiceSweet()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_royal_betel_spice_sweet", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "sweet",
@@ -216,13 +216,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Perfumed sweetness, green bitterness, and warming aromatics linger intensely.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Perishable,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:143");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Perfumed sweetness, green bitterness, and warming aromatics linger intensely.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Perishable,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:143");
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodTempleSesameSweetBall()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_temple_sesame_sweet_ball", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "ball",
@@ -255,13 +255,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Sweet.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Nutty oil, caramel depth, and faint bitterness make a dense sweet.",
-                nutritionBand: FoodNutritionBand.Sweet,
-                freshnessMode: FoodFreshnessBand.Dried,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:144");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Nutty oil, caramel depth, and faint bitterness make a dense sweet.",
+                Nutrition: FoodNutritionBand.Sweet,
+                Freshness: FoodFreshnessBand.Dried,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:144");
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodFestivalRiceFlourFritter()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_festival_rice_flour_fritter", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "fritter",
@@ -295,13 +295,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.DenseConfections,
-                foodSensation: "Crisp grain, rich fat, and syrupy sweetness finish with fragrant spice.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:145");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.DenseConfections,
+                Taste: "Crisp grain, rich fat, and syrupy sweetness finish with fragrant spice.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:145");
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodSultanateSpicedMeatSkewer()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_sultanate_spiced_meat_skewer", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "skewer",
@@ -335,13 +335,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.RawOrCuredProteinLike,
-                foodSensation: "Charred savour meets sharp spice, tender meat, and smoky richness.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:146");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.RawOrCuredProteinLike,
+                Taste: "Charred savour meets sharp spice, tender meat, and smoky richness.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:146");
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace DatabaseSeeder.Seeders
             // and the enum are set separately here and neither is derived from the other, so a
             // change to one needs a matching change to the other.
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_medieval_pulse_flour_noodle_bowl", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "bowl",
@@ -378,13 +378,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Hearty.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.GrainNoodleFood,
-                foodSensation: "Earthy strands carry sourness, spice, and nutty toasted depth.",
-                nutritionBand: FoodNutritionBand.Hearty,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:147");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.GrainNoodleFood,
+                Taste: "Earthy strands carry sourness, spice, and nutty toasted depth.",
+                Nutrition: FoodNutritionBand.Hearty,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:147");
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodSongMarketFilledBaozi()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_song_market_filled_baozi", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "baozi",
@@ -417,13 +417,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.PreIndustrialContainedFood,
-                foodSensation: "Soft sweet dough opens onto juicy mince, spice, and savoury steam.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:148");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.PreIndustrialContainedFood,
+                Taste: "Soft sweet dough opens onto juicy mince, spice, and savoury steam.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:148");
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueFoodDefinition MedievalFoodBuddhistVegetableBaozi()
         {
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_buddhist_vegetable_baozi", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "baozi",
@@ -456,13 +456,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Hearty.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.PreIndustrialContainedFood,
-                foodSensation: "Pillowy wheat surrounds earthy vegetables, herbs, and fermented savour.",
-                nutritionBand: FoodNutritionBand.Hearty,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:149");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.PreIndustrialContainedFood,
+                Taste: "Pillowy wheat surrounds earthy vegetables, herbs, and fermented savour.",
+                Nutrition: FoodNutritionBand.Hearty,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:149");
         }
 
         /// <summary>
@@ -475,7 +475,7 @@ namespace DatabaseSeeder.Seeders
             // other two baozi. Of the three it is the heaviest at 260 grams and the most expensive
             // at 21.00, about 0.081 per gram.
             return new CatalogueFoodDefinition(
-                metadata: new CatalogueItemDefinition
+                Item: new CatalogueItemDefinition
                 {
                     Metadata = new CatalogueMetadata("medieval_food_yuan_mutton_baozi", "medieval", new[] { "medieval" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueOwned, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
                     Noun = "baozi",
@@ -498,13 +498,13 @@ namespace DatabaseSeeder.Seeders
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                     AllowLegacyShortDescriptionMatch = false
                 },
-                scope: FoodCatalogueScope.Medieval,
-                kind: FoodCatalogueKind.LiquidFood,
-                family: FoodCatalogueFamily.PreIndustrialContainedFood,
-                foodSensation: "Soft wheat absorbs strong meat juices, onion sweetness, and warm spice.",
-                nutritionBand: FoodNutritionBand.Rich,
-                freshnessMode: FoodFreshnessBand.Fresh,
-                admissionProfile: FoodAdmissionProfile.EraSpecific, stagingProvenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:150");
+                Scope: FoodCatalogueScope.Medieval,
+                Kind: FoodCatalogueKind.LiquidFood,
+                Family: FoodCatalogueFamily.PreIndustrialContainedFood,
+                Taste: "Soft wheat absorbs strong meat juices, onion sweetness, and warm spice.",
+                Nutrition: FoodNutritionBand.Rich,
+                Freshness: FoodFreshnessBand.Fresh,
+                AdmissionProfile: FoodAdmissionProfile.EraSpecific, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:150");
         }
     }
 }

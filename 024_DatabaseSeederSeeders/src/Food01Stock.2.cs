@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The stable reference, the first Metadata argument, is what tells rows apart. The noun does

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Hand-authored food-register additions.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Each method here builds one catalogue entry from literals, with nothing computed. Several

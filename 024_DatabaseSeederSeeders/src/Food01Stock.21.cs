@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Nothing in this file checks that these copies agree, so changing only one of them leaves a row
 /// that contradicts itself.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Row 187. The nutrition band is Hearty and freshness is DayFresh. It is tagged Ordinary with

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the metadata, the Scope tag, the "Scope:" text in BuilderNotes, and the FoodCatalogueScope
 /// argument.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// Unfinished medieval ingredient rather than a dish. Both medieval rows differ from the

@@ -1,6 +1,5 @@
 using System;
 
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Hand-authored pre-industrial prepared food definitions. Each method builds one complete catalogue item.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Builds the bread-crumb gnocchi entry. Each call constructs a new definition and nothing is

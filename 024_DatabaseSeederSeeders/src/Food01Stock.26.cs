@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// method order, so twelve methods cover twelve rows. The class holds no state, and every call
 /// builds a new definition with its own tag and component arrays.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Row 120. The stable reference appears twice: once in Metadata and once, prefixed with

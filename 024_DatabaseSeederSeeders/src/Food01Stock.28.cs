@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// between calls. All twelve use Renaissance scope, PreparedFood kind and EraSpecific admission,
 /// with the same metadata source path. The last argument, the source row, differs per entry.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 /// <summary>
 /// Lake Algae Cake - vegetable, Skinnable=False

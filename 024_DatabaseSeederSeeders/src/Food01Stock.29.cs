@@ -17,7 +17,7 @@ namespace DatabaseSeeder.Seeders
 	/// written in BuilderNotes matches the FoodNutritionBand argument. Change one half of a pair
 	/// and change its partner with it.
 	/// </summary>
-	public static class Food01Stock
+	public static partial class Food01Stock
 	{
 		/// <summary>
 		/// The source rows run from 180 to 191 in the renaissance .tsv, in the same order as the

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// components, scope, kind, family, bands and admission profile. They differ only in key, text,
 /// quality, weight, cost and material.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// Row 204, and the cheapest row here: 15 for 550 g, about 2.7 per 100 g. Other definitions

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// before this class to the restore at the end of the file. The collection expressions used as
 /// arguments here are therefore built afresh on each call, which is not reported.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     public static CatalogueFoodDefinition PreindustrialFoodGarlicRelish()
     {

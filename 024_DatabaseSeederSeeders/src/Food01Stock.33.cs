@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// never share an instance. The source references run from row 29 to row 40 of the same tsv,
     /// one per method in file order. Keep that pairing when adding, removing or reordering methods.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// The stable reference "preindustrial_food_roasted_root_spread" appears twice: in the

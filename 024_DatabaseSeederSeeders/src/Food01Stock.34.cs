@@ -1,12 +1,10 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
 /// Catalogue data extracted from the Condiment-intermediate pre-industrial group.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Each factory returns a new definition built from new arrays on every call, so no two calls

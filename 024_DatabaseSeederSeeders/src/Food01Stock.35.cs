@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// source pointer ending in 353. The stable reference, noun, text, weight, cost, quality, material
 /// and admission profile vary from row to row.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// BuilderNotes repeats the scope, admission profile and nutrition band that are also passed as

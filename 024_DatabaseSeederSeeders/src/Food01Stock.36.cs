@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Stack_Number component. The last four are Dairy prepared foods with Fresh freshness, serving
 /// text and their own prepared-food component.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 /// <summary>
 /// Nut-paste block, admitted under RegionalOldWorld. BuilderNotes restates scope, admission profile
@@ -36,7 +36,7 @@ public static CatalogueFoodDefinition PreindustrialFoodNutPasteFinishingBlock()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:93");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:93");
 }
 /// <summary>
 /// Honey-nut filling shares the tree nut material with the nut-paste block but is admitted as
@@ -59,7 +59,7 @@ public static CatalogueFoodDefinition PreindustrialFoodHoneyNutFillingPortion()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:94");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:94");
 }
 /// <summary>
 /// Spiced-fruit filling, RegionalOldWorld. It has the same Good quality as the honey-nut filling
@@ -82,7 +82,7 @@ public static CatalogueFoodDefinition PreindustrialFoodSpicedFruitFillingPortion
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:95");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:95");
 }
 /// <summary>
 /// Savoury pulse filling, Universal, Standard quality.
@@ -105,7 +105,7 @@ public static CatalogueFoodDefinition PreindustrialFoodSavouryPulseFillingPortio
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:96");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:96");
 }
 /// <summary>
 /// Mushroom filling, RegionalOldWorld. Its vegetable material is shared with the onion filling.
@@ -126,7 +126,7 @@ public static CatalogueFoodDefinition PreindustrialFoodMushroomFillingPortion()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:97");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:97");
 }
 /// <summary>
 /// Onion filling, at 0.68 the cheapest entry in the file. It has the same 420 g as the mushroom
@@ -149,7 +149,7 @@ public static CatalogueFoodDefinition PreindustrialFoodOnionFillingPortion()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:98");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:98");
 }
 /// <summary>
 /// Egg-cheese filling, RegionalOldWorld. Material takes a single string, so only egg is recorded
@@ -171,7 +171,7 @@ public static CatalogueFoodDefinition PreindustrialFoodEggCheeseFillingPortion()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:99");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:99");
 }
 /// <summary>
 /// Cacao confection base, the only entry using the CacaoTrade admission profile. At VeryGood
@@ -193,7 +193,7 @@ public static CatalogueFoodDefinition PreindustrialFoodCacaoConfectionBase()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: CacaoTrade. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.CacaoTrade, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:100");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.CacaoTrade, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:100");
 }
 /// <summary>
 /// Sugar confection base, the only entry using SugarTrade. It matches the cacao base in size,
@@ -215,7 +215,7 @@ public static CatalogueFoodDefinition PreindustrialFoodSugarConfectionBase()
 		Tags = new[] { "Materials / Food Products / Pre-Industrial Food Commodities / Scope / Shared", "Materials / Food Products / Pre-Industrial Food Commodities / Family / Intermediate" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "Stack_Number" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: SugarTrade. Nutrition band: None."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Commodity, catalogueFamily: FoodCatalogueFamily.Intermediate, typicalServing: "", nutritionBand: FoodNutritionBand.None, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.SugarTrade, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:101");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Commodity, Family: FoodCatalogueFamily.Intermediate, Taste: "", Nutrition: FoodNutritionBand.None, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.SugarTrade, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/condiment-intermediate.food-items.tsv:101");
 }
 /// <summary>
 /// Fresh milk curds, the first prepared dairy entry. Components drop Stack_Number and add a
@@ -241,7 +241,7 @@ public static CatalogueFoodDefinition PreindustrialFoodFreshMilkCurds()
 		Tags = new[] { "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Dairy", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_fresh_milk_curds" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Prepared, catalogueFamily: FoodCatalogueFamily.Dairy, typicalServing: "They taste mild, milky, and gently tart.", nutritionBand: FoodNutritionBand.Standard, freshnessBand: FoodFreshnessBand.Fresh, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:2");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Prepared, Family: FoodCatalogueFamily.Dairy, Taste: "They taste mild, milky, and gently tart.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Fresh, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:2");
 }
 /// <summary>
 /// Drained curds carry the Rich social register but nutrition band Standard, so the register tag
@@ -264,7 +264,7 @@ public static CatalogueFoodDefinition PreindustrialFoodDrainedFreshCurds()
 		Tags = new[] { "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Dairy", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Rich" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_drained_fresh_curds" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Prepared, catalogueFamily: FoodCatalogueFamily.Dairy, typicalServing: "The texture is crumbly with clean dairy sweetness.", nutritionBand: FoodNutritionBand.Standard, freshnessBand: FoodFreshnessBand.Fresh, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:3");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Prepared, Family: FoodCatalogueFamily.Dairy, Taste: "The texture is crumbly with clean dairy sweetness.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Fresh, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:3");
 }
 /// <summary>
 /// Salted curds, Ordinary register, 340 g at 0.80. The decimal literal 0.80m keeps its two decimal
@@ -286,7 +286,7 @@ public static CatalogueFoodDefinition PreindustrialFoodSaltedFreshCurds()
 		Tags = new[] { "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Dairy", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_salted_fresh_curds" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Prepared, catalogueFamily: FoodCatalogueFamily.Dairy, typicalServing: "Salinity sharpens their mild, lactic tang.", nutritionBand: FoodNutritionBand.Standard, freshnessBand: FoodFreshnessBand.Fresh, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:4");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Prepared, Family: FoodCatalogueFamily.Dairy, Taste: "Salinity sharpens their mild, lactic tang.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Fresh, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:4");
 }
 /// <summary>
 /// Herbed curds, the only entry with nutrition band Rich. The note repeats Rich, and the tags also
@@ -310,6 +310,6 @@ public static CatalogueFoodDefinition PreindustrialFoodHerbedFreshCurds()
 		Tags = new[] { "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Dairy", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Rich" },
 		Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_herbed_fresh_curds" },
 		BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Rich."
-	}, catalogueScope: FoodCatalogueScope.Shared, catalogueKind: FoodCatalogueKind.Prepared, catalogueFamily: FoodCatalogueFamily.Dairy, typicalServing: "Garden freshness lifts the creamy, tart curds.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Fresh, admissionProfile: FoodAdmissionProfile.Universal, sourceTag: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:5");
+	}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Prepared, Family: FoodCatalogueFamily.Dairy, Taste: "Garden freshness lifts the creamy, tart curds.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Fresh, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/dairy-egg.food-items.tsv:5");
 }
 }

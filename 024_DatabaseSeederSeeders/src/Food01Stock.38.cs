@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// values repeat each other without any code to keep them in step. The methods below note these
     /// pairings so one side is not changed without the other.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// Honeyed yoghurt, 350 g at 1.12. The stable id "preindustrial_food_honeyed_yoghurt" is

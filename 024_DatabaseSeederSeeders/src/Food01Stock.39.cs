@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// entries use the group "shared-preindustrial", the same three eras, Small size, scope Shared and
 /// kind PreparedFood. Only the values that differ need checking when an entry is edited.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The stable id "preindustrial_food_buttered_grain" appears twice: as the first metadata

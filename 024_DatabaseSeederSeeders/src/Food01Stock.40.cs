@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "PreparedFood_Catalogue_" component name. Both strings are typed out by hand, so renaming one
 /// alone leaves the two out of step.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Plain scrambled eggs is the only entry at Standard quality and the only one tagged Social

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// to Food. The last argument is the row's line in the shared dairy-egg TSV, running 102 to 113 in
 /// method order, so inserting a row means renumbering to match that file.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// This is the only row here with the MaritimeTrade admission profile. Unlike the baked dishes

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// call. A caller can therefore alter what it receives without affecting later calls. The methods
 /// run in the same order as the rows of the dairy-egg table that their last argument cites.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Custards take the Dairy family, while the puddings, cakes and platter below take Egg. Every

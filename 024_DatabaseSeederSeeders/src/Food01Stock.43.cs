@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// ingredients and the last four are prepared dishes. The two groups differ in tags, components and
 /// food classification, as set out on the first row of each group.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The unripened wheel costs 135 for 1200 g, about 112.5 per kilogram. The brining wheel is

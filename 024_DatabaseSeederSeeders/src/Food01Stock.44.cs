@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// PreparedMeal, the same three era labels and Owned/Ready metadata. Entries differ only in text,
 /// numbers, tags, family, bands, admission profile and source row.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
         /// <summary>
         /// This is the only non-fish entry in the class: material egg, family Sweet, admission

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// result. In every row the metadata key, the suffix of the third component and the method name all
 /// name the same dish. Renaming only one of them leaves the entry out of step with itself.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     //earlymodern :: safavid_coffee_house_saffron_cake :: Early Modern
     public static CatalogueFoodDefinition EarlymodernFoodSafavidCoffeeHouseSaffronCake()

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes text repeats the scope, admission profile and nutrition band passed to the
 /// constructor. Editing one copy without the others leaves the row contradicting itself.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Chile oil noodles row. The stable key "earlymodern_food_qing_chile_oil_noodles" appears

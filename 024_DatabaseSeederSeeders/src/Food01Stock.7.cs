@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// profile and nutrition band appear in the BuilderNotes text and again as typed arguments. A
 /// change to one copy has to be made by hand in the other.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The methods follow their tsv rows in order, 146 through 157 with no gaps, one row per food.

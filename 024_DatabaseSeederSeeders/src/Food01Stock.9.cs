@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// The metadata source reference is the same for every row, so only the tsv reference tells the
 /// rows apart by origin.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The register tag and the nutrition band are set independently. This row pairs a Rich

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Seeders.ItemSeederHelpers.Manifest;
-using DatabaseSeeder.Seeders.ItemSeederHelpers.ManifestContracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// so calling a method twice gives two results that share no arrays or objects. The methods run in
 /// the order of their trailing source references, rows 24 through 35, one row per method.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Price follows workmanship rather than weight. Here 55 for 750 g comes to about 0.073 per

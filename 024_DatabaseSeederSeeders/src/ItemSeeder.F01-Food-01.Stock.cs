@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// goes with the Rich social register tag and Standard quality with the Ordinary tag. Keep that
 /// pairing when editing or adding a row.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Builds the fish-and-crumb cake: Ordinary register, Standard quality, Universal admission,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// item. Nothing here derives one value from another, so related strings must be kept in step by
 /// hand.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The method name, the stable reference and the suffix of the third component all spell the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Renaissance, kind PreparedFood, admission profile EraSpecific, readiness Draft, ownership
 /// CatalogueOwned and the Rich social-register tag.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// This cold ice costs 60 for 300 g, or 0.2 per gram. That is four times the 0.05 per gram of

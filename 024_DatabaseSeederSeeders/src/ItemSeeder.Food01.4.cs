@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// row's own line in condiment-intermediate.food-items.tsv. Those lines run 41 to 53 in the
     /// same order as the methods, so moving or adding a row means updating these references.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// This is the only prepared food in the class. Its component list ends with

@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// including its metadata, tag and component arrays. A caller can change one result without
 /// affecting another call's result or any other entry.
 /// </summary>
-public static class Food01Stock{
+public static partial class Food01Stock{
 /// <summary>
 /// Each entry repeats one pattern. The metadata id reappears as the suffix of the last component,
 /// 'PreparedFood_Catalogue_' plus the id, so renaming an entry means changing both. BuilderNotes

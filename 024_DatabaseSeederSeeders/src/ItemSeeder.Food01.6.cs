@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// metadata value and as the suffix of its PreparedFood_Catalogue_ component, so the two must be
 /// kept identical.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// This is the only Feast nutrition band in this set. Its social-register tag is still Rich,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// differ from its neighbours. The final source references follow the tsv in the same order as the
 /// methods.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The key "earlymodern_food_german_potato_dumplings" appears twice: once as the metadata

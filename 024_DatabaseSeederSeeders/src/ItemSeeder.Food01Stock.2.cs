@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// list, SeedOnly ownership and Stable readiness. A new entry should copy these unless it belongs
 /// to another scope.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Several values in each entry are repeated by hand and must agree. The stable id that opens

@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.Construction;
 using MudSharp.GameItems;
 
@@ -16,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// of Great marzipan costs 42, while 900 g of Great pâté en croûte costs 55, about 16.8 against 6.1
 /// per 100 g.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Marzipan and the cream-filled fritters are the only sweets in the Feast nutrition band. The

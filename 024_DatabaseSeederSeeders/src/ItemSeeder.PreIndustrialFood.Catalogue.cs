@@ -1,7 +1,5 @@
 namespace DatabaseSeeder.Seeders;
 
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 /// <summary>
 /// Each factory builds one Renaissance prepared-food entry and returns a new definition on every
@@ -9,7 +7,7 @@ using DatabaseSeeder.Catalogue.DomainContracts;
 /// first metadata argument, the "PreparedFood_Catalogue_" component name, and implicitly the method
 /// name. Rename all three together or the component and the row no longer line up.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The cream tart is one of only two entries given the "cheese" material; the trifle is the

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// nutrition band are written twice: once as constructor arguments and once inside the BuilderNotes
 /// text. The final argument names the source row, and these run 91 to 102 in method order.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Shares the noun "judhab" with the banana row below, so only the key and the short

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts.Foods;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Social register: mixed.
 /// Nutrition band: mixed.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// Builds a new definition on every call, so each caller gets its own instance. The method

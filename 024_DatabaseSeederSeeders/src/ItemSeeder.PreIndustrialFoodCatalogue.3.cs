@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// metadata's source field is identical for every entry, so it identifies the catalogue, not the
 /// individual dish.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Pattern for a finished dish: Kind is PreparedFood and the tags sit under "Food and Drink /

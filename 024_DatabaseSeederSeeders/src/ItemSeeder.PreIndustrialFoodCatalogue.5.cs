@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders
 /// class holds no state. Every call builds a new definition with new tag and component arrays, so a
 /// caller that edits a returned entry does not change what later calls return.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 /// <summary>
 /// All twelve methods share one shape. An edit to a shared field (eras, tags, the two fixed

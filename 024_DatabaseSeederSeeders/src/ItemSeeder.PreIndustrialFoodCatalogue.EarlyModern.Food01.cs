@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// the next call returns. The rows follow the source table in order, so the HistoricalBasis line
 /// numbers run from 134 to 145 without gaps; keep that order when adding rows.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// Material is the generic "food", unlike the single-ingredient rows such as the beef slices
@@ -42,11 +42,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Grain,
-        TasteProfile: "Each wrapped bite shifts among meat, egg, vegetables, sweetness, and sharpness.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Perishable,
+        Taste: "Each wrapped bite shifts among meat, egg, vegetables, sweetness, and sharpness.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Perishable,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:134");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:134");
     }
 
     /// <summary>
@@ -75,11 +75,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Stew,
-        TasteProfile: "Complex broth gathers rich meat, marine savour, greens, and pepper.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Complex broth gathers rich meat, marine savour, greens, and pepper.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:135");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:135");
     }
 
     /// <summary>
@@ -108,11 +108,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Soup,
-        TasteProfile: "Chewy mild grain carries clean stock, egg, and fresh aromatics.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Chewy mild grain carries clean stock, egg, and fresh aromatics.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:136");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:136");
     }
 
     /// <summary>
@@ -141,11 +141,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Meat,
-        TasteProfile: "Sweet savoury glaze, smoke, and juicy meat taste precisely balanced.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Sweet savoury glaze, smoke, and juicy meat taste precisely balanced.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:137");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:137");
     }
 
     /// <summary>
@@ -174,11 +174,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Sweet,
-        TasteProfile: "Crisp airy grain carries honey, nutty seeds, and subtle spice.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Snack,
+        Taste: "Crisp airy grain carries honey, nutty seeds, and subtle spice.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Snack,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:138");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:138");
     }
 
     /// <summary>
@@ -207,11 +207,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Preserved,
-        TasteProfile: "Sour greens, brine, garlic, and red heat taste vivid and mature.",
-        NutritionBand: FoodNutritionBand.Standard,
-        FreshnessBand: FoodFreshnessBand.Preserved,
+        Taste: "Sour greens, brine, garlic, and red heat taste vivid and mature.",
+        Nutrition: FoodNutritionBand.Standard,
+        Freshness: FoodFreshnessBand.Preserved,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:139");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:139");
     }
 
     /// <summary>
@@ -239,11 +239,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Sweet,
-        TasteProfile: "Dense crisp dough tastes floral, ginger-warm, and caramelised.",
-        NutritionBand: FoodNutritionBand.Rich,
-        FreshnessBand: FoodFreshnessBand.Dry,
+        Taste: "Dense crisp dough tastes floral, ginger-warm, and caramelised.",
+        Nutrition: FoodNutritionBand.Rich,
+        Freshness: FoodFreshnessBand.Dry,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:140");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:140");
     }
 
     /// <summary>
@@ -271,11 +271,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Sweet,
-        TasteProfile: "Tart fruit, floral sweetness, and silky cool texture feel refined.",
-        NutritionBand: FoodNutritionBand.Feast,
-        FreshnessBand: FoodFreshnessBand.Perishable,
+        Taste: "Tart fruit, floral sweetness, and silky cool texture feel refined.",
+        Nutrition: FoodNutritionBand.Feast,
+        Freshness: FoodFreshnessBand.Perishable,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:141");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:141");
     }
 
     /// <summary>
@@ -304,11 +304,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Fish,
-        TasteProfile: "Briny flesh and fragrant grain carry sweet acidity, smoke, and pepper.",
-        NutritionBand: FoodNutritionBand.Hearty,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Briny flesh and fragrant grain carry sweet acidity, smoke, and pepper.",
+        Nutrition: FoodNutritionBand.Hearty,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:142");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:142");
     }
 
     /// <summary>
@@ -336,11 +336,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Stew,
-        TasteProfile: "Nutty creaminess surrounds rich meat, greens, and aromatic heat.",
-        NutritionBand: FoodNutritionBand.Rich,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Nutty creaminess surrounds rich meat, greens, and aromatic heat.",
+        Nutrition: FoodNutritionBand.Rich,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:143");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:143");
     }
 
     /// <summary>
@@ -368,11 +368,11 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Fish,
-        TasteProfile: "Briny savour, nutty grain, smoke, and bright heat combine densely.",
-        NutritionBand: FoodNutritionBand.Hearty,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Briny savour, nutty grain, smoke, and bright heat combine densely.",
+        Nutrition: FoodNutritionBand.Hearty,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:144");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:144");
     }
 
     /// <summary>
@@ -401,10 +401,10 @@ public static class Food01Stock
         Scope: FoodCatalogueScope.EarlyModern,
         Kind: FoodCatalogueKind.Meal,
         Family: FoodCatalogueFamily.Vegetable,
-        TasteProfile: "Mild earthy starch tastes faintly sour and readily carries rich sauce.",
-        NutritionBand: FoodNutritionBand.Staple,
-        FreshnessBand: FoodFreshnessBand.Fresh,
+        Taste: "Mild earthy starch tastes faintly sour and readily carries rich sauce.",
+        Nutrition: FoodNutritionBand.Staple,
+        Freshness: FoodFreshnessBand.Fresh,
         AdmissionProfile: FoodAdmissionProfile.EraSpecific,
-        HistoricalBasis: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:145");
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/EarlyModern/earlymodern.food-items.tsv:145");
     }
 }

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// earlymodern), ownership policy, readiness value and catalogue path, so a change to any of those
 /// shared values has to be repeated in every entry.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// This is the only entry here with FoodCatalogueFamily.EggPreserved and

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// family and nutrition band. Only the descriptions, weight, cost, material, taste text, freshness
 /// band and admission profile vary.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
 	/// <summary>
 	/// The stable reference given first to CatalogueMetadata appears again as the suffix of the

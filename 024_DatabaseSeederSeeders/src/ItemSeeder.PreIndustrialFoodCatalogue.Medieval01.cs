@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -55,14 +54,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Dumpling,
-                   flavourNotes: @"Tender wrappers release rich broth, peppered meat, and fresh allium.",
-                   nutritionBand: FoodNutritionBand.Feast,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:151");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Dumpling,
+                   Taste: @"Tender wrappers release rich broth, peppered meat, and fresh allium.",
+                   Nutrition: FoodNutritionBand.Feast,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:151");
     }
 
     /// <summary>
@@ -95,14 +94,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Dumpling,
-                   flavourNotes: @"Woodland savour and leafy sweetness fill the yielding, lightly salted dough.",
-                   nutritionBand: FoodNutritionBand.Hearty,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:152");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Dumpling,
+                   Taste: @"Woodland savour and leafy sweetness fill the yielding, lightly salted dough.",
+                   Nutrition: FoodNutritionBand.Hearty,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:152");
     }
 
     /// <summary>
@@ -135,14 +134,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Soup,
-                   flavourNotes: @"Delicate dough and savoury filling meet clean stock and green herbs.",
-                   nutritionBand: FoodNutritionBand.Hearty,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:153");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Soup,
+                   Taste: @"Delicate dough and savoury filling meet clean stock and green herbs.",
+                   Nutrition: FoodNutritionBand.Hearty,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:153");
     }
 
     /// <summary>
@@ -175,14 +174,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Soup,
-                   flavourNotes: @"Rich meat, soft wrappers, and hot aromatic stock taste deeply warming.",
-                   nutritionBand: FoodNutritionBand.Hearty,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:154");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Soup,
+                   Taste: @"Rich meat, soft wrappers, and hot aromatic stock taste deeply warming.",
+                   Nutrition: FoodNutritionBand.Hearty,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:154");
     }
 
     /// <summary>
@@ -216,14 +215,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Noodle,
-                   flavourNotes: @"Silky strands carry savoury broth, herbs, and restrained sesame-like nuttiness.",
-                   nutritionBand: FoodNutritionBand.Feast,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:155");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Noodle,
+                   Taste: @"Silky strands carry savoury broth, herbs, and restrained sesame-like nuttiness.",
+                   Nutrition: FoodNutritionBand.Feast,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:155");
     }
 
     /// <summary>
@@ -258,14 +257,14 @@ public static partial class Food01Stock
         // shortest-lived item in this file, while every other non-cake row is Day.
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Noodle,
-                   flavourNotes: @"Nutty creaminess coats springy wheat with sourness and aromatic greens.",
-                   nutritionBand: FoodNutritionBand.Rich,
-                   freshnessBand: FoodFreshnessBand.Hours,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:156");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Noodle,
+                   Taste: @"Nutty creaminess coats springy wheat with sourness and aromatic greens.",
+                   Nutrition: FoodNutritionBand.Rich,
+                   Freshness: FoodFreshnessBand.Hours,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:156");
     }
 
     /// <summary>
@@ -298,14 +297,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Noodle,
-                   flavourNotes: @"Chewy edges and soft centres carry meat stock, onion, and pepper.",
-                   nutritionBand: FoodNutritionBand.Hearty,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:157");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Noodle,
+                   Taste: @"Chewy edges and soft centres carry meat stock, onion, and pepper.",
+                   Nutrition: FoodNutritionBand.Hearty,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:157");
     }
 
     /// <summary>
@@ -338,14 +337,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Noodle,
-                   flavourNotes: @"Earthy stock and springy strands taste savoury, green, and gently sour.",
-                   nutritionBand: FoodNutritionBand.Hearty,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:158");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Noodle,
+                   Taste: @"Earthy stock and springy strands taste savoury, green, and gently sour.",
+                   Nutrition: FoodNutritionBand.Hearty,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:158");
     }
 
     /// <summary>
@@ -380,14 +379,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Grain,
-                   flavourNotes: @"Leaf perfume surrounds dense sweet grain and savoury, aromatic filling.",
-                   nutritionBand: FoodNutritionBand.Feast,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:159");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Grain,
+                   Taste: @"Leaf perfume surrounds dense sweet grain and savoury, aromatic filling.",
+                   Nutrition: FoodNutritionBand.Feast,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:159");
     }
 
     public static CatalogueFoodDefinition MedievalFoodSweetBeanZongzi()
@@ -420,14 +419,14 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Sweet,
-                   flavourNotes: @"Sticky grain, earthy sweetness, and grassy fragrance make a compact festival bite.",
-                   nutritionBand: FoodNutritionBand.Rich,
-                   freshnessBand: FoodFreshnessBand.Day,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:160");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Sweet,
+                   Taste: @"Sticky grain, earthy sweetness, and grassy fragrance make a compact festival bite.",
+                   Nutrition: FoodNutritionBand.Rich,
+                   Freshness: FoodFreshnessBand.Day,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:160");
     }
 
     /// <summary>
@@ -464,14 +463,14 @@ public static partial class Food01Stock
         // file.
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Sweet,
-                   flavourNotes: @"Rich paste, toasted crust, and fragrant sweetness linger in compact layers.",
-                   nutritionBand: FoodNutritionBand.Feast,
-                   freshnessBand: FoodFreshnessBand.Weeks,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:161");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Sweet,
+                   Taste: @"Rich paste, toasted crust, and fragrant sweetness linger in compact layers.",
+                   Nutrition: FoodNutritionBand.Feast,
+                   Freshness: FoodFreshnessBand.Weeks,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:161");
     }
 
     /// <summary>
@@ -505,13 +504,13 @@ public static partial class Food01Stock
 
         return new CatalogueFoodDefinition(
                    d,
-                   scope: FoodCatalogueScope.Medieval,
-                   kind: FoodCatalogueKind.Food,
-                   family: FoodCatalogueFamily.Sweet,
-                   flavourNotes: @"Nutty filling tastes mellow, floral, and richly sweet against toasted wheat.",
-                   nutritionBand: FoodNutritionBand.Feast,
-                   freshnessBand: FoodFreshnessBand.Weeks,
-                   admissionProfile: FoodAdmissionProfile.EraSpecific,
-                   sourceProvenance: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:162");
+                   Scope: FoodCatalogueScope.Medieval,
+                   Kind: FoodCatalogueKind.Food,
+                   Family: FoodCatalogueFamily.Sweet,
+                   Taste: @"Nutty filling tastes mellow, floral, and richly sweet against toasted wheat.",
+                   Nutrition: FoodNutritionBand.Feast,
+                   Freshness: FoodFreshnessBand.Weeks,
+                   AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+                   Source: @"DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:162");
     }
 }

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// as the FoodCatalogueFamily argument. BuilderNotes repeats the scope, admission profile and
     /// nutrition band passed as arguments. Change each of these together with its partner.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
         /// <summary>
         /// Vegetable row with material "vegetable". Its nutrition band is Rich, and BuilderNotes

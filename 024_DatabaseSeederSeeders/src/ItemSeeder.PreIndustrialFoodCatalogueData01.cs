@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 ///     Hand-authored rows for Data 01 of the pre-industrial food catalogue.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     ///     Candied Fruit Skewer.

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food01Stock {
+public static partial class Food01Stock {
  /// <summary>
  /// The first argument is the item definition. The positional arguments after it are, in order:
  /// scope, kind, family, taste text, nutrition band, freshness band, admission profile and source

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// changing one returned definition leaves later calls unaffected. The empty arrays come from
 /// Array.Empty, which hands back a shared zero-length instance that holds nothing to change.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The stable id, the last component name and the method name all spell the same dish. The

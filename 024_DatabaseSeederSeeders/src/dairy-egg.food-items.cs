@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// to players, and sets no long description, morph target, morph emote, morph time or
     /// destroyed-item reference. Only the item fields and the food classification vary.
     /// </summary>
-    public static class Food01Stock
+    public static partial class Food01Stock
     {
             /// <summary>
             /// Each call builds a fresh definition with new tag and component arrays. The third
@@ -34,13 +34,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_extra_aged_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_extra_aged_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"shard",
@@ -86,13 +86,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_smoked_hard_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_smoked_hard_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"wedge",
@@ -137,13 +137,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_herb_crusted_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_herb_crusted_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"wheel",
@@ -187,13 +187,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_spice_crusted_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_spice_crusted_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"wheel",
@@ -238,13 +238,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_wine_washed_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_wine_washed_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"wedge",
@@ -289,13 +289,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_cheese_in_oil",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_cheese_in_oil",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"jar",
@@ -341,13 +341,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_cheese_in_brine",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_cheese_in_brine",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"jar",
@@ -393,13 +393,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_dried_cheese_cakes",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_dried_cheese_cakes",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"stack",
@@ -444,13 +444,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_cheese_travel_ration",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_cheese_travel_ration",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"ration",
@@ -495,13 +495,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_grated_aged_cheese",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_grated_aged_cheese",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"bowl",
@@ -547,13 +547,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_melted_cheese_bowl",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_melted_cheese_bowl",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"bowl",
@@ -597,13 +597,13 @@ namespace DatabaseSeeder.Seeders
             new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-        stableReference: "preindustrial_food_toasted_cheese_bread",
-        ownedProjectId: "shared-preindustrial",
-        eras: new [] { "medieval", "renaissance", "earlymodern" },
-        subareas: Array.Empty<string>(),
-        ownershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
-        readiness: CatalogueReadiness.Complete,
-        sourceHint: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+        StableKey: "preindustrial_food_toasted_cheese_bread",
+        Module: "shared-preindustrial",
+        EraAdmissions: new [] { "medieval", "renaissance", "earlymodern" },
+        Dependencies: Array.Empty<string>(),
+        OwnershipPolicy: ItemSeederOwnershipPolicy.IgnoreExisting,
+        Readiness: CatalogueReadiness.Complete,
+        Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
         Array.Empty<string>()),
                 
                 Noun = @"slice",

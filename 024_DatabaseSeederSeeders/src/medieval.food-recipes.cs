@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// copy in step. The fixture references run through consecutive rows of the medieval TSV in method
 /// order.
 /// </summary>
-public static class Food01Stock
+public static partial class Food01Stock
 {
     /// <summary>
     /// The panada shows the metadata shape every entry in this class shares. Source tree and the
@@ -23,11 +23,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodInfirmaryBreadPanada() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_infirmary_bread_panada",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_infirmary_bread_panada",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -62,14 +62,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Standard.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Bread,
-            gustatoryText: "Gentle wheat and mild stock taste soft, warm, and lightly salted.",
-            nutritionBand: FoodNutritionBand.Standard,
-            freshnessBand: FoodFreshnessBand.Novelty,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:19");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Bread,
+            Taste: "Gentle wheat and mild stock taste soft, warm, and lightly salted.",
+            Nutrition: FoodNutritionBand.Standard,
+            Freshness: FoodFreshnessBand.Novelty,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:19");
 
     /// <summary>
     /// The material is "rice" and the family is Grain, so the Family tag reads Grain. The almond
@@ -79,11 +79,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodInfirmaryAlmondRice() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_infirmary_almond_rice",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_infirmary_almond_rice",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -118,14 +118,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Standard.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Grain,
-            gustatoryText: "Clean grain sweetness and nutty creaminess leave a soothing finish.",
-            nutritionBand: FoodNutritionBand.Standard,
-            freshnessBand: FoodFreshnessBand.Novelty,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:20");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Grain,
+            Taste: "Clean grain sweetness and nutty creaminess leave a soothing finish.",
+            Nutrition: FoodNutritionBand.Standard,
+            Freshness: FoodFreshnessBand.Novelty,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:20");
 
     /// <summary>
     /// Material and family are set independently here: the material is bread while the family and
@@ -135,11 +135,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodAlmsHouseBreadPottage() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_alms_house_bread_pottage",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_alms_house_bread_pottage",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -174,14 +174,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Hearty.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Stew,
-            gustatoryText: "Sour crumb, earthy beans, and bitter leaves create sustaining austerity.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Novelty,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:21");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Stew,
+            Taste: "Sour crumb, earthy beans, and bitter leaves create sustaining austerity.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Novelty,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:21");
 
     /// <summary>
     /// Worked comparison: this stew weighs 650 grams and costs 12, while the alms-house pottage
@@ -191,11 +191,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodHospitalPilgrimStew() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_hospital_pilgrim_stew",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_hospital_pilgrim_stew",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -230,14 +230,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Hearty.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Stew,
-            gustatoryText: "Mild stock, earthy vegetables, and sparse meat taste wholesome and plain.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Novelty,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:22");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Stew,
+            Taste: "Mild stock, earthy vegetables, and sparse meat taste wholesome and plain.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Novelty,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:22");
 
     /// <summary>
     /// This is the only Stew with nutrition band Feast and VeryGood quality, and its BuilderNotes
@@ -247,11 +247,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodGuildFeastPottage() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_guild_feast_pottage",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_guild_feast_pottage",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -286,14 +286,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Stew,
-            gustatoryText: "Rich stock balances sweet fruit, peppery warmth, and tender meat.",
-            nutritionBand: FoodNutritionBand.Feast,
-            freshnessBand: FoodFreshnessBand.Novelty,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:23");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Stew,
+            Taste: "Rich stock balances sweet fruit, peppery warmth, and tender meat.",
+            Nutrition: FoodNutritionBand.Feast,
+            Freshness: FoodFreshnessBand.Novelty,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:23");
 
     /// <summary>
     /// At 70, this entry has the highest cost in the class. It uses material honey, family Sweet
@@ -302,11 +302,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodRoyalHeraldicSubtlety() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_royal_heraldic_subtlety",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_royal_heraldic_subtlety",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -341,14 +341,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Concentrated sweetness carries rose-like perfume and delicate warm spice.",
-            nutritionBand: FoodNutritionBand.Feast,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:24");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Concentrated sweetness carries rose-like perfume and delicate warm spice.",
+            Nutrition: FoodNutritionBand.Feast,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:24");
 
     /// <summary>
     /// This is the only entry with freshness band Ceremonial, and the heaviest item here at 900
@@ -358,11 +358,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodCastleShapedBreadSubtlety() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_castle_shaped_bread_subtlety",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_castle_shaped_bread_subtlety",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -397,14 +397,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Bread,
-            gustatoryText: "Sweet wheat, honey, and fragrant spice sit beneath crisp decorative surfaces.",
-            nutritionBand: FoodNutritionBand.Feast,
-            freshnessBand: FoodFreshnessBand.Ceremonial,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:25");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Bread,
+            Taste: "Sweet wheat, honey, and fragrant spice sit beneath crisp decorative surfaces.",
+            Nutrition: FoodNutritionBand.Feast,
+            Freshness: FoodFreshnessBand.Ceremonial,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:25");
 
     /// <summary>
     /// The material is the generic "food", shared with the gilded tablet and the rose confection.
@@ -414,11 +414,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodSaintedFigureMarchpane() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_sainted_figure_marchpane",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_sainted_figure_marchpane",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -453,14 +453,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Dense almond sweetness tastes floral, smooth, and faintly toasted.",
-            nutritionBand: FoodNutritionBand.Feast,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:26");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Dense almond sweetness tastes floral, smooth, and faintly toasted.",
+            Nutrition: FoodNutritionBand.Feast,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:26");
 
     /// <summary>
     /// Worked comparison: this tablet weighs 300 grams and costs 60, while the marchpane figure
@@ -470,11 +470,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodGildedMarchpaneTablet() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_gilded_marchpane_tablet",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_gilded_marchpane_tablet",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -509,14 +509,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Feast.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Rich nut paste and refined sweetness leave a perfumed luxurious finish.",
-            nutritionBand: FoodNutritionBand.Feast,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:27");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Rich nut paste and refined sweetness leave a perfumed luxurious finish.",
+            Nutrition: FoodNutritionBand.Feast,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:27");
 
     /// <summary>
     /// The stable key ends in "launde", but the noun is "confection" and neither description uses
@@ -526,11 +526,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodRosewaterAlmondLaunde() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_rosewater_almond_launde",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_rosewater_almond_launde",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -565,14 +565,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Floral perfume lifts dense nuttiness and clear lingering sweetness.",
-            nutritionBand: FoodNutritionBand.Rich,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:28");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Floral perfume lifts dense nuttiness and clear lingering sweetness.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:28");
 
     /// <summary>
     /// This is the only entry whose nutrition band is Sweet, and its BuilderNotes say Sweet to
@@ -582,11 +582,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodHoneyedGingerBreadMass() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_honeyed_ginger_bread_mass",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_honeyed_ginger_bread_mass",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -621,14 +621,14 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Sweet.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Fiery ginger cuts sticky sweetness and toasted bread depth.",
-            nutritionBand: FoodNutritionBand.Sweet,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:29");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Fiery ginger cuts sticky sweetness and toasted bread depth.",
+            Nutrition: FoodNutritionBand.Sweet,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:29");
 
     /// <summary>
     /// This sits close to the honey-ginger bread but differs in its values. It has VeryGood quality
@@ -638,11 +638,11 @@ public static class Food01Stock
     /// </summary>
     public static CatalogueFoodDefinition MedievalFoodStampedSpiceGingerbread() =>
         new(
-            item: new CatalogueItemDefinition
+            Item: new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata(
-                    stableKey: "medieval_food_stamped_spice_gingerbread",
-                    sourceTree: "medieval",
+                    StableKey: "medieval_food_stamped_spice_gingerbread",
+                    Module: "medieval",
                     ["medieval"],
                     [],
                     default(ItemSeederOwnershipPolicy),
@@ -677,12 +677,12 @@ public static class Food01Stock
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Medieval. Admission profile: EraSpecific. Nutrition band: Rich.",
                 AllowLegacyShortDescriptionMatch = false
             },
-            scope: FoodCatalogueScope.Medieval,
-            kind: FoodCatalogueKind.PreparedMeal,
-            family: FoodCatalogueFamily.Sweet,
-            gustatoryText: "Warm ginger, floral honey, and dark crumb make an intense sweet bite.",
-            nutritionBand: FoodNutritionBand.Rich,
-            freshnessBand: FoodFreshnessBand.Exceptional,
-            admissionProfile: FoodAdmissionProfile.EraSpecific,
-            fixtureReference: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:30");
+            Scope: FoodCatalogueScope.Medieval,
+            Kind: FoodCatalogueKind.PreparedMeal,
+            Family: FoodCatalogueFamily.Sweet,
+            Taste: "Warm ginger, floral honey, and dark crumb make an intense sweet bite.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Exceptional,
+            AdmissionProfile: FoodAdmissionProfile.EraSpecific,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Medieval/medieval.food-items.tsv:30");
 }
