@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 namespace DatabaseSeeder.Seeders
 {
     /// <summary>
@@ -9,7 +7,7 @@ namespace DatabaseSeeder.Seeders
     /// without affecting another. Array.Empty&lt;string&gt;() returns a shared cached instance, but
     /// it has no elements to change.
     /// </summary>
-    public static class Food02Stock {
+    public static partial class Food02Stock {
         /// <summary>
         /// The builder notes repeat the scope, admission profile and nutrition band that are also
         /// passed as constructor arguments after the item definition. Nothing links the two, so

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// band named in BuilderNotes repeat the enum arguments. Changing one copy means changing its
 /// partners in the same row.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the one row here with the Islamicate admission profile; its BuilderNotes line names

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// values. An entry that departs from them has to change the tags as well as the arguments to stay
 /// consistent.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so two calls never return the same object. The stable

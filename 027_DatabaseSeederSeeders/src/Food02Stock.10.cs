@@ -1,7 +1,5 @@
 using System;
 
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 using MudSharp.GameItems;
 
@@ -14,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// reference is the method name in snake case. The last argument names the TSV file and row
     /// that the entry corresponds to. Keep all three in step when a row is renamed or moved.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// The fish intermediates pass Intermediate kind with the PreparedMealOrDish family. They

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -14,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// tagged Rich and Standard items Ordinary. The noun is always a word that appears in the short
 /// description.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// This is the only entry with the Fresh freshness band; all the others are ShortKeeping. Along

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes. Changing one copy means changing the others by hand. The last constructor argument
 /// names a source row, and rows 57 to 68 appear here in the same order as the methods.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the only row here with family Preserved, material fruit, a jar noun and the

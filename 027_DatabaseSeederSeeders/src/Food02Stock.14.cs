@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Domain;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// line, nutrition band, freshness band, admission profile, source row. The taste line and the
 /// source row are both strings, so swapping them would still compile.
 /// </summary>
-public static class Food02Stock {
+public static partial class Food02Stock {
   /// <summary>
   /// The stable key appears twice: in the metadata, and as the third component with
   /// PreparedFood_Catalogue_ in front of it. Every entry here keeps the two in step, so a rename

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls or other entries. All entries use the same era list, scope, kind,
 /// ownership policy and readiness. They differ only in the fields each method's comment names.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// The stable key appears twice in every entry: in the metadata and as the suffix of the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Components entry after the PreparedFood_Catalogue_ prefix, and the method name in PascalCase. A
 /// rename has to touch all three. The methods follow the order of their source rows.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the only row with the Universal admission profile; every other method here passes

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the Rich social register tag. The Scope and Family tag strings restate the enum arguments as
 /// text, so a row that changes scope or family needs its tags changed too.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
   /// <summary>
   /// The stable key "preindustrial_food_sweet_nut_paste_fruits" appears twice: as the first

@@ -11,7 +11,7 @@ using MudSharp.GameItems;
 /// constructor argument names the tabular source row each definition mirrors, and the methods
 /// follow that file's row order.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// For finished dishes the third component name is "PreparedFood_Catalogue_" followed by the

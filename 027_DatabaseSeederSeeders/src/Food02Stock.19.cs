@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and family passed positionally. BuilderNotes restates the admission profile and nutrition band.
 /// Editing one copy without the others leaves an entry that disagrees with itself.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// The stable key given to CatalogueMetadata is also the tail of the third component name,

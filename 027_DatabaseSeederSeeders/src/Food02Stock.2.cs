@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// never changes another. The TSV line numbers are literal text and are not updated if the TSV
     /// is edited.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// Fried roe cakes, from TSV row 77. The noun "pair" matches the two cakes in the

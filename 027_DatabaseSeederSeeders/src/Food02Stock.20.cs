@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 using System;
 using System.Linq;
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Factory methods for the shared bread rows. Each one fixes every field through Build, so changing
 /// a row means editing its literal arguments; nothing here is computed per game.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Every row built here gets the same era tags (medieval, renaissance, earlymodern), the same

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// The Social Register tag tracks quality: the two Ordinary entries are Standard, and every Rich
 /// entry is Good or VeryGood.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// A Universal-profile light roll. At 100 g for a cost of 4 it costs more per gram than the
@@ -28,13 +28,13 @@ public static class Food02Stock
 		// sound of the next word, as in "an oven-bottom bread".
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_soft_breakfast_roll",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_soft_breakfast_roll",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "roll",
 				ShortDescription = "a soft breakfast roll",
@@ -57,7 +57,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Light.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "It offers a gentle milky sweetness and barely any crust bitterness.", NutritionBand: FoodNutritionBand.Light, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:39"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "It offers a gentle milky sweetness and barely any crust bitterness.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:39"
 		);
 	}
 
@@ -69,13 +69,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodFlouryBatchRoll() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_floury_batch_roll",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_floury_batch_roll",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "roll",
 				ShortDescription = "a floury batch roll",
@@ -98,7 +98,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Light.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "The soft close texture carries mild yeast and fresh flour flavours.", NutritionBand: FoodNutritionBand.Light, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:40"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "The soft close texture carries mild yeast and fresh flour flavours.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:40"
 		);
 	}
 
@@ -109,13 +109,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodGrainStuddedRoll() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_grain_studded_roll",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_grain_studded_roll",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "roll",
 				ShortDescription = "a grain-studded roll",
@@ -138,7 +138,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Light.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Toasted seeds crunch sharply over a rounded, savoury crumb.", NutritionBand: FoodNutritionBand.Light, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:41"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Toasted seeds crunch sharply over a rounded, savoury crumb.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:41"
 		);
 	}
 
@@ -150,13 +150,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodOvenBottomBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_oven_bottom_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_oven_bottom_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "bread",
 				ShortDescription = "an oven-bottom bread",
@@ -179,7 +179,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "The robust bottom crust lends smoke and bitterness to mild wheat.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:42"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "The robust bottom crust lends smoke and bitterness to mild wheat.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:42"
 		);
 	}
 
@@ -190,13 +190,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodLiddedBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_lidded_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_lidded_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "loaf",
 				ShortDescription = "a square lidded loaf",
@@ -219,7 +219,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Its even softness delivers restrained wheat sweetness from edge to edge.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:43"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Its even softness delivers restrained wheat sweetness from edge to edge.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:43"
 		);
 	}
 
@@ -230,13 +230,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodRingBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_ring_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_ring_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "ring",
 				ShortDescription = "a large ring of bread",
@@ -259,7 +259,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Chewy inner crust and toasted outer shell deepen its mellow grain taste.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:44"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Chewy inner crust and toasted outer shell deepen its mellow grain taste.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:44"
 		);
 	}
 
@@ -270,13 +270,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodBraidedGrainBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_braided_grain_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_braided_grain_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "loaf",
 				ShortDescription = "a braided grain loaf",
@@ -299,7 +299,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "The varied crumb tastes nutty, yeasty, and lightly salted.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:45"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "The varied crumb tastes nutty, yeasty, and lightly salted.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:45"
 		);
 	}
 
@@ -310,13 +310,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodPlaitedEggBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_plaited_egg_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_plaited_egg_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "bread",
 				ShortDescription = "a plaited egg bread",
@@ -339,7 +339,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Rich.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Silky crumb brings egg richness, sweet wheat, and a browned finish.", NutritionBand: FoodNutritionBand.Rich, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:46"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Silky crumb brings egg richness, sweet wheat, and a browned finish.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:46"
 		);
 	}
 
@@ -350,13 +350,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodTwistedSesameBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_twisted_sesame_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_twisted_sesame_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "twist",
 				ShortDescription = "a sesame-coated bread twist",
@@ -379,7 +379,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Islamicate. Nutrition band: Light.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Sesame nuttiness dominates before yielding to crisp salted dough.", NutritionBand: FoodNutritionBand.Light, FreshnessBand: FoodFreshnessBand.Resilient, AdmissionProfile: FoodAdmissionProfile.Islamicate, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:47"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Sesame nuttiness dominates before yielding to crisp salted dough.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Resilient, AdmissionProfile: FoodAdmissionProfile.Islamicate, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:47"
 		);
 	}
 
@@ -389,13 +389,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodPoppyCrustedBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_poppy_crusted_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_poppy_crusted_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "loaf",
 				ShortDescription = "a poppy-crusted loaf",
@@ -418,7 +418,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Poppy seeds add gentle earthiness and crunch to sweet wheat bread.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:48"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Poppy seeds add gentle earthiness and crunch to sweet wheat bread.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:48"
 		);
 	}
 
@@ -429,13 +429,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodFennelSeedBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_fennel_seed_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_fennel_seed_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "bread",
 				ShortDescription = "a fennel-seed bread",
@@ -458,7 +458,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Islamicate. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Aromatic anise warmth lifts the savoury grain and lingers brightly.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Islamicate, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:49"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Aromatic anise warmth lifts the savoury grain and lingers brightly.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.Islamicate, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:49"
 		);
 	}
 
@@ -469,13 +469,13 @@ public static class Food02Stock
 	public static CatalogueFoodDefinition PreindustrialFoodCarawayRyeBread() {
 		return new CatalogueFoodDefinition(new CatalogueItemDefinition() {
 				Metadata = new CatalogueMetadata(
-				StableReference: "preindustrial_food_caraway_rye_bread",
-				SourceFamily: "shared-preindustrial",
-				EraScope: new[] { "medieval", "renaissance", "earlymodern" },
-				PlanetScope: Array.Empty<string>(),
+				StableKey: "preindustrial_food_caraway_rye_bread",
+				Module: "shared-preindustrial",
+				EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+				Dependencies: Array.Empty<string>(),
 				OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwnedAuthoritative,
 				Readiness: CatalogueReadiness.Ready,
-				DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
 				Array.Empty<string>()),
 				Noun = "bread",
 				ShortDescription = "a caraway rye bread",
@@ -498,7 +498,7 @@ public static class Food02Stock
 				DestroyedItemStableReference = null,
 				BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Staple.",
 				AllowLegacyShortDescriptionMatch = false
-			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, FlavourHint: "Sharp aromatic spice cuts through sour rye and toasted crust.", NutritionBand: FoodNutritionBand.Staple, FreshnessBand: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, DeclarationSource: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:50"
+			}, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Baked_Grain_Food, Taste: "Sharp aromatic spice cuts through sour rye and toasted crust.", Nutrition: FoodNutritionBand.Staple, Freshness: FoodFreshnessBand.Durable, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:50"
 		);
 	}
 }

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Across this class the social register tag follows quality: Bleak goes with Substandard, Ordinary
 /// with Standard, and Rich with Good. Keep each pair in step when a row is edited.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the only Bleak, Substandard, BleakSolid entry in the class. At 2 for 300 g it costs

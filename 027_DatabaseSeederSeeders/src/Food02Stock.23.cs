@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using System;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// family are each written three times per row: as the enum argument, as a tag path and inside
 /// BuilderNotes. A change to one of them needs the other two.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     public static CatalogueFoodDefinition PreindustrialFoodHoneyToast()
     {

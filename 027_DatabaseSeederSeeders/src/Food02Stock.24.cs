@@ -1,7 +1,5 @@
 #nullable enable
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.GameItems;
 

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// objects and arrays, so a caller that changes one result does not affect later calls. Their
     /// source row numbers run 111 to 122 in the same order as the methods.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// Several facts appear more than once in each definition. Scope is in the metadata group

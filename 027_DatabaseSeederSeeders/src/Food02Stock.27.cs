@@ -2,7 +2,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Sorghum row, at Standard quality with the Ordinary register tag. It weighs 190 g at 4.00,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// prefix, has to be changed in every method. The methods follow source rows 195 to 206 of the
 /// grain-bread sheet in order, one row each.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Cabbage fritter, row 195. It pairs the Ordinary register with Standard quality and Standard

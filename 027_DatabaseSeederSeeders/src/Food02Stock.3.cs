@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// later calls. The methods follow the order of their data rows, 89 to 100, and every entry is
 /// tagged for the medieval, renaissance and early modern eras.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// The key "preindustrial_food_leaf_steamed_small_fish" appears twice: once as the catalogue

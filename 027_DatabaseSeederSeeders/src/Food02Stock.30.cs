@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// grain-bread rows 207 to 218, which follow the method order here. Each method builds a new
     /// definition with new lists on every call, so no two callers share a list built here.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// Rye cake: Standard quality, 300 g, cost 5, Ordinary register, European profile, Standard

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// restate the enum arguments. The builder notes repeat the scope, admission profile and nutrition
 /// band in words. A change to any of these needs the same change to its copies in that row.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// This is the only row in the Grain family, the only Bleak one and the only Substandard item.

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// their source rows in order, 255 to 266: the six savoury biscuits come first and the six sweet
 /// ones after.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Savoury wheat biscuit in the lowest price tier of 4, with the barley and herb biscuits. The

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// uses Shared scope, Food kind and FoodFreshnessBand.None, lists the same three era keys, and uses
 /// the ReplaceKnownSeeded ownership policy.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Steamed fruit bread is the dearest and heaviest row in this set, at 16 for 450 g. It is Rich
@@ -26,7 +26,7 @@ public static class Food02Stock
         // was taken from.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_steamed_fruit_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_steamed_fruit_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "bread",
             ShortDescription = "a steamed fruit bread",
             FullDescription = "Dark fruit pieces stud a dense domed bread whose surface shines with moisture.",
@@ -51,7 +51,7 @@ public static class Food02Stock
         // value changes, the BuilderNotes text must change with the enum argument.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_steamed_honey_grain_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_steamed_honey_grain_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "cake",
             ShortDescription = "a steamed honey grain cake",
             FullDescription = "A tender golden cake retains the pattern of the small basket in which it steamed.",
@@ -75,7 +75,7 @@ public static class Food02Stock
         // Material is the generic dough. The other grain rows here name their grain instead.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_boiled_wheat_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_boiled_wheat_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "portion",
             ShortDescription = "a boiled wheat bread portion",
             FullDescription = "A compact oval of dough has cooked to a smooth pale firmness in water.",
@@ -100,7 +100,7 @@ public static class Food02Stock
         // RegionalOldWorld to match the enum argument.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_boiled_barley_dough_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_boiled_barley_dough_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "cake",
             ShortDescription = "a boiled barley dough cake",
             FullDescription = "A thick grey-brown cake has a slick surface and grainy interior from simmering.",
@@ -122,7 +122,7 @@ public static class Food02Stock
     {
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_boiled_millet_bread_ball", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_boiled_millet_bread_ball", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "ball",
             ShortDescription = "a boiled millet bread ball",
             FullDescription = "Pressed millet forms a round golden dumpling with a soft, slightly ragged surface.",
@@ -146,7 +146,7 @@ public static class Food02Stock
         // Tagged Grain and passed as GrainCake, the same pairing as the barley cake.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_simmered_corn_dough_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_simmered_corn_dough_cake", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "cake",
             ShortDescription = "a simmered corn dough cake",
             FullDescription = "A yellow hand-shaped corn cake is smooth outside and steaming within.",
@@ -171,7 +171,7 @@ public static class Food02Stock
         // also Staple.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_leaf_wrapped_corn_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_leaf_wrapped_corn_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "bread",
             ShortDescription = "a leaf-wrapped corn bread",
             FullDescription = "Soft yellow corn dough has steamed inside a long folded leaf bundle.",
@@ -196,7 +196,7 @@ public static class Food02Stock
         // cost 6.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_leaf_wrapped_rice_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_leaf_wrapped_rice_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "bread",
             ShortDescription = "a leaf-wrapped rice bread",
             FullDescription = "A square green parcel encloses a compact white rice cake with glossy grains.",
@@ -220,7 +220,7 @@ public static class Food02Stock
         // All three fried breads cost 7, so this one is priced the highest per gram of the group.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_fried_flatbread_puff", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_fried_flatbread_puff", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "flatbread",
             ShortDescription = "a puffed fried flatbread",
             FullDescription = "Hot fat has ballooned a round bread into a fragile, golden dome.",
@@ -245,7 +245,7 @@ public static class Food02Stock
         // steamed breads.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_fried_barley_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_fried_barley_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "bread",
             ShortDescription = "a fried barley bread",
             FullDescription = "A coarse barley disk has crisped dark around its uneven, fat-glossed edges.",
@@ -270,7 +270,7 @@ public static class Food02Stock
         // same price of 7.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_fried_millet_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_fried_millet_bread", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "bread",
             ShortDescription = "a fried millet bread",
             FullDescription = "A small golden millet round is lace-crisp outside and tender within.",
@@ -296,7 +296,7 @@ public static class Food02Stock
         // instead of becoming a binary fraction.
         return new(new CatalogueItemDefinition
         {
-            Metadata = new("preindustrial_food_plain_boiled_beef", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", aliases: Array.Empty<string>()),
+            Metadata = new("preindustrial_food_plain_boiled_beef", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.ReplaceKnownSeeded, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
             Noun = "plate",
             ShortDescription = "a plate of plain boiled beef",
             FullDescription = "Thick beef slices lie moist from a long simmer in salted water.",

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// carries the same group token, era list, ownership policy and readiness. Rows differ only in the
 /// dish-specific fields and the trailing food classification arguments.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
         /// <summary>
         /// The spiced bowl's Rich nutrition band, Rich social register tag and RegionalOldWorld

@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// order. In this file every Ordinary row has Standard quality and costs at most 1.08. Every Rich
 /// row is Good or better and costs at least 1.18.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Ordinary register with Hearty nutrition and Stable freshness. At 530 g this is the heaviest
@@ -29,7 +29,7 @@ public static class Food02Stock
         // reordering code, sourceName, eras or the others here stops the file compiling. Every
         // method below repeats this call shape, so the same rule holds in each.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_meat_and_root_stew", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_meat_and_root_stew", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of root-and-meat stew",
             LongDescription = null,
@@ -49,7 +49,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Sweet vegetables round the peppered gravy.", nutritionBand: FoodNutritionBand.Hearty, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:51");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Sweet vegetables round the peppered gravy.", Nutrition: FoodNutritionBand.Hearty, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:51");
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodMeatAndFruitStew()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_meat_and_fruit_stew", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_meat_and_fruit_stew", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of fruit-and-meat stew",
             LongDescription = null,
@@ -79,7 +79,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Sweetness, acidity, and savour arrive together.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:52");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Sweetness, acidity, and savour arrive together.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:52");
     }
 
     /// <summary>
@@ -89,7 +89,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodMeatAndNutStew()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_meat_and_nut_stew", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_meat_and_nut_stew", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of nut-and-meat stew",
             LongDescription = null,
@@ -109,7 +109,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Islamicate. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Creamy nuttiness gives the savour luxurious weight.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Islamicate, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:53");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Creamy nuttiness gives the savour luxurious weight.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Islamicate, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:53");
     }
 
     /// <summary>
@@ -120,7 +120,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodMeatAndYogurtStew()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_meat_and_yogurt_stew", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_meat_and_yogurt_stew", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of yogurt-braised meat",
             LongDescription = null,
@@ -140,7 +140,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Islamicate. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Creamy sourness cuts cleanly through the fat.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Islamicate, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:54");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Creamy sourness cuts cleanly through the fat.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Islamicate, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:54");
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodMeatAndEggStew()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_meat_and_egg_stew", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_meat_and_egg_stew", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of meat-and-egg stew",
             LongDescription = null,
@@ -170,7 +170,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Rich yolk softens the peppery meat sauce.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:55");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Rich yolk softens the peppery meat sauce.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:55");
     }
 
     /// <summary>
@@ -181,7 +181,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodThickMeatPottage()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_thick_meat_pottage", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_thick_meat_pottage", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "crock",
             ShortDescription = "a crock of thick meat pottage",
             LongDescription = null,
@@ -201,7 +201,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "It tastes wholesome, savoury, and long-cooked.", nutritionBand: FoodNutritionBand.Hearty, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:56");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "It tastes wholesome, savoury, and long-cooked.", Nutrition: FoodNutritionBand.Hearty, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:56");
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodClearMeatBrothDish()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_clear_meat_broth_dish", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_clear_meat_broth_dish", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of meat in clear broth",
             LongDescription = null,
@@ -232,7 +232,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "The clean liquor carries delicate meat sweetness.", nutritionBand: FoodNutritionBand.Hearty, freshnessBand: FoodFreshnessBand.Stable, admissionProfile: FoodAdmissionProfile.Universal, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:57");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "The clean liquor carries delicate meat sweetness.", Nutrition: FoodNutritionBand.Hearty, Freshness: FoodFreshnessBand.Stable, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:57");
     }
 
     /// <summary>
@@ -243,7 +243,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodJelliedBeef()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_jellied_beef", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_jellied_beef", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "slice",
             ShortDescription = "a slice of jellied beef",
             LongDescription = null,
@@ -263,7 +263,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Cool gelatin melts into concentrated beef flavour.", nutritionBand: FoodNutritionBand.Standard, freshnessBand: FoodFreshnessBand.Chilled, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:58");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Cool gelatin melts into concentrated beef flavour.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Chilled, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:58");
     }
 
     /// <summary>
@@ -273,7 +273,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodJelliedPork()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_jellied_pork", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_jellied_pork", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "slice",
             ShortDescription = "a slice of jellied pork",
             LongDescription = null,
@@ -293,7 +293,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "It tastes cool, fatty, and sharply seasoned.", nutritionBand: FoodNutritionBand.Standard, freshnessBand: FoodFreshnessBand.Chilled, admissionProfile: FoodAdmissionProfile.RegionalOldWorld, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:59");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "It tastes cool, fatty, and sharply seasoned.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Chilled, AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:59");
     }
 
     /// <summary>
@@ -304,7 +304,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodJelliedGame()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_jellied_game", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_jellied_game", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "mould",
             ShortDescription = "a mould of jellied game",
             LongDescription = null,
@@ -324,7 +324,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "The delicate gel releases a woodsy savour.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.Chilled, admissionProfile: FoodAdmissionProfile.European, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:60");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "The delicate gel releases a woodsy savour.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.Chilled, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:60");
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodPressedBoiledMeat()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_pressed_boiled_meat", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_pressed_boiled_meat", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "slice",
             ShortDescription = "a slice of pressed boiled meat",
             LongDescription = null,
@@ -355,7 +355,7 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "The dense slice tastes peppery and broth-rich.", nutritionBand: FoodNutritionBand.Hearty, freshnessBand: FoodFreshnessBand.Chilled, admissionProfile: FoodAdmissionProfile.Universal, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:61");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "The dense slice tastes peppery and broth-rich.", Nutrition: FoodNutritionBand.Hearty, Freshness: FoodFreshnessBand.Chilled, AdmissionProfile: FoodAdmissionProfile.Universal, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:61");
     }
 
     /// <summary>
@@ -366,7 +366,7 @@ public static class Food02Stock
     public static CatalogueFoodDefinition PreindustrialFoodPottedBeef()
     {
         return new CatalogueFoodDefinition(new CatalogueItemDefinition {
-            Metadata = new CatalogueMetadata(code: "preindustrial_food_potted_beef", sourceName: "shared-preindustrial", eras: new[] { "medieval", "renaissance", "earlymodern" }, sourceTags: Array.Empty<string>(), ownershipPolicy: default, readiness: default, sourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
+            Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_potted_beef", Module: "shared-preindustrial", EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" }, Dependencies: Array.Empty<string>(), OwnershipPolicy: default, Readiness: default, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
             Noun = "crock",
             ShortDescription = "a crock of potted beef",
             LongDescription = null,
@@ -386,6 +386,6 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Rich.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.PreparedDish, family: FoodCatalogueFamily.Meat, tasteNote: "Concentrated beef and warm spice spread richly.", nutritionBand: FoodNutritionBand.Rich, freshnessBand: FoodFreshnessBand.WellStored, admissionProfile: FoodAdmissionProfile.European, sourceCsvRow: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:62");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.PreparedDish, Family: FoodCatalogueFamily.Meat, Taste: "Concentrated beef and warm spice spread richly.", Nutrition: FoodNutritionBand.Rich, Freshness: FoodFreshnessBand.WellStored, AdmissionProfile: FoodAdmissionProfile.European, Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:62");
     }
 }

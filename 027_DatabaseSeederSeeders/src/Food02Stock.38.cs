@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// band occur both inside the item definition (as tags or BuilderNotes text) and as the trailing
 /// constructor arguments. An edit to one copy must be repeated in the other.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Builds the plain grilled meat skewer: 320 g at 1.20, the lightest and cheapest skewer here.

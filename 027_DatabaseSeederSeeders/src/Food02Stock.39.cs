@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
 	/// twelve. Only the descriptions, weight, cost, quality, nutrition band, admission profile and
 	/// taste differ.
 	/// </summary>
-	public static class Food02Stock
+	public static partial class Food02Stock
 	{
 		/// <summary>
 		/// A Rich-band stew at 1.60 for 480 g, about 0.33 per 100 g. This price per weight is close

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Open ownership, Starter readiness, Small size, material "fish" and the Fresh freshness band.
 /// Shellfish rows keep the "fish" material too.
 /// </summary>
-public static class Food02Stock {
+public static partial class Food02Stock {
     /// <summary>
     /// Builds a new definition graph on every call, since nothing is cached. This is row 101: Good
     /// quality, the Rich social register tag, the Islamicate admission profile and the Hearty

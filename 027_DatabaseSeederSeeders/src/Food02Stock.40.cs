@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// scope, Prepared kind, the Poultry family, Small size, "meat" material and the Fresh band.
     /// They all list the same three era keys, so an entry meant for fewer eras needs its own list.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// Roast quail sold as a pair, Very Good quality, Rich band, available everywhere.

@@ -3,7 +3,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Fowl loaf is one of only three Fresh entries in this class, and the only Fresh one with Rich
@@ -14,14 +14,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_fowl_meatloaf",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_fowl_meatloaf",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"slice",
             ShortDescription = @"a slice of baked fowl loaf",
             LongDescription = null,
@@ -61,14 +61,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_potted_fowl",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_potted_fowl",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"crock",
             ShortDescription = @"a crock of potted fowl",
             LongDescription = null,
@@ -107,14 +107,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_potted_duck",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_potted_duck",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"crock",
             ShortDescription = @"a crock of potted duck",
             LongDescription = null,
@@ -154,14 +154,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_jellied_fowl",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_jellied_fowl",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"mould",
             ShortDescription = @"a mould of jellied fowl",
             LongDescription = null,
@@ -200,14 +200,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_pressed_fowl",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_pressed_fowl",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"slice",
             ShortDescription = @"a slice of pressed fowl",
             LongDescription = null,
@@ -246,14 +246,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_smoked_chicken",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_smoked_chicken",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"portion",
             ShortDescription = @"a portion of smoked chicken",
             LongDescription = null,
@@ -292,14 +292,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_smoked_duck",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_smoked_duck",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"portion",
             ShortDescription = @"a portion of smoked duck",
             LongDescription = null,
@@ -338,14 +338,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_smoked_goose",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_smoked_goose",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"portion",
             ShortDescription = @"a portion of smoked goose",
             LongDescription = null,
@@ -384,14 +384,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_salted_fowl",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_salted_fowl",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"portion",
             ShortDescription = @"a portion of salted fowl",
             LongDescription = null,
@@ -430,14 +430,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_dried_fowl_strips",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_dried_fowl_strips",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"bundle",
             ShortDescription = @"a bundle of dried fowl strips",
             LongDescription = null,
@@ -477,14 +477,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_fowl_scrap_pottage",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_fowl_scrap_pottage",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"bowl",
             ShortDescription = @"a bowl of fowl-scrap pottage",
             LongDescription = null,
@@ -524,14 +524,14 @@ public static class Food02Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                StableReference: "preindustrial_food_fowl_skin_stew",
-                CatalogueOwner: "shared-preindustrial",
-                ForEras: new[] { "medieval", "renaissance", "earlymodern" },
-                ExcludedEras: new string[0],
-                ChildrenCreateAs: ItemSeederOwnershipPolicy.Reference,
+                StableKey: "preindustrial_food_fowl_skin_stew",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: new string[0],
+                OwnershipPolicy: ItemSeederOwnershipPolicy.Reference,
                 Readiness: CatalogueReadiness.Draft,
-                SourceNotes: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                RecommendedTags: new string[0]),
+                Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: new string[0]),
             Noun = @"bowl",
             ShortDescription = @"a bowl of fowl-skin stew",
             LongDescription = null,

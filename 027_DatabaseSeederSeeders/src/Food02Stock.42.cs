@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -15,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// liver, is 0.78 for 340 g, about 0.23 per 100 g. Keep both pairings in mind when moving an entry
 /// between registers.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// The family tag path reads Poultry, but the FoodCatalogueFamily argument is Meat. The tag and

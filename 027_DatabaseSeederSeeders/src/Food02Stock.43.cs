@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes and in their enum arguments. The stable reference appears in the metadata and again
 /// in the PreparedFood_Catalogue_ component name.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// Spiced liver paste is classed Rich, Weekly and RegionalOldWorld. It is the only dish here

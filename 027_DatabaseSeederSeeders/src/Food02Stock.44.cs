@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders {
     /// readiness and metadata source string are identical in all rows. The last constructor
     /// argument points at consecutive TSV rows 219 to 230, in the same order as the methods.
     /// </summary>
-    public static class Food02Stock {
+    public static partial class Food02Stock {
         
 /// <summary>
 /// Cheapest row in the class at 0.48 for 430 g. It is Standard quality with an Ordinary register

@@ -1,6 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the cheapest row in the file, 0.58 for 480 g. It is Hearty and Universal like the

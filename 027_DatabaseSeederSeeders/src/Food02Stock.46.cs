@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// Only the stable key changes between entries. Each call builds new definition objects, so no
 /// result is cached or reused between callers.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Plain meat conserve is the base of the crock pair. It weighs 420 g and costs 1.58.

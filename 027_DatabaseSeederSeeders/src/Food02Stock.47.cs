@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// same era list (medieval, renaissance, earlymodern), the same readiness, the same ownership
 /// policy, Small size and a false legacy short-description match.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 /// <summary>
 /// Tongue in jelly is the only row with SlightlyStale freshness. Every cured row uses Preserved and

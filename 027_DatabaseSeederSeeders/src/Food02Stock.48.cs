@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// freshness band and admission profile. The trailing row reference rises by one per method in
 /// declaration order, from 4 in the first method to 15 in the last.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the bottom rung of the catalogue. It is the only BleakThin row and the cheapest, at
@@ -32,9 +32,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of toasted-meal gruel",
                     FullDescription = "Brown flecks of toasted meal give this spare gruel a nutty colour.",
@@ -46,7 +45,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_toasted_meal_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: BleakThin."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -75,9 +73,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "crock",
                     ShortDescription = "a crock of sour gruel",
                     FullDescription = "A small crock contains fermented grain gruel with bubbles at its rim.",
@@ -89,7 +86,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_sour_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Light."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -115,9 +111,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of herbed gruel",
                     FullDescription = "Chopped green herbs stipple a steaming bowl of soft grain gruel.",
@@ -129,7 +124,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_herbed_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Light."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -156,9 +150,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of onion gruel",
                     FullDescription = "Translucent onion ribbons lie among the grains of this humble gruel.",
@@ -170,7 +163,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_onion_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -196,9 +188,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of garlic gruel",
                     FullDescription = "Crushed garlic scents a thickish serving of plainly boiled grain.",
@@ -210,7 +201,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_garlic_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -236,9 +226,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of leek gruel",
                     FullDescription = "Slender rings of softened leek brighten a grey-beige gruel.",
@@ -250,7 +239,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_leek_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -279,9 +267,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of cabbage gruel",
                     FullDescription = "Shreds of cabbage bulk out a coarse and economical grain gruel.",
@@ -293,7 +280,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Bleak"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_cabbage_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -319,9 +305,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of turnip gruel",
                     FullDescription = "Soft white turnip cubes break up the surface of this peasant gruel.",
@@ -333,7 +318,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_turnip_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -359,9 +343,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of pea-thickened gruel",
                     FullDescription = "Split peas have dissolved into the grain, colouring the gruel dull green.",
@@ -373,7 +356,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_pea_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Hearty."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -399,9 +381,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of lentil gruel",
                     FullDescription = "Russet lentils mingle with swollen grains in a thick, spoonable bowl.",
@@ -413,7 +394,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_lentil_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Hearty."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -439,9 +419,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of bean gruel",
                     FullDescription = "Mashed beans cloud this broad bowl of slow-cooked cereal.",
@@ -453,7 +432,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Ordinary"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_bean_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,
@@ -482,9 +460,8 @@ public static class Food02Stock
                     "shared-preindustrial",
                     ["medieval", "renaissance", "earlymodern"],
                     [],
-                    owner: ItemSeederOwnershipPolicy.StandardStableReference,
-                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353")
-                {
+                    ownershipPolicy: ItemSeederOwnershipPolicy.StandardStableReference,
+                    source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353"),
                     Noun = "bowl",
                     ShortDescription = "a bowl of milky gruel",
                     FullDescription = "Milk turns the finely ground gruel ivory and softly glossy.",
@@ -496,7 +473,6 @@ public static class Food02Stock
                     Tags = ["Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Scope / Shared", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Family / Porridge", "Food and Drink / Prepared Foods / Pre-Industrial Catalogue / Social Register / Rich"],
                     Components = ["Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_milk_gruel"],
                     BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Standard."
-                }
             },
                 FoodCatalogueScope.Shared,
                 FoodCatalogueKind.Porridge,

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Hand-authored stock data for Food02 porridge-noodle-dumpling.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Builds the sesame gruel row and returns a new definition on every call, never a shared

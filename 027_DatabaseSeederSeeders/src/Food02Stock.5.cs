@@ -1,5 +1,4 @@
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using DatabaseSeeder.Seeders;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// call builds a new definition with new lists, so a caller that changes what it gets does not
 /// affect any other caller.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// At 800 g this is the heaviest entry, yet its size is Small like every other row here. Its

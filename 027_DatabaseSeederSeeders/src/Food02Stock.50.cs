@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// definition with new lists, so a caller that edits the returned tags or components changes
     /// only its own copy.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// This is row 40 and the first of the Standard-band, Good-quality entries. Its 0.92 cost

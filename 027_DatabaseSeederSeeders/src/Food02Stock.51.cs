@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// source references run from 52 to 63, one step per method in the order the methods appear here,
 /// so a new row slotted between two methods breaks that sequence.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Shellfish gruel is the dearest row at 1.42, against 0.42 to 0.92 for the grain porridges. It

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// new definition with its own arrays, and nothing is kept between calls. The methods follow the
 /// order of the sheet rows they cite, each one pointing at the row after the previous method's.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Maple and cacao porridge are the only entries here whose Rich register tag is matched by a

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// repeat the scope and family arguments. BuilderNotes repeats the scope, admission profile and
 /// nutrition band as plain text. If you change one of these, change its copies too.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the only row with the European admission profile. It is one of two rows, with the
@@ -38,14 +38,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_creamy_fish_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Rich."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Rounded creaminess smooths the salt and leaves a gentle sweet finish.",
-            nutritionBand: FoodNutritionBand.Rich,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.European,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:161");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Rounded creaminess smooths the salt and leaves a gentle sweet finish.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.European,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:161");
     }
 
     /// <summary>
@@ -71,14 +71,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_thick_fish_chowder" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: MaritimeTrade. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Rich stock, sweet flesh, and earthy vegetables make a substantial savour.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.MaritimeTrade,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:162");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Rich stock, sweet flesh, and earthy vegetables make a substantial savour.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.MaritimeTrade,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:162");
     }
 
     /// <summary>
@@ -103,14 +103,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_clear_river_fish_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Light freshwater sweetness meets clean stock and fragrant leaves.",
-            nutritionBand: FoodNutritionBand.Standard,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Universal,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:163");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Light freshwater sweetness meets clean stock and fragrant leaves.",
+            Nutrition: FoodNutritionBand.Standard,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:163");
     }
 
     /// <summary>
@@ -136,14 +136,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_roasted_fish_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Smoke and caramelised skin strengthen the soup's deep marine character.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Universal,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:164");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Smoke and caramelised skin strengthen the soup's deep marine character.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:164");
     }
 
     /// <summary>
@@ -168,14 +168,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_sour_shellfish_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: MaritimeTrade. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Refreshing acidity heightens natural brine and sweetens the finish.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.MaritimeTrade,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:165");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Refreshing acidity heightens natural brine and sweetens the finish.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.MaritimeTrade,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:165");
     }
 
     /// <summary>
@@ -200,14 +200,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_spiced_crustacean_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Islamicate. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Warm spice reinforces roasted shell sweetness and lingering pepper.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Islamicate,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:166");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Warm spice reinforces roasted shell sweetness and lingering pepper.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Islamicate,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:166");
     }
 
     /// <summary>
@@ -233,14 +233,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_fish_head_broth" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Gelatinous richness supports strong fish savour, herbs, and salt.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Universal,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:167");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Gelatinous richness supports strong fish savour, herbs, and salt.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:167");
     }
 
     /// <summary>
@@ -265,14 +265,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_fish_bone_broth" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "The light liquid tastes clean, saline, and subtly gelatinous.",
-            nutritionBand: FoodNutritionBand.Standard,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Universal,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:168");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "The light liquid tastes clean, saline, and subtly gelatinous.",
+            Nutrition: FoodNutritionBand.Standard,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:168");
     }
 
     /// <summary>
@@ -298,14 +298,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_roe_thickened_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: MaritimeTrade. Nutrition band: Rich."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Briny pops and oily richness thicken a deeply savoury stock.",
-            nutritionBand: FoodNutritionBand.Rich,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.MaritimeTrade,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:169");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Briny pops and oily richness thicken a deeply savoury stock.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.MaritimeTrade,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:169");
     }
 
     /// <summary>
@@ -330,14 +330,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_fish_skin_sour_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Tang cuts through sticky richness and concentrated marine flavour.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.Universal,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:170");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Tang cuts through sticky richness and concentrated marine flavour.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:170");
     }
 
     /// <summary>
@@ -362,14 +362,14 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_shellfish_barley_soup" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Malty grain carries brine, sweetness, and a satisfying chewy depth.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.RegionalOldWorld,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:171");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Malty grain carries brine, sweetness, and a satisfying chewy depth.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:171");
     }
 
     /// <summary>
@@ -394,13 +394,13 @@ public static class Food02Stock
                 Components = new[] { "Holdable", "Destroyable_Misc", "PreparedFood_Catalogue_preindustrial_food_fish_rice_congee" },
                 BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: EastAsian. Nutrition band: Hearty."
             },
-            scope: FoodCatalogueScope.Shared,
-            kind: FoodCatalogueKind.PreparedDish,
-            family: FoodCatalogueFamily.Soup,
-            flavourProfile: "Mellow grain softens the salt while retaining gentle ocean sweetness.",
-            nutritionBand: FoodNutritionBand.Hearty,
-            freshnessBand: FoodFreshnessBand.Stable,
-            admissionProfile: FoodAdmissionProfile.EastAsian,
-            sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:172");
+            Scope: FoodCatalogueScope.Shared,
+            Kind: FoodCatalogueKind.PreparedDish,
+            Family: FoodCatalogueFamily.Soup,
+            Taste: "Mellow grain softens the salt while retaining gentle ocean sweetness.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stable,
+            AdmissionProfile: FoodAdmissionProfile.EastAsian,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/fish-shellfish.food-items.tsv:172");
     }
 }

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// trailing source references run from fish-shellfish.food-items.tsv:185 to :196 in method order,
 /// one row per method, so adding or reordering entries should keep that pairing.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// The BuilderNotes string restates the scope, admission profile and nutrition band that are

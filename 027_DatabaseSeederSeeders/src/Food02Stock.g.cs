@@ -3,7 +3,7 @@ using System;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	public static CatalogueFoodDefinition PreindustrialFoodButtermilkGruel()
 	{

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same instance. The methods appear in the same order as their source rows, numbered 100 to
 /// 111 in the food-items TSV.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Aged-cheese porridge. At 1.52 for 440 g it is one of the dearer bowls here, behind only

@@ -5,7 +5,7 @@ using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Meal row. The stable id "preindustrial_food_cured_meat_sops" reappears as the suffix of the

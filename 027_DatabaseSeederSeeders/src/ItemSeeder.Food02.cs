@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// a change to one dish never reaches another. A value common to every dish, such as the era list
 /// or the Social Register tag, has to be edited in each method.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// Returns a new definition on every call. This pilaf and the barley bake are the only dishes

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// eras, ownership policy and null morph and destroy fields. Rows differ only in descriptions,
 /// quality, weight, cost, register, nutrition band and flavour text.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	// Prepared Foods / Family Meat / Social Register Ordinary / admission Universal
 	public static CatalogueFoodDefinition PreindustrialFoodPlainBoiledMutton()

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// grain-bread.food-items.tsv in order. Keeping that order makes each entry easy to check
     /// against its row.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// Shared-scope boiled-then-baked loaf, taken from row 27. This is one of only two

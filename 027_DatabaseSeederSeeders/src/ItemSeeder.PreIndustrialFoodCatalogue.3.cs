@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Inventory;
 
@@ -17,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// reference in the second provenance argument goes up by one from method to method, in declaration
 /// order.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the lowest entry in the set and the only BleakThin one, priced at 1 for 130 g. Its
@@ -31,13 +29,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_thin_water_pancake",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "pancake",
             ShortDescription = "a thin water pancake",
             LongDescription = null,
@@ -67,10 +65,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: BleakThin.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Watery flour and smoke leave a bland, slightly scorched taste.", anchorB: FoodNutritionBand.BleakThin, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:183");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Watery flour and smoke leave a bland, slightly scorched taste.", Nutrition: FoodNutritionBand.BleakThin, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:183");
     }
 
     /// <summary>
@@ -86,13 +84,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_husk_meal_pancake",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "pancake",
             ShortDescription = "a husk-meal pancake",
             LongDescription = null,
@@ -122,10 +120,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: BleakSolid.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Gritty bran, bitterness, and burnt meal make an unkind mouthful.", anchorB: FoodNutritionBand.BleakSolid, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:184");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Gritty bran, bitterness, and burnt meal make an unkind mouthful.", Nutrition: FoodNutritionBand.BleakSolid, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:184");
     }
 
     /// <summary>
@@ -140,13 +138,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_scrap_batter_cake",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "cake",
             ShortDescription = "a scrap-batter cake",
             LongDescription = null,
@@ -176,10 +174,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: BleakSolid.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Its uneven taste shifts between stale flour, char, and faint sourness.", anchorB: FoodNutritionBand.BleakSolid, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:185");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Its uneven taste shifts between stale flour, char, and faint sourness.", Nutrition: FoodNutritionBand.BleakSolid, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:185");
     }
 
     /// <summary>
@@ -196,13 +194,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_thin_corn_pancake",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "pancake",
             ShortDescription = "a thin corn pancake",
             LongDescription = null,
@@ -232,10 +230,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: IndigenousAmerican. Nutrition band: BleakSolid.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Dry maize sweetness is checked by an ashy, lean finish.", anchorB: FoodNutritionBand.BleakSolid, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.IndigenousAmerican,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:186");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Dry maize sweetness is checked by an ashy, lean finish.", Nutrition: FoodNutritionBand.BleakSolid, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.IndigenousAmerican,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:186");
     }
 
     /// <summary>
@@ -251,13 +249,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_fried_wheat_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a crisp wheat fritter",
             LongDescription = null,
@@ -287,10 +285,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Crunchy salt gives way to warm, softly yeasted grain.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:187");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Crunchy salt gives way to warm, softly yeasted grain.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:187");
     }
 
     /// <summary>
@@ -306,13 +304,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_barley_batter_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a barley batter fritter",
             LongDescription = null,
@@ -342,10 +340,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: RegionalOldWorld. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Malty meal and savoury frying fat leave a hearty finish.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:188");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Malty meal and savoury frying fat leave a hearty finish.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:188");
     }
 
     /// <summary>
@@ -360,13 +358,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_millet_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a millet grain fritter",
             LongDescription = null,
@@ -396,10 +394,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Sweet kernels pop against crisp salt and warm oil.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:189");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Sweet kernels pop against crisp salt and warm oil.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:189");
     }
 
     /// <summary>
@@ -414,13 +412,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_rice_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a rice batter fritter",
             LongDescription = null,
@@ -450,10 +448,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: SouthAsian. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Clean rice sweetness contrasts with its savoury fried exterior.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.SouthAsian,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:190");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Clean rice sweetness contrasts with its savoury fried exterior.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.SouthAsian,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:190");
     }
 
     /// <summary>
@@ -468,13 +466,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_sorghum_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a sorghum fritter",
             LongDescription = null,
@@ -504,10 +502,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: SubSaharanAfrican. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Earthy sorghum and hot oil finish with a mellow sweetness.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.SubSaharanAfrican,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:191");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Earthy sorghum and hot oil finish with a mellow sweetness.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.SubSaharanAfrican,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:191");
     }
 
     /// <summary>
@@ -523,13 +521,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_corn_batter_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a corn batter fritter",
             LongDescription = null,
@@ -559,10 +557,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: IndigenousAmerican. Nutrition band: Light.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Sweet maize bursts through the salted, browned shell.", anchorB: FoodNutritionBand.Light, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.IndigenousAmerican,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:192");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Sweet maize bursts through the salted, browned shell.", Nutrition: FoodNutritionBand.Light, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.IndigenousAmerican,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:192");
     }
 
     /// <summary>
@@ -577,13 +575,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_onion_grain_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "an onion grain fritter",
             LongDescription = null,
@@ -613,10 +611,10 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: Universal. Nutrition band: Standard.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Caramelised allium tastes sweet and sharp beneath the salty crust.", anchorB: FoodNutritionBand.Standard, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.Universal,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:193");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Caramelised allium tastes sweet and sharp beneath the salty crust.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:193");
     }
 
     /// <summary>
@@ -633,13 +631,13 @@ public static class Food02Stock
         {
             Metadata = new CatalogueMetadata(
                 "preindustrial_food_leek_batter_fritter",
-                Concept: "shared-preindustrial",
-                Eras: ["medieval", "renaissance", "earlymodern"],
-                Safety: Array.Empty<string>(),
+                Module: "shared-preindustrial",
+                EraAdmissions: ["medieval", "renaissance", "earlymodern"],
+                Dependencies: Array.Empty<string>(),
                 OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveCompatibleClaim,
                 Readiness: CatalogueReadiness.Ready,
-                Provenance: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                Warnings: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                Evidence: Array.Empty<string>()),
             Noun = "fritter",
             ShortDescription = "a leek batter fritter",
             LongDescription = null,
@@ -669,9 +667,9 @@ public static class Food02Stock
             DestroyedItemStableReference = null,
             BuilderNotes = "Hand-authored pre-industrial food catalogue row. Scope: Shared. Admission profile: European. Nutrition band: Standard.",
             AllowLegacyShortDescriptionMatch = false
-        }, scope: FoodCatalogueScope.Shared, kind: FoodCatalogueKind.Food, family: FoodCatalogueFamily.Grain,
-            primaryTaste: "Gentle onion sweetness perfumes the soft centre and crisp grain coating.", anchorB: FoodNutritionBand.Standard, anchorH: FoodFreshnessBand.Technique,
-            previewAdmissionProfile: FoodAdmissionProfile.European,
-            provenance: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:194");
+        }, Scope: FoodCatalogueScope.Shared, Kind: FoodCatalogueKind.Food, Family: FoodCatalogueFamily.Grain,
+            Taste: "Gentle onion sweetness perfumes the soft centre and crisp grain coating.", Nutrition: FoodNutritionBand.Standard, Freshness: FoodFreshnessBand.Technique,
+            AdmissionProfile: FoodAdmissionProfile.European,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/grain-bread.food-items.tsv:194");
     }
 }

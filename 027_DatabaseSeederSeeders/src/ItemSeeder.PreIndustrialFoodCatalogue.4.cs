@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// component. Every entry shares the same era list, Shared scope, SeederOwned policy, Ready state
 /// and Small size.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is a raw intermediate ingredient rather than a dish. It sells at 0.55 per 650 g, about
@@ -54,9 +54,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Consumable,
             Family: FoodCatalogueFamily.Intermediate,
-            FoodTasteText: "",
-            NutritionBand: FoodNutritionBand.None,
-            FreshnessBand: FoodFreshnessBand.None,
+            Taste: "",
+            Nutrition: FoodNutritionBand.None,
+            Freshness: FoodFreshnessBand.None,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:280"
         );
@@ -98,9 +98,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Consumable,
             Family: FoodCatalogueFamily.Intermediate,
-            FoodTasteText: "",
-            NutritionBand: FoodNutritionBand.None,
-            FreshnessBand: FoodFreshnessBand.None,
+            Taste: "",
+            Nutrition: FoodNutritionBand.None,
+            Freshness: FoodFreshnessBand.None,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:281"
         );
@@ -140,9 +140,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Consumable,
             Family: FoodCatalogueFamily.Intermediate,
-            FoodTasteText: "",
-            NutritionBand: FoodNutritionBand.None,
-            FreshnessBand: FoodFreshnessBand.None,
+            Taste: "",
+            Nutrition: FoodNutritionBand.None,
+            Freshness: FoodFreshnessBand.None,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:282"
         );
@@ -186,9 +186,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "The morsels taste brothy, soft, and savoury.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Fresh,
+            Taste: "The morsels taste brothy, soft, and savoury.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Fresh,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:283"
         );
@@ -227,9 +227,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "It tastes salty, airy, and intensely fatty.",
-            NutritionBand: FoodNutritionBand.Rich,
-            FreshnessBand: FoodFreshnessBand.Stale,
+            Taste: "It tastes salty, airy, and intensely fatty.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Stale,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:284"
         );
@@ -268,9 +268,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "They are sticky, succulent, and richly savoury.",
-            NutritionBand: FoodNutritionBand.Rich,
-            FreshnessBand: FoodFreshnessBand.Fresh,
+            Taste: "They are sticky, succulent, and richly savoury.",
+            Nutrition: FoodNutritionBand.Rich,
+            Freshness: FoodFreshnessBand.Fresh,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:285"
         );
@@ -310,9 +310,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "Smoke highlights the fatty, chewy texture.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Stale,
+            Taste: "Smoke highlights the fatty, chewy texture.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stale,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:286"
         );
@@ -351,9 +351,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "The bite is springy, sweet, and savoury.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Fresh,
+            Taste: "The bite is springy, sweet, and savoury.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Fresh,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:287"
         );
@@ -394,9 +394,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "It tastes cool, peppery, and gelatinous.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Stale,
+            Taste: "It tastes cool, peppery, and gelatinous.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stale,
             AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:288"
         );
@@ -436,9 +436,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "Aromatic warmth follows strong mineral savour.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Fresh,
+            Taste: "Aromatic warmth follows strong mineral savour.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Fresh,
             AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:289"
         );
@@ -477,9 +477,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "Earthy cereal tempers the iron-rich organ.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Fresh,
+            Taste: "Earthy cereal tempers the iron-rich organ.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Fresh,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:290"
         );
@@ -518,9 +518,9 @@ public static class Food02Stock
             Scope: FoodCatalogueScope.Shared,
             Kind: FoodCatalogueKind.Prepared,
             Family: FoodCatalogueFamily.Offal,
-            FoodTasteText: "Sweet smoke balances their pungent richness.",
-            NutritionBand: FoodNutritionBand.Hearty,
-            FreshnessBand: FoodFreshnessBand.Stale,
+            Taste: "Sweet smoke balances their pungent richness.",
+            Nutrition: FoodNutritionBand.Hearty,
+            Freshness: FoodFreshnessBand.Stale,
             AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/meat-poultry-offal.food-items.tsv:291"
         );

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Contracts.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

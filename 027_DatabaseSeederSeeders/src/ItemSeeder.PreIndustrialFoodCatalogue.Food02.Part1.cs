@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// with its own tag and component arrays. Nothing is cached or shared between calls. The methods
 /// follow the source rows of grain-bread.food-items.tsv in order, one row apart.
 /// </summary>
-public static class Food02Stock{
+public static partial class Food02Stock{
 /// <summary>
 /// The stable reference string is repeated as the suffix of the PreparedFood_Catalogue component
 /// name. Renaming one without the other leaves the component pointing at a differently named row.

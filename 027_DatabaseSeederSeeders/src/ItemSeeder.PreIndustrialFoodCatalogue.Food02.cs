@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes restates the scope, admission profile and nutrition band. The entries map one to
 /// one, in order, onto rows 147 to 158 of the poultry sheet.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Feast band and VeryGood quality. At 820 g for 2.90 it costs about 0.35 per 100 g.

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// are shared, and they hold no elements. The methods follow the sourceReference rows 207 to 218 of
 /// the shared offal TSV in order, one row each.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Intestine stew, source row 207: Standard quality with the Ordinary register tag, Universal

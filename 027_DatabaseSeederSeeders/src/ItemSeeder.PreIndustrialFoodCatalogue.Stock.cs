@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems.Components;
 using System;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// fetched in any order and as often as needed. All entries share the Shared scope, the
     /// "shared-preindustrial" string, the same three era names and the Small size.
     /// </summary>
-    public static class Food02Stock
+    public static partial class Food02Stock
     {
         /// <summary>
         /// This is the first of two bread entries. Its Family tag text "Bread" must agree with

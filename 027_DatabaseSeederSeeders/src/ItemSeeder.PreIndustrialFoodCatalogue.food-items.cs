@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// order as their TSV rows, 219 to 230, which makes a gap or swap easy to spot when rows are added
 /// or moved.
 /// </summary>
-public static class Food02Stock {
+public static partial class Food02Stock {
 /// <summary>
 /// Each factory builds a new definition and new arrays on every call, so no instance is shared
 /// between callers. The stable reference in Metadata reappears inside the PreparedFood_Catalogue_

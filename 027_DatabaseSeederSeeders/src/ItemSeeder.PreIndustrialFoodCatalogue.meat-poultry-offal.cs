@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 #nullable enable

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// era list, readiness, noun, size, the Holdable and Destroyable_Misc components, and leave the
 /// morph and destroyed-item fields null.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
 	/// <summary>
 	/// Sweet-family cake in the Rich register with Sweet nutrition. At 340 g and 14 it matches the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Hand-curated fruit, nut, and sweet food-item catalogue definitions.
 /// Each definition retains its TSV source path for auditability.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This returns a new definition on every call; nothing is cached. The final argument records

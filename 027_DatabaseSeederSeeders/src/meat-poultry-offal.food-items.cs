@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call. Nothing is cached, so a caller can change what it gets back without affecting later
 /// calls.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// Cost is a decimal literal, so 1.22 is held exactly. Over 380 g it comes to about 0.32 per

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// methods below. Across this file the quality and the Social Register tag move together: Poor and
 /// Substandard carry Bleak, Standard carries Ordinary, and Good carries Rich.
 /// </summary>
-public static class Food02Stock
+public static partial class Food02Stock
 {
     /// <summary>
     /// This is the only row in this file whose material is "bread" rather than "meat". It is also
