@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 public static partial class Food03Stock
 {
         /// <summary>
-        /// Yields 775 food definitions, one per statement, in source order. The method is an
+        /// Yields 763 food definitions, one per statement, in source order. The method is an
         /// iterator, so calling All() runs none of the factories. Each factory runs only when
         /// enumeration reaches its statement. Every new enumeration starts again at the first entry
         /// and calls every factory again. A consumer that walks the sequence twice therefore builds
@@ -183,8 +183,8 @@ public static partial class Food03Stock
                 yield return PreindustrialFoodFamineHideMeatStrip();
                 yield return PreindustrialFoodGristlySaltMeatScraps();
                 yield return PreindustrialFoodBurntSmokehouseMeatEnds();
-                // Preserved fish follow the meats in the same pattern, ending with the poor
-                // ration.
+                // Preserved fish follow the meats in the same pattern. The smoked shellfish cake
+                // and the poor ration that would end the run have no factory in this catalogue.
                 yield return PreindustrialFoodPressedDriedFishBlock();
                 yield return PreindustrialFoodPowderedFishRationCake();
                 yield return PreindustrialFoodSaltedFishRationCubes();
@@ -198,20 +198,9 @@ public static partial class Food03Stock
                 yield return PreindustrialFoodDriedSmallFishPacket();
                 yield return PreindustrialFoodSmokedFishAndBarleyCake();
                 yield return PreindustrialFoodSaltedRoeTravelSlice();
-                yield return PreindustrialFoodSmokedShellfishTravelCake();
-                yield return PreindustrialFoodPoorFishSkinRation();
-                // Parched and dried grain rations. Loose grains come first, then bound cakes and
-                // bars, then named travel rations. The famine and burnt entries close the run.
-                yield return PreindustrialFoodParchedWheatTravelPouch();
-                yield return PreindustrialFoodParchedBarleyRation();
-                yield return PreindustrialFoodToastedRyeKernelPacket();
-                yield return PreindustrialFoodParchedOatGroats();
-                yield return PreindustrialFoodToastedMilletGrains();
-                yield return PreindustrialFoodParchedSorghumRation();
-                yield return PreindustrialFoodPuffedRiceTravelPacket();
-                yield return PreindustrialFoodToastedCornKernelPouch();
-                yield return PreindustrialFoodHoneyBoundParchedGrainBar();
-                yield return PreindustrialFoodFatBoundToastedGrainCake();
+                // Parched and dried grain rations: bound cakes and bars, then named travel rations.
+                // The famine and burnt entries close the run. The loose grains and the honey- and
+                // fat-bound bar and cake that would open it have no factory in this catalogue.
                 yield return PreindustrialFoodPressedMixedGrainBlock();
                 yield return PreindustrialFoodCrushedGrainTravelCake();
                 yield return PreindustrialFoodSourDriedGrainCake();
@@ -320,7 +309,7 @@ public static partial class Food03Stock
                 yield return PreindustrialFoodMixedTravelRationMash();
                 yield return PreindustrialFoodFilledUnsealedPreserveCrock();
                 // Pulse dishes begin. From here to the end of the method, each base ingredient
-                // takes a run of exactly ten entries. The pulses span 70 entries (288 to 357),
+                // takes a run of exactly ten entries. The pulses span 70 entries (264 to 333),
                 // which is seven runs of ten.
                 yield return PreindustrialFoodPlainBoiledBroadBeans();
                 yield return PreindustrialFoodSaltedBroadBeanMash();
@@ -399,7 +388,7 @@ public static partial class Food03Stock
                 yield return PreindustrialFoodPulseAndHerbDumplings();
                 yield return PreindustrialFoodPulseStuffedTurnips();
                 // Vegetable dishes begin and keep the ten-per-ingredient pattern. They span 180
-                // entries (358 to 537), which is eighteen runs.
+                // entries (334 to 513), which is eighteen runs.
                 yield return PreindustrialFoodBoiledCabbageWedges();
                 yield return PreindustrialFoodButteredCabbageRibbons();
                 yield return PreindustrialFoodVinegarCabbageSalad();
@@ -585,7 +574,7 @@ public static partial class Food03Stock
                 yield return PreindustrialFoodSourVegetableRelish();
                 yield return PreindustrialFoodHerbedVegetableCakes();
                 yield return PreindustrialFoodGardenVegetableStew();
-                // Soups and stews begin and run to the end, 250 entries (538 to 787). That is
+                // Soups and stews begin and run to the end, 250 entries (514 to 763). That is
                 // twenty-five runs of ten, one per base ingredient. In most runs the tenth entry
                 // is the thick pottage, pot or stew form of that base.
                 yield return PreindustrialFoodBarleyGruelSoup();
