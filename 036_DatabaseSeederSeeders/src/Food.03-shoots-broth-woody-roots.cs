@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// 180 g at 3.5. Every entry is Shared scope, PreparedFood kind and Universal admission, with Small
 /// size, Standard quality, the noun "serving" and the same three era labels.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Standard band, so 340 g at 2.5. Charred shoots share this pair with the cabbage parcels,

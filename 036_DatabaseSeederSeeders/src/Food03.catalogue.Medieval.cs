@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// social register and admission profile vary. Soups weigh 420 g and stews 520 g at a cost of 4,
 /// and the rye vegetable stew is the one exception. Each call returns a new definition.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// A Standard-band soup: 420 g, cost 4, rye material, Ordinary register and Universal
@@ -68,7 +67,7 @@ public static class Food03Stock
             "Sweet brassica tempers the rye's robust sour and earthy character.",
             FoodNutritionBand.Standard,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:23");
     }
 
@@ -124,7 +123,7 @@ public static class Food03Stock
             "Each chewy kernel releases a deep cereal tang beneath simple seasoning.",
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:24");
     }
 
@@ -177,7 +176,7 @@ public static class Food03Stock
             "Sweet allium and sour-dark grain form a surprisingly gentle pairing.",
             FoodNutritionBand.Light,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:25");
     }
 
@@ -229,7 +228,7 @@ public static class Food03Stock
             "Peppery root bitterness complements the grain's earthy, sour finish.",
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:26");
     }
 
@@ -282,7 +281,7 @@ public static class Food03Stock
             "Woodland savour reinforces the rye without hiding its characteristic tang.",
             FoodNutritionBand.Standard,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:27");
     }
 
@@ -338,7 +337,7 @@ public static class Food03Stock
             "Fresh aromatics sharpen the grain's sourness and long nutty aftertaste.",
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:28");
     }
 
@@ -391,7 +390,7 @@ public static class Food03Stock
             "Garlic warmth cuts across the robust grain with a clean pungent bite.",
             FoodNutritionBand.Standard,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:29");
     }
 
@@ -444,7 +443,7 @@ public static class Food03Stock
             "Leafy bitterness and rye tang leave a lean, mineral impression.",
             FoodNutritionBand.Light,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:30");
     }
 
@@ -503,7 +502,7 @@ public static class Food03Stock
             "The flavour is earthy and sour-sweet, with varied garden freshness.",
             FoodNutritionBand.Rich,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.Universal,
+            AdmissionProfile: FoodAdmissionProfile.Universal,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:31");
     }
 
@@ -560,7 +559,7 @@ public static class Food03Stock
             "It tastes spare and starchy, with little beyond rice and salt.",
             FoodNutritionBand.Light,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.RegionalOldWorld,
+            AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:32");
     }
 
@@ -617,7 +616,7 @@ public static class Food03Stock
             "Mellow starch cushions the lentils' peppery, earthy richness.",
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.RegionalOldWorld,
+            AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:33");
     }
 
@@ -672,7 +671,7 @@ public static class Food03Stock
             "Clean rice sweetness carries the fresh garden flavours without heaviness.",
             FoodNutritionBand.Standard,
             FoodFreshnessBand.Perishable,
-            admissionProfile: FoodAdmissionProfile.RegionalOldWorld,
+            AdmissionProfile: FoodAdmissionProfile.RegionalOldWorld,
             "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/soup-stew.food-items.tsv:34");
     }
 }

@@ -1,14 +1,12 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
 /// Builder-authored pre-industrial fish catalogue: preserved-travel.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Every method here builds a new definition on each call, and nothing is cached or shared

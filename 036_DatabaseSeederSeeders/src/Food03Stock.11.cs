@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders {
 /// <summary>
 /// Shared preserved-travel foods for the pre-industrial food catalogue.
 /// </summary>
-public static class Food03Stock {
+public static partial class Food03Stock {
 	/// <summary>
 	/// Every row in this class is passed this scope, and PreservedFood also writes the literal tag
 	/// "Scope / Shared", so the two must change together.
@@ -28,14 +28,14 @@ public static class Food03Stock {
 	/// and line go to CatalogueFoodDefinition separately.
 	/// </summary>
 	private static CatalogueMetadata M(string stable) => new(
-		StableReference: stable,
-		SourceArtifact: "shared-preindustrial",
-		EraTags: new[] { "medieval", "renaissance", "earlymodern" },
-		Tags: Array.Empty<string>(),
-		Ownership: ItemSeederOwnershipPolicy.PreserveExistingFields,
+		StableKey: stable,
+		Module: "shared-preindustrial",
+		EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+		Dependencies: Array.Empty<string>(),
+		OwnershipPolicy: ItemSeederOwnershipPolicy.PreserveExistingFields,
 		Readiness: CatalogueReadiness.Ready,
-		ProvenancePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-		Notes: Array.Empty<string>());
+		Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+		Evidence: Array.Empty<string>());
 
 	/// <summary>
 	/// Builds one shared-scope preserved food from its catalogue fields. Weight is in grams. Size

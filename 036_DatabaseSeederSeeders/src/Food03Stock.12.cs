@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// readiness and scope. They differ only in item text, weight, price, quality, tags and the bands
 /// passed after the item definition. Every item is Small and weighs between 100 and 450 grams.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Source rows run in step with the methods. This entry points at row 105, each following

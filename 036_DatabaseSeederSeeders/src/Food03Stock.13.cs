@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Nothing here is cached. Each method builds and returns a newly constructed definition on every
 /// call, so two calls never hand back the same instance.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// In every row of this class, the first CatalogueMetadata argument is the method name

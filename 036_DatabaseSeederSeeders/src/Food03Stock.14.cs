@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// list, noun, size, quality, freshness band, scope, family and three tags. They differ only in id,
 /// texts, weight, cost, material, nutrition band and admission profile.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Each entry repeats its identity in several places that have to agree. The metadata id is

@@ -1,9 +1,8 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// This is a Light-band row, so it has the lighter 220 g weight at the shared 2.5 cost. The

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Full pre-industrial food profiles for a hand-assigned slice of the Phase 03 stock inventory.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Each nutrition band here has one fixed weight and price. Light is 220 grams at 2.5, Standard

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// same metadata pattern, noun, size, quality, material, tags and HotServed freshness. They differ
 /// in id, texts, weight, cost, nutrition band and admission profile.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// 340 g at cost 2.5 with the Standard band, SouthAsian profile, row 48. The component name is

@@ -1,5 +1,4 @@
 using MudSharp.GameItems;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// same ownership and readiness values. A row that departs from any of these must also change
     /// the matching tag or builder note.
     /// </summary>
-    public static class Food03Stock
+    public static partial class Food03Stock
     {
         /// <summary>
         /// Each call builds a new definition, so no two callers share an instance. Several values

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts.TextIdentity.FoodDefinitions;
-using DatabaseSeeder.Catalogue.DomainContracts.Food;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -11,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// alter what it returns without affecting later calls. The methods follow rows 126 to 136 of the
 /// referenced table in order, one row each.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Across this file, weight and cost follow the nutrition band: Light is 220 g at 2.5, Standard

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.Domain;
 
 namespace DatabaseSeeder.Seeders;
 

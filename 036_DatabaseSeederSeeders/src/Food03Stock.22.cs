@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// band written into BuilderNotes mirror the constructor arguments. No method here compares these
 /// copies, so changing only one side leaves them out of step without any error.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// The last constructor argument points at row 194 of the shared pulse-vegetable TSV. The

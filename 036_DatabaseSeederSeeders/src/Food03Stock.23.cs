@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// ReplaceExisting ownership. A change to any of these that is meant for the whole group has to
     /// be made in every method.
     /// </summary>
-    public static class Food03Stock
+    public static partial class Food03Stock
     {
         // Source: DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353 / DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:216
         public static CatalogueFoodDefinition PreindustrialFoodAsparagusWithPeas()

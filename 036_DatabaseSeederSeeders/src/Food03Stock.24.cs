@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// always comes with Stored freshness, and Standard or Hearty nutrition comes with Prepared
 /// freshness.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 /// <summary>
 /// All four pickle entries weigh 180 g and cost 3.5, while the cooked Standard dishes weigh 340 g

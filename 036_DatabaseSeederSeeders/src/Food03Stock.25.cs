@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// method in declaration order, so adding, removing or reordering methods means checking every
 /// pointer against the sheet.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Each call builds a new definition, and several values in it are written out twice. The

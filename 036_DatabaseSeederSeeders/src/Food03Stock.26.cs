@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// appears twice in each entry: in the metadata and as the suffix of the last component name. Edit
 /// both together, or the item points at a component named for another id.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// This entry is the pattern the others follow. The Family tag repeats the FoodCatalogueFamily

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// admission. Weight follows the family tag: rows tagged Soup weigh 420 g and rows tagged Stew
     /// weigh 520 g.
     /// </summary>
-    public static class Food03Stock
+    public static partial class Food03Stock
     {
         /// <summary>
         /// Thick lentil pottage is tagged Stew but passes FoodCatalogueFamily.Legume, which is the

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using System;
 using MudSharp.GameItems;
 using DatabaseSeeder.Seeders;
@@ -17,7 +15,7 @@ namespace DatabaseSeeder.Seeders
 	/// The taste line and the source-row path are both strings, though, and swapping them would
 	/// still compile. Source rows run from 107 to 118 in the same order as the methods.
 	/// </summary>
-	public static class Food03Stock
+	public static partial class Food03Stock
 	{
 		/// <summary>
 		/// Filed as a Stew even though the id ends in "pot". Stew entries here pair 520 g with the

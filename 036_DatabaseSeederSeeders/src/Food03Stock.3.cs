@@ -1,7 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -14,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// profile. The trailing source references follow method order, one row per method, from 163 for
 /// buttered noodles to 174 for mushroom noodles.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// In every row the id given to CatalogueMetadata appears again as the suffix of the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// or Light for a broth. Cost is 4.0 on all twelve. Each body is a new expression with inline
 /// arrays, so no two calls share an instance or a tags or components array.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Potage is filed under the Stew family, both in the FoodCatalogueFamily argument and in the

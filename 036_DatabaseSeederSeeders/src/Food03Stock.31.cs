@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every row is authored explicitly, carrying its stable reference, descriptions, tags, components and
 /// food classification, together with the catalogue source line it was authored from.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Builds the thick carrot pottage row. Each call returns a new definition, so a caller that

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using System;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// stew seeds, each tied to its row in the matching TSV file under
 /// FoodCatalogue/.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Returns a new definition, with fresh arrays, on every call. Every entry in this class uses

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Domain;
-using DatabaseSeeder.Catalogue.Domain.Food;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -7,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Compiled catalogue stock.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// In this class, weight follows the nutrition band, not the family. Hearty entries weigh 520
@@ -24,7 +22,7 @@ public static class Food03Stock
         // itself.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_beef_and_leek_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_beef_and_leek_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of beef and leek stew",
             LongDescription = null,
@@ -65,7 +63,7 @@ public static class Food03Stock
         // the garlic broth, in the same order as the methods.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_beef_mushroom_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_beef_mushroom_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of beef mushroom broth",
             LongDescription = null,
@@ -106,7 +104,7 @@ public static class Food03Stock
         // only value in the entry that no other field repeats.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_thick_beef_pottage", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_thick_beef_pottage", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of thick beef pottage",
             LongDescription = null,
@@ -147,7 +145,7 @@ public static class Food03Stock
         // note as well.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_barley_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_barley_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton and barley stew",
             LongDescription = null,
@@ -188,7 +186,7 @@ public static class Food03Stock
         // full descriptions.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_onion_soup", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_onion_soup", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton onion soup",
             LongDescription = null,
@@ -229,7 +227,7 @@ public static class Food03Stock
         // here points at another catalogue item.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_turnip_pot", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_turnip_pot", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton and turnip pot",
             LongDescription = null,
@@ -270,7 +268,7 @@ public static class Food03Stock
         // Destroyable_Misc, then the per-key prepared-food component.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_cabbage_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_cabbage_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton cabbage stew",
             LongDescription = null,
@@ -310,7 +308,7 @@ public static class Food03Stock
         // reference. Only the key differs between entries.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_herb_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_herb_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton herb broth",
             LongDescription = null,
@@ -351,7 +349,7 @@ public static class Food03Stock
         // FoodCatalogueFamily argument both say Soup.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_lentil_soup", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_and_lentil_soup", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton and lentil soup",
             LongDescription = null,
@@ -392,7 +390,7 @@ public static class Food03Stock
         // suggests a thinner dish.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_leek_potage", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_leek_potage", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton leek potage",
             LongDescription = null,
@@ -432,7 +430,7 @@ public static class Food03Stock
         // broth, which moves to Rich together with its quality and cost.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_mushroom_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_mushroom_stew", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton mushroom stew",
             LongDescription = null,
@@ -475,7 +473,7 @@ public static class Food03Stock
         // taste note.
         return new CatalogueFoodDefinition(new CatalogueItemDefinition
         {
-            Metadata = new CatalogueMetadata("preindustrial_food_mutton_garlic_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.Catalogue.Domain.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
+            Metadata = new CatalogueMetadata("preindustrial_food_mutton_garlic_broth", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, System.Array.Empty<string>(), (DatabaseSeeder.ItemSeederOwnershipPolicy)0, (DatabaseSeeder.CatalogueReadiness)0, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", System.Array.Empty<string>()),
             Noun = "bowl",
             ShortDescription = "a bowl of mutton garlic broth",
             LongDescription = null,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// "bowl", Small size, HotFood kind and Fresh freshness. The rows differ in id, text, weight, cost,
 /// material, family and bands. The trailing reference strings run in the same order as the methods.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// This broth uses the Light band, like every broth in the class, and weighs 420 g. Rows named

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 using MudSharp.GameItems;
 using System.Linq;
 
@@ -14,11 +12,11 @@ namespace DatabaseSeeder.Seeders;
 /// 520 g and Soup-family bowls weigh 420 g, with one exception. Standard-quality bowls cost 4, and
 /// the Good-quality, Rich-register bowls cost 9.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     public static CatalogueFoodDefinition PreindustrialFoodShellfishBarleyStew() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_shellfish_barley_stew", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_shellfish_barley_stew", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of shellfish barley stew",
         LongDescription = (string?)null,
@@ -54,7 +52,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodShellfishLeekBroth() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_shellfish_leek_broth", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_shellfish_leek_broth", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of shellfish leek broth",
         LongDescription = (string?)null,
@@ -91,7 +89,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodShellfishMushroomPotage() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_shellfish_mushroom_potage", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_shellfish_mushroom_potage", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of shellfish mushroom potage",
         LongDescription = (string?)null,
@@ -128,7 +126,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodShellfishGarlicSoup() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_shellfish_garlic_soup", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_shellfish_garlic_soup", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of shellfish garlic soup",
         LongDescription = (string?)null,
@@ -165,7 +163,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodThickShellfishPottage() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_thick_shellfish_pottage", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_thick_shellfish_pottage", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of thick shellfish pottage",
         LongDescription = (string?)null,
@@ -201,7 +199,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodMilkAndBarleySoup() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_milk_and_barley_soup", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_milk_and_barley_soup", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of milk and barley soup",
         LongDescription = (string?)null,
@@ -239,7 +237,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodMilkAndRicePottage() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_milk_and_rice_pottage", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_milk_and_rice_pottage", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of milk and rice pottage",
         LongDescription = (string?)null,
@@ -277,7 +275,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodYoghurtHerbSoup() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_yoghurt_herb_soup", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_yoghurt_herb_soup", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of yoghurt herb soup",
         LongDescription = (string?)null,
@@ -315,7 +313,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodYoghurtAndGreensBroth() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_yoghurt_and_greens_broth", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_yoghurt_and_greens_broth", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of yoghurt and greens broth",
         LongDescription = (string?)null,
@@ -352,7 +350,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodCheeseAndOnionSoup() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_cheese_and_onion_soup", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_cheese_and_onion_soup", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of cheese and onion soup",
         LongDescription = (string?)null,
@@ -389,7 +387,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodCheeseAndLeekPotage() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_cheese_and_leek_potage", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_cheese_and_leek_potage", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of cheese and leek potage",
         LongDescription = (string?)null,
@@ -425,7 +423,7 @@ public static class Food03Stock
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodMilkBreadSoup() => new(new CatalogueItemDefinition
     {
-        Metadata = new CatalogueMetadata(Code: "preindustrial_food_milk_bread_soup", Cluster: "shared-preindustrial", DependencyRoleTags: ["medieval", "renaissance", "earlymodern"], RequiredFlagCodes: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, SourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", RegistrationCodes: System.Array.Empty<string>()),
+        Metadata = new CatalogueMetadata(StableKey: "preindustrial_food_milk_bread_soup", Module: "shared-preindustrial", EraAdmissions: ["medieval", "renaissance", "earlymodern"], Dependencies: System.Array.Empty<string>(), OwnershipPolicy: ItemSeederOwnershipPolicy.BehaviourOnly, Readiness: CatalogueReadiness.Documented, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Evidence: System.Array.Empty<string>()),
         Noun = "bowl",
         ShortDescription = "a bowl of milk bread soup",
         LongDescription = (string?)null,

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Foods;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// three era tags. A row that moves off these values also needs its tags and builder note edited to
 /// match.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Stew row in the Ordinary register. The stews weigh 520 g and cost 4, against 380 g and 1 for

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the same metadata source reference. Each call builds a new definition with new arrays, so
 /// one caller's edits do not reach another caller's copy.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// The key "preindustrial_food_meat_broth_noodles" appears twice in this entry: as the metadata

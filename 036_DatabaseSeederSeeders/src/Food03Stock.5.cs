@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// arguments repeat the same facts, and every entry here keeps them in agreement, so change them
 /// together.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Cost uses decimal literals (the M suffix), so prices such as 1.08 are held exactly, while

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Destroyable_Misc components, and no morph or destroyed-item link. A new entry should keep that
 /// shape unless it is meant to differ.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Suet dumplings have Rich nutrition, Good quality, the European profile and Fresh freshness.

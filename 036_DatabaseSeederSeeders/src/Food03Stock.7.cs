@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// descriptions, Quality, weight, cost, register tag, taste line, nutrition band and admission
 /// profile.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// The key "preindustrial_food_cabbage_filled_dumplings" is written twice: as the first

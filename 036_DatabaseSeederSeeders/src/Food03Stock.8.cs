@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// its own collections, so a caller that changes one returned definition does not affect the next
 /// call.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// The identifier given first to the metadata reappears as the suffix of the third component

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 using System;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// eras medieval, renaissance and earlymodern, and a read-only ownership policy. A new row meant to
 /// sit beside these needs the same values.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Dried fig wheel, TSV row 81, with the MaritimeTrade profile and a Sweet band. Each call

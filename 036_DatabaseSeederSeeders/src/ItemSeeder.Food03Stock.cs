@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Define. Every row here is a Small, Standard-quality bowl that costs 4 and is Served under the
 /// RegionalOldWorld profile. Every Soup row weighs 420 g and every Stew row weighs 520 g.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Define fixes what every row shares and passes the rest through unchanged. The shared parts

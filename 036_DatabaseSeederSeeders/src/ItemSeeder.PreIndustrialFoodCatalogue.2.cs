@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// last argument differs per row. It points at the next row of the same preserved-travel TSV for
 /// each method, in declaration order, so a new row needs its own pointer.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// Every row repeats some values, and edits must keep the copies matching. The stable reference

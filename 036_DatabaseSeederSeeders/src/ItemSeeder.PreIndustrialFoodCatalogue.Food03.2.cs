@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// step, so editing one means editing the others by hand. All twelve entries share the same era
 /// list, ownership policy and readiness.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// At 400 g this is the heaviest entry here. At a cost of 9 it works out to 2.25 per 100 g,

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.DomainContracts;
 
 using MudSharp.GameItems;
 
@@ -13,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// admission profile and nutrition band reappear as text in BuilderNotes. Changing one half of a
 /// pair means changing the other by hand.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// This is the only row passing FoodFreshnessBand.Preserved; every other row here passes

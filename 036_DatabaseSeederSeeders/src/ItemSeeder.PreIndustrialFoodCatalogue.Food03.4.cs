@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and soups 420 g, apart from the meat pot. When adding a row, follow this pattern so the three
 /// places that state scope, family and band still agree.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Sorghum vegetable stew. The Stew family appears in both the family tag and the family

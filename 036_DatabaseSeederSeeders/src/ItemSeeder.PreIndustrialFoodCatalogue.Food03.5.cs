@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// call builds a new definition, so changing a returned object does not affect what later calls
 /// return.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// The key passed to CatalogueMetadata appears again as the suffix of the

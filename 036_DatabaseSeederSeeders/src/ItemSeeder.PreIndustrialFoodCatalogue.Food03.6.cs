@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// kind, and the era list medieval, renaissance, earlymodern. Weight follows the family: every Stew
 /// weighs 520 g and every Soup 420 g, so the two differ by 100 g at the same price.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// The item key appears twice in each entry: as the first Metadata value and as the suffix of

@@ -1,10 +1,9 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Exact pre-industrial food rows from preserved-travel.food-items.tsv.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     public static CatalogueFoodDefinition PreindustrialFoodArmyGrainRationDisc() =>
 		new CatalogueFoodDefinition(

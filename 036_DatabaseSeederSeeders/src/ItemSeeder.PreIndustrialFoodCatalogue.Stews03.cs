@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// same metadata source reference. They differ only in the item fields and in the arguments that
 /// follow the item definition.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Sweet curd dumplings are the only row here with FoodFreshnessBand.Crisp. Every other

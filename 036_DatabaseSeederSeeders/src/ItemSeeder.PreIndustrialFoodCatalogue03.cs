@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// admission profile and nutrition band passed to the constructor. Nothing here checks any of these
 /// pairings, so change each pair in step.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
         /// <summary>
         /// Light row, priced and weighed like the dried broth: 220 g for 2.5. Its freshness band is
@@ -34,8 +34,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of vinegar mushroom salad",
                 FullDescription = "Thin mushroom slices lie under a sharp vinegar dressing, keeping springy edges and clearly patterned gills.",
@@ -57,7 +57,7 @@ public static class Food03Stock
             FoodNutritionBand.Light,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:227");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:227");
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of stuffed mushroom caps",
                 FullDescription = "Broad mushroom caps enclose a coarse filling, with browned rims framing the packed herbs and vegetables.",
@@ -100,7 +100,7 @@ public static class Food03Stock
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Fresh,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:228");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:228");
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of dried mushroom broth",
                 FullDescription = "Dried mushroom pieces darken a clear broth, their curled leathery edges expanding around pale softened centres.",
@@ -143,7 +143,7 @@ public static class Food03Stock
             FoodNutritionBand.Light,
             FoodFreshnessBand.Stale,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:229");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:229");
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of charred oyster mushrooms",
                 FullDescription = "Oyster mushrooms have charred frilled edges and golden-brown faces, while their clustered stems remain tender.",
@@ -187,7 +187,7 @@ public static class Food03Stock
             FoodNutritionBand.Standard,
             FoodFreshnessBand.Fresh,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:230");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:230");
         }
 
         /// <summary>
@@ -211,8 +211,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of lentil-stuffed mushrooms",
                 FullDescription = "Broad mushroom caps cradle a coarse lentil filling, their rims darkened and curled by the oven's heat.",
@@ -234,7 +234,7 @@ public static class Food03Stock
             FoodNutritionBand.Hearty,
             FoodFreshnessBand.Fresh,
             FoodAdmissionProfile.RegionalOldWorld,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:231");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:231");
         }
 
         /// <summary>
@@ -256,8 +256,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled cabbage",
                 FullDescription = "Pickled cabbage packs tightly into pale folded shreds, translucent with brine and still crisp along thicker ribs.",
@@ -279,7 +279,7 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:232");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:232");
         }
 
         /// <summary>
@@ -297,8 +297,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled turnips",
                 FullDescription = "Turnip pieces sit beneath clear pickle liquor, their ivory interiors edged by softened purple or tan skin.",
@@ -320,7 +320,7 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:233");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:233");
         }
 
         /// <summary>
@@ -338,8 +338,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled carrots",
                 FullDescription = "Carrot sticks retain their bright orange colour in brine, with sharp corners and tiny bubbles on the surface.",
@@ -361,7 +361,7 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:234");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:234");
         }
 
         /// <summary>
@@ -379,8 +379,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled beetroots",
                 FullDescription = "Beetroot wedges stain their pickle liquor ruby, showing dense dark flesh through the clear glassy dressing.",
@@ -402,7 +402,7 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:235");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:235");
         }
 
         /// <summary>
@@ -420,8 +420,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled onions",
                 FullDescription = "Curved onion petals float in pale brine, translucent at the edges while their white centres remain crisp.",
@@ -443,7 +443,7 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:236");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:236");
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ public static class Food03Stock
                     [],
                     ItemSeederOwnershipPolicy.ExactCanonicalManaged,
                     CatalogueReadiness.Active,
-                    SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                    SourceLineage: []),
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                    Evidence: []),
                 Noun = "serving",
                 ShortDescription = "a serving of pickled garlic cloves",
                 FullDescription = "Whole garlic cloves gleam ivory beneath the pickle, plump and smooth with occasional green herb fragments.",
@@ -484,6 +484,6 @@ public static class Food03Stock
             FoodNutritionBand.Preserved,
             FoodFreshnessBand.Preserved,
             FoodAdmissionProfile.Universal,
-            sourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:237");
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:237");
         }
 }

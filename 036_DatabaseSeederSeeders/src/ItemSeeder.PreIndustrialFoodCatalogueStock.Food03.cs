@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Shared scope, Vegetable kind and family, Universal admission and Ordinary social register. The
 /// scope and family tags repeat the enum arguments, so a dish that differs must change both.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// In this file, serving weight and cost follow the nutrition band: Light is 220 g at 2.5,

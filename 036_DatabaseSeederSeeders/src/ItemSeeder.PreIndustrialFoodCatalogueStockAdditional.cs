@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// BuilderNotes nutrition band all repeat data held elsewhere in the same row. Change them together
 /// or the row will disagree with itself.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Baseline row for the class: Standard quality, Ordinary register, 340 g at 0.25, Standard

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// row, covering turnip and parsnip dishes. The class holds no state, and every call builds and
 /// returns a new definition.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 /// <summary>
 /// Every method in this class follows one shape. The CatalogueMetadata id comes back as the suffix

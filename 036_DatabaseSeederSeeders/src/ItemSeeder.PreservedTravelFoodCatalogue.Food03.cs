@@ -1,6 +1,5 @@
 #nullable enable
 using System;
-using DatabaseSeeder.CatalogueDomain;
 using MudSharp.GameItems;
 
 namespace DatabaseSeeder.Seeders
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// origin reference. Every row is also Small, not skinnable and not hidden from players, with
     /// no long description, morph target or destroyed-item target.
     /// </summary>
-    public static class Food03Stock
+    public static partial class Food03Stock
     {
         /// <summary>
         /// Each factory builds a new definition on every call, so no two callers get the same

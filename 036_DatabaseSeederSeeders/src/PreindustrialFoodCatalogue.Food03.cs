@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls. Every row here has Shared scope, the PreparedDish kind, the same
 /// three era tags and the Ordinary social register tag.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
 	/// <summary>
 	/// This is a Standard-band hot dish at 340 g for 2.5, which is about 0.0074 per gram. Every

@@ -21,10 +21,10 @@ public static CatalogueFoodDefinition PreindustrialFoodKnifeShavedNoodles() => n
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_knife_shaved_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_knife_shaved_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -69,10 +69,10 @@ public static CatalogueFoodDefinition PreindustrialFoodHandPulledNoodles() => ne
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_hand_pulled_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_hand_pulled_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -117,10 +117,10 @@ public static CatalogueFoodDefinition PreindustrialFoodTwistedNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_twisted_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_twisted_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -165,10 +165,10 @@ public static CatalogueFoodDefinition PreindustrialFoodRiceNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_rice_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_rice_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -213,10 +213,10 @@ public static CatalogueFoodDefinition PreindustrialFoodBroadRiceNoodles() => new
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_broad_rice_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_broad_rice_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -260,10 +260,10 @@ public static CatalogueFoodDefinition PreindustrialFoodMilletNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_millet_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_millet_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -309,10 +309,10 @@ public static CatalogueFoodDefinition PreindustrialFoodBuckwheatNoodles() => new
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_buckwheat_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_buckwheat_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -357,10 +357,10 @@ public static CatalogueFoodDefinition PreindustrialFoodEggNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_egg_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_egg_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -405,10 +405,10 @@ public static CatalogueFoodDefinition PreindustrialFoodSaffronNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_saffron_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_saffron_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -454,10 +454,10 @@ public static CatalogueFoodDefinition PreindustrialFoodSpinachNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_spinach_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_spinach_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -502,10 +502,10 @@ public static CatalogueFoodDefinition PreindustrialFoodHerbNoodles() => new(
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_herb_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_herb_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
@@ -550,10 +550,10 @@ public static CatalogueFoodDefinition PreindustrialFoodGarlicOilNoodles() => new
     new()
     {
         Metadata = new(
-            StableReference: "preindustrial_food_garlic_oil_noodles",
-            SourceWorkbookOrPackId: "shared-preindustrial",
-            TechnologyEras: new[] { "medieval", "renaissance", "earlymodern" },
-            AcquisitionTags: Array.Empty<string>(),
+            StableKey: "preindustrial_food_garlic_oil_noodles",
+            Module: "shared-preindustrial",
+            EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+            Dependencies: Array.Empty<string>(),
             OwnershipPolicy: ItemSeederOwnershipPolicy.ManagedExactMatch,
             Readiness: CatalogueReadiness.Seedable,
             "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",

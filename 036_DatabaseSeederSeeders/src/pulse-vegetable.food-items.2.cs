@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and freshness move together in three steps. Light is 220 g at 2.5 and Fresh. Standard is 340 g
 /// at 2.5 and Stale. Hearty is 480 g at 4.5 and Stale.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
   /// <summary>
   /// This is the other Light salad: 220 g at 2.5, Fresh, with the Universal profile and the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// what the next call returns. The trailing source row references count up by one per method, in
 /// the order the methods appear.
 /// </summary>
-public static class Food03Stock
+public static partial class Food03Stock
 {
     /// <summary>
     /// Every method in this class uses the same layout, and several values in it must stay in step.
@@ -25,14 +25,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_honeyed_roast_parsnips",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_honeyed_roast_parsnips",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of honeyed roast parsnips",
             LongDescription = null,
@@ -71,14 +71,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_parsnip_and_onion_mash",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_parsnip_and_onion_mash",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of parsnip and onion mash",
             LongDescription = null,
@@ -117,14 +117,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_parsnip_herb_cakes",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_parsnip_herb_cakes",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of parsnip herb cakes",
             LongDescription = null,
@@ -164,14 +164,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_parsnip_and_cabbage_pot",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_parsnip_and_cabbage_pot",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of parsnip and cabbage pot",
             LongDescription = null,
@@ -213,14 +213,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_parsnip_with_lentils",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_parsnip_with_lentils",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of parsnip with lentils",
             LongDescription = null,
@@ -261,14 +261,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_vinegar_dressed_parsnips",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_vinegar_dressed_parsnips",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of vinegar-dressed parsnips",
             LongDescription = null,
@@ -306,14 +306,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_charred_parsnip_roots",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_charred_parsnip_roots",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of charred parsnip roots",
             LongDescription = null,
@@ -352,14 +352,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_parsnip_and_leek_hash",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_parsnip_and_leek_hash",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of parsnip and leek hash",
             LongDescription = null,
@@ -398,14 +398,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_boiled_carrot_rounds",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_boiled_carrot_rounds",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of boiled carrot rounds",
             LongDescription = null,
@@ -443,14 +443,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_roasted_carrots_with_herbs",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_roasted_carrots_with_herbs",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of roasted carrots with herbs",
             LongDescription = null,
@@ -490,14 +490,14 @@ public static class Food03Stock
         new CatalogueItemDefinition
         {
             Metadata = new CatalogueMetadata(
-                stableReference: "preindustrial_food_carrot_and_onion_mash",
-                provenanceBasket: "shared-preindustrial",
-                eraTags: new[] { "medieval", "renaissance", "earlymodern" },
-                sourceReferences: Array.Empty<string>(),
-                ownershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
-                readiness: CatalogueReadiness.Draft,
-                builderNotes: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
-                        sourcePaths: Array.Empty<string>()),
+                StableKey: "preindustrial_food_carrot_and_onion_mash",
+                Module: "shared-preindustrial",
+                EraAdmissions: new[] { "medieval", "renaissance", "earlymodern" },
+                Dependencies: Array.Empty<string>(),
+                OwnershipPolicy: ItemSeederOwnershipPolicy.DatabaseOwned,
+                Readiness: CatalogueReadiness.Draft,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
+                        Evidence: Array.Empty<string>()),
             Noun = "serving",
             ShortDescription = "a serving of carrot and onion mash",
             LongDescription = null,
