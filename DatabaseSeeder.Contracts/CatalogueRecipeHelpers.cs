@@ -11,8 +11,8 @@ public static class CatalogueRecipeHelpers
     /// A phase at Stasis exertion with no stamina cost; without a failure echo it shows the echo
     /// on failure too.
     /// </summary>
-    public static CatalogueRecipePhase Phase(int seconds, string echo, string failEcho = null) =>
-        new(seconds, echo, failEcho ?? echo, ExertionLevel.Stasis, 0);
+    public static CatalogueRecipePhase Phase(int seconds, string echo, string fail = null) =>
+        new(seconds, echo, fail ?? echo, ExertionLevel.Stasis, 0);
 
     /// <summary>
     /// A number of grams of a commodity material, with no pile tag and no characteristics.
