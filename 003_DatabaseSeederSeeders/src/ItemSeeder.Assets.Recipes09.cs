@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// has to be repeated in every method, or the recipes drift apart. The metadata tags three eras,
 /// while RequiredAnyEra holds only "medieval".
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Each call builds a new definition through the expression body, so a caller that edits the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// single commodity input and its single product, so a change to the shared phases, gate, checks or
 /// tool belongs in all six.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Bronze trade canister. 975 g of bronze in, one canister out.

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// its weight and the product item. Each call builds a fresh definition, so a caller that changes
 /// one result cannot affect another.
 /// </summary>
-public static class Recipes09Stock {
+public static partial class Recipes09Stock {
 /// <summary>
 /// The phases last 30, 45 and 45, or 120 in all. FailPhase=3 points at the third phase, the only
 /// one given a second, botch echo. Because FailProducts is empty, a failed check there leaves no

@@ -1,6 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
-using CatalogueRecipes = global::DatabaseSeeder.Seeders.CatalogueRecipeModels;
+using CatalogueRecipes = global::DatabaseSeeder.Seeders;
 
 public static partial class Recipes09Stock
 {
@@ -20,7 +20,7 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
     // then need rewriting.
     return new CatalogueRecipes.CatalogueRecipeDefinition
     {
-        Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build water-wave wood braced door", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_braced_door_629"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.Seeders.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
+        Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build water-wave wood braced door", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_braced_door_629"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
         RequiredAnyEra = new[] { "earlymodern" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -50,9 +50,9 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
             new CatalogueRecipes.CatalogueRecipePhase(45, "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             new CatalogueRecipes.CatalogueRecipePhase(35, "$0 inspect|inspects the finished work and set|sets aside $p1.", "$0 find|finds the work has failed to hold together and set|sets the material aside.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
         },
-        Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(22704.000, "wood", material: null, mode: CatalogueRecipes.CatalogueCharacteristicMode.Default, requirements: Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("22704 grams of wood", Array.Empty<string>()), QualityWeight = 1.000 } },
+        Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(22704.000, "wood", null, CatalogueRecipes.CatalogueCharacteristicMode.Default, Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("22704 grams of wood", Array.Empty<string>()), QualityWeight = 1.000 } },
         Tools = new CatalogueRecipes.CatalogueRecipeTool[] { new CatalogueRecipes.CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true }, new CatalogueRecipes.CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Saw tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true } },
-        Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_braced_door_629", 1, itemSelectorFixedId: null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a water-wave wood braced door (@earlymodern_door_and_braced_door_629)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
+        Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_braced_door_629", 1, null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a water-wave wood braced door (@earlymodern_door_and_braced_door_629)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = Array.Empty<CatalogueRecipes.CatalogueRecipeProduct>()
     };
 }
@@ -71,7 +71,7 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
         // than the one the recipe makes.
         return new CatalogueRecipes.CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build braided oak courtyard gate", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_courtyard_gate_635"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.Seeders.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
+            Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build braided oak courtyard gate", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_courtyard_gate_635"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
             RequiredAnyEra = new[] { "earlymodern" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -101,9 +101,9 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
                 new CatalogueRecipes.CatalogueRecipePhase(45, "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipes.CatalogueRecipePhase(35, "$0 inspect|inspects the finished work and set|sets aside $p1.", "$0 find|finds the work has failed to hold together and set|sets the material aside.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(32208.000, "oak", material: null, mode: CatalogueRecipes.CatalogueCharacteristicMode.Default, requirements: Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("32208 grams of oak", Array.Empty<string>()), QualityWeight = 1.000 } },
+            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(32208.000, "oak", null, CatalogueRecipes.CatalogueCharacteristicMode.Default, Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("32208 grams of oak", Array.Empty<string>()), QualityWeight = 1.000 } },
             Tools = new CatalogueRecipes.CatalogueRecipeTool[] { new CatalogueRecipes.CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true }, new CatalogueRecipes.CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Saw tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true } },
-            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_courtyard_gate_635", 1, itemSelectorFixedId: null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a braided oak courtyard gate (@earlymodern_door_and_courtyard_gate_635)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
+            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_courtyard_gate_635", 1, null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a braided oak courtyard gate (@earlymodern_door_and_courtyard_gate_635)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipes.CatalogueRecipeProduct>()
         };
     }
@@ -121,7 +121,7 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
         // MinorPass, FreeChecks is 5 and FailPhase is 3.
         return new CatalogueRecipes.CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueRecipes.CatalogueMetadata("Locksmithing/forge star bronze keyhole escutcheon", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_escutcheon_642"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.Seeders.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
+            Metadata = new CatalogueRecipes.CatalogueMetadata("Locksmithing/forge star bronze keyhole escutcheon", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_escutcheon_642"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
             RequiredAnyEra = new[] { "earlymodern" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -151,9 +151,9 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
                 new CatalogueRecipes.CatalogueRecipePhase(35, "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.", "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipes.CatalogueRecipePhase(30, "$0 finish|finishes the fitting and set|sets aside $p1.", "$0 end|ends the unsuccessful fitting and set|sets the material aside.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(968.000, "bronze", material: null, mode: CatalogueRecipes.CatalogueCharacteristicMode.Default, requirements: Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("968 grams of bronze", Array.Empty<string>()), QualityWeight = 1.000 } },
+            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(968.000, "bronze", null, CatalogueRecipes.CatalogueCharacteristicMode.Default, Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("968 grams of bronze", Array.Empty<string>()), QualityWeight = 1.000 } },
             Tools = new CatalogueRecipes.CatalogueRecipeTool[] { new CatalogueRecipes.CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true }, new CatalogueRecipes.CatalogueTagRecipeTool("Anvil", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("InRoom - an item with the Anvil tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true } },
-            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_escutcheon_642", 1, itemSelectorFixedId: null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a star bronze keyhole escutcheon (@earlymodern_door_and_escutcheon_642)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
+            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_escutcheon_642", 1, null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a star bronze keyhole escutcheon (@earlymodern_door_and_escutcheon_642)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipes.CatalogueRecipeProduct>()
         };
     }
@@ -170,7 +170,7 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
         // changes, the string has to be edited by hand to match.
         return new CatalogueRecipes.CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build water-wave teak garden gate", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_garden_gate_637"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.Seeders.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
+            Metadata = new CatalogueRecipes.CatalogueMetadata("Carpentry and joinery/build water-wave teak garden gate", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_garden_gate_637"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
             RequiredAnyEra = new[] { "earlymodern" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -200,9 +200,9 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
                 new CatalogueRecipes.CatalogueRecipePhase(45, "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", "$0 shape|shapes the material and secure|secures its fitted parts with $t1.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipes.CatalogueRecipePhase(35, "$0 inspect|inspects the finished work and set|sets aside $p1.", "$0 find|finds the work has failed to hold together and set|sets the material aside.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(35376.000, "teak", material: null, mode: CatalogueRecipes.CatalogueCharacteristicMode.Default, requirements: Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("35376 grams of teak", Array.Empty<string>()), QualityWeight = 1.000 } },
+            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(35376.000, "teak", null, CatalogueRecipes.CatalogueCharacteristicMode.Default, Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("35376 grams of teak", Array.Empty<string>()), QualityWeight = 1.000 } },
             Tools = new CatalogueRecipes.CatalogueRecipeTool[] { new CatalogueRecipes.CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true }, new CatalogueRecipes.CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Saw tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true } },
-            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_garden_gate_637", 1, itemSelectorFixedId: null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a water-wave teak garden gate (@earlymodern_door_and_garden_gate_637)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
+            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_garden_gate_637", 1, null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a water-wave teak garden gate (@earlymodern_door_and_garden_gate_637)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipes.CatalogueRecipeProduct>()
         };
     }
@@ -219,7 +219,7 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
         // product's material.
         return new CatalogueRecipes.CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueRecipes.CatalogueMetadata("Locksmithing/forge vine copper fine warded lock", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_good_warded_lock_644"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.Seeders.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
+            Metadata = new CatalogueRecipes.CatalogueMetadata("Locksmithing/forge vine copper fine warded lock", "crafts", ["earlymodern", "renaissance"], ["item:earlymodern_door_and_good_warded_lock_644"], global::DatabaseSeeder.ItemSeederOwnershipPolicy.RuntimeCatalogue, global::DatabaseSeeder.CatalogueReadiness.CandidateReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
             RequiredAnyEra = new[] { "earlymodern" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -249,9 +249,9 @@ public static CatalogueRecipes.CatalogueRecipeDefinition CarpentryAndJoineryBuil
                 new CatalogueRecipes.CatalogueRecipePhase(35, "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.", "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipes.CatalogueRecipePhase(30, "$0 finish|finishes the fitting and set|sets aside $p1.", "$0 end|ends the unsuccessful fitting and set|sets the material aside.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(1107.000, "copper", material: null, mode: CatalogueRecipes.CatalogueCharacteristicMode.Default, requirements: Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1107 grams of copper", Array.Empty<string>()), QualityWeight = 1.000 } },
+            Inputs = new[] { new CatalogueRecipes.CatalogueCommodityRecipeInput(1107.000, "copper", null, CatalogueRecipes.CatalogueCharacteristicMode.Default, Array.Empty<CatalogueRecipes.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1107 grams of copper", Array.Empty<string>()), QualityWeight = 1.000 } },
             Tools = new CatalogueRecipes.CatalogueRecipeTool[] { new CatalogueRecipes.CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true }, new CatalogueRecipes.CatalogueTagRecipeTool("Anvil", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("InRoom - an item with the Anvil tag", Array.Empty<string>()), QualityWeight = 1.000, UseToolDuration = true } },
-            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_good_warded_lock_644", 1, itemSelectorFixedId: null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a vine copper fine warded lock (@earlymodern_door_and_good_warded_lock_644)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
+            Products = new[] { new CatalogueRecipes.CatalogueItemRecipeProduct("earlymodern_door_and_good_warded_lock_644", 1, null) { Compatibility = new CatalogueRecipes.CatalogueImportProjection("1x a vine copper fine warded lock (@earlymodern_door_and_good_warded_lock_644)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipes.CatalogueRecipeProduct>()
         };
     }

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the first two phases read the same whether the craft passes or fails. RequiredAnyEra lists
 /// medieval alone; the earlymodern and renaissance tags appear only in the metadata.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Builds the platter recipe from 1425 grams of stoneware, the heaviest input of the five. A

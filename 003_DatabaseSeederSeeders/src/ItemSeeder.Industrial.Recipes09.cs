@@ -1,7 +1,6 @@
 using System;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
-using DatabaseSeeder.Catalogue;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Structured recipes for medieval residual object stock.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Each call builds a new definition, so a caller can modify the returned object without

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.Craft;
 using MudSharp.GameItems.Inventory.Plans;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// key differ, so a change to the shared settings has to be repeated in all five. Each call
 /// constructs a new definition, so callers never share an instance.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Builds the goblet recipe: 375 grams of gold in, one gilded court goblet out.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// phases and held Hammer tool. They differ only in the input commodity and weight and in the
 /// product key.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Turns 9900 grams of ash into one wagon cargo chest. The weight is written twice, in the

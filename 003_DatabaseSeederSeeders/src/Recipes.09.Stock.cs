@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -17,7 +16,7 @@ public static partial class Recipes09Stock
     /// </summary>
     public static CatalogueRecipeDefinition ResidualStockPrepareColourWoolTrews() => new()
 {
-    Metadata = new("Residual Stock/prepare $colour wool trews", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_trews" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare $colour wool trews", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_trews" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare $colour wool trews", Category = "Residual Stock", Blurb = "prepare a pair of $colour wool trews",
     Action = "prepareing a pair of $colour wool trews", ActiveCraftItemSdesc = "an in-progress pair of $colour wool trews craft",
@@ -25,7 +24,7 @@ public static partial class Recipes09Stock
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(360.0, "wool") { Compatibility = new("360 grams of wool"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_wool_trews") { Compatibility = new("1x a pair of $colour wool trews (@medieval_wool_trews)"), IsFailProduct = false } }
 };
 
@@ -36,7 +35,7 @@ public static partial class Recipes09Stock
 /// </summary>
 public static CatalogueRecipeDefinition ResidualStockPrepareColourWoolTunic() => new()
 {
-    Metadata = new("Residual Stock/prepare $colour wool tunic", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_tunic" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare $colour wool tunic", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_tunic" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare $colour wool tunic", Category = "Residual Stock", Blurb = "prepare a $colour wool tunic",
     Action = "prepareing a $colour wool tunic", ActiveCraftItemSdesc = "an in-progress $colour wool tunic craft",
@@ -44,7 +43,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareColourWoolTunic() =>
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(390.0, "wool") { Compatibility = new("390 grams of wool"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_wool_tunic") { Compatibility = new("1x a $colour wool tunic (@medieval_wool_tunic)"), IsFailProduct = false } }
 };
 
@@ -55,7 +54,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareColourWoolTunic() =>
 /// </summary>
 public static CatalogueRecipeDefinition ResidualStockPreparePlainColourWoolWorkPellote() => new()
 {
-    Metadata = new("Residual Stock/prepare plain $colour wool work pellote", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_work_pellote" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare plain $colour wool work pellote", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_wool_work_pellote" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare plain $colour wool work pellote", Category = "Residual Stock", Blurb = "prepare a plain $colour wool work pellote",
     Action = "prepareing a plain $colour wool work pellote", ActiveCraftItemSdesc = "an in-progress plain $colour wool work pellote craft",
@@ -63,7 +62,7 @@ public static CatalogueRecipeDefinition ResidualStockPreparePlainColourWoolWorkP
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(465.0, "wool") { Compatibility = new("465 grams of wool"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_wool_work_pellote") { Compatibility = new("1x a plain $colour wool work pellote (@medieval_wool_work_pellote)"), IsFailProduct = false } }
 };
 
@@ -73,7 +72,7 @@ public static CatalogueRecipeDefinition ResidualStockPreparePlainColourWoolWorkP
 /// </summary>
 public static CatalogueRecipeDefinition ResidualStockPrepareUnlitAnnealingLehr() => new()
 {
-    Metadata = new("Residual Stock/prepare unlit annealing lehr", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_annealing_lehr" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare unlit annealing lehr", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_annealing_lehr" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare unlit annealing lehr", Category = "Residual Stock", Blurb = "prepare an unlit annealing lehr",
     Action = "prepareing an unlit annealing lehr", ActiveCraftItemSdesc = "an in-progress unlit annealing lehr craft",
@@ -81,7 +80,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareUnlitAnnealingLehr()
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(54000.0, "earthenware") { Compatibility = new("54000 grams of earthenware"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_workshop_annealing_lehr") { Compatibility = new("1x an unlit annealing lehr (@medieval_workshop_annealing_lehr)"), IsFailProduct = false } }
 };
 
@@ -91,7 +90,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareUnlitAnnealingLehr()
 /// </summary>
 public static CatalogueRecipeDefinition ResidualStockPrepareBookbinderSSewingFrame() => new()
 {
-    Metadata = new("Residual Stock/prepare bookbinder's sewing frame", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_bookbinders_sewing_frame" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare bookbinder's sewing frame", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_bookbinders_sewing_frame" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare bookbinder's sewing frame", Category = "Residual Stock", Blurb = "prepare a bookbinder's sewing frame",
     Action = "prepareing a bookbinder's sewing frame", ActiveCraftItemSdesc = "an in-progress bookbinder's sewing frame craft",
@@ -99,7 +98,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareBookbinderSSewingFra
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(3150.0, "beech") { Compatibility = new("3150 grams of beech"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_workshop_bookbinders_sewing_frame") { Compatibility = new("1x a bookbinder's sewing frame (@medieval_workshop_bookbinders_sewing_frame)"), IsFailProduct = false } }
 };
 
@@ -110,7 +109,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareBookbinderSSewingFra
 /// </summary>
 public static CatalogueRecipeDefinition ResidualStockPrepareFullingStocks() => new()
 {
-    Metadata = new("Residual Stock/prepare fulling stocks", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_fulling_stocks" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, SourceOwner: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+    Metadata = new("Residual Stock/prepare fulling stocks", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_workshop_fulling_stocks" }, ItemSeederOwnershipPolicy.RecipeProjection, CatalogueReadiness.Active, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
     RequiredAnyEra = new[] { "medieval" },
     Name = "prepare fulling stocks", Category = "Residual Stock", Blurb = "prepare a pair of fulling stocks",
     Action = "prepareing a pair of fulling stocks", ActiveCraftItemSdesc = "an in-progress pair of fulling stocks craft",
@@ -118,7 +117,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareFullingStocks() => n
     FreeChecks = 5, FailPhase = 3,
     Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work."), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.") },
     Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(34500.0, "oak") { Compatibility = new("34500 grams of oak"), QualityWeight = 1.0 } },
-    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+    Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
     Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("medieval_workshop_fulling_stocks") { Compatibility = new("1x a pair of fulling stocks (@medieval_workshop_fulling_stocks)"), IsFailProduct = false } }
 };
 

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// the wood input's weight and material, and the product item key. Every call builds a new
     /// definition, so altering one returned object leaves the others untouched.
     /// </summary>
-    public static class Recipes09Stock
+    public static partial class Recipes09Stock
     {
         /// <summary>
         /// Builds the recipe for the grooved ropemaking top from 120 grams of beech. This method is

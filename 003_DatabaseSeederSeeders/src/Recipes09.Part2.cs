@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Seeders.RecipeSeeder;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// caller that changes the result does not affect later calls. Metadata lists three eras, but
     /// RequiredAnyEra names only "medieval", and every recipe here keeps that split.
     /// </summary>
-    public static class Recipes09Stock
+    public static partial class Recipes09Stock
     {
         /// <summary>
         /// Builds the oak cistern box recipe. The metadata key "Residual Stock/prepare caravan

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// name, material, weight and product key. Each method returns a new definition on every call, so
 /// changing one caller's result never affects another.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// A porcelain serving dish takes 825 g of porcelain, about twice the 405 g used for the table

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity and weight, and the product reference. A change to the shared template has to be
 /// repeated in all six.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the wet wooden glass blocks recipe: 735 grams of beech become one

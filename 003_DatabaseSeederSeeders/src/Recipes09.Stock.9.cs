@@ -1,7 +1,6 @@
 #nullable enable
 
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// every method to keep the six recipes alike. The phases last 30, 45 and 45 each, a total of 120
 /// per recipe.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Prepares a stock stone washing trough from stone, using a held hammer.
@@ -34,14 +33,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare stone washing trough",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_stone_washing_trough" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare stone washing trough",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_stone_washing_trough" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -101,14 +100,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare stone wellhead",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_stone_wellhead" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare stone wellhead",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_stone_wellhead" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -168,14 +167,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare swamp-water drain basin",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_swamp_drain_basin" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare swamp-water drain basin",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_swamp_drain_basin" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -235,14 +234,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare timber spring box",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_timber_spring_box" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare timber spring box",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_timber_spring_box" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -302,14 +301,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare timber wellhead",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_timber_wellhead" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare timber wellhead",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_timber_wellhead" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -369,14 +368,14 @@ public static class Recipes09Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                logicalRecipeId: "Residual Stock/prepare village hand pump",
-                kind: "crafts",
-                requiredAnyEra: new[] { "earlymodern", "medieval", "renaissance" },
-                requiredReferenceDependencies: new[] { "item:medieval_water_village_hand_pump" },
-                ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
-                readiness: CatalogueReadiness.Proven,
-                sourceEvidence: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-                uncertainty: Array.Empty<string>()),
+                StableKey: "Residual Stock/prepare village hand pump",
+                Module: "crafts",
+                EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+                Dependencies: new[] { "item:medieval_water_village_hand_pump" },
+                OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyMutator,
+                Readiness: CatalogueReadiness.Proven,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Evidence: Array.Empty<string>()),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
 	/// with its gram weight, and the product reference differ. Each call returns a new definition,
 	/// so a caller can adjust one without touching another.
 	/// </summary>
-	public static class Recipes09Stock
+	public static partial class Recipes09Stock
 	{
 		/// <summary>
 		/// Pewter salt dish: 240 grams of pewter and one hammer yield one lidded salt dish.

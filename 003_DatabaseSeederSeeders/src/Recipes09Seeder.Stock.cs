@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// so callers never share an instance. All six recipes share the same gate, checks, phases and
 /// hammer tool. They differ only in names, the commodity and its weight, and the product id.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// The only cedar recipe in this class. 2400 grams of cedar yields one apothecary ingredient

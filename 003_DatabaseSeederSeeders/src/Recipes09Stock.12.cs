@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// product. Everything else is identical: the gate, checks, phases, the held Hammer tool and an
 /// empty fail list. Change a shared setting in all six, or the recipes will drift apart.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the leather cup recipe. The input is 68 grams of leather, the smallest amount in this

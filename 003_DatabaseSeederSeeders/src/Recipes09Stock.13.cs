@@ -1,4 +1,5 @@
 using MudSharp.GameItems.Inventory.Plans;
+using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// three-phase script. Only the name texts, the commodity, its gram weight and the product
 /// reference differ. A change to any shared part has to be made in all six to keep them alike.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the pewter goblet recipe from 390 grams of pewter. Each call returns a new definition

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// differ only in the input commodity, its weight in grams and the product item, so a change to any
 /// shared value has to be made in all five.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Turns 540 grams of ceramic into one tea pot. The Compatibility strings restate the amount

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// product id. The phases, gate, tool, difficulty and check settings are the same in each, so a
 /// change to one shared setting has to be repeated in all five.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the small tea cup recipe, where 68 grams of porcelain and a held Hammer-tagged tool

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// phase script. They differ only in name, display texts, input commodity, input amount and product
 /// id. Each call builds a new definition with new arrays.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// This recipe takes 2700 grams of marble. The amount appears twice: in the input constructor

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// other setting is the same in all five, so a change to the phases, gate or check values has to be
 /// made in every method.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
         /// <summary>
         /// Builds the pine drinking bowl recipe. The metadata key is Category + "/" + Name, so

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// returns. All six share the same gate, check settings, tool and phase script. They differ only in
 /// name, input commodity and mass, and product item.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Wooden plate made from 390 grams of walnut.

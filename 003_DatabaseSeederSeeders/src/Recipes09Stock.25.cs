@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// strings, the single commodity input and the single product, so a change to a shared value has to
 /// be made in all six methods.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// One 585 gram pine input and a held Hammer give one tavern carry tray.

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// 45 and 45 (120 in all), one commodity input, one held Hammer tool and one product. Nothing
 /// shared is factored out, so a change to that shape has to be repeated in every method.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Turns 210 grams of stoneware into one small vinegar flask. The metadata lists three era
@@ -23,7 +23,7 @@ public static class Recipes09Stock
         // moving FailPhase to 1 or 2 would report a failure with the success wording.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare small vinegar flask", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_vinegar_flask"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare small vinegar flask", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_vinegar_flask"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare small vinegar flask",
             Category = "Residual Stock",
             Blurb = "prepare a small vinegar flask",
@@ -97,7 +97,7 @@ public static class Recipes09Stock
         // the phase timings match the 210-gram flask exactly, so bulk does not lengthen the work.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare thick crock platter", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_warm_crock_platter"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare thick crock platter", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_warm_crock_platter"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare thick crock platter",
             Category = "Residual Stock",
             Blurb = "prepare a thick crock platter",
@@ -163,7 +163,7 @@ public static class Recipes09Stock
     {
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare handwashing ewer", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_wash_ewer"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare handwashing ewer", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_wash_ewer"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare handwashing ewer",
             Category = "Residual Stock",
             Blurb = "prepare a handwashing ewer",
@@ -229,7 +229,7 @@ public static class Recipes09Stock
         // lists nothing in place of the pitcher.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare water pitcher", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_water_pitcher"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare water pitcher", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_water_pitcher"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare water pitcher",
             Category = "Residual Stock",
             Blurb = "prepare a water pitcher",
@@ -296,7 +296,7 @@ public static class Recipes09Stock
         // the 90-gram cup.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare water storage jar", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_water_storage_jar"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare water storage jar", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_water_storage_jar"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare water storage jar",
             Category = "Residual Stock",
             Blurb = "prepare a water storage jar",
@@ -362,7 +362,7 @@ public static class Recipes09Stock
     {
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare small spirit cup", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_whiskey_sized_spirit_cup"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", [], RequiredAnyEra: ["medieval"], IndustrialCaptureOnly: false, UseExplicitStableReference: false, PreserveAuthoredText: false, QualityPolicyVersion: 1),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare small spirit cup", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_tableware_whiskey_sized_spirit_cup"], ItemSeederOwnershipPolicy.SeederOwnedStrict, CatalogueReadiness.SpecificationComplete, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []), RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare small spirit cup",
             Category = "Residual Stock",
             Blurb = "prepare a small spirit cup",

@@ -23,7 +23,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the held Hammer tool are identical in all six. A change meant for every recipe has to be
 /// made six times.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the whiteware wine cup recipe from 180 grams of ceramic. Its product id must stay the
@@ -66,9 +66,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(180.0, "ceramic", null, default, []) { Compatibility = new CatalogueImportProjection("180 grams of ceramic", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],
@@ -115,9 +115,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(2550.0, "earthenware", null, default, []) { Compatibility = new CatalogueImportProjection("2550 grams of earthenware", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],
@@ -163,9 +163,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(675.0, "stoneware", null, default, []) { Compatibility = new CatalogueImportProjection("675 grams of stoneware", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],
@@ -211,9 +211,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(135.0, "willow", null, default, []) { Compatibility = new CatalogueImportProjection("135 grams of willow", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],
@@ -260,9 +260,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(6750.0, "earthenware", null, default, []) { Compatibility = new CatalogueImportProjection("6750 grams of earthenware", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],
@@ -308,9 +308,9 @@ public static class Recipes09Stock
             Interruptable = false,
             Phases =
             [
-                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0),
-                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Intensity: ExertionLevel.Stasis, ExertionMultiplier: 0.0)
+                new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", FailEcho: "$0 inspect|inspects the stock and lay|lays out the work.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", FailEcho: "$0 shape|shapes and fit|fits the prepared pieces with $t1.", Exertion: ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 botch|botches the finishing work and spoil|spoils the assembly.", Exertion: ExertionLevel.Stasis, Stamina: 0.0)
             ],
             Inputs = [new CatalogueCommodityRecipeInput(195.0, "maple", null, default, []) { Compatibility = new CatalogueImportProjection("195 grams of maple", []), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }],

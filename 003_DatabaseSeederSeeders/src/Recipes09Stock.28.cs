@@ -1,12 +1,10 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Tablion cloak from one input of 615 g of silk, with a held Hammer-tagged item as the only

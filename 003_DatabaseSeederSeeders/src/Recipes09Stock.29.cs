@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition, so a caller can change the result without affecting later calls. The recipes differ
 /// only in name, text, raw stock, stock weight and product; every other setting is shared.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Turns 315 grams of wrought iron into one fine iron bone saw.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipe (phases, tool, gate or check settings) has to be made in all six. Each call builds a new
 /// definition object.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Turns 750 g of felt into one felt travel saddlebag. The Metadata key is Category + "/" +

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// total whatever its input weight. All six point their metadata at the same ItemSeeder source
 /// line, list three eras in metadata but require only "medieval", and share one gate.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// The metadata key is Category and Name joined by a slash, and its "item:" entry repeats the

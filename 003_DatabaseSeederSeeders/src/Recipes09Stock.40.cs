@@ -2,8 +2,6 @@ using MudSharp.RPG.Checks;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.Body;
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.Recipes09;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -19,7 +19,7 @@ public static partial class Recipes09Stock
         // phase that carries the botch text. The phases run 30 + 45 + 45 = 120 in all.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare cloth tenter frame", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_tenter_frame" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare cloth tenter frame", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_tenter_frame" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare cloth tenter frame", Category = "Residual Stock", Blurb = "prepare a cloth tenter frame", Action = "prepareing a cloth tenter frame",
             ActiveCraftItemSdesc = "an in-progress cloth tenter frame craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,
@@ -51,7 +51,7 @@ public static partial class Recipes09Stock
     {
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare iron tooth chisel", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_tooth_chisel" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare iron tooth chisel", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_tooth_chisel" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare iron tooth chisel", Category = "Residual Stock", Blurb = "prepare an iron tooth chisel", Action = "prepareing an iron tooth chisel",
             ActiveCraftItemSdesc = "an in-progress iron tooth chisel craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,
@@ -75,7 +75,7 @@ public static partial class Recipes09Stock
     {
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare pegged warping board", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_warping_board" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare pegged warping board", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_warping_board" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare pegged warping board", Category = "Residual Stock", Blurb = "prepare a pegged warping board", Action = "prepareing a pegged warping board",
             ActiveCraftItemSdesc = "an in-progress pegged warping board craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,
@@ -99,7 +99,7 @@ public static partial class Recipes09Stock
     {
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare polished bone weaving bodkin", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_weaving_bodkin" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare polished bone weaving bodkin", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_weaving_bodkin" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare polished bone weaving bodkin", Category = "Residual Stock", Blurb = "prepare a polished bone weaving bodkin", Action = "prepareing a polished bone weaving bodkin",
             ActiveCraftItemSdesc = "an in-progress polished bone weaving bodkin craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,
@@ -124,7 +124,7 @@ public static partial class Recipes09Stock
     {
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare framed weaving reed", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_weaving_reed" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare framed weaving reed", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_weaving_reed" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare framed weaving reed", Category = "Residual Stock", Blurb = "prepare a framed weaving reed", Action = "prepareing a framed weaving reed",
             ActiveCraftItemSdesc = "an in-progress framed weaving reed craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,
@@ -149,7 +149,7 @@ public static partial class Recipes09Stock
     {
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare grooved sharpening whetstone", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, normalizedCapturedText: new[] { "item:medieval_tool_whetstone" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare grooved sharpening whetstone", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, dependencies: new[] { "item:medieval_tool_whetstone" }, ownershipPolicy: ItemSeederOwnershipPolicy.RecipeOutputsOnly, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" }, IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "prepare grooved sharpening whetstone", Category = "Residual Stock", Blurb = "prepare a grooved sharpening whetstone", Action = "prepareing a grooved sharpening whetstone",
             ActiveCraftItemSdesc = "an in-progress grooved sharpening whetstone craft", Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10,

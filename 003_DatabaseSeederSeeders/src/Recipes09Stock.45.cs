@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// input and in their single product. Each call builds a new definition object, so a caller that
 /// edits one result does not affect later calls.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Turns 570 g of hemp into one hemp grain sack. This is 82 g more than the coarse scrap sack,

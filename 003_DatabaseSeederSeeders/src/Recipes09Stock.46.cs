@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.Form.Material;
 using MudSharp.GameItems.Inventory.Plans;
@@ -14,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// single product. They differ only in naming text, input weight and material, and product
 /// prototype.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Builds the hogshead recipe, which has the heaviest input of the six at 19500 grams of oak.

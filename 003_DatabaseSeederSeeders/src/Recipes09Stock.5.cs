@@ -24,7 +24,7 @@ namespace DatabaseSeeder.Seeders
     /// phase list is written out on its own, so a change to the shared wording has to be made six
     /// times.
     /// </summary>
-    public static class Recipes09Stock
+    public static partial class Recipes09Stock
     {
 
 #region EPIC: Residual Stock
@@ -73,8 +73,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(1275.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("1275 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_serving_platter", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass serving platter (@medieval_tableware_brass_serving_platter)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -122,8 +121,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(615.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("615 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_tankard", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass tankard (@medieval_tableware_brass_tankard)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -135,7 +133,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueRecipeDefinition ResidualStockPrepareBrassWaterBucket()
         {
-            // FailProducts and ConsumedTools are both empty. A failed attempt lists nothing to
+            // FailProducts is empty and no tool is consumed. A failed attempt lists nothing to
             // hand back, and the hammer appears only as a held tool, never as something used up.
             return new CatalogueRecipeDefinition
             {
@@ -170,8 +168,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(2400.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("2400 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_water_bucket", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass water bucket (@medieval_tableware_brass_water_bucket)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -220,8 +217,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(750.000000000000d, "beech", null) { Compatibility = new CatalogueImportProjection("750 grams of beech", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_bread_platter", 1, null) { Compatibility = new CatalogueImportProjection("1x a broad bread platter (@medieval_tableware_bread_platter)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -271,8 +267,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(195.000000000000d, "bread", null) { Compatibility = new CatalogueImportProjection("195 grams of bread", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_bread_trencher", 1, null) { Compatibility = new CatalogueImportProjection("1x a thick bread trencher (@medieval_tableware_bread_trencher)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -320,8 +315,7 @@ namespace DatabaseSeeder.Seeders
                     new CatalogueRecipePhase(45d, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(675.000000000000d, "cedar", null) { Compatibility = new CatalogueImportProjection("675 grams of cedar", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
-                Tools = new[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
-                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
+                Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_breakfast_tray", 1, null) { Compatibility = new CatalogueImportProjection("1x a low breakfast tray (@medieval_tableware_breakfast_tray)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Hammer tool. Only the name, the wood commodity, its gram mass and the product key differ. Each
 /// call builds a fresh definition, so a caller can change one result without touching the others.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Slatted pine produce crate: 1800 g of pine gives one crate. A pine recipe lower in the file

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the grams and the product tag differ. Each method returns a new definition on every call, so
 /// callers don't share instances.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Prepare earthenware laver basin

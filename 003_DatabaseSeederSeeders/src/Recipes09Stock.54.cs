@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same template. Only the name text, the input material and mass, and the product reference
 /// differ between them, so a change to a shared setting has to be made in all six.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Laundry rinse trough, made from 24750 grams of stone (24.75 kg).

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Hammer tool. They differ only in the material, its weight and the product key, so a change to a
 /// shared part has to be repeated in every method.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// Turns 975 g of ceramic into one small hand basin. The item key appears three times: in the

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// change to one of those shared settings has to be repeated in every method. Each call builds a
 /// new definition, so a caller that edits the returned object does not affect later calls.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// The Metadata key is Category, a slash, then Name ("Residual Stock" + "/" + "prepare unlit

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// empty array throughout. Every input, tool and product here has QualityWeight 1.0, and
 /// MaterialDefiningInputIndex is left null.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
 	/// <summary>
 	/// One timber frame takes 21000 grams of oak, that is 21 kilograms, by far the largest single

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders
     /// one phase, tool and check layout, and so do the two locksmithing recipes. Only the material,
     /// its mass and the product differ between them.
     /// </summary>
-    public static class Recipes09Stock
+    public static partial class Recipes09Stock
     {
         public static CatalogueRecipeDefinition CarpentryAndJoineryBuildFlowerHeadWroughtIronMetalGrille()
         {

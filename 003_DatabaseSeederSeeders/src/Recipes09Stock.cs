@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Six recipe factories with one shared layout: same gate, difficulty, phases and held-hammer tool.
 /// They differ only in names, the single commodity input and the single product.
 /// </summary>
-public static class Recipes09Stock
+public static partial class Recipes09Stock
 {
     /// <summary>
     /// Each call builds a fresh definition, so a caller may change the returned object without

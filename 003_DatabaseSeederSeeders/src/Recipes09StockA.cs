@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.CatalogueRecipeSeeding;
 
 namespace DatabaseSeeder.Seeders
 {
