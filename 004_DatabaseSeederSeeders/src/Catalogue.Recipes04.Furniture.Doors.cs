@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// same three phases. They differ only in their names, the single commodity input and its mass, and
 /// the product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Consumes 19125 grams of beech and yields one inn chamber door.

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// names, texts, input commodity and weight, and product. A change to a shared setting such as the
 /// gate, the phases or the tool has to be repeated in all five methods.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds the rose chaplet recipe. Each call constructs a new definition with new collections,

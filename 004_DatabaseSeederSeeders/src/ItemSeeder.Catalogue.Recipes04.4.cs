@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// Normal difficulty with a MinorPass threshold, the held Hammer tool and the same three phases.
 /// They differ only in input amount, commodity and product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// The metadata key is Category, a slash, then Name, so renaming the recipe means changing all

@@ -2,7 +2,6 @@ using MudSharp.GameItems.Inventory.Plans;
 using System;
 using MudSharp.Framework;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Locations;
 using MudSharp.Body;
 using MudSharp.GameItems.Interfaces;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Immutable;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.Framework;
 using MudSharp.GameItems.Inventory.Plans;

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// product. Each call builds a fresh definition, so callers may change the result without affecting
 /// later calls.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 /// <summary>
 /// The shared gate, difficulty and phase timings are repeated in every factory. A change meant for

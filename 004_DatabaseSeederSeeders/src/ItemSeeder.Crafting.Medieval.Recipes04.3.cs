@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new definition on every call. A caller that changes the one it
 /// gets cannot affect what a later call returns.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Turns 53 grams of conch shell into one conch shell necklace, using a held hammer. The recipe

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// material, and their product. Gate, difficulty, threshold, free checks, phases and tool are the
 /// same in all five.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// A lockable carved cedar door takes 31500 g of cedar, which is 31.5 kg, and a held

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders
 	/// made in all five. Each call builds a new definition, so a caller can alter the result
 	/// without affecting later calls.
 	/// </summary>
-	public static class Recipes04Stock
+	public static partial class Recipes04Stock
 	{
 		/// <summary>
 		/// Returns a recipe that turns 23 grams of blossom into one fresh blossom anklet, using a

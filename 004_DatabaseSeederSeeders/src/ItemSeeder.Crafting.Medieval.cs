@@ -1,6 +1,5 @@
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
-using DatabaseSeeder.Contracts;
 using MudSharp.RPG.Checks;
 using System;
 

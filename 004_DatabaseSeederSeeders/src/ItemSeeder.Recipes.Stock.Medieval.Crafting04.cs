@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// single held Hammer tool. They differ only in the commodity, its weight in grams (23 to 75), and
 /// the product key. Each call builds a fresh definition, so callers never share one instance.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// The three phases last 30 + 45 + 45 = 120 in total. FailPhase = 3 points at the last phase,
@@ -21,7 +21,7 @@ public static class Recipes04Stock
 		// step.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make cowrie shell anklet string", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_cowrie_shell_anklet_string"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, EvidenceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
+			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make cowrie shell anklet string", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_cowrie_shell_anklet_string"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -78,7 +78,7 @@ public static class Recipes04Stock
 		// 23d is paired with "23 grams of faience".
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make faience bead bracelet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_faience_bead_bracelet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, EvidenceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
+			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make faience bead bracelet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_faience_bead_bracelet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -135,7 +135,7 @@ public static class Recipes04Stock
 		// of silver as input, and its product key.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make $finish silver bracelet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_finish_silver_bracelet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, EvidenceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
+			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make $finish silver bracelet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_finish_silver_bracelet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -192,7 +192,7 @@ public static class Recipes04Stock
 		// display text.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make gilded bronze armlet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_gilded_bronze_armlet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, EvidenceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
+			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make gilded bronze armlet", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_gilded_bronze_armlet"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -248,7 +248,7 @@ public static class Recipes04Stock
 		// null, as in the other recipes, even though there is only one input.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make gilded copper bangle", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_gilded_copper_bangle"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, EvidenceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
+			Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make gilded copper bangle", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_jewellery_limb_gilded_copper_bangle"], ItemSeederOwnershipPolicy.NeverSeedMultiple, CatalogueReadiness.FullyImported, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, MinorPass threshold, five free checks, phases and Hammer tool. They differ only in
 /// their names, input commodity and weight, and product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
         /// <summary>
         /// Builds the carnelian silver ring recipe: 11 grams of silver and a held Hammer-tagged

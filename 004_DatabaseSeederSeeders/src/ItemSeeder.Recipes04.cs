@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, phases and tool are the same in each. Every call builds a new definition, so a
 /// caller can change the returned object without affecting later calls.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// Turns 98 grams of parchment into one general sealable scroll, using a held knife over three

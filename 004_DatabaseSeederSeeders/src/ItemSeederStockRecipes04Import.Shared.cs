@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity input, one held hammer and one product. They differ only in names, the commodity, its
 /// weight and the product id, so a structural change usually has to be made in all five.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 #region JewelleryAndDevotionalGoodsMakeFineGoldCourtBrooch
         public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeFineGoldCourtBrooch()

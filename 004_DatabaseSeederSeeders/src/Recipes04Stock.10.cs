@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Catalogue.CatalogueRecipeGates;
+using static DatabaseSeeder.Seeders.CatalogueRecipeGates;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// all six, so a change to a shared value has to be made in each method. Each call builds a new
 /// definition and nothing is cached.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Casualty drag sling: 1575 grams of leather and a held knife give one sling.

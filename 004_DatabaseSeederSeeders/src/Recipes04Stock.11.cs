@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -47,7 +46,7 @@ Gate = CatalogueRecipeGates.MedievalMedicalAndApothecaryCraftingApothecary10,
             FailPhase = 3,
             Interruptable = false,
                         Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", ExertionLevel.None, 0.0) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(68.0, "linen", null, characteristicMode: CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("68 grams of linen", System.Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(68.0, "linen", null, CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("68 grams of linen", System.Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = new[] { new CatalogueTagRecipeTool("Knife", DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
             Products = new[] { new CatalogueItemRecipeProduct("medieval_medical_honeyed_linen_dressing", 1, null) { Compatibility = new("1x a honeyed linen wound dressing (@medieval_medical_honeyed_linen_dressing)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -86,7 +85,7 @@ Gate = CatalogueRecipeGates.MedievalMedicalAndApothecaryCraftingApothecary10,
             FailPhase = 3,
             Interruptable = false,
                         Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", ExertionLevel.None, 0.0) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(120.0, "honey", null, characteristicMode: CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("120 grams of honey", System.Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(120.0, "honey", null, CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("120 grams of honey", System.Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = new[] { new CatalogueTagRecipeTool("Knife", DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
             Products = new[] { new CatalogueItemRecipeProduct("medieval_medical_honeyed_poultice_cloth_stock", 1, null) { Compatibility = new("1x a sticky packet of honeyed cloths (@medieval_medical_honeyed_poultice_cloth_stock)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -128,7 +127,7 @@ Gate = CatalogueRecipeGates.MedievalMedicalAndApothecaryCraftingApothecary10,
             FailPhase = 3,
             Interruptable = false,
                         Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", ExertionLevel.None, 0.0) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(638.0, "leather", null, characteristicMode: CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("638 grams of leather", System.Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(638.0, "leather", null, CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("638 grams of leather", System.Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = new[] { new CatalogueTagRecipeTool("Knife", DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
             Products = new[] { new CatalogueItemRecipeProduct("medieval_medical_honey_vinegar_antiseptic_kit", 1, null) { Compatibility = new("1x a honey-and-vinegar dressing kit (@medieval_medical_honey_vinegar_antiseptic_kit)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -166,7 +165,7 @@ Gate = CatalogueRecipeGates.MedievalMedicalAndApothecaryCraftingApothecary10,
             FailPhase = 3,
             Interruptable = false,
                         Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", ExertionLevel.None, 0.0) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(15.0, "horn", null, characteristicMode: CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("15 grams of horn", System.Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(15.0, "horn", null, CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("15 grams of horn", System.Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = new[] { new CatalogueTagRecipeTool("Knife", DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
             Products = new[] { new CatalogueItemRecipeProduct("medieval_medical_horn_dosing_spoon", 1, null) { Compatibility = new("1x a small horn dosing spoon (@medieval_medical_horn_dosing_spoon)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -206,7 +205,7 @@ Gate = CatalogueRecipeGates.MedievalMedicalAndApothecaryCraftingApothecary10,
             FailPhase = 3,
             Interruptable = false,
                         Phases = new[] { new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", ExertionLevel.None, 0.0), new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", ExertionLevel.None, 0.0) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(1350.0, "leather", null, characteristicMode: CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("1350 grams of leather", System.Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(1350.0, "leather", null, CatalogueCharacteristicMode.RaceDefault, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new("1350 grams of leather", System.Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = new[] { new CatalogueTagRecipeTool("Knife", DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
             Products = new[] { new CatalogueItemRecipeProduct("medieval_medical_horse_physick_kit", 1, null) { Compatibility = new("1x a horse physick kit (@medieval_medical_horse_physick_kit)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()

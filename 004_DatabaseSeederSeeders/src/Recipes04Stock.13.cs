@@ -72,7 +72,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					// The text names the same Knife tag passed to the tool constructor. Renaming
 					// the tag means updating both.
@@ -156,7 +156,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					Compatibility = new CatalogueImportProjection("Held - an item with the Knife tag"),
 					QualityWeight = 1,
@@ -237,7 +237,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					Compatibility = new CatalogueImportProjection("Held - an item with the Knife tag"),
 					QualityWeight = 1,
@@ -318,7 +318,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					Compatibility = new CatalogueImportProjection("Held - an item with the Knife tag"),
 					QualityWeight = 1,
@@ -399,7 +399,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					Compatibility = new CatalogueImportProjection("Held - an item with the Knife tag"),
 					QualityWeight = 1,
@@ -480,7 +480,7 @@ public static partial class Recipes04Stock
 			},
 			Tools = new[]
 			{
-				new CatalogueTagRecipeTool("Knife")
+				new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
 				{
 					Compatibility = new CatalogueImportProjection("Held - an item with the Knife tag"),
 					QualityWeight = 1,

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// with a MinorPass threshold, 5 free checks and three phases of 30, 45 and 45, which is 120 in
 /// total. Changing any of these shared values means editing all five methods.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// The input amount of 420 appears twice: as the commodity quantity and inside the "420 grams

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipe instance. All six recipes use the same gate, difficulty, threshold, free checks, phases
 /// and held Knife tool. Only the input commodity, its weight and the product differ.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 		/// <summary>
 		/// Takes 270 grams of wrought iron and yields one small surgical bonesaw. FailProducts is

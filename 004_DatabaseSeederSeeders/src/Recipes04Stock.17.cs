@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting another. All five share the same gate, difficulty, phase script and held-knife tool.
 /// They differ only in name, input amount and product.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Turns 38 grams of linen into one wound cloth over three phases lasting 30 + 45 + 45 = 120 in

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -138,10 +137,10 @@ public static partial class Recipes04Stock
             Interruptable = false,
             Inputs =
             [
-                new CatalogueCommodityRecipeInput(Amount: clayOrSlateAmountGrams, Material: clayOrSlateMaterial)
+                new CatalogueCommodityRecipeInput(grams: clayOrSlateAmountGrams, material: clayOrSlateMaterial)
                 {
                     // The amount is printed rounded to whole grams, so 675.0 prints as "675 grams
-                    // of slate". Fractional amounts lose their fraction here but not in Amount.
+                    // of slate". Fractional amounts lose their fraction here but not in Grams.
                     Compatibility = new($"{clayOrSlateAmountGrams:0} grams of {clayOrSlateMaterial}"),
                     QualityWeight = 1.0
                 }
@@ -224,7 +223,7 @@ public static partial class Recipes04Stock
             Interruptable = false,
             Inputs =
             [
-                new CatalogueCommodityRecipeInput(Amount: woodAmountGrams, Material: woodMaterial)
+                new CatalogueCommodityRecipeInput(grams: woodAmountGrams, material: woodMaterial)
                 {
                     // The amount is printed rounded to whole grams, so 1950.0 prints as "1950
                     // grams of oak".

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// another. All five share gate, difficulty, phase timings and hammer, and differ only in name,
 /// text, input commodity and weight, and product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeAmberFacedBrooch()
     {

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight. The gate, phases, difficulty, check settings and Hammer tool are identical in all five,
 /// so a change to any shared setting has to be made five times to keep the recipes in step.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so a caller that changes the returned object does not

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static catalogue definitions for five brooch recipes. The methods share no state and register
 /// nothing here, so whatever seeds the catalogue decides which of them to use.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so a caller can alter the returned object without

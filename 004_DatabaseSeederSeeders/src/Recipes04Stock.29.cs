@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// A change to the shared shape has to be repeated in every method, or the recipes will drift
 /// apart.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds the bronze hoop recipe, where 11 grams of bronze and a held Hammer give one pair of

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// result without touching any other. All five share the same gate, checks, phases and tool.
     /// They differ only in material, quantity and finished item.
     /// </summary>
-    public static class Recipes04Stock
+    public static partial class Recipes04Stock
     {
         /// <summary>
         /// Glass studs take the smallest input of the five: 4 grams, the same as gold studs.

@@ -1,6 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.ImportModel;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -12,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// 18-unit input and three phases. They differ only in their name texts, product key and input
 /// commodity. A change to the shared shape has to be made in all five methods.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Daisy head garland. The product key appears three times: in the metadata dependency, as the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// behaviour are the same in each. A change to any shared value has to be made in all five methods,
 /// or the recipes will drift apart.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Each call builds a new definition with its own arrays, so a caller may change the result

@@ -2,9 +2,8 @@ using System;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.RPG.Checks;
-using CatalogueRecipeTool = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeTool;
+using CatalogueRecipeTool = DatabaseSeeder.Seeders.CatalogueRecipeTool;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the three phases are repeated word for word, so a change to any of these must be made in all
 /// five methods to keep them alike.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// Gold forehead pendant: 26 grams of gold and a held hammer make one pendant. The amount lives

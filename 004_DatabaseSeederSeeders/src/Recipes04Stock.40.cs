@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same in all five, so changing a shared setting means making the same edit five times. Each
 /// call builds a new definition.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Jade hairpin: consumes 15 grams of jade and yields one hairpin. The phase durations add to
@@ -22,14 +22,14 @@ public static class Recipes04Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-            logicalKey: "Jewellery and Devotional Goods/make jade hairpin",
-            kind: "crafts",
-            sourceEraKeys: ["earlymodern", "medieval", "renaissance"],
-            productReferences: ["item:medieval_jewellery_head_jade_hairpin"],
-            ownership: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
-            readiness: CatalogueReadiness.ReadyForNormalProcessing,
-            sourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-            providers: [
+            StableKey: "Jewellery and Devotional Goods/make jade hairpin",
+            Module: "crafts",
+            EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+            Dependencies: ["item:medieval_jewellery_head_jade_hairpin"],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
+            Readiness: CatalogueReadiness.ReadyForNormalProcessing,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+            Evidence: [
             ]),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -84,14 +84,14 @@ public static class Recipes04Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-            logicalKey: "Jewellery and Devotional Goods/make jasmine head garland",
-            kind: "crafts",
-            sourceEraKeys: ["earlymodern", "medieval", "renaissance"],
-            productReferences: ["item:medieval_jewellery_head_jasmine_head_garland"],
-            ownership: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
-            readiness: CatalogueReadiness.ReadyForNormalProcessing,
-            sourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-            providers: [
+            StableKey: "Jewellery and Devotional Goods/make jasmine head garland",
+            Module: "crafts",
+            EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+            Dependencies: ["item:medieval_jewellery_head_jasmine_head_garland"],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
+            Readiness: CatalogueReadiness.ReadyForNormalProcessing,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+            Evidence: [
             ]),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -146,14 +146,14 @@ public static class Recipes04Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-            logicalKey: "Jewellery and Devotional Goods/make lacquered bamboo hair comb",
-            kind: "crafts",
-            sourceEraKeys: ["earlymodern", "medieval", "renaissance"],
-            productReferences: ["item:medieval_jewellery_head_lacquered_bamboo_hair_comb"],
-            ownership: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
-            readiness: CatalogueReadiness.ReadyForNormalProcessing,
-            sourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-            providers: [
+            StableKey: "Jewellery and Devotional Goods/make lacquered bamboo hair comb",
+            Module: "crafts",
+            EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+            Dependencies: ["item:medieval_jewellery_head_lacquered_bamboo_hair_comb"],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
+            Readiness: CatalogueReadiness.ReadyForNormalProcessing,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+            Evidence: [
             ]),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -207,14 +207,14 @@ public static class Recipes04Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-            logicalKey: "Jewellery and Devotional Goods/make laurel festival wreath",
-            kind: "crafts",
-            sourceEraKeys: ["earlymodern", "medieval", "renaissance"],
-            productReferences: ["item:medieval_jewellery_head_laurel_festival_wreath"],
-            ownership: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
-            readiness: CatalogueReadiness.ReadyForNormalProcessing,
-            sourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-            providers: [
+            StableKey: "Jewellery and Devotional Goods/make laurel festival wreath",
+            Module: "crafts",
+            EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+            Dependencies: ["item:medieval_jewellery_head_laurel_festival_wreath"],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
+            Readiness: CatalogueReadiness.ReadyForNormalProcessing,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+            Evidence: [
             ]),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -269,14 +269,14 @@ public static class Recipes04Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-            logicalKey: "Jewellery and Devotional Goods/make marigold head garland",
-            kind: "crafts",
-            sourceEraKeys: ["earlymodern", "medieval", "renaissance"],
-            productReferences: ["item:medieval_jewellery_head_marigold_head_garland"],
-            ownership: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
-            readiness: CatalogueReadiness.ReadyForNormalProcessing,
-            sourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-            providers: [
+            StableKey: "Jewellery and Devotional Goods/make marigold head garland",
+            Module: "crafts",
+            EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+            Dependencies: ["item:medieval_jewellery_head_marigold_head_garland"],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ExcludeFromJewellery,
+            Readiness: CatalogueReadiness.ReadyForNormalProcessing,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+            Evidence: [
             ]),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,

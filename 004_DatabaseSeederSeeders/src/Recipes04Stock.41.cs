@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// timing, held Hammer tool and single one-item product. Only the text, the commodity and its
 /// weight differ, so a shared change has to be made in all five.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 /// <summary>
 /// Recipe for one mother-of-pearl comb from 18 grams of mother-of-pearl, using a held Hammer.
@@ -47,17 +47,17 @@ public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeMotherOfP
     // Phase lengths add up to 30 + 45 + 45 = 120 per craft. The echoes use $t1 for the first tool
     // and $p1 for the first product, so the Hammer and the comb must stay first in their arrays.
     r.Phases = new[] {
-        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000m) };
+        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000d) };
     r.Inputs = new CatalogueRecipeInput[] {
-        new CatalogueCommodityRecipeInput(18.000000m, "mother-of-pearl", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
+        new CatalogueCommodityRecipeInput(18.000000d, "mother-of-pearl", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
             // The projection text restates both the weight (18) and the commodity name. If either
             // constructor argument above changes, this string has to be edited by hand to match.
-            Compatibility = new CatalogueImportProjection("18 grams of mother-of-pearl", System.Array.Empty<string>()), QualityWeight = 1.000000m } };
+            Compatibility = new CatalogueImportProjection("18 grams of mother-of-pearl", System.Array.Empty<string>()), QualityWeight = 1.000000d } };
     r.Tools = new CatalogueRecipeTool[] {
         new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) {
-            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000m, UseToolDuration = true } };
+            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000d, UseToolDuration = true } };
     r.Products = new CatalogueRecipeProduct[] {
         new CatalogueItemRecipeProduct("medieval_jewellery_head_mother_of_pearl_comb", 1) {
             // With MaterialDefiningInputIndex null, no input is marked as setting the product's
@@ -102,16 +102,16 @@ public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeMotifHair
     r.FailPhase = 3;
     r.Interruptable = false;
     r.Phases = new[] {
-        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000m) };
+        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000d) };
     r.Inputs = new CatalogueRecipeInput[] {
-        new CatalogueCommodityRecipeInput(18.000000m, "silver-gilt", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
+        new CatalogueCommodityRecipeInput(18.000000d, "silver-gilt", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
             // Keep "18" and "silver-gilt" here in step with the input constructor above.
-            Compatibility = new CatalogueImportProjection("18 grams of silver-gilt", System.Array.Empty<string>()), QualityWeight = 1.000000m } };
+            Compatibility = new CatalogueImportProjection("18 grams of silver-gilt", System.Array.Empty<string>()), QualityWeight = 1.000000d } };
     r.Tools = new CatalogueRecipeTool[] {
         new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) {
-            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000m, UseToolDuration = true } };
+            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000d, UseToolDuration = true } };
     r.Products = new CatalogueRecipeProduct[] {
         new CatalogueItemRecipeProduct("medieval_jewellery_head_motif_hair_ornament", 1) {
             Compatibility = new CatalogueImportProjection("1x a $motif hair ornament (@medieval_jewellery_head_motif_hair_ornament)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
@@ -151,16 +151,16 @@ public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeBeadHungT
     r.FailPhase = 3;
     r.Interruptable = false;
     r.Phases = new[] {
-        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000m) };
+        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000d) };
     r.Inputs = new CatalogueRecipeInput[] {
-        new CatalogueCommodityRecipeInput(35.000000m, "glass", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
+        new CatalogueCommodityRecipeInput(35.000000d, "glass", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
             // Keep "35" and "glass" here in step with the input constructor above.
-            Compatibility = new CatalogueImportProjection("35 grams of glass", System.Array.Empty<string>()), QualityWeight = 1.000000m } };
+            Compatibility = new CatalogueImportProjection("35 grams of glass", System.Array.Empty<string>()), QualityWeight = 1.000000d } };
     r.Tools = new CatalogueRecipeTool[] {
         new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) {
-            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000m, UseToolDuration = true } };
+            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000d, UseToolDuration = true } };
     r.Products = new CatalogueRecipeProduct[] {
         new CatalogueItemRecipeProduct("medieval_jewellery_head_pair_of_bead_hung_temple_rings", 1) {
             // The quoted key after @ must equal the product key passed to the constructor above,
@@ -202,16 +202,16 @@ public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeBronzeTem
     r.FailPhase = 3;
     r.Interruptable = false;
     r.Phases = new[] {
-        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000m) };
+        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000d) };
     r.Inputs = new CatalogueRecipeInput[] {
-        new CatalogueCommodityRecipeInput(32.000000m, "bronze", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
+        new CatalogueCommodityRecipeInput(32.000000d, "bronze", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
             // Keep "32" and "bronze" here in step with the input constructor above.
-            Compatibility = new CatalogueImportProjection("32 grams of bronze", System.Array.Empty<string>()), QualityWeight = 1.000000m } };
+            Compatibility = new CatalogueImportProjection("32 grams of bronze", System.Array.Empty<string>()), QualityWeight = 1.000000d } };
     r.Tools = new CatalogueRecipeTool[] {
         new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) {
-            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000m, UseToolDuration = true } };
+            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000d, UseToolDuration = true } };
     r.Products = new CatalogueRecipeProduct[] {
         new CatalogueItemRecipeProduct("medieval_jewellery_head_pair_of_bronze_temple_rings", 1) {
             Compatibility = new CatalogueImportProjection("1x a pair of bronze temple rings (@medieval_jewellery_head_pair_of_bronze_temple_rings)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
@@ -251,16 +251,16 @@ public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeGiltTempl
     r.FailPhase = 3;
     r.Interruptable = false;
     r.Phases = new[] {
-        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000m),
-        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000m) };
+        new CatalogueRecipePhase(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Natural, 0.000000d),
+        new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Natural, 0.000000d) };
     r.Inputs = new CatalogueRecipeInput[] {
-        new CatalogueCommodityRecipeInput(33.000000m, "gilded bronze", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
+        new CatalogueCommodityRecipeInput(33.000000d, "gilded bronze", null, CatalogueCharacteristicMode.PreferredMaterialThenItemClass, System.Array.Empty<CatalogueCharacteristicRequirement>()) {
             // Keep "33" and "gilded bronze" here in step with the input constructor above.
-            Compatibility = new CatalogueImportProjection("33 grams of gilded bronze", System.Array.Empty<string>()), QualityWeight = 1.000000m } };
+            Compatibility = new CatalogueImportProjection("33 grams of gilded bronze", System.Array.Empty<string>()), QualityWeight = 1.000000d } };
     r.Tools = new CatalogueRecipeTool[] {
         new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) {
-            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000m, UseToolDuration = true } };
+            Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000d, UseToolDuration = true } };
     r.Products = new CatalogueRecipeProduct[] {
         new CatalogueItemRecipeProduct("medieval_jewellery_head_pair_of_gilt_temple_rings", 1) {
             Compatibility = new CatalogueImportProjection("1x a pair of gilt temple rings (@medieval_jewellery_head_pair_of_gilt_temple_rings)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };

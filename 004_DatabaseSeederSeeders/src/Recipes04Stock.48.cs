@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// share the same gate, phases, tool and checks; only the input weight, the commodity and the item
 /// differ.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 /// <summary>
 /// Leather cord bracelet: 11 grams of leather and a held hammer make one bracelet. The phases last

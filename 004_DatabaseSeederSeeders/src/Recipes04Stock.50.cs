@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Hand-authored catalogue stock for hammer-formed paired jewellery sets.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Hammer-forms 53 grams of glass into a paired glass bangle set

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
 	/// 30, 45 and 45, for 120 in all. Only the material, its amount and the product differ between
 	/// them.
 	/// </summary>
-	public static class Recipes04Stock
+	public static partial class Recipes04Stock
 	{
 		/// <summary>
 		/// Silk knot bracelet: 8 grams of silk make one bracelet. This is the only recipe here

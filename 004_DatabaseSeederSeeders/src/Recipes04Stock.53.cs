@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting another. The five recipes share every setting except their names, item keys, input
 /// material and input amount.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Brass merchant chain: 53 grams of brass with a held hammer gives one chain.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders
 	/// gate, checks, three-phase timing and held hammer are the same in each, so a change to any
 	/// shared setting has to be copied into all five methods.
 	/// </summary>
-	public static class Recipes04Stock
+	public static partial class Recipes04Stock
 	{
 		/// <summary>
 		/// Builds the recipe that turns 62 grams of silver into one double-strand necklace. The

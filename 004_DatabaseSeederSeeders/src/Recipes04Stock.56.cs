@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Framework;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// without touching another. The five recipes differ only in their names, item key, input commodity
 /// and grams. Every other setting is the same across all of them.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// Lapis bead necklace: 53 grams of lapis lazuli and a held hammer make one necklace.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// 45, which is 120 in total. Each method is expression-bodied with new(), so every call builds a
 /// fresh definition and an importer that edits one result leaves later calls untouched.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// The metadata dependency "item:medieval_jewellery_pin_long_brass_veil_pin" names the same id

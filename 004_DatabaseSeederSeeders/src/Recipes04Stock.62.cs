@@ -1,9 +1,8 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;
-using static DatabaseSeeder.Catalogue.CatalogueCompatibilityText;
+using static DatabaseSeeder.Seeders.CatalogueRecipeHelpers;
 
 namespace DatabaseSeeder.Seeders;
 

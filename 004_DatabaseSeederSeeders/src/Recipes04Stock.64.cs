@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new definition. The five recipes share gate, checks, phases and
 /// tool, and differ only in names, commodity, weight and product id.
 /// </summary>
-public static class Recipes04Stock {
+public static partial class Recipes04Stock {
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeHeavyGoldThumbRing() {
         // A fresh instance per call, so changing one returned definition does not affect another.
         var d = new CatalogueRecipeDefinition();

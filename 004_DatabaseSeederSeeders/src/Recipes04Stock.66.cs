@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -6,7 +5,7 @@ using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Canonical, auditable replacement recipe definitions for obsolete jewellery and devotional goods entries.</summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>Returns the canonical replacement definition for the jewellery crafting row that makes a $motif silver-gilt ring.</summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeMotifSilverGiltRing()

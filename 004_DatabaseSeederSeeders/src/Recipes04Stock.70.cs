@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// untouched. All five share the same gate, difficulty, threshold, phases and hammer tool. Only the
 /// name texts, the metal, its weight and the product differ.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Thin copper ring made from 5 grams of copper, the lightest input of the five.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call, so callers may change the result without touching the other recipes. All five share
 /// the gate, check settings, phases and tool, and differ only in names, input and product.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 	/// <summary>
 	/// Uses 90 grams of brass and makes one brass merchant waist chain.

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Only the input amount and material, the product key and the display strings differ between them,
 /// so any change to the shared parts has to be made in all five methods.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds the enamel girdle mount recipe from 32 grams of enamel and a held Hammer-tagged tool.
@@ -46,7 +46,7 @@ public static class Recipes04Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Phases =
             [
@@ -105,7 +105,7 @@ public static class Recipes04Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Phases =
             [
@@ -164,7 +164,7 @@ public static class Recipes04Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Phases =
             [
@@ -219,7 +219,7 @@ public static class Recipes04Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Phases =
             [
@@ -277,7 +277,7 @@ public static class Recipes04Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Phases =
             [

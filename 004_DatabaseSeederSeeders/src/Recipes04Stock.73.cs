@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using DatabaseSeeder.Seeders;
 
 namespace DatabaseSeeder.Seeders;
@@ -16,7 +15,7 @@ public static partial class Recipes04Stock
     /// </summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeSetOfSilverBeltPlaques() { var c = new CatalogueRecipeDefinition
 {
-    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make set of silver belt plaques", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_set_of_silver_belt_plaques"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",placeholders: Array.Empty<string>()),
+    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make set of silver belt plaques", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_set_of_silver_belt_plaques"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",Array.Empty<string>()),
     RequiredAnyEra = new[]{"medieval"},
     IndustrialCaptureOnly=false,
     UseExplicitStableReference=false,
@@ -37,7 +36,7 @@ FailProducts = Array.Empty<CatalogueRecipeProduct>(),
     /// </summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeShapeBeltOrnament() { var c = new CatalogueRecipeDefinition
 {
-    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make $shape belt ornament", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_shape_belt_ornament"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",placeholders: Array.Empty<string>()),
+    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make $shape belt ornament", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_shape_belt_ornament"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",Array.Empty<string>()),
     RequiredAnyEra = new[]{"medieval"},
     IndustrialCaptureOnly=false,
     UseExplicitStableReference=false,
@@ -59,7 +58,7 @@ FailProducts = Array.Empty<CatalogueRecipeProduct>(),
     /// </summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeSilkTiedWaistChain() { var c = new CatalogueRecipeDefinition
 {
-    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silk-tied waist chain", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silk_tied_waist_chain"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",placeholders: Array.Empty<string>()),
+    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silk-tied waist chain", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silk_tied_waist_chain"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",Array.Empty<string>()),
     RequiredAnyEra = new[]{"medieval"},
     IndustrialCaptureOnly=false,
     UseExplicitStableReference=false,
@@ -82,7 +81,7 @@ FailProducts = Array.Empty<CatalogueRecipeProduct>(),
     /// </summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeSilverBeltOrnament() { var c = new CatalogueRecipeDefinition
 {
-    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silver belt ornament", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silver_belt_ornament"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",placeholders: Array.Empty<string>()),
+    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silver belt ornament", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silver_belt_ornament"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",Array.Empty<string>()),
     RequiredAnyEra = new[]{"medieval"},
     IndustrialCaptureOnly=false,
     UseExplicitStableReference=false,
@@ -104,7 +103,7 @@ FailProducts = Array.Empty<CatalogueRecipeProduct>(),
     /// </summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeSilverGiltGirdleJewel() { var c = new CatalogueRecipeDefinition
 {
-    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silver-gilt girdle jewel", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silver_gilt_girdle_jewel"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",placeholders: Array.Empty<string>()),
+    Metadata = new CatalogueMetadata("Jewellery and Devotional Goods/make silver-gilt girdle jewel", "crafts", new[]{"earlymodern","medieval","renaissance"}, new[]{"item:medieval_jewellery_waist_silver_gilt_girdle_jewel"}, ItemSeederOwnershipPolicy.Informational, CatalogueReadiness.ExpandedAndReviewed, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",Array.Empty<string>()),
     RequiredAnyEra = new[]{"medieval"},
     IndustrialCaptureOnly=false,
     UseExplicitStableReference=false,

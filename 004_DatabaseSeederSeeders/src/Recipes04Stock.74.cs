@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// the others. All five recipes share the same tool, difficulty, threshold, free checks and phase
 /// layout. They differ only in names, skill gate, input material and amount, and product.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     public static CatalogueRecipeDefinition JewelleryAndDevotionalGoodsMakeSilverGirdleOrnament()
     {

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
 	/// the single commodity input and the product key differ. Each call builds a new definition, so
 	/// changing one returned object has no effect on later calls.
 	/// </summary>
-	public static class Recipes04Stock
+	public static partial class Recipes04Stock
 	{
 		/// <summary>
 		/// Wrought iron grille. This is the only recipe in the set with a metal input. It still
@@ -96,7 +96,7 @@ namespace DatabaseSeeder.Seeders
 						31500.000000,
 						"wrought iron",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This text repeats the input quantity and commodity by hand: 31500 grams
 						// of wrought iron. Nothing in this file derives it, so if the 31500.000000
@@ -225,7 +225,7 @@ namespace DatabaseSeeder.Seeders
 						21000.000000,
 						"pine",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This must match the 21000.000000 pine quantity above. It is kept in step
 						// by hand.
@@ -350,7 +350,7 @@ namespace DatabaseSeeder.Seeders
 						37500.000000,
 						"cypress",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This must match the 37500.000000 cypress quantity above.
 						Compatibility = new CatalogueImportProjection(
@@ -474,7 +474,7 @@ namespace DatabaseSeeder.Seeders
 						1650.000000,
 						"paper",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This must match the 1650.000000 paper quantity above.
 						Compatibility = new CatalogueImportProjection(
@@ -597,7 +597,7 @@ namespace DatabaseSeeder.Seeders
 						18750.000000,
 						"pine",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This must match the 18750.000000 pine quantity above.
 						Compatibility = new CatalogueImportProjection(
@@ -722,7 +722,7 @@ namespace DatabaseSeeder.Seeders
 						34500.000000,
 						"cypress",
 						null,
-						(DatabaseSeeder.CatalogueCharacteristicMode)(0),
+						(DatabaseSeeder.Seeders.CatalogueCharacteristicMode)(0),
 						System.Array.Empty<CatalogueCharacteristicRequirement>()) {
 						// This must match the 34500.000000 cypress quantity above.
 						Compatibility = new CatalogueImportProjection(

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// all of them, so a change to one of those shared settings has to be made in every method to keep
 /// them uniform.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds the lockable stave-built door from 27000 grams of pine. Every other setting is shared

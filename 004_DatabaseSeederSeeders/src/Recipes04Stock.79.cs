@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// mass, and product reference, so a change to a shared setting has to be repeated in all six to
 /// keep them alike.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Builds a sanctuary screen gate from 30000 grams (30 kg) of wrought iron, the only recipe

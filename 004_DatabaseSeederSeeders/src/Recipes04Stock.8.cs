@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders {
     /// gate, Normal difficulty, a Pass threshold, a held Knife tool and the same three phases. Only
     /// the material, its mass and the product differ.
     /// </summary>
-    public static class Recipes04Stock {
+    public static partial class Recipes04Stock {
         /// <summary>
         /// The spatula takes 17 grams of bone, more than twice the 8 grams for the suture needle
         /// below. The 17.0 passed to the input and the "17 grams of bone" projection text are

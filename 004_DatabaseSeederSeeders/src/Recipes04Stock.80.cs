@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold, free checks, phases and Hammer tool. They differ in their names, input commodity and
 /// amount, and product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// This is the reference layout for the file. Each recipe has one commodity input, one held

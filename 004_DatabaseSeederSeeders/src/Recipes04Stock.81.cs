@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition with new arrays, so editing one result leaves another untouched. The exception is the
 /// empty arrays from Array.Empty, which are shared cached instances with nothing in them to edit.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Needs 64500 grams of wrought iron, or 64.5 kg, the heaviest input in this class. The gram

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// identical. Only the wording, the single commodity input and the single product key differ, so
 /// keep the shared settings in step across all six when changing any of them.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Barn door takes 49500 g of pine, that is 49.5 kg, and yields one lockable barn door.

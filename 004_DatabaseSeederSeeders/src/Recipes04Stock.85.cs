@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// same echoes. They differ only in name, product key, wood and weight. A change to a shared part
 /// has to be repeated in every method to keep the recipes alike. The class keeps no state.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
     /// <summary>
     /// Storeroom door from 30000 grams of oak, which is 30 kg. This is the lightest oak input of

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, pass threshold, FreeChecks, phase timings and held Hammer tool. They differ only in
 /// name, timber commodity, weight and product key.
 /// </summary>
-public static class Recipes04Stock
+public static partial class Recipes04Stock
 {
 #nullable enable
     /// <summary>

@@ -37,7 +37,7 @@ namespace DatabaseSeeder.Seeders
             Interruptable = false,
             Phases = [new(30, "$0 inspect|inspects the stock and lay|lays out the work.", "$0 inspect|inspects the stock and lay|lays out the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1.", MudSharp.Body.ExertionLevel.Stasis, 0d), new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.", MudSharp.Body.ExertionLevel.Stasis, 0d)],
             Inputs = [new CatalogueCommodityRecipeInput(5d, "reed") { Compatibility = new("5 grams of reed"), QualityWeight = 1d }],
-            Tools = [new CatalogueTagRecipeTool("Knife") { Compatibility = new("Held - an item with the Knife tag"), QualityWeight = 1d, UseToolDuration = true }],
+            Tools = [new CatalogueTagRecipeTool("Knife", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Knife tag"), QualityWeight = 1d, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_writing_trimmed_reed_pen") { Compatibility = new("1x a trimmed reed pen (@medieval_writing_trimmed_reed_pen)"), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };

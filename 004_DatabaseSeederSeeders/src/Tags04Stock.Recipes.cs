@@ -18,7 +18,7 @@ public static partial class Recipes04Stock
 		// reuse their success text as the failure text. In each "a|b" verb pair, the first form is
 		// for the actor and the second is for onlookers. $t1 and $p1 point at the first entry of
 		// Tools and of Products, so reordering those arrays changes what the echoes name. The item
-		// key appears three times: in stableIdentityHints behind "item:", as the product key, and
+		// key appears three times: in Dependencies behind "item:", as the product key, and
 		// inside the product's Compatibility text. The gram amount appears twice: as the input
 		// quantity and in its Compatibility text. Each of these sets has to be edited together.
 		// FailProducts is empty and the product is marked IsFailProduct = false, so no item is
@@ -27,14 +27,14 @@ public static partial class Recipes04Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceAuthority: "Jewellery and Devotional Goods/make silver hoop earrings",
-				sourceAuthorityKind: "crafts",
-				sourceEra: new[] { "earlymodern", "medieval", "renaissance" },
-				stableIdentityHints: new[] { "item:medieval_jewellery_ear_pair_of_silver_hoop_earrings" },
-				ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
-				catalogueReadiness: CatalogueReadiness.ExactlyRecoverable,
-				sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-				blockingRequirements: Array.Empty<string>()
+				StableKey: "Jewellery and Devotional Goods/make silver hoop earrings",
+				Module: "crafts",
+				EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+				Dependencies: new[] { "item:medieval_jewellery_ear_pair_of_silver_hoop_earrings" },
+				OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
+				Readiness: CatalogueReadiness.ExactlyRecoverable,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+				Evidence: Array.Empty<string>()
 			),
 			RequiredAnyEra = new[] { "medieval" },
 			IndustrialCaptureOnly = false,
@@ -93,14 +93,14 @@ public static partial class Recipes04Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceAuthority: "Jewellery and Devotional Goods/make silver wire earrings",
-				sourceAuthorityKind: "crafts",
-				sourceEra: new[] { "earlymodern", "medieval", "renaissance" },
-				stableIdentityHints: new[] { "item:medieval_jewellery_ear_pair_of_silver_wire_earrings" },
-				ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
-				catalogueReadiness: CatalogueReadiness.ExactlyRecoverable,
-				sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-				blockingRequirements: Array.Empty<string>()
+				StableKey: "Jewellery and Devotional Goods/make silver wire earrings",
+				Module: "crafts",
+				EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+				Dependencies: new[] { "item:medieval_jewellery_ear_pair_of_silver_wire_earrings" },
+				OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
+				Readiness: CatalogueReadiness.ExactlyRecoverable,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+				Evidence: Array.Empty<string>()
 			),
 			RequiredAnyEra = new[] { "medieval" },
 			IndustrialCaptureOnly = false,
@@ -159,14 +159,14 @@ public static partial class Recipes04Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceAuthority: "Jewellery and Devotional Goods/make turquoise earrings",
-				sourceAuthorityKind: "crafts",
-				sourceEra: new[] { "earlymodern", "medieval", "renaissance" },
-				stableIdentityHints: new[] { "item:medieval_jewellery_ear_pair_of_turquoise_earrings" },
-				ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
-				catalogueReadiness: CatalogueReadiness.ExactlyRecoverable,
-				sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-				blockingRequirements: Array.Empty<string>()
+				StableKey: "Jewellery and Devotional Goods/make turquoise earrings",
+				Module: "crafts",
+				EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+				Dependencies: new[] { "item:medieval_jewellery_ear_pair_of_turquoise_earrings" },
+				OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
+				Readiness: CatalogueReadiness.ExactlyRecoverable,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+				Evidence: Array.Empty<string>()
 			),
 			RequiredAnyEra = new[] { "medieval" },
 			IndustrialCaptureOnly = false,
@@ -225,14 +225,14 @@ public static partial class Recipes04Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceAuthority: "Jewellery and Devotional Goods/make pearl nose stud",
-				sourceAuthorityKind: "crafts",
-				sourceEra: new[] { "earlymodern", "medieval", "renaissance" },
-				stableIdentityHints: new[] { "item:medieval_jewellery_ear_pearl_nose_stud" },
-				ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
-				catalogueReadiness: CatalogueReadiness.ExactlyRecoverable,
-				sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-				blockingRequirements: Array.Empty<string>()
+				StableKey: "Jewellery and Devotional Goods/make pearl nose stud",
+				Module: "crafts",
+				EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+				Dependencies: new[] { "item:medieval_jewellery_ear_pearl_nose_stud" },
+				OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
+				Readiness: CatalogueReadiness.ExactlyRecoverable,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+				Evidence: Array.Empty<string>()
 			),
 			RequiredAnyEra = new[] { "medieval" },
 			IndustrialCaptureOnly = false,
@@ -291,14 +291,14 @@ public static partial class Recipes04Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceAuthority: "Jewellery and Devotional Goods/make silver nose ring",
-				sourceAuthorityKind: "crafts",
-				sourceEra: new[] { "earlymodern", "medieval", "renaissance" },
-				stableIdentityHints: new[] { "item:medieval_jewellery_ear_silver_nose_ring" },
-				ownershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
-				catalogueReadiness: CatalogueReadiness.ExactlyRecoverable,
-				sourceLine: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
-				blockingRequirements: Array.Empty<string>()
+				StableKey: "Jewellery and Devotional Goods/make silver nose ring",
+				Module: "crafts",
+				EraAdmissions: new[] { "earlymodern", "medieval", "renaissance" },
+				Dependencies: new[] { "item:medieval_jewellery_ear_silver_nose_ring" },
+				OwnershipPolicy: DatabaseSeeder.ItemSeederOwnershipPolicy.Generated,
+				Readiness: CatalogueReadiness.ExactlyRecoverable,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+				Evidence: Array.Empty<string>()
 			),
 			RequiredAnyEra = new[] { "medieval" },
 			IndustrialCaptureOnly = false,
