@@ -6,7 +6,7 @@ using static DatabaseSeeder.Seeders.CatalogueRecipeGates;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// The six recipes in this class differ only in name, text, input and product. Any change to

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// settings (Normal difficulty, MinorPass threshold, 5 free checks) and the held Hammer tool are
 /// identical, so a change to one of these shared settings has to be repeated in all five.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
         /// <summary>
         /// The quantity 30 and the word "spice" are repeated as literal text in the input's

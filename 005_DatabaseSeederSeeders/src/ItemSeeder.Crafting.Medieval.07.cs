@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and the product key. Each call builds a new definition, so callers never share an
 /// instance.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Phase lengths 30 + 45 + 45 add up to 120 per craft. The echoes name $t1 and $p1, and each

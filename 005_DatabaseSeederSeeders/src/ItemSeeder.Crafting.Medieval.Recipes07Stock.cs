@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a new definition on each call and differs from the others only in its texts, its one
 /// commodity input and its one product key.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Rice pilaf: takes 525 grams of rice and yields one
@@ -67,7 +67,7 @@ public static class Recipes07Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // This restates the Hammer tag tool above as held. If the tag changes, this
                     // text must change too.
@@ -146,7 +146,7 @@ public static class Recipes07Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // This mirrors the Hammer tag tool above. Change both together.
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()),
@@ -224,7 +224,7 @@ public static class Recipes07Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // This mirrors the Hammer tag tool above. Change both together.
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()),
@@ -302,7 +302,7 @@ public static class Recipes07Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // This mirrors the Hammer tag tool above. Change both together.
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()),
@@ -379,7 +379,7 @@ public static class Recipes07Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // This mirrors the Hammer tag tool above. Change both together.
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", Array.Empty<string>()),

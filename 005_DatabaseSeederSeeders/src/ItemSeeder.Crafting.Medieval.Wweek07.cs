@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// newly built definition with its own arrays, so a caller that alters one result does not affect
 /// another. The exception is the Array.Empty instances, which are shared but cannot grow.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// The three phases run 30 + 45 + 45 = 120 in total. FailPhase 3 points at the last phase,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate or tool must be made in each method to keep them alike. Each call builds a new definition
 /// and new arrays, so a caller can alter one result without touching another.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Mending satchel from 285 grams of canvas, yielding one satchel.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// checks, phases and held hammer, and differ only in name, input commodity, input weight and
 /// product key. A change to the shared template has to be repeated in all six to keep them alike.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Builds the alms purse recipe from 64 grams of silk. Each call returns a new definition

@@ -3,8 +3,6 @@ using System.Linq;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using MudSharp.GameItems.Inventory.Plans;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 

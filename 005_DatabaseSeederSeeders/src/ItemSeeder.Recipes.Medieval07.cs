@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// All six recipes share the gate, checks, three phases and held Hammer tool. They differ only in
 /// naming text, input commodity and weight, and product key.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Pine clothes press from 15750 grams of pine, the same weight as the desk with drawers.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the product key. Each call builds a new definition, so a caller can change the result
 /// without affecting later calls.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Satchel: 428 grams of leather make one item. The weight appears twice, once as the input

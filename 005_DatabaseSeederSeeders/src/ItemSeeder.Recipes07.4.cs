@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// mass. Gate, hammer tool, check settings and the three phase echoes are identical in every
 /// method, so a change to any shared value has to be repeated in all six to keep them consistent.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Builds a new definition on every call, so callers never share an instance through the

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipes share the same gate, check settings, held Hammer tool and three phases. They differ only
 /// in input commodity, weight and product.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     public static CatalogueRecipeDefinition ResidualStockPrepareMintAndGingerDecoctionPacket()
     {

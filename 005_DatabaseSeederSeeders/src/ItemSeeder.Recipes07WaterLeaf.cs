@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Cuisine slice 07 residual stock leaf entries.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     public static CatalogueRecipeDefinition ResidualStockPrepareSongMarketCandiedFruitSkewer() => new()
     {

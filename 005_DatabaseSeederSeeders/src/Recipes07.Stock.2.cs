@@ -17,7 +17,7 @@ public static partial class Recipes07Stock
         // changed without the others, the entry names two different items.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour embroidered rubakha", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_rus_rubakha"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour embroidered rubakha", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_rus_rubakha"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -93,7 +93,7 @@ public static partial class Recipes07Stock
         // "medieval_fine_scholars_cap".
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour scholar's cap", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_scholars_cap"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour scholar's cap", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_scholars_cap"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -167,7 +167,7 @@ public static partial class Recipes07Stock
         // "medieval_fine_seljuk_caftan".
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk caftan", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_seljuk_caftan"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk caftan", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_seljuk_caftan"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -241,7 +241,7 @@ public static partial class Recipes07Stock
         // "medieval_fine_silk_bodice".
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk bodice", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_bodice"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk bodice", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_bodice"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -316,7 +316,7 @@ public static partial class Recipes07Stock
         // "medieval_fine_silk_deel". The display name alone will not find them.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk steppe robe", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_deel"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk steppe robe", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_deel"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -390,7 +390,7 @@ public static partial class Recipes07Stock
         // "medieval_fine_silk_pellote".
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk pellote", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_pellote"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", ReviewFlags: []),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare fine $colour silk pellote", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_fine_silk_pellote"], ItemSeederOwnershipPolicy.ExistingOnly, CatalogueReadiness.UnknownBlocked, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Hammer-tagged tool and an empty FailProducts list. A change to that common template has to be
 /// repeated in every method.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Every recipe in this class follows this template; only the names, item key, material and

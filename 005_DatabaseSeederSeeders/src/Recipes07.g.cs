@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.HealthAndInjurySystem;
@@ -8,7 +7,7 @@ using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     public static CatalogueRecipeDefinition ResidualStockPrepareGlassFrontedCabinet()
     {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using MudSharp.GameItems.Inventory.Plans;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Phases, checks, tool, gate and quality policy are the same in every one, so a change to one of
 /// those shared values usually belongs in all six.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Stamped into QualityPolicyVersion of every recipe in this class. Raising it moves all six at

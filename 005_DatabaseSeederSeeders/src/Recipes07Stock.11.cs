@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// The phases, gate, tool, difficulty, threshold, free checks and fail phase are copied into each
 /// method, so a change to shared behaviour has to be made in all six.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Turns 68 grams of paper into one paper pattern tube. The phases take 30 + 45 + 45 = 120 in

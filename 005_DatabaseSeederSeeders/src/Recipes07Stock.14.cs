@@ -17,7 +17,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareOakServingSideboard() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare oak serving sideboard", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_serving_sideboard"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare oak serving sideboard", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_serving_sideboard"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare oak serving sideboard", Category = "Residual Stock", Blurb = "prepare an oak serving sideboard", Action = "prepareing an oak serving sideboard", ActiveCraftItemSdesc = "an in-progress oak serving sideboard craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
@@ -42,7 +42,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareSewingChest() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare sewing chest", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_sewing_chest"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare sewing chest", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_sewing_chest"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare sewing chest", Category = "Residual Stock", Blurb = "prepare a sewing chest", Action = "prepareing a sewing chest", ActiveCraftItemSdesc = "an in-progress sewing chest craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
@@ -66,7 +66,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareSewingDrawerChest() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare sewing drawer chest", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_sewing_drawer_chest"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare sewing drawer chest", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_sewing_drawer_chest"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare sewing drawer chest", Category = "Residual Stock", Blurb = "prepare a sewing drawer chest", Action = "prepareing a sewing drawer chest", ActiveCraftItemSdesc = "an in-progress sewing drawer chest craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
@@ -90,7 +90,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareShoeBin() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe bin", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_bin"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe bin", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_bin"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare shoe bin", Category = "Residual Stock", Blurb = "prepare a shoe bin", Action = "prepareing a shoe bin", ActiveCraftItemSdesc = "an in-progress shoe bin craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
@@ -114,7 +114,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareShoeCarryBag() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe carry bag", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_carry_bag"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe carry bag", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_carry_bag"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare shoe carry bag", Category = "Residual Stock", Blurb = "prepare a shoe carry bag", Action = "prepareing a shoe carry bag", ActiveCraftItemSdesc = "an in-progress shoe carry bag craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
@@ -137,7 +137,7 @@ public static partial class Recipes07Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition ResidualStockPrepareShoeShelf() => new()
 	{
-		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe shelf", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_shelf"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceFacts: []),
+		Metadata = new CatalogueMetadata("Residual Stock/prepare shoe shelf", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_shoe_shelf"], ItemSeederOwnershipPolicy.StrictStableOwner, CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", []),
 		RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
 		Name = "prepare shoe shelf", Category = "Residual Stock", Blurb = "prepare a shoe shelf", Action = "prepareing a shoe shelf", ActiveCraftItemSdesc = "an in-progress shoe shelf craft",
 		Gate = CatalogueRecipeGates.MedievalResidualStockCraftingCarpentry10, Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,

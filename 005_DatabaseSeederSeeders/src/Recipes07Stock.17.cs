@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Six factories of the same shape. They differ only in name, input commodity and amount, and
 /// product key. Each call builds and returns a new definition, so callers never share one instance.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Builds the spindle pouch recipe from 90 grams of linen, worked with a held hammer.

@@ -1,5 +1,4 @@
 namespace DatabaseSeeder.Seeders;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ using MudSharp.RPG.Checks;
 /// the product key differ between them. Each method is expression-bodied with new(), so every call
 /// builds a fresh definition, and changing one caller's copy leaves the others untouched.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 /// <summary>
 /// FailPhase=3 points at the last phase, the only one whose failure text differs from its success

@@ -18,7 +18,7 @@ public static partial class Recipes07Stock
         // failure in that third phase yields no declared fail product.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare toy basket", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_toy_basket" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare toy basket", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_toy_basket" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -66,7 +66,7 @@ public static partial class Recipes07Stock
         // strenuous than another.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare small toy chest", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_toy_chest" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare small toy chest", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_toy_chest" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -114,7 +114,7 @@ public static partial class Recipes07Stock
         // separate fields, and editing one does not change the other.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare travel-gear wardrobe", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_travel_gear_wardrobe" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare travel-gear wardrobe", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_travel_gear_wardrobe" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -158,7 +158,7 @@ public static partial class Recipes07Stock
         // Name below. It is a plain string, so a rename must update it as well.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare travel spice box", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_travel_spice_box" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare travel spice box", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_travel_spice_box" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -203,7 +203,7 @@ public static partial class Recipes07Stock
         // tokens.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare under-bed blanket box", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_under_bed_blanket_box" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare under-bed blanket box", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_under_bed_blanket_box" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -248,7 +248,7 @@ public static partial class Recipes07Stock
         // more than the other.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare wall-hung cupboard", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_wall_cupboard" }, ItemSeederOwnershipPolicy.Owner, ownerSourceLocator: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare wall-hung cupboard", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_domestic_wall_cupboard" }, ItemSeederOwnershipPolicy.Owner, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// method builds a new definition on every call, so a caller editing one result does not change
 /// later results.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Produces one red-tied packet of foxglove beads from 18 grams of foxglove. The input text "18

@@ -5,7 +5,7 @@ using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Catalogue recipe definitions for residual-stock items.</summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>Builds the residual-stock/prepare-packet-of-dried-henbane-leaves recipe definition.</summary>
     public static CatalogueRecipeDefinition ResidualStockPreparePacketOfDriedHenbaneLeaves()

@@ -5,7 +5,6 @@ using MudSharp.Models;
 using MudSharp.RPG.Checks;
 using MudSharp.TimeAndDate;
 using System;
-using DatabaseSeeder.Catalogue;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Six factories built on one template. They share the carpentry gate, a single held Hammer-tag
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// They differ only in their names, their single commodity input and their product. Each call
 /// returns a new definition, so a caller that changes one result does not affect later calls.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 /// <summary>
 /// Ash linen cupboard: 10500 grams of ash for one cupboard, the largest input of the six.

@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.Construction;

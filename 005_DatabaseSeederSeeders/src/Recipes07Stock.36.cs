@@ -12,7 +12,7 @@ public static partial class Recipes07Stock
 {
     /// <summary>
     /// Builds the bronze cabinet lock recipe from 540 grams of bronze and a held tool with the
-    /// Hammer tag. The AuthorityKeys entry is "item:" followed by the product's TargetPrototypeKey,
+    /// Hammer tag. The Dependencies entry is "item:" followed by the product's ItemStableReference,
     /// so the two must be changed together. All six recipes here share the same Gate,
     /// MedievalResidualStockCraftingCarpentry10, whatever their material.
     /// </summary>
@@ -24,7 +24,7 @@ public static partial class Recipes07Stock
         // failed attempt lists no item.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare bronze cabinet lock", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_east_asian_bronze_cabinet_lock"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare bronze cabinet lock", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_east_asian_bronze_cabinet_lock"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -40,9 +40,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:540.0,Material:"bronze",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"540 grams of bronze", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_east_asian_bronze_cabinet_lock", Amount:1){ Compatibility = new(RawText:"1x a bronze cabinet lock (@medieval_east_asian_bronze_cabinet_lock)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:540.0,Material:"bronze",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"540 grams of bronze", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_east_asian_bronze_cabinet_lock", Quantity:1){ Compatibility = new(Details:"1x a bronze cabinet lock (@medieval_east_asian_bronze_cabinet_lock)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }
@@ -57,7 +57,7 @@ public static partial class Recipes07Stock
         // grams of copper.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare pierced copper keyhole plate", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_east_asian_pierced_keyhole_plate"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare pierced copper keyhole plate", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_east_asian_pierced_keyhole_plate"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -73,9 +73,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:71.0,Material:"copper",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"71 grams of copper", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_east_asian_pierced_keyhole_plate", Amount:1){ Compatibility = new(RawText:"1x a pierced copper keyhole plate (@medieval_east_asian_pierced_keyhole_plate)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:71.0,Material:"copper",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"71 grams of copper", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_east_asian_pierced_keyhole_plate", Quantity:1){ Compatibility = new(Details:"1x a pierced copper keyhole plate (@medieval_east_asian_pierced_keyhole_plate)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }
@@ -91,7 +91,7 @@ public static partial class Recipes07Stock
         // product's material. The satchel takes 195 grams of linen.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare linen scent satchel", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_fatimid_linen_scent_satchel"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare linen scent satchel", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_fatimid_linen_scent_satchel"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -107,9 +107,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:195.0,Material:"linen",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"195 grams of linen", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_fatimid_linen_scent_satchel", Amount:1){ Compatibility = new(RawText:"1x a linen scent satchel (@medieval_fatimid_linen_scent_satchel)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:195.0,Material:"linen",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"195 grams of linen", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_fatimid_linen_scent_satchel", Quantity:1){ Compatibility = new(Details:"1x a linen scent satchel (@medieval_fatimid_linen_scent_satchel)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }
@@ -121,11 +121,11 @@ public static partial class Recipes07Stock
     public static CatalogueRecipeDefinition ResidualStockPreparePaintedLinenCupboard()
     {
         // The only input is cedar, 11250 grams, which is 11.25 kg, although the name and product
-        // say linen. The RawText "11250 grams of cedar" restates Amount and Material, so it has to
+        // say linen. The Details "11250 grams of cedar" restates Grams and Material, so it has to
         // be edited alongside them.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare painted linen cupboard", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_fatimid_painted_linen_cupboard"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare painted linen cupboard", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_fatimid_painted_linen_cupboard"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -141,9 +141,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:11250.0,Material:"cedar",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"11250 grams of cedar", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_fatimid_painted_linen_cupboard", Amount:1){ Compatibility = new(RawText:"1x a painted linen cupboard (@medieval_fatimid_painted_linen_cupboard)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:11250.0,Material:"cedar",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"11250 grams of cedar", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_fatimid_painted_linen_cupboard", Quantity:1){ Compatibility = new(Details:"1x a painted linen cupboard (@medieval_fatimid_painted_linen_cupboard)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }
@@ -154,11 +154,11 @@ public static partial class Recipes07Stock
     public static CatalogueRecipeDefinition ResidualStockPrepareColourFeltCap()
     {
         // The $colour token is written as it stands in Name, Blurb, Action, ActiveCraftItemSdesc,
-        // the Metadata name and the product RawText. The TargetPrototypeKey medieval_felt_cap
+        // the Metadata key and the product Details. The ItemStableReference medieval_felt_cap
         // carries no colour. Keep the token spelled the same in every one of these text fields.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare $colour felt cap", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_felt_cap"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare $colour felt cap", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_felt_cap"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -174,9 +174,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:90.0,Material:"felt",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"90 grams of felt", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_felt_cap", Amount:1){ Compatibility = new(RawText:"1x a $colour felt cap (@medieval_felt_cap)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:90.0,Material:"felt",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"90 grams of felt", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_felt_cap", Quantity:1){ Compatibility = new(Details:"1x a $colour felt cap (@medieval_felt_cap)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }
@@ -191,7 +191,7 @@ public static partial class Recipes07Stock
         // medieval_felt_market_cap and the word "neat", not by the $colour text.
         return new()
         {
-            Metadata = new(Name: "Residual Stock/prepare neat $colour felt market cap", Kind: "crafts", Eras: ["earlymodern", "medieval", "renaissance"], AuthorityKeys: ["item:medieval_felt_market_cap"], Policy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", SourceSymbols: []),
+            Metadata = new(StableKey: "Residual Stock/prepare neat $colour felt market cap", Module: "crafts", EraAdmissions: ["earlymodern", "medieval", "renaissance"], Dependencies: ["item:medieval_felt_market_cap"], OwnershipPolicy: ItemSeederOwnershipPolicy.Add, Readiness: CatalogueReadiness.AvailableReady, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", Evidence: []),
             RequiredAnyEra = ["medieval"], IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
             PreserveAuthoredText = false, QualityPolicyVersion = 1,
@@ -207,9 +207,9 @@ public static partial class Recipes07Stock
                 new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(Amount:105.0,Material:"felt",Tag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(RawText:"105 grams of felt", SourceReferences:Array.Empty<string>()), QualityWeight = 1 }],
-            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",DesiredState:DesiredItemState.Held){ Compatibility = new(RawText:"Held - an item with the Hammer tag", SourceReferences:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
-            Products = [new CatalogueItemRecipeProduct(TargetPrototypeKey:"medieval_felt_market_cap", Amount:1){ Compatibility = new(RawText:"1x a neat $colour felt market cap (@medieval_felt_market_cap)", SourceReferences:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Inputs = [new CatalogueCommodityRecipeInput(Grams:105.0,Material:"felt",PileTag:null,CharacteristicMode:CatalogueCharacteristicMode.None,Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new(Details:"105 grams of felt", Options:Array.Empty<string>()), QualityWeight = 1 }],
+            Tools = [new CatalogueTagRecipeTool(Tag:"Hammer",State:DesiredItemState.Held){ Compatibility = new(Details:"Held - an item with the Hammer tag", Options:Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true }],
+            Products = [new CatalogueItemRecipeProduct(ItemStableReference:"medieval_felt_market_cap", Quantity:1){ Compatibility = new(Details:"1x a neat $colour felt market cap (@medieval_felt_market_cap)", Options:Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = []
         };
     }

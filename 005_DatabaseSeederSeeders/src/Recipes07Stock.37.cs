@@ -1,3 +1,5 @@
+using MudSharp.GameItems.Inventory.Plans;
+using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes07Stock

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.RPG.Checks;
 using static DatabaseSeeder.Seeders.CraftCatalogueRecipeModel;
 #nullable enable

@@ -2,7 +2,6 @@ using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using MudSharp.RPG.Work.Base;
-using DatabaseSeeder.Catalogue.Contracts;
 using System;
 
 namespace DatabaseSeeder.Seeders

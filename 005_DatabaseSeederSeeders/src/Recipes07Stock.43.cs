@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Recipe definitions for residual stock assembly recipes.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Prepare uncooked pleated baozi buns from meat

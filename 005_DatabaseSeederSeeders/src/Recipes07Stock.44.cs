@@ -1,6 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>FOFExtract residual stock: prepare bowl of unfinished blanched almond paste</summary>
     public static CatalogueRecipeDefinition ResidualStockPrepareBowlOfUnfinishedBlanchedAlmondPaste() => new()
@@ -34,8 +34,8 @@ public static class Recipes07Stock
             new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
             new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
         ],
-        Inputs = [new CatalogueCommodityRecipeInput(338, "food", null, CatalogueCharacteristicMode.None, [], 1) { Compatibility = new CatalogueImportProjection("338 grams of food", []) }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held, UseToolDuration: true) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []) }],
+        Inputs = [new CatalogueCommodityRecipeInput(338, "food", null, CatalogueCharacteristicMode.None, []) { Compatibility = new CatalogueImportProjection("338 grams of food", []), QualityWeight = 1 }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("medieval_food_blanching_almond_paste", 1, null) { Compatibility = new CatalogueImportProjection("1x a bowl of unfinished blanched almond paste (@medieval_food_blanching_almond_paste)", []) }],
         FailProducts = []
     };
@@ -72,8 +72,8 @@ public static class Recipes07Stock
             new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
             new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
         ],
-        Inputs = [new CatalogueCommodityRecipeInput(2250, "meat", null, CatalogueCharacteristicMode.None, [], 1) { Compatibility = new CatalogueImportProjection("2250 grams of meat", []) }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held, UseToolDuration: true) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []) }],
+        Inputs = [new CatalogueCommodityRecipeInput(2250, "meat", null, CatalogueCharacteristicMode.None, []) { Compatibility = new CatalogueImportProjection("2250 grams of meat", []), QualityWeight = 1 }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("medieval_food_boars_head_ceremonial_service", 1, null) { Compatibility = new CatalogueImportProjection("1x a ceremonial boar's head (@medieval_food_boars_head_ceremonial_service)", []) }],
         FailProducts = []
     };
@@ -110,8 +110,8 @@ public static class Recipes07Stock
             new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
             new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
         ],
-        Inputs = [new CatalogueCommodityRecipeInput(360, "meat", null, CatalogueCharacteristicMode.None, [], 1) { Compatibility = new CatalogueImportProjection("360 grams of meat", []) }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held, UseToolDuration: true) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []) }],
+        Inputs = [new CatalogueCommodityRecipeInput(360, "meat", null, CatalogueCharacteristicMode.None, []) { Compatibility = new CatalogueImportProjection("360 grams of meat", []), QualityWeight = 1 }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("medieval_food_bread_bound_venison_mortrews", 1, null) { Compatibility = new CatalogueImportProjection("1x bread-bound venison mortrews (@medieval_food_bread_bound_venison_mortrews)", []) }],
         FailProducts = []
     };
@@ -148,8 +148,8 @@ public static class Recipes07Stock
             new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
             new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
         ],
-        Inputs = [new CatalogueCommodityRecipeInput(375, "bread", null, CatalogueCharacteristicMode.None, [], 1) { Compatibility = new CatalogueImportProjection("375 grams of bread", []) }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held, UseToolDuration: true) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []) }],
+        Inputs = [new CatalogueCommodityRecipeInput(375, "bread", null, CatalogueCharacteristicMode.None, []) { Compatibility = new CatalogueImportProjection("375 grams of bread", []), QualityWeight = 1 }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("medieval_food_bread_trencher_meat_sops", 1, null) { Compatibility = new CatalogueImportProjection("1x a trencher soaked with meat juices (@medieval_food_bread_trencher_meat_sops)", []) }],
         FailProducts = []
     };
@@ -186,8 +186,8 @@ public static class Recipes07Stock
             new(45, "$0 shape|shapes and fit|fits the prepared pieces with $t1.", "$0 shape|shapes and fit|fits the prepared pieces with $t1."),
             new(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
         ],
-        Inputs = [new CatalogueCommodityRecipeInput(338, "wheat", null, CatalogueCharacteristicMode.None, [], 1) { Compatibility = new CatalogueImportProjection("338 grams of wheat", []) }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held, UseToolDuration: true) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []) }],
+        Inputs = [new CatalogueCommodityRecipeInput(338, "wheat", null, CatalogueCharacteristicMode.None, []) { Compatibility = new CatalogueImportProjection("338 grams of wheat", []), QualityWeight = 1 }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", []), UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("medieval_food_buddhist_gluten_washed_mass", 1, null) { Compatibility = new CatalogueImportProjection("1x a washed raw gluten mass (@medieval_food_buddhist_gluten_washed_mass)", []) }],
         FailProducts = []
     };

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// their names, their single commodity input and its amount, and the produced item key. Each call
 /// returns a new object, so changes a caller makes to one result never reach a later call.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Stuffed fowl takes 825 grams of meat, the largest input of the five. It yields one item,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// tool. They differ only in their name texts, the single commodity input with its gram amount, and
 /// the product key.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
   public static CatalogueRecipeDefinition ResidualStockPrepareEthiopianChristianFastPlatter()
   {

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// item key, the commodity and its weight. To keep them alike, a change to a shared setting has to
 /// be made in all five methods.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	public static CatalogueRecipeDefinition ResidualStockPrepareCutFaludhajConfection()
 	{

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// products. They differ only in name, descriptive text, the weight and commodity of the one
     /// input, and the item produced.
     /// </summary>
-    public static class Recipes07Stock
+    public static partial class Recipes07Stock
     {
         /// <summary>
         /// Builds a new definition on every call, so a caller can change the returned object

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and held Hammer tool. Only the names, the input commodity and weight, and the product stable id
 /// differ.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Returns a new definition on every call, so a caller that changes it does not affect later

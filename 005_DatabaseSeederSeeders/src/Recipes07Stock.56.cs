@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.RPG.Checks;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// The five recipes differ only in name, input commodity and weight, and product key. Gate,
 /// difficulty, checks, phases and tool are identical across all of them.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Millet payasa recipe. The metadata key is Category and Name joined by a slash, and its

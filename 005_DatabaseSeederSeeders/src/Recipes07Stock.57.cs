@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// settings, phases and held Hammer tool. They differ only in names, input commodity and weight,
 /// and product key, so a change to the shared settings has to be repeated in every method.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Builds the filled khushkananaj biscuit recipe from 90 grams of wheat. Each call creates a

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// result without touching another. All five recipes share the same gate, checks, phases and tool,
 /// and differ only in name, input and product.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 /// <summary>
 /// Builds the spiced lamprey pie recipe from 525 grams of fish.

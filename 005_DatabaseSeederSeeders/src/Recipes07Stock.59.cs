@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// same check settings. They differ only in their names, the single commodity input and its amount,
 /// and the finished item. A change to the shared values has to be made in all six methods.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     public static CatalogueRecipeDefinition ResidualStockPrepareLentenAlmondWafer() 
     {

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// quantity, and product reference. A change to any shared setting has to be repeated in every
 /// method, or the recipes drift apart.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Builds the leather shoulder satchel recipe. Its 390 grams of leather serves below as the

@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Core;
 using MudSharp.Body;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Inventory.Plans;

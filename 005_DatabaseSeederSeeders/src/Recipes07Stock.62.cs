@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// and builds a new definition on every call, so a caller that changes the returned object does not
 /// change what the next caller gets.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Several values here are written twice and must stay in step. The Metadata key "Residual

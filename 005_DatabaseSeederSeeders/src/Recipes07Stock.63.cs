@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// changing a shared setting means repeating the change in all five. Each metadata era list carries
 /// earlymodern, medieval and renaissance, while RequiredAnyEra asks only for medieval.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so no two callers share an instance. The input is

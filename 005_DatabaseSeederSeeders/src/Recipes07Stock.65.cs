@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// change one result without affecting later calls. The six recipes share one layout. They differ
 /// only in name, input commodity and weight, and product key.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Recipe for almond-filled qatayif pockets: 165 grams of wheat make one item.

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders
     /// Everything else is copied verbatim in each method, so a change to the shared gate, checks or
     /// phases must be made in all five by hand.
     /// </summary>
-    public static class Recipes07Stock
+    public static partial class Recipes07Stock
     {
         /// <summary>
         /// Each call builds and returns a fresh definition, so callers never share one mutable

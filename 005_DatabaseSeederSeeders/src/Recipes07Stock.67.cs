@@ -15,7 +15,6 @@ using MudSharp.Character;
 using MudSharp.Effect.Concrete;
 using MudSharp.Effect.Interfaces;
 using MudSharp.Economy.Currency;
-using DatabaseSeeder.Models;
 
 namespace DatabaseSeeder.Seeders;
 

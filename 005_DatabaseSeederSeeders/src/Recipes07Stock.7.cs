@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;

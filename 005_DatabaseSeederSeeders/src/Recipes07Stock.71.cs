@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity and amount, and product id. Change a shared setting in all five or the recipes drift
 /// apart.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Uncooked shishbarak dumplings from 300 grams of meat. The three phase durations add up to 30

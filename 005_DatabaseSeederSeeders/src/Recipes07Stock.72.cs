@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting another. The five recipes differ only in name, input commodity, amount and product;
 /// everything else is the same.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
 	/// <summary>
 	/// Takes 338 grams of rice for one offering, the largest input amount in this set.

@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight, and product key. Each method builds a new definition on every call, so callers never
 /// share an instance.
 /// </summary>
-public static class Recipes07Stock
+public static partial class Recipes07Stock
 {
     /// <summary>
     /// Ember pot: 1050 grams of earthenware make one item. The item key appears three times and

@@ -1,5 +1,4 @@
 #nullable disable
-using DatabaseSeeder.Catalogue.Recipes;
 using MudSharp.Body;
 using MudSharp.Form.Material;
 using MudSharp.GameItems.Inventory.Plans;
