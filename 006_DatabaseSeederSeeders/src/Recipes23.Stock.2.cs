@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// from one recipe to the next, running from 4249 to 4453 grams, a spread of 204 grams across the
 /// six.
 /// </summary>
-public static class Recipes23Stock
+public static partial class Recipes23Stock
 {
     public static CatalogueRecipeDefinition RawMaterialsChemicalsAndWasteMakeFoldingMildSteelSheetForDomesticMaterialsProcessingCraftIndustrialisedRawMaterialsChemicalsWaste0043FoldingSheet() => new()
     {

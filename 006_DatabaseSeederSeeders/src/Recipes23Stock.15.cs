@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// and Name, in the product constructor, and after "@" in the product projection. Renaming a
 /// product means changing all four together.
 /// </summary>
-public static class Recipes23Stock
+public static partial class Recipes23Stock
 {
     /// <summary>
     /// Builds a recipe that turns 3028 grams of mild steel into one reinforced sheet. Each call

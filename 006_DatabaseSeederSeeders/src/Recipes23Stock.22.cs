@@ -1,6 +1,5 @@
 #nullable disable warnings
 
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using System;

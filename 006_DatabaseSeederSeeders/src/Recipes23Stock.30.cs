@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// steps. RequiredAnyEra lists only industrial, while the metadata tags list four eras. The two
     /// lists are set separately and editing one does not change the other.
     /// </summary>
-    public static class Recipes23Stock
+    public static partial class Recipes23Stock
     {
         /// <summary>
         /// Every call builds a new definition, because the expression body runs the initializer
@@ -53,7 +53,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(3942d, @"paper", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3942 grams of paper", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(3942d, @"paper", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3942 grams of paper", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0030_compact_chart", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a compact paper chart for domestic public display (@industrialised_printed_media_signage_0030_compact_chart)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -93,7 +93,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(3983d, @"cotton", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3983 grams of cotton", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(3983d, @"cotton", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3983 grams of cotton", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0031_heavy_duty_wastepaper", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a heavy-duty cotton wastepaper for domestic public display (@industrialised_printed_media_signage_0031_heavy_duty_wastepaper)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -133,7 +133,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(4024d, @"oak", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4024 grams of oak", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(4024d, @"oak", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4024 grams of oak", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0032_heavy_duty_poster", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a heavy-duty oak poster for domestic public display (@industrialised_printed_media_signage_0032_heavy_duty_poster)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -172,7 +172,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(4065d, @"paper", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4065 grams of paper", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(4065d, @"paper", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4065 grams of paper", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0033_heavy_duty_notice", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a heavy-duty paper notice for domestic public display (@industrialised_printed_media_signage_0033_heavy_duty_notice)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -211,7 +211,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(4105d, @"cotton", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4105 grams of cotton", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(4105d, @"cotton", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4105 grams of cotton", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0034_heavy_duty_placard", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a heavy-duty cotton placard for domestic public display (@industrialised_printed_media_signage_0034_heavy_duty_placard)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -251,7 +251,7 @@ namespace DatabaseSeeder.Seeders
             FailPhase = 2,
             Interruptable = false,
             Phases = new[] { new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", global::MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", global::MudSharp.Body.ExertionLevel.Stasis, 0d) },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(4146d, @"oak", null, FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicMode.None, Array.Empty<FutureMUDLibrary.FutureMUD.Data.CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4146 grams of oak", Array.Empty<string>()), QualityWeight = 1d } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(4146d, @"oak", null, CatalogueCharacteristicMode.None, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"4146 grams of oak", Array.Empty<string>()), QualityWeight = 1d } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_printed_media_signage_0035_heavy_duty_map", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a heavy-duty oak map for domestic public display (@industrialised_printed_media_signage_0035_heavy_duty_map)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>()

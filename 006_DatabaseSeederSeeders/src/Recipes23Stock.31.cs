@@ -1,6 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;

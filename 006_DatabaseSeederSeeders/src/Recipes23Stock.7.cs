@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Catalogue recipe definitions for sports, recreation and music items and for emergency, rescue and civic items.
 /// Each definition consumes one catalogue-owned raw commodity and produces one catalogue-owned item.
 /// </summary>
-public static class Recipes23Stock
+public static partial class Recipes23Stock
 {
 	/// <summary>
 	/// Every call builds a new definition, so a caller that edits the result leaves other copies

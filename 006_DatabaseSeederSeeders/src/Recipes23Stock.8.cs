@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the input projection text. These copies are plain strings that nothing here ties together, so
 /// editing one without the others leaves a definition disagreeing with itself.
 /// </summary>
-public static class Recipes23Stock
+public static partial class Recipes23Stock
 {
 	/// <summary>
 	/// The work runs in two phases of 20 and 30, 50 in all. FailPhase is 2, so the outcome shows in
