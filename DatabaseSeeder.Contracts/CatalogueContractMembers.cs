@@ -48,11 +48,34 @@ public sealed partial record CatalogueImportProjection
     public static CatalogueImportProjection None(string details) => new(details);
 }
 
+/// <summary>
+/// Members some recipe parts also set: tools the craft uses up, a craft aimed at a target, a craft
+/// that may run passively, and the artefact entry a recipe's identity comes from.
+/// </summary>
 public sealed partial record CatalogueRecipeDefinition
 {
+    public IReadOnlyList<CatalogueRecipeTool> ConsumedTools { get; set; } = Array.Empty<CatalogueRecipeTool>();
+    public bool HasTarget { get; set; }
+    public string TargetSdesc { get; set; }
+    public bool PassiveCandidate { get; set; }
+    public int? PassiveCredits { get; set; }
+    public CatalogueMetadataIdentitySource? IdentitySource { get; set; }
+    public IReadOnlyList<CatalogueStableArtefactCrossover> ArtefactCrossoverIds { get; set; } =
+        Array.Empty<CatalogueStableArtefactCrossover>();
+
     /// <summary>The import projection of a statement kept word for word.</summary>
     public static CatalogueImportProjection Literal(string details) => new(details);
 }
+
+public enum CatalogueMetadataIdentitySource
+{
+    ArtefactEntry
+}
+
+/// <summary>
+/// An artefact entry that also stands for a recipe's product, with the quantity it stands for.
+/// </summary>
+public sealed record CatalogueStableArtefactCrossover(string ItemStableReference, int Quantity);
 
 /// <summary>
 /// A phase given one echo uses it for failure too, at Stasis exertion with no stamina cost. Parts
