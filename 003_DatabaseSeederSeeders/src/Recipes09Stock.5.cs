@@ -74,6 +74,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(1275.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("1275 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_serving_platter", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass serving platter (@medieval_tableware_brass_serving_platter)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -122,6 +123,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(615.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("615 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_tankard", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass tankard (@medieval_tableware_brass_tankard)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -133,7 +135,7 @@ namespace DatabaseSeeder.Seeders
         /// </summary>
         public static CatalogueRecipeDefinition ResidualStockPrepareBrassWaterBucket()
         {
-            // FailProducts is empty and no tool is consumed. A failed attempt lists nothing to
+            // FailProducts and ConsumedTools are both empty. A failed attempt lists nothing to
             // hand back, and the hammer appears only as a held tool, never as something used up.
             return new CatalogueRecipeDefinition
             {
@@ -169,6 +171,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(2400.000000000000d, "brass", null) { Compatibility = new CatalogueImportProjection("2400 grams of brass", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_brass_water_bucket", 1, null) { Compatibility = new CatalogueImportProjection("1x a brass water bucket (@medieval_tableware_brass_water_bucket)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -218,6 +221,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(750.000000000000d, "beech", null) { Compatibility = new CatalogueImportProjection("750 grams of beech", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_bread_platter", 1, null) { Compatibility = new CatalogueImportProjection("1x a broad bread platter (@medieval_tableware_bread_platter)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -268,6 +272,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(195.000000000000d, "bread", null) { Compatibility = new CatalogueImportProjection("195 grams of bread", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_bread_trencher", 1, null) { Compatibility = new CatalogueImportProjection("1x a thick bread trencher (@medieval_tableware_bread_trencher)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
@@ -316,6 +321,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Inputs = new[] { new CatalogueCommodityRecipeInput(675.000000000000d, "cedar", null) { Compatibility = new CatalogueImportProjection("675 grams of cedar", System.Array.Empty<string>()), QualityWeight = 1.000000000000d } },
                 Tools = new[] { new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.000000000000d, UseToolDuration = true } },
+                ConsumedTools = System.Array.Empty<CatalogueRecipeTool>(),
                 Products = new[] { new CatalogueItemRecipeProduct("medieval_tableware_breakfast_tray", 1, null) { Compatibility = new CatalogueImportProjection("1x a low breakfast tray (@medieval_tableware_breakfast_tray)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
             };
