@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// three era tags in the same order, the AppendOnly policy, Draft readiness and the same
 /// description.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
 	/// <summary>
 	/// The name string appears twice, once as the catalogue entry name inside the metadata and once

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// same string in each entry, so a rename has to change both. Each script's output type is Item,
 /// which matches the single item its last line returns.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Draws from 20 sweet, dairy, filling and spice intermediates. The prototype this method is

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// metadata, a prog name, category and group, an Item return type, a description, the script text
 /// and an empty parameter list.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// The id names only the first key, but the script returns any of eight prototypes. Each has a

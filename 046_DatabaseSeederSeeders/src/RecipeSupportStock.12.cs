@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the first string after it are the same identifier. Edit both together to keep that pairing. The
 /// tags, ownership policy, readiness and description text are also the same in every factory.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Every factory in this class has the same shape, so this note covers all of them. The inner

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the seedTermName come from the family (Fish, Fruit or Grain) and from the first prototype in
 /// that method's list. Only the product list differs from one method to the next.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Fish family, three candidates. On each run the prog returns one of the stuffed egg cakes,
@@ -21,17 +21,17 @@ public static class RecipeSupportStock
         // same three for every entry, and themes is always empty. sourcePath is the same for every
         // entry in this class, so it does not tell one family apart from another.
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fish_stuffed_egg_cakes",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fish_stuffed_egg_cakes",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         // The prog has no parameters, so it cannot see the crafter or the ingredients. The product
         // depends only on the shuffle. returnType is Item because the text returns collectionfirst
@@ -41,19 +41,19 @@ public static class RecipeSupportStock
         // list starts with the prototype the method is named after.
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fish_stuffed_egg_cakes",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fish_stuffed_egg_cakes",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_fish_stuffed_egg_cakes")
                   additem products loaditem("preindustrial_food_roe_and_egg_custard")
                   additem products loaditem("preindustrial_food_scrambled_egg_with_fish")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fish family, with a single candidate. Shuffling a one-item collection leaves it as it is, so
@@ -63,31 +63,31 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFishPreindustrialFoodFreshRoeOnToast()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fresh_roe_on_toast",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fresh_roe_on_toast",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fresh_roe_on_toast",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fish_preindustrial_food_fresh_roe_on_toast",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_fresh_roe_on_toast")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, two candidates: the baked berry pudding or the baked plum pudding. Either can
@@ -96,32 +96,32 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodBakedBerryPudding()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_berry_pudding",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_berry_pudding",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_berry_pudding",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_berry_pudding",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_baked_berry_pudding")
                   additem products loaditem("preindustrial_food_baked_plum_pudding")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// This is the largest list in the class, with 42 fruit prototypes running from baked quince to
@@ -133,26 +133,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodBakedQuince()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_quince",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_quince",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_quince",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_baked_quince",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_baked_quince")
                   additem products loaditem("preindustrial_food_ember_roasted_fruit")
@@ -198,7 +198,7 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_wine_stewed_fruit")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, four candidates, all honey- or syrup-preserved: the berry honey ration bar,
@@ -207,26 +207,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodBerryHoneyRationBar()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_honey_ration_bar",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_honey_ration_bar",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_honey_ration_bar",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_honey_ration_bar",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_berry_honey_ration_bar")
                   additem products loaditem("preindustrial_food_honey_glazed_dried_fruit")
@@ -234,7 +234,7 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_syrup_preserved_fruit_crock")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// 19 dried or pressed fruit prototypes, from the berry pulp travel sheet to the stuffed dried
@@ -244,26 +244,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodBerryPulpTravelSheet()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_pulp_travel_sheet",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_pulp_travel_sheet",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_pulp_travel_sheet",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_berry_pulp_travel_sheet",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_berry_pulp_travel_sheet")
                   additem products loaditem("preindustrial_food_date_paste_travel_bar")
@@ -286,7 +286,7 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_stuffed_dried_fruit_jewels")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, with a single candidate, so the result is always the date and barley ration.
@@ -294,31 +294,31 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodDateAndBarleyRation()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_and_barley_ration",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_and_barley_ration",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_and_barley_ration",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_and_barley_ration",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_date_and_barley_ration")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, with a single candidate, so the result is always the date rice pudding.
@@ -326,31 +326,31 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodDateRicePudding()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_rice_pudding",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_rice_pudding",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_rice_pudding",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_date_rice_pudding",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_date_rice_pudding")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, with a single candidate, so the result is always the fruit and fresh cheese
@@ -359,31 +359,31 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodFruitAndFreshCheese()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_and_fresh_cheese",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_and_fresh_cheese",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_and_fresh_cheese",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_and_fresh_cheese",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_fruit_and_fresh_cheese")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Fruit family, with a single candidate, so the result is always the fruit bread pudding.
@@ -391,31 +391,31 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedFruitPreindustrialFoodFruitBreadPudding()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_bread_pudding",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_bread_pudding",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_bread_pudding",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Fruit_preindustrial_food_fruit_bread_pudding",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_fruit_bread_pudding")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Grain family, 13 candidates. Boiled grain dishes, parched grain mixes, pressed blocks and
@@ -425,26 +425,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedGrainPreindustrialFoodAcridBurntGrainRation()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_acrid_burnt_grain_ration",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_acrid_burnt_grain_ration",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_acrid_burnt_grain_ration",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_acrid_burnt_grain_ration",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_acrid_burnt_grain_ration")
                   additem products loaditem("preindustrial_food_boiled_grain_with_curds")
@@ -461,7 +461,7 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_spiced_parched_grain_mix")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Grain family, 34 candidates, mostly fritters, griddle cakes, pancakes and crepes. The pool
@@ -472,26 +472,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedGrainPreindustrialFoodAppleBatterFritter()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_apple_batter_fritter",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_apple_batter_fritter",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_apple_batter_fritter",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_apple_batter_fritter",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_apple_batter_fritter")
                   additem products loaditem("preindustrial_food_apple_griddle_cake")
@@ -529,7 +529,7 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_thin_water_pancake")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
     /// <summary>
     /// Grain family, 13 ration and coarse grain cakes, from the army grain ration disc to the seed
@@ -539,26 +539,26 @@ public static class RecipeSupportStock
     public static CatalogueRecipeProgSupport ItemSeederPreIndustrialFoodSharedPreparedGrainPreindustrialFoodArmyGrainRationDisc()
     {
         var metadata = new CatalogueMetadata(
-            key: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_army_grain_ration_disc",
-            module: "crafts",
-            eras: [
+            StableKey: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_army_grain_ration_disc",
+            Module: "crafts",
+            EraAdmissions: [
                 "earlymodern",
                 "medieval",
                 "renaissance"
             ],
-            themes: [],
-            ownershipPolicy: ItemSeederOwnershipPolicy.Owned,
-            readiness: CatalogueReadiness.Ready,
-            sourcePath: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+            Dependencies: [],
+            OwnershipPolicy: ItemSeederOwnershipPolicy.Owned,
+            Readiness: CatalogueReadiness.Ready,
+            Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
             []);
         return new(
             metadata,
-            seedTermName: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_army_grain_ration_disc",
-            subcategoryName: "Crafting",
-            description: "Pre-Industrial Food Catalogue",
-            returnType: ProgVariableTypes.Item,
-            helpText: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
-            text: """
+            Name: "ItemSeederPreIndustrialFood_Shared_Prepared_Grain_preindustrial_food_army_grain_ration_disc",
+            Category: "Crafting",
+            Subcategory: "Pre-Industrial Food Catalogue",
+            ReturnType: ProgVariableTypes.Item,
+            Comment: "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.",
+            Text: """
                   var products as item collection
                   additem products loaditem("preindustrial_food_army_grain_ration_disc")
                   additem products loaditem("preindustrial_food_branny_ration_cake")
@@ -575,6 +575,6 @@ public static class RecipeSupportStock
                   additem products loaditem("preindustrial_food_seed_pressed_cake")
                   return collectionfirst(collectionshuffle(@products))
                   """,
-            parameters: []);
+            Parameters: []);
     }
 }

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// description string, so the description does not tell which list a prog holds. The members differ
 /// only in id, prog name and the key list inside the script.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// The script adds one loaditem per prototype key to a collection, shuffles it and returns the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// ownership policy and default readiness. Only the key, the prog name and the product list differ
 /// between members. A new entry can copy an existing one and change just those three.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
 	/// <summary>
 	/// The method is named after the first product in its list. In every list the names run in

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// fourteen share the same category, catalogue name, description, era tags and return type. They
 /// differ only in the key and in the item list inside the prog text.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// This group has a single entry, so the shuffle cannot change the outcome and the prog always

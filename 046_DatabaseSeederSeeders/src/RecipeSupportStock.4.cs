@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// each listed prototype into a collection, shuffles it and returns the first element. A recipe
 /// therefore yields one product chosen at random from its list.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Five grain entries, so each one comes up with chance 1/5 if the shuffle is uniform. Adding

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// arguments and must yield an item. To add a dish to a family, add one more additem line to that
 /// family's prog text. No other part of the factory needs to change.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Each call builds a new CatalogueRecipeProgSupport through target-typed new, so callers get

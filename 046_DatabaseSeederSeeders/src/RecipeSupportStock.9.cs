@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every entry shares the same tags, owner policy, readiness, category and description. Only the
 /// key and the list of prototypes differ.
 /// </summary>
-public static class RecipeSupportStock
+public static partial class RecipeSupportStock
 {
     /// <summary>
     /// Stew family, one candidate. The script always returns the Aztec hominy pozole feast

@@ -21,8 +21,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// The prog loads every listed prototype into one collection, shuffles it and returns the
 		// first element, so the whole list is the pool and the order of the additem lines never
@@ -77,8 +77,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Seven pea dishes share the draw, so each one comes up in about one craft in seven if the
 		// shuffle is even.
@@ -107,8 +107,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Two names, so each comes back in about half of all crafts.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Stew_preindustrial_food_cheese_and_barley_pot", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -131,8 +131,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Six chickpea dishes, each about one craft in six. rice_and_chickpea_pot is drawn only
 		// here and is not part of the rice pool further down.
@@ -160,8 +160,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// This pool holds fish, shellfish and snail dishes as well as the crustacean stew the key
 		// is named for. With 26 names, any one comes up in about one craft in 26 if the shuffle is
@@ -210,8 +210,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Three names, each about one craft in three.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Stew_preindustrial_food_milk_and_rice_pottage", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -235,8 +235,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Four rye dishes, each about one craft in four.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Stew_preindustrial_food_rye_and_turnip_stew", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -261,8 +261,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Two names, so each comes back in about half of all crafts.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Stew_preindustrial_food_sorghum_root_potage", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -285,8 +285,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// This family has a single prototype, so the shuffle can only ever return
 		// preindustrial_food_soured_milk_stew. The prog has the same shape as the larger families,
@@ -310,8 +310,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Four wheat dishes, each about one craft in four.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Stew_preindustrial_food_toasted_wheat_stew", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -337,8 +337,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Twelve sweets share the draw, each about one craft in twelve.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Sweet_preindustrial_food_apple_fruit_paste", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -371,8 +371,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Two names, so each comes back in about half of all crafts.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Sweet_preindustrial_food_apple_oat_cake", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
@@ -395,8 +395,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Only one prototype is listed, so every call returns
 		// preindustrial_food_berry_barley_cake; the shuffle has nothing to reorder.
@@ -419,8 +419,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Ten sweets, each about one craft in ten. The pool mixes cakes, candies, a pudding and a
 		// feast platter under the one cacao-named key.
@@ -452,8 +452,8 @@ public static partial class RecipeSupportStock
 			System.Array.Empty<string>(),
 			ItemSeederOwnershipPolicy.External,
 			CatalogueReadiness.Active,
-			source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
-			generatesToolRequirements: System.Array.Empty<string>());
+			Source: "Seeders/ItemSeeder/ItemSeeder.Crafting.cs:557",
+			Evidence: System.Array.Empty<string>());
 
 		// Eight nut sweets, each about one craft in eight.
 		return new CatalogueRecipeProgSupport(metadata, "ItemSeederPreIndustrialFood_Shared_Prepared_Sweet_preindustrial_food_cacao_nut_confection", "Crafting", "Pre-Industrial Food Catalogue", ProgVariableTypes.Item, "Selects one catalogue prepared-food or intermediate prototype from the generalized family/material recipe.", """
