@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// Carpentry15 gate and a Hammer and Saw. The general craftwork recipes use the Labouring15 gate
 /// and a Hammer alone.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// FailPhase = 3 counts phases from one, because there are exactly three phases. The third
@@ -58,22 +58,22 @@ public static class Recipes17Stock
             {
                 new CatalogueCommodityRecipeInput(
                     28425.0,
-                    "marble",
-                    compatibility: new CatalogueImportProjection(@"28425 grams of marble", Array.Empty<string>())),
+                    "marble")
+                    { Compatibility = new CatalogueImportProjection(@"28425 grams of marble", Array.Empty<string>()) },
             },
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
                     "Hammer",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
+                    UseToolDuration = true },
             },
             Products = new CatalogueRecipeProduct[]
             {
                 new CatalogueItemRecipeProduct(
-                    "renaissance_furniture_wer_urn_stand_02",
-                    compatibility: new CatalogueImportProjection(@"1x a linenfold marble urn stand (@renaissance_furniture_wer_urn_stand_02)", Array.Empty<string>())),
+                    "renaissance_furniture_wer_urn_stand_02")
+                    { Compatibility = new CatalogueImportProjection(@"1x a linenfold marble urn stand (@renaissance_furniture_wer_urn_stand_02)", Array.Empty<string>()) },
             },
         };
 
@@ -118,27 +118,27 @@ public static class Recipes17Stock
             {
                 new CatalogueCommodityRecipeInput(
                     7440.0,
-                    "oak",
-                    compatibility: new CatalogueImportProjection(@"7440 grams of oak", Array.Empty<string>())),
+                    "oak")
+                    { Compatibility = new CatalogueImportProjection(@"7440 grams of oak", Array.Empty<string>()) },
             },
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
                     "Hammer",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
+                    UseToolDuration = true },
                 new CatalogueTagRecipeTool(
                     "Saw",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Saw tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Saw tag", Array.Empty<string>()),
+                    UseToolDuration = true },
             },
             Products = new CatalogueRecipeProduct[]
             {
                 new CatalogueItemRecipeProduct(
-                    "renaissance_furniture_wer_wall_cupboard_01",
-                    compatibility: new CatalogueImportProjection(@"1x a tiered marquetry-fronted oak wall cupboard (@renaissance_furniture_wer_wall_cupboard_01)", Array.Empty<string>())),
+                    "renaissance_furniture_wer_wall_cupboard_01")
+                    { Compatibility = new CatalogueImportProjection(@"1x a tiered marquetry-fronted oak wall cupboard (@renaissance_furniture_wer_wall_cupboard_01)", Array.Empty<string>()) },
             },
         };
 
@@ -182,22 +182,22 @@ public static class Recipes17Stock
             {
                 new CatalogueCommodityRecipeInput(
                     58500.0,
-                    "walnut",
-                    compatibility: new CatalogueImportProjection(@"58500 grams of walnut", Array.Empty<string>())),
+                    "walnut")
+                    { Compatibility = new CatalogueImportProjection(@"58500 grams of walnut", Array.Empty<string>()) },
             },
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
                     "Hammer",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
+                    UseToolDuration = true },
             },
             Products = new CatalogueRecipeProduct[]
             {
                 new CatalogueItemRecipeProduct(
-                    "renaissance_furniture_western_counting_house_account_cupboard",
-                    compatibility: new CatalogueImportProjection(@"1x a panelled account cupboard (@renaissance_furniture_western_counting_house_account_cupboard)", Array.Empty<string>())),
+                    "renaissance_furniture_western_counting_house_account_cupboard")
+                    { Compatibility = new CatalogueImportProjection(@"1x a panelled account cupboard (@renaissance_furniture_western_counting_house_account_cupboard)", Array.Empty<string>()) },
             },
         };
 
@@ -240,22 +240,22 @@ public static class Recipes17Stock
             {
                 new CatalogueCommodityRecipeInput(
                     46500.0,
-                    "walnut",
-                    compatibility: new CatalogueImportProjection(@"46500 grams of walnut", Array.Empty<string>())),
+                    "walnut")
+                    { Compatibility = new CatalogueImportProjection(@"46500 grams of walnut", Array.Empty<string>()) },
             },
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
                     "Hammer",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
+                    UseToolDuration = true },
             },
             Products = new CatalogueRecipeProduct[]
             {
                 new CatalogueItemRecipeProduct(
-                    "renaissance_furniture_western_counting_house_counting_table",
-                    compatibility: new CatalogueImportProjection(@"1x a broad walnut counting table (@renaissance_furniture_western_counting_house_counting_table)", Array.Empty<string>())),
+                    "renaissance_furniture_western_counting_house_counting_table")
+                    { Compatibility = new CatalogueImportProjection(@"1x a broad walnut counting table (@renaissance_furniture_western_counting_house_counting_table)", Array.Empty<string>()) },
             },
         };
 
@@ -300,27 +300,27 @@ public static class Recipes17Stock
             {
                 new CatalogueCommodityRecipeInput(
                     62400.0,
-                    "oak",
-                    compatibility: new CatalogueImportProjection(@"62400 grams of oak", Array.Empty<string>())),
+                    "oak")
+                    { Compatibility = new CatalogueImportProjection(@"62400 grams of oak", Array.Empty<string>()) },
             },
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
                     "Hammer",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag", Array.Empty<string>()),
+                    UseToolDuration = true },
                 new CatalogueTagRecipeTool(
                     "Saw",
-                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held,
-                    compatibility: new CatalogueImportProjection(@"Held - an item with the Saw tag", Array.Empty<string>()),
-                    useToolDuration: true),
+                    MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
+                    { Compatibility = new CatalogueImportProjection(@"Held - an item with the Saw tag", Array.Empty<string>()),
+                    UseToolDuration = true },
             },
             Products = new CatalogueRecipeProduct[]
             {
                 new CatalogueItemRecipeProduct(
-                    "renaissance_furniture_western_counting_house_ledger_bookcase",
-                    compatibility: new CatalogueImportProjection(@"1x a tall merchant's ledger bookcase (@renaissance_furniture_western_counting_house_ledger_bookcase)", Array.Empty<string>())),
+                    "renaissance_furniture_western_counting_house_ledger_bookcase")
+                    { Compatibility = new CatalogueImportProjection(@"1x a tall merchant's ledger bookcase (@renaissance_furniture_western_counting_house_ledger_bookcase)", Array.Empty<string>()) },
             },
         };
 }

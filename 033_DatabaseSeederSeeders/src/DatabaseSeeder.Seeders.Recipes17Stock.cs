@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call. All five share one shape: three phases, one commodity input, one product and no fail
 /// products. Only the names, quantities, tools, gate and difficulty differ.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// Teak apothecary drawers: 27000 g of teak, Hammer and Saw, carpentry gate, Normal difficulty.

@@ -1,3 +1,6 @@
+using MudSharp.GameItems.Inventory.Plans;
+using MudSharp.RPG.Checks;
+
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -5,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// five recipes have the same shape: one commodity input in grams, held tools, three phases and a
 /// single finished item. Only the material, weight, tools, gate and phase text differ between them.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// Uses 14888 grams of cane, about 14.9 kg. The weight appears both in the input and in its

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a new definition, including new arrays, so a caller that changes the result does not
 /// affect later calls.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Oak cabinet recipe: 28.2 kilograms of oak become one robe cabinet. This is the only oak

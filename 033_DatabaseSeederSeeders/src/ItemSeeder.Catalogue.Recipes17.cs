@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// call returns a new definition, so a caller can alter one result without touching another. A
 /// change to the shared pattern generally has to be made in all five.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
         /// <summary>
         /// Many-drawered medicine cabinet: 81000 g of walnut and a held Hammer, gated on labouring.

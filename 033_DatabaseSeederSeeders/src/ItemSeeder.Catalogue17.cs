@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// sentence of the middle phase. A change to the shared phase layout or tool list should be carried
 /// through every method.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Each method is expression-bodied over new(), so every call builds a new definition and no

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// products. They differ only in their names, wood commodity, weight, product key and the closing
 /// sentence of the second phase. To change shared behaviour, edit all five methods.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The product key "renaissance_furniture_iba_campaign_weapon_rack_01" appears three times: as
@@ -62,7 +62,7 @@ public static class Recipes17Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             },
             Products = new[]
             {
@@ -121,7 +121,7 @@ public static class Recipes17Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             },
             Products = new[]
             {
@@ -180,7 +180,7 @@ public static class Recipes17Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             },
             Products = new[]
             {
@@ -237,7 +237,7 @@ public static class Recipes17Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             },
             Products = new[]
             {
@@ -296,7 +296,7 @@ public static class Recipes17Stock
             },
             Tools = new[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection(@"Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             },
             Products = new[]
             {

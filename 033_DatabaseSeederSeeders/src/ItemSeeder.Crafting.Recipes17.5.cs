@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Holds five recipe factories, all in the renaissance era with Additive ownership. Every call
 /// returns a newly built definition rather than a shared instance.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds the cedar cabinet recipe. It takes 55680 grams of cedar and a held Hammer and Saw,
@@ -18,7 +18,7 @@ public static class Recipes17Stock
         // cedar input and $p1 the single product.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build broad slotted cedar large storage cabinet", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_large_storage_cabinet_02"], ItemSeederOwnershipPolicy.Additive, classificationBasis: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build broad slotted cedar large storage cabinet", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_large_storage_cabinet_02"], ItemSeederOwnershipPolicy.Additive, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "build broad slotted cedar large storage cabinet", Category = "Carpentry and joinery", Blurb = "build a broad slotted cedar large storage cabinet", Action = "building a wooden item", ActiveCraftItemSdesc = "an in-progress broad slotted cedar large storage cabinet craft",
             Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
             Trait = "ProfessionCarpenter", Difficulty = MudSharp.RPG.Checks.Difficulty.Normal, Threshold = MudSharp.RPG.Checks.Outcome.Moderate, FreeChecks = 5, FailPhase = 3, Interruptable = false,
@@ -42,7 +42,7 @@ public static class Recipes17Stock
         // grams of the cedar cabinet.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build plain-framed teak lock-fitted display cabinet", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_display_cabinet_02"], ItemSeederOwnershipPolicy.Additive, classificationBasis: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build plain-framed teak lock-fitted display cabinet", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_display_cabinet_02"], ItemSeederOwnershipPolicy.Additive, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "build plain-framed teak lock-fitted display cabinet", Category = "Carpentry and joinery", Blurb = "build a plain-framed teak lock-fitted display cabinet", Action = "building a wooden item", ActiveCraftItemSdesc = "an in-progress plain-framed teak lock-fitted display cabinet craft",
             Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
             Trait = "ProfessionCarpenter", Difficulty = MudSharp.RPG.Checks.Difficulty.Normal, Threshold = MudSharp.RPG.Checks.Outcome.Moderate, FreeChecks = 5, FailPhase = 3, Interruptable = false,
@@ -65,7 +65,7 @@ public static class Recipes17Stock
         // name starts with a vowel.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build arched-top bulkhead-fitted oak lock-fitted drawer chest", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_drawer_chest_06"], ItemSeederOwnershipPolicy.Additive, classificationBasis: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build arched-top bulkhead-fitted oak lock-fitted drawer chest", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_drawer_chest_06"], ItemSeederOwnershipPolicy.Additive, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "build arched-top bulkhead-fitted oak lock-fitted drawer chest", Category = "Carpentry and joinery", Blurb = "build an arched-top bulkhead-fitted oak lock-fitted drawer chest", Action = "building a wooden item", ActiveCraftItemSdesc = "an in-progress arched-top bulkhead-fitted oak lock-fitted drawer chest craft",
             Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
             Trait = "ProfessionCarpenter", Difficulty = MudSharp.RPG.Checks.Difficulty.Normal, Threshold = MudSharp.RPG.Checks.Outcome.Moderate, FreeChecks = 5, FailPhase = 3, Interruptable = false,
@@ -88,7 +88,7 @@ public static class Recipes17Stock
         // text. All three must match, and the same holds in every recipe here.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build long slotted teak lock-fitted wardrobe", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_wardrobe_02"], ItemSeederOwnershipPolicy.Additive, classificationBasis: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build long slotted teak lock-fitted wardrobe", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_wardrobe_02"], ItemSeederOwnershipPolicy.Additive, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "build long slotted teak lock-fitted wardrobe", Category = "Carpentry and joinery", Blurb = "build a long slotted teak lock-fitted wardrobe", Action = "building a wooden item", ActiveCraftItemSdesc = "an in-progress long slotted teak lock-fitted wardrobe craft",
             Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
             Trait = "ProfessionCarpenter", Difficulty = MudSharp.RPG.Checks.Difficulty.Normal, Threshold = MudSharp.RPG.Checks.Outcome.Moderate, FreeChecks = 5, FailPhase = 3, Interruptable = false,
@@ -113,7 +113,7 @@ public static class Recipes17Stock
         // carpentry recipes.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make tall bolted pine lock-fitted wardrobe", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_wardrobe_03"], ItemSeederOwnershipPolicy.Additive, classificationBasis: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
+            Metadata = new CatalogueMetadata("General craftwork/make tall bolted pine lock-fitted wardrobe", "crafts", ["renaissance"], ["item:renaissance_furniture_mar_lock_fitted_wardrobe_03"], ItemSeederOwnershipPolicy.Additive, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"), RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make tall bolted pine lock-fitted wardrobe", Category = "General craftwork", Blurb = "make a tall bolted pine lock-fitted wardrobe", Action = "making a finished item", ActiveCraftItemSdesc = "an in-progress tall bolted pine lock-fitted wardrobe craft",
             Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingLabouring15,
             Trait = null, Difficulty = MudSharp.RPG.Checks.Difficulty.Normal, Threshold = MudSharp.RPG.Checks.Outcome.Moderate, FreeChecks = 5, FailPhase = 3, Interruptable = false,

@@ -66,7 +66,7 @@ public static partial class Recipes17Stock
             }
            };
            result.Tools = new List<CatalogueRecipeTool> {
-            new CatalogueTagRecipeTool("Hammer")
+            new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", new List<string> {
                 }),
@@ -142,14 +142,14 @@ public static partial class Recipes17Stock
            // The phase text refers to tools by their position in this list, so $t1 is the Hammer
            // and $t2 the Saw. Reordering these entries changes which tool each message names.
            result.Tools = new List<CatalogueRecipeTool> {
-            new CatalogueTagRecipeTool("Hammer")
+            new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", new List<string> {
                 }),
                 QualityWeight = 1.0,
                 UseToolDuration = true
             },
-            new CatalogueTagRecipeTool("Saw")
+            new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", new List<string> {
                 }),
@@ -219,7 +219,7 @@ public static partial class Recipes17Stock
             }
            };
            result.Tools = new List<CatalogueRecipeTool> {
-            new CatalogueTagRecipeTool("Hammer")
+            new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", new List<string> {
                 }),
@@ -290,7 +290,7 @@ public static partial class Recipes17Stock
             }
            };
            result.Tools = new List<CatalogueRecipeTool> {
-            new CatalogueTagRecipeTool("Hammer")
+            new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", new List<string> {
                 }),
@@ -362,14 +362,14 @@ public static partial class Recipes17Stock
            // As in the weapon rack recipe, the Hammer must stay first and the Saw second, because
            // the phase text cites them as $t1 and $t2.
            result.Tools = new List<CatalogueRecipeTool> {
-            new CatalogueTagRecipeTool("Hammer")
+            new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", new List<string> {
                 }),
                 QualityWeight = 1.0,
                 UseToolDuration = true
             },
-            new CatalogueTagRecipeTool("Saw")
+            new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", new List<string> {
                 }),

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "Carpentry and joinery" recipes run 30, 45 and 30 (105 in all), use a Hammer and a Saw and the
 /// Carpentry gate.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Pine robe cabinet from 23850 grams of pine (23.85 kg), with one held Hammer.

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the wood commodity and its mass, so a change to the shared shape has to be repeated in all five
 /// methods.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so no two callers share one instance. Needs 46400

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a new definition on every call and touches no shared state, so the methods can be called
 /// in any order or more than once.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
   /// <summary>
   /// Carpentry recipe for the plinth. It takes 2800 g of bamboo and a held Hammer and Saw, is gated

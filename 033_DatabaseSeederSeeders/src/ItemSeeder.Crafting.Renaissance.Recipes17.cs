@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// single weighed commodity input, one product and a 25/40/25 phase plan. They differ only in the
 /// commodity and its weight, the product identifier, and the second sentence of the middle echo.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The three phases last 25, 40 and 25, for 90 in all. FailPhase 3 points at the last phase.
@@ -23,7 +23,7 @@ public static class Recipes17Stock
         // "@". Edit the value and its text together.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(Name: "Food and drink/prepare unbaked Renaissance torta shell", Group: "crafts", Era: ["renaissance"], IdempotencyKeys: ["item:renaissance_food_unbaked_torta_shell"]),
+            Metadata = new CatalogueMetadata(stableKey: "Food and drink/prepare unbaked Renaissance torta shell", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_food_unbaked_torta_shell"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             Name = "prepare unbaked Renaissance torta shell",
@@ -66,7 +66,7 @@ public static class Recipes17Stock
         // changes.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(Name: "Food and drink/prepare uncooked ceremonial tamale bundle", Group: "crafts", Era: ["renaissance"], IdempotencyKeys: ["item:renaissance_food_uncooked_ceremonial_tamale_bundle"]),
+            Metadata = new CatalogueMetadata(stableKey: "Food and drink/prepare uncooked ceremonial tamale bundle", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_food_uncooked_ceremonial_tamale_bundle"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             Name = "prepare uncooked ceremonial tamale bundle",
@@ -109,7 +109,7 @@ public static class Recipes17Stock
         // key would leave the two out of step.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(Name: "Food and drink/prepare tray of uncooked ravioli", Group: "crafts", Era: ["renaissance"], IdempotencyKeys: ["item:renaissance_food_uncooked_ravioli_tray"]),
+            Metadata = new CatalogueMetadata(stableKey: "Food and drink/prepare tray of uncooked ravioli", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_food_uncooked_ravioli_tray"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             Name = "prepare tray of uncooked ravioli",
@@ -151,7 +151,7 @@ public static class Recipes17Stock
         // Keep that pattern if the dish is renamed.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(Name: "Food and drink/prepare unfinished amaranth ritual figure", Group: "crafts", Era: ["renaissance"], IdempotencyKeys: ["item:renaissance_food_unfinished_amaranth_ritual_figure"]),
+            Metadata = new CatalogueMetadata(stableKey: "Food and drink/prepare unfinished amaranth ritual figure", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_food_unfinished_amaranth_ritual_figure"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             Name = "prepare unfinished amaranth ritual figure",
@@ -193,7 +193,7 @@ public static class Recipes17Stock
         // The other four recipes use "a" or "an".
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(Name: "Food and drink/prepare unpainted sugar-sculpture parts", Group: "crafts", Era: ["renaissance"], IdempotencyKeys: ["item:renaissance_food_unpainted_sugar_sculpture_parts"]),
+            Metadata = new CatalogueMetadata(stableKey: "Food and drink/prepare unpainted sugar-sculpture parts", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_food_unpainted_sugar_sculpture_parts"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             Name = "prepare unpainted sugar-sculpture parts",

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity input and one product. In the phase texts, $i1, $t1 and $p1 are the first input, tool
 /// and product, so each list must keep its first entry.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Uses the labouring gate and a Hammer tool. $t1 in the first phase is that Hammer.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// it gets without affecting any other recipe. All five share the same gate, checks, tool and phase
 /// layout. They differ only in name, wood, weight, product and the wording of the middle phase.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Offering stand, the lightest of the five at 4650 g of chestnut. Its middle phase clears the

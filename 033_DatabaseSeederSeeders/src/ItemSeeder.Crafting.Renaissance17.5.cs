@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// three phases, one commodity input given in grams, two tag-matched tools, one product and no fail
 /// products.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds the bin wall recipe from 44000 grams of wood with a held Hammer and a held Saw. The

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "item:" entry in the metadata, the product constructor, and the "(@...)" suffix of the product's
 /// compatibility text. All three must change together.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Carpentry recipe with two held tools. The phase text reaches the saw as $t2 and the hammer

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// shape: Easy difficulty needing a MinorPass, the same cooking gate, a room item tagged Hot Fire,
 /// three phases, a single commodity input, one finished item and no fail products.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The three phases run 25, 40 and 25, for 90 in all before the product appears. FailPhase = 3
@@ -63,7 +63,7 @@ public static class Recipes17Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool("Hot Fire") { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -122,7 +122,7 @@ public static class Recipes17Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool("Hot Fire") { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -181,7 +181,7 @@ public static class Recipes17Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool("Hot Fire") { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -239,7 +239,7 @@ public static class Recipes17Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool("Hot Fire") { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -298,7 +298,7 @@ public static class Recipes17Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool("Hot Fire") { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Hot Fire tag"), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {

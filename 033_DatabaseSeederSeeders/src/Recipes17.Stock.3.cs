@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// tag, no progs, a MinorPass threshold, 5 free checks, failure on phase 3, and no fail products.
 /// They differ in gate, difficulty, phase text, inputs and tools.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Bin rack under General craftwork, so it uses the Labouring gate rather than Carpentry. It

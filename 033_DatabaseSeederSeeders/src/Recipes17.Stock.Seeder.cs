@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition, so no instance is shared between callers, and the order of the methods carries no
 /// meaning.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// FailPhase 3 points at the last of the three phases. That is the only phase whose failure

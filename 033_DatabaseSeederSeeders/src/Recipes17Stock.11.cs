@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// wood commodity goes in, a Hammer must be held (the carpentry recipes also need a Saw), exactly
 /// one named item comes out, and a failure lists no product.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// This is the walnut wardrobe, the heaviest input of the set. It sits under general craftwork,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// changes another. The two carpentry recipes need a hammer and a saw and use the carpentry gate.
 /// The three general-craftwork recipes need only a hammer and use the labouring gate.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds the fitted standard-measure shelf recipe. Each call returns a new definition with new

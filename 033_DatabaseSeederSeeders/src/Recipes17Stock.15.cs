@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// share Normal difficulty, a MinorPass threshold, five free checks, no trait, no progs, no fail
 /// products and no interruption.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The product key appears three times: in the metadata item reference after "item:", as the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// five free checks, no progs, ExertionLevel.None with 0.0 on every phase, and a single commodity
 /// input with QualityWeight 1.0.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The product's stable reference is written three times: in the metadata "item:" entry, in the

@@ -9,7 +9,7 @@ using MudSharp.RPG.Checks;
 /// `new()`, so each call returns a fresh definition, and changing one result leaves later calls
 /// untouched.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The Metadata key is Category, a slash, then Name: "General craftwork" + "/" + "make

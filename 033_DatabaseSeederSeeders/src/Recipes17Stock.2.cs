@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// closing sentence of the middle phase. Every other setting is copied unchanged, so an edit to
     /// one recipe usually belongs in all five.
     /// </summary>
-    public static class Recipes17Stock
+    public static partial class Recipes17Stock
     {
         /// <summary>
         /// Builds the jeweled rice recipe, in which 600 grams of rice over a Hot Fire yields one

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// every call, so changing one result leaves the others alone. All methods share one layout,
     /// and the notes on the first method cover the repeated settings in the rest.
     /// </summary>
-    public static class Recipes17Stock
+    public static partial class Recipes17Stock
     {
         /// <summary>
         /// Builds the oak travelling wardrobe recipe: three phases, oak as the only input, a hammer

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// the Metadata "item:" reference, in the product constructor and in the product's Compatibility
 /// text. All three must change together.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// This recipe has only one tool, the Hammer, so only $t1 appears in the echoes. A second tool

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// around new(), so every call builds a separate definition and changing one result leaves the
 /// others untouched.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Bookbinding-gated recipe: cedar worked with an awl punch and a sewing needle over three

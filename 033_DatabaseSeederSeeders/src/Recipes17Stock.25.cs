@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Stock recipe definitions for the renaissance era, one static factory per recipe.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Each call builds a new definition. The four carpentry recipes share the same gate, Normal

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Recipes;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -6,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// Seed definitions for five renaissance furniture recipes. Each method keeps the same layout, so a
 /// value changed in one recipe can be compared field by field against the others.
 /// </summary>
-public static class Recipes17Stock {
+public static partial class Recipes17Stock {
     /// <summary>
     /// Builds a new definition on every call, so callers never share or mutate one instance.
     /// </summary>

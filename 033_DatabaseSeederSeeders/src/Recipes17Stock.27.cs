@@ -1,10 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Applications;
-using DatabaseSeeder.Catalogue.Materialization;
-using DatabaseSeeder.Catalogue.Obligations;
-using DatabaseSeeder.Catalogue.Validation;
 using MudSharp.Body;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Inventory.Plans;
@@ -16,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every method body is an expression around new(), so each call returns a freshly built
 /// definition. Changes a caller makes to one result do not reach the result of another call.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// Carpentry-gated cabinet recipe with two held tools and three phases totalling 105 (30 + 45 +

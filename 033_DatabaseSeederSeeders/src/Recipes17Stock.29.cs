@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// phases and tool are the same in all five, so a change to a shared value has to be made five
 /// times.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so no two callers share an instance. The input is

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// including the null progs, so no recipe relies on property defaults. Each call builds a new
 /// definition.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Linen press: needs wood plus a held Hammer and Saw, and yields one press.

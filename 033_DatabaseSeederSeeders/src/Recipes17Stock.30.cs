@@ -1,3 +1,7 @@
+using MudSharp.Body;
+using MudSharp.GameItems.Inventory.Plans;
+using MudSharp.RPG.Checks;
+
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes17Stock

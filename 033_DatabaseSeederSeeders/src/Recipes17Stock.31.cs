@@ -1,7 +1,6 @@
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Catalogue recipes for Renaissance furniture, one method per recipe. Each call builds a new
 /// definition and reads no shared state, so callers may edit what they get back.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The three phases total 25 + 40 + 25 = 90. FailPhase is 3, the last phase, and that is the

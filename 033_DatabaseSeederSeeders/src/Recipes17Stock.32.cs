@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// shared between them. A change to a common value such as the gate, Threshold or FreeChecks has to
 /// be made in every method.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Each call returns a fresh definition, so a caller may change it without affecting later

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition object on every call. The methods read no state and depend on one another only
 /// through sharing the same field layout.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds the teak low drawer chest recipe. Only the third phase has a failure echo that

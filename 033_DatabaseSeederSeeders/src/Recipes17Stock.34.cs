@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new recipe definition on every call, so callers can change one
 /// result without affecting any other.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildLowWovenPanelWoodArmourPlinth()
     {

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body.Needs;
 using MudSharp.Body.Traits;
 using MudSharp.Character.Heritage;

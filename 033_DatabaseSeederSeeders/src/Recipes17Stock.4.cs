@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// without touching another. All five recipes share the same check settings and differ only in
 /// gate, phase text, input mass, tools and product.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	public static CatalogueRecipeDefinition GeneralCraftworkMakePedestalMahoganySwordRack()
 	{

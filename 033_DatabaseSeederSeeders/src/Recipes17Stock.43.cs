@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold (MinorPass), free checks, fail phase and a single commodity input. They differ in
 /// gate, difficulty, phase narration, tools and the product reference.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The general-craftwork pattern: the Labouring gate, Normal difficulty, and a single held

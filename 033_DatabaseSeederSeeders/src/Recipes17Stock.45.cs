@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new recipe definition. The first Metadata argument is always
 /// Category, then a slash, then Name, so renaming a recipe means editing both places.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Wardrobe recipe: cedar, a held hammer and saw, the Renaissance carpentry gate, and a single

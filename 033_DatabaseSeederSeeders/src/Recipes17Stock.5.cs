@@ -24,7 +24,7 @@ public static partial class Recipes17Stock
         {
             Metadata = new CatalogueMetadata("Carpentry and joinery/build many-pegged quipu cord rack", "crafts", ["renaissance"], ["item:renaissance_furniture_andean_storehouse_quipu_cord_rack"],
                 default(ItemSeederOwnershipPolicy), CatalogueReadiness.ImportReady,
-                sourceSystem: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -70,7 +70,7 @@ public static partial class Recipes17Stock
         {
             Metadata = new CatalogueMetadata("Carpentry and joinery/build raised Andean household shelf", "crafts", ["renaissance"], ["item:renaissance_furniture_andean_storehouse_raised_storage_shelf"],
                 default(ItemSeederOwnershipPolicy), CatalogueReadiness.ImportReady,
-                sourceSystem: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -114,7 +114,7 @@ public static partial class Recipes17Stock
         {
             Metadata = new CatalogueMetadata("Carpentry and joinery/build lidded camelid-textile chest", "crafts", ["renaissance"], ["item:renaissance_furniture_andean_storehouse_textile_chest"],
                 default(ItemSeederOwnershipPolicy), CatalogueReadiness.ImportReady,
-                sourceSystem: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -161,7 +161,7 @@ public static partial class Recipes17Stock
         {
             Metadata = new CatalogueMetadata("General craftwork/make lashed reed campaign armour tree", "crafts", ["renaissance"], ["item:renaissance_furniture_and_campaign_armour_tree_01"],
                 default(ItemSeederOwnershipPolicy), CatalogueReadiness.ImportReady,
-                sourceSystem: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -207,7 +207,7 @@ public static partial class Recipes17Stock
         {
             Metadata = new CatalogueMetadata("General craftwork/make massive painted reed folding side table", "crafts", ["renaissance"], ["item:renaissance_furniture_and_folding_side_table_01"],
                 default(ItemSeederOwnershipPolicy), CatalogueReadiness.ImportReady,
-                sourceSystem: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -1,6 +1,5 @@
 namespace DatabaseSeeder.Seeders;
 
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -9,7 +8,7 @@ using MudSharp.RPG.Checks;
 /// Each method builds one complete recipe definition from scratch and returns it. The methods share
 /// no state, so each recipe can be edited, added or removed on its own.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds a one-step-tool sandalwood cabinet recipe: a single commodity input, a held Hammer,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance. The four carpentry recipes differ only in wood, weight, the second-phase aside and the
 /// product key.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Bamboo cabinet: 68.92 kg of bamboo, Hammer and Saw held, carpentry gate, Normal difficulty.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// same difficulty, threshold, free checks and non-interruptable setting. Only the name texts,
 /// gate, phase wording, material, weight, tools and product differ.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// FailPhase = 3 points at the last phase, which is the only one whose success and failure

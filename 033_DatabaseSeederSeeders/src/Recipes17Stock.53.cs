@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// altering one result leaves later calls unchanged. FailProducts is empty in every recipe here, so
 /// a failed craft yields no item.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
 	/// <summary>
 	/// Only the third phase has a different second message, the failure text, which matches

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// pattern. They differ only in timber, weight, product and the closing sentence of the second
 /// phase, so a change to the shared pattern has to be repeated in every method.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Builds a new definition on each call and caches nothing, so a caller can adjust the result

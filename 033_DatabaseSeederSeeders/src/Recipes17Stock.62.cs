@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// with Normal difficulty, a MinorPass threshold, five free checks, FailPhase 3 and
 /// non-interruptable work.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// This recipe has the largest input here at 56000 grams and the longest phase total at 105. It

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, tools and phase timings are shared, so a change to one of these in one recipe
 /// usually belongs in all three.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// Being expression-bodied, every call returns a fresh definition, so changes a caller makes to

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// QualityPolicyVersion 1, Normal difficulty, a Pass threshold, 5 free checks, three phases, no
 /// interruption and no fail products.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     #region Fixed recipes
 

@@ -10,13 +10,13 @@ public static partial class Recipes17Stock
 	/// gate and works walnut. Its phases are shorter (25 + 40 + 25 = 90, against 30 + 45 + 30 = 105
 	/// for the others), and it needs only a hammer.
 	/// </summary>
-	public static DatabaseSeeder.CatalogueRecipeDefinition GeneralCraftworkMakeSmallPoisonCupboard()
+	public static DatabaseSeeder.Seeders.CatalogueRecipeDefinition GeneralCraftworkMakeSmallPoisonCupboard()
 	{
 		// This recipe lists a single tool, so its messages use only $t1, the Hammer. A message
 		// naming $t2 would need a second tool entry first.
-		return new DatabaseSeeder.CatalogueRecipeDefinition
+		return new DatabaseSeeder.Seeders.CatalogueRecipeDefinition
 		{
-			Metadata = new DatabaseSeeder.CatalogueMetadata("General craftwork/make small poison cupboard","crafts",["renaissance"],["item:renaissance_furniture_apothecary_perfumer_poison_cupboard"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
+			Metadata = new DatabaseSeeder.Seeders.CatalogueMetadata("General craftwork/make small poison cupboard","crafts",["renaissance"],["item:renaissance_furniture_apothecary_perfumer_poison_cupboard"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -27,7 +27,7 @@ public static partial class Recipes17Stock
 			Blurb = "make a small poison cupboard",
 			Action = "making a finished item",
 			ActiveCraftItemSdesc = "an in-progress small poison cupboard craft",
-			Gate = DatabaseSeeder.CatalogueRecipeGates.RenaissanceFinishedItemCraftingLabouring15,
+			Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.RenaissanceFinishedItemCraftingLabouring15,
 			Trait = null,
 			AppearProg = null,
 			CanUseProg = null,
@@ -42,21 +42,21 @@ public static partial class Recipes17Stock
 			Interruptable = false,
 			Phases =
 			[
-				new DatabaseSeeder.CatalogueRecipePhase(25,"$0 examine|examines $i1 and set|sets up the work with $t1.","$0 examine|examines $i1 and set|sets up the work with $t1.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.","$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(25,"$0 finish|finishes the work and set|sets aside $p1.","$0 find|finds the work unsound and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(25,"$0 examine|examines $i1 and set|sets up the work with $t1.","$0 examine|examines $i1 and set|sets up the work with $t1.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.","$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(25,"$0 finish|finishes the work and set|sets aside $p1.","$0 find|finds the work unsound and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
 			],
 			Inputs =
 			[
-				new DatabaseSeeder.CatalogueCommodityRecipeInput(31500.0,"walnut",null,DatabaseSeeder.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.CatalogueImportProjection("31500 grams of walnut",[]),QualityWeight=1.0},
+				new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(31500.0,"walnut",null,DatabaseSeeder.Seeders.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("31500 grams of walnut",[]),QualityWeight=1.0},
 			],
 			Tools =
 			[
-				new DatabaseSeeder.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
 			],
 			Products =
 			[
-				new DatabaseSeeder.CatalogueItemRecipeProduct("renaissance_furniture_apothecary_perfumer_poison_cupboard",1,null){Compatibility=new DatabaseSeeder.CatalogueImportProjection("1x a small poison cupboard (@renaissance_furniture_apothecary_perfumer_poison_cupboard)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
+				new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct("renaissance_furniture_apothecary_perfumer_poison_cupboard",1,null){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("1x a small poison cupboard (@renaissance_furniture_apothecary_perfumer_poison_cupboard)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
 			],
 			FailProducts =[],
 		};
@@ -66,14 +66,14 @@ public static partial class Recipes17Stock
 	/// Every phase has the same text for success and failure except the last one. There the failure
 	/// text replaces the line that sets aside $p1, since no product exists to name.
 	/// </summary>
-	public static DatabaseSeeder.CatalogueRecipeDefinition CarpentryAndJoineryBuildFixedPortAndMissionArchiveChest()
+	public static DatabaseSeeder.Seeders.CatalogueRecipeDefinition CarpentryAndJoineryBuildFixedPortAndMissionArchiveChest()
 	{
 		// The phase messages name tools by their place in Tools, so $t1 is the Hammer and $t2 the
 		// Saw. Swapping the two tool entries would make the text say the pieces are cut with the
 		// hammer. $i1 is the oak input and $p1 the finished chest.
-		return new DatabaseSeeder.CatalogueRecipeDefinition
+		return new DatabaseSeeder.Seeders.CatalogueRecipeDefinition
 		{
-			Metadata = new DatabaseSeeder.CatalogueMetadata("Carpentry and joinery/build fixed port-and-mission archive chest","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_archive_chest"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
+			Metadata = new DatabaseSeeder.Seeders.CatalogueMetadata("Carpentry and joinery/build fixed port-and-mission archive chest","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_archive_chest"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -84,7 +84,7 @@ public static partial class Recipes17Stock
 			Blurb = "build a fixed port-and-mission archive chest",
 			Action = "building a wooden item",
 			ActiveCraftItemSdesc = "an in-progress fixed port-and-mission archive chest craft",
-			Gate = DatabaseSeeder.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
+			Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
 			Trait = null,
 			AppearProg = null,
 			CanUseProg = null,
@@ -99,22 +99,22 @@ public static partial class Recipes17Stock
 			Interruptable = false,
 			Phases =
 			[
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 pause|pauses to check the proportions before carrying on.","$0 fit|fits the joins and secure|secures them with $t1. $0 pause|pauses to check the proportions before carrying on.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 pause|pauses to check the proportions before carrying on.","$0 fit|fits the joins and secure|secures them with $t1. $0 pause|pauses to check the proportions before carrying on.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
 			],
 			Inputs =
 			[
-				new DatabaseSeeder.CatalogueCommodityRecipeInput(38400.0,"oak",null,DatabaseSeeder.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.CatalogueImportProjection("38400 grams of oak",[]),QualityWeight=1.0},
+				new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(38400.0,"oak",null,DatabaseSeeder.Seeders.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("38400 grams of oak",[]),QualityWeight=1.0},
 			],
 			Tools =
 			[
-				new DatabaseSeeder.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
-				new DatabaseSeeder.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
 			],
 			Products =
 			[
-				new DatabaseSeeder.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_archive_chest",1,null){Compatibility=new DatabaseSeeder.CatalogueImportProjection("1x a fixed port-and-mission archive chest (@renaissance_furniture_atlantic_contact_archive_chest)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
+				new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_archive_chest",1,null){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("1x a fixed port-and-mission archive chest (@renaissance_furniture_atlantic_contact_archive_chest)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
 			],
 			FailProducts =[],
 		};
@@ -124,13 +124,13 @@ public static partial class Recipes17Stock
 	/// The rack and the mission-house cupboard share the same three phase messages word for word,
 	/// so editing one copy leaves the other as it was.
 	/// </summary>
-	public static DatabaseSeeder.CatalogueRecipeDefinition CarpentryAndJoineryBuildTallBurdenBasketRack()
+	public static DatabaseSeeder.Seeders.CatalogueRecipeDefinition CarpentryAndJoineryBuildTallBurdenBasketRack()
 	{
 		// This recipe takes the commodity "wood" where the other carpentry recipes name oak. Its
 		// 44000 grams, or 44 kg, must match the figure in "44000 grams of wood" below.
-		return new DatabaseSeeder.CatalogueRecipeDefinition
+		return new DatabaseSeeder.Seeders.CatalogueRecipeDefinition
 		{
-			Metadata = new DatabaseSeeder.CatalogueMetadata("Carpentry and joinery/build tall burden-basket rack","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_burden_basket_rack"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
+			Metadata = new DatabaseSeeder.Seeders.CatalogueMetadata("Carpentry and joinery/build tall burden-basket rack","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_burden_basket_rack"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -141,7 +141,7 @@ public static partial class Recipes17Stock
 			Blurb = "build a tall burden-basket rack",
 			Action = "building a wooden item",
 			ActiveCraftItemSdesc = "an in-progress tall burden-basket rack craft",
-			Gate = DatabaseSeeder.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
+			Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
 			Trait = null,
 			AppearProg = null,
 			CanUseProg = null,
@@ -156,22 +156,22 @@ public static partial class Recipes17Stock
 			Interruptable = false,
 			Phases =
 			[
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.","$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.","$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
 			],
 			Inputs =
 			[
-				new DatabaseSeeder.CatalogueCommodityRecipeInput(44000.0,"wood",null,DatabaseSeeder.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.CatalogueImportProjection("44000 grams of wood",[]),QualityWeight=1.0},
+				new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(44000.0,"wood",null,DatabaseSeeder.Seeders.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("44000 grams of wood",[]),QualityWeight=1.0},
 			],
 			Tools =
 			[
-				new DatabaseSeeder.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
-				new DatabaseSeeder.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
 			],
 			Products =
 			[
-				new DatabaseSeeder.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_burden_basket_rack",1,null){Compatibility=new DatabaseSeeder.CatalogueImportProjection("1x a tall burden-basket rack (@renaissance_furniture_atlantic_contact_burden_basket_rack)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
+				new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_burden_basket_rack",1,null){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("1x a tall burden-basket rack (@renaissance_furniture_atlantic_contact_burden_basket_rack)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
 			],
 			FailProducts =[],
 		};
@@ -182,14 +182,14 @@ public static partial class Recipes17Stock
 	/// the form others read after it. Both halves need changing together when a message is
 	/// reworded.
 	/// </summary>
-	public static DatabaseSeeder.CatalogueRecipeDefinition CarpentryAndJoineryBuildDeepMissionHouseCupboard()
+	public static DatabaseSeeder.Seeders.CatalogueRecipeDefinition CarpentryAndJoineryBuildDeepMissionHouseCupboard()
 	{
 		// The product id appears three times: in the Metadata "item:" key, in the product entry,
 		// and after the @ in the product's compatibility text. All three must name the same item,
 		// or the recipe and its catalogue entry point at different things.
-		return new DatabaseSeeder.CatalogueRecipeDefinition
+		return new DatabaseSeeder.Seeders.CatalogueRecipeDefinition
 		{
-			Metadata = new DatabaseSeeder.CatalogueMetadata("Carpentry and joinery/build deep mission-house cupboard","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_mission_cupboard"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
+			Metadata = new DatabaseSeeder.Seeders.CatalogueMetadata("Carpentry and joinery/build deep mission-house cupboard","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_mission_cupboard"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -200,7 +200,7 @@ public static partial class Recipes17Stock
 			Blurb = "build a deep mission-house cupboard",
 			Action = "building a wooden item",
 			ActiveCraftItemSdesc = "an in-progress deep mission-house cupboard craft",
-			Gate = DatabaseSeeder.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
+			Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
 			Trait = null,
 			AppearProg = null,
 			CanUseProg = null,
@@ -215,22 +215,22 @@ public static partial class Recipes17Stock
 			Interruptable = false,
 			Phases =
 			[
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.","$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.","$0 fit|fits the joins and secure|secures them with $t1. $0 clear|clears the work area before the final steps.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
 			],
 			Inputs =
 			[
-				new DatabaseSeeder.CatalogueCommodityRecipeInput(62400.0,"oak",null,DatabaseSeeder.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.CatalogueImportProjection("62400 grams of oak",[]),QualityWeight=1.0},
+				new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(62400.0,"oak",null,DatabaseSeeder.Seeders.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("62400 grams of oak",[]),QualityWeight=1.0},
 			],
 			Tools =
 			[
-				new DatabaseSeeder.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
-				new DatabaseSeeder.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
 			],
 			Products =
 			[
-				new DatabaseSeeder.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_mission_cupboard",1,null){Compatibility=new DatabaseSeeder.CatalogueImportProjection("1x a deep mission-house cupboard (@renaissance_furniture_atlantic_contact_mission_cupboard)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
+				new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_mission_cupboard",1,null){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("1x a deep mission-house cupboard (@renaissance_furniture_atlantic_contact_mission_cupboard)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
 			],
 			FailProducts =[],
 		};
@@ -241,14 +241,14 @@ public static partial class Recipes17Stock
 	/// the mission-house cupboard and 38.4 kg for the archive chest. Each input weight is also
 	/// written out in its compatibility text, so the number and the text must be changed together.
 	/// </summary>
-	public static DatabaseSeeder.CatalogueRecipeDefinition CarpentryAndJoineryBuildLongColonialRefectoryTable()
+	public static DatabaseSeeder.Seeders.CatalogueRecipeDefinition CarpentryAndJoineryBuildLongColonialRefectoryTable()
 	{
 		// FailPhase is 3, and only the third phase has a separate failure message. A failing craft
 		// therefore reads like a sound one through the first two phases and only shows the opened
 		// join at the end. FailProducts is empty, so a failure yields no item.
-		return new DatabaseSeeder.CatalogueRecipeDefinition
+		return new DatabaseSeeder.Seeders.CatalogueRecipeDefinition
 		{
-			Metadata = new DatabaseSeeder.CatalogueMetadata("Carpentry and joinery/build long colonial refectory table","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_refectory_table"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
+			Metadata = new DatabaseSeeder.Seeders.CatalogueMetadata("Carpentry and joinery/build long colonial refectory table","crafts",["renaissance"],["item:renaissance_furniture_atlantic_contact_refectory_table"],DatabaseSeeder.ItemSeederOwnershipPolicy.ReviewRequired,DatabaseSeeder.CatalogueReadiness.Review,"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",[]),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -259,7 +259,7 @@ public static partial class Recipes17Stock
 			Blurb = "build a long colonial refectory table",
 			Action = "building a wooden item",
 			ActiveCraftItemSdesc = "an in-progress long colonial refectory table craft",
-			Gate = DatabaseSeeder.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
+			Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.RenaissanceFinishedItemCraftingCarpentry15,
 			Trait = null,
 			AppearProg = null,
 			CanUseProg = null,
@@ -274,22 +274,22 @@ public static partial class Recipes17Stock
 			Interruptable = false,
 			Phases =
 			[
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish.","$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish.",MudSharp.Body.ExertionLevel.Stasis,0.0),
-				new DatabaseSeeder.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish.","$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish.",MudSharp.Body.ExertionLevel.Stasis,0.0),
+				new DatabaseSeeder.Seeders.CatalogueRecipePhase(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0.0),
 			],
 			Inputs =
 			[
-				new DatabaseSeeder.CatalogueCommodityRecipeInput(94400.0,"oak",null,DatabaseSeeder.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.CatalogueImportProjection("94400 grams of oak",[]),QualityWeight=1.0},
+				new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(94400.0,"oak",null,DatabaseSeeder.Seeders.CatalogueCharacteristicMode.None,[]){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("94400 grams of oak",[]),QualityWeight=1.0},
 			],
 			Tools =
 			[
-				new DatabaseSeeder.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
-				new DatabaseSeeder.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Hammer",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1.0,UseToolDuration=true},
+				new DatabaseSeeder.Seeders.CatalogueTagRecipeTool("Saw",MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1.0,UseToolDuration=true},
 			],
 			Products =
 			[
-				new DatabaseSeeder.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_refectory_table",1,null){Compatibility=new DatabaseSeeder.CatalogueImportProjection("1x a long colonial refectory table (@renaissance_furniture_atlantic_contact_refectory_table)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
+				new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct("renaissance_furniture_atlantic_contact_refectory_table",1,null){Compatibility=new DatabaseSeeder.Seeders.CatalogueImportProjection("1x a long colonial refectory table (@renaissance_furniture_atlantic_contact_refectory_table)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null},
 			],
 			FailProducts =[],
 		};

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// tools, one product and no fail products. Carpentry recipes use the carpentry gate and both the
 /// hammer and the saw. General craftwork recipes use the labouring gate and only the hammer.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The catalogue key in Metadata is Category, a slash, then Name ("Carpentry and joinery/build

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// same gate, era, difficulty, threshold, phase timings, fail wording and Hot Fire tool. They
     /// differ only in input, the second phase's closing sentence and product.
     /// </summary>
-    public static class Recipes17Stock
+    public static partial class Recipes17Stock
     {
         /// <summary>
         /// Builds the sugar-plate recipe: 338 grams of honey, with a Hot Fire tagged item in the
@@ -27,7 +26,7 @@ namespace DatabaseSeeder.Seeders
             // matching.
             return new CatalogueRecipeDefinition
             {
-                Metadata = new CatalogueMetadata("Food and drink/prepare rolled sheet of sugar plate", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_rolled_sugar_plate_sheet"}, location: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+                Metadata = new CatalogueMetadata("Food and drink/prepare rolled sheet of sugar plate", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_rolled_sugar_plate_sheet"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
                 RequiredAnyEra = new[] {"renaissance"},
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -74,7 +73,7 @@ namespace DatabaseSeeder.Seeders
             // phases the same echo shows whether the craft is passing or failing.
             return new CatalogueRecipeDefinition
             {
-                Metadata = new CatalogueMetadata("Food and drink/prepare almond-chicken court paste", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_almond_chicken_paste"}, location: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+                Metadata = new CatalogueMetadata("Food and drink/prepare almond-chicken court paste", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_almond_chicken_paste"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
                 RequiredAnyEra = new[] {"renaissance"},
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -117,7 +116,7 @@ namespace DatabaseSeeder.Seeders
             // the third phase's fail echo is all the crafter sees.
             return new CatalogueRecipeDefinition
             {
-                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid crisp-bottom rice", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_crisp_bottom_rice"}, location: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid crisp-bottom rice", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_crisp_bottom_rice"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
                 RequiredAnyEra = new[] {"renaissance"},
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -160,7 +159,7 @@ namespace DatabaseSeeder.Seeders
             // text. The plural name reads without an article in the blurb, sdesc and product text.
             return new CatalogueRecipeDefinition
             {
-                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid sour-fruit leather rolls", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_fruit_leather_rollups"}, location: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid sour-fruit leather rolls", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_fruit_leather_rollups"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
                 RequiredAnyEra = new[] {"renaissance"},
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -203,7 +202,7 @@ namespace DatabaseSeeder.Seeders
             // product and the product's Compatibility text.
             return new CatalogueRecipeDefinition
             {
-                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid herb rice with fish", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_herb_rice_fish"}, location: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+                Metadata = new CatalogueMetadata("Food and drink/prepare Safavid herb rice with fish", "crafts", new[] {"renaissance"}, new[] {"item:renaissance_food_safavid_herb_rice_fish"}, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
                 RequiredAnyEra = new[] {"renaissance"},
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// sets FailProducts to an empty array, so none of them names anything to hand back on failure. All
 /// the optional progs are left null.
 /// </summary>
-public static class Recipes17Stock
+public static partial class Recipes17Stock
 {
     /// <summary>
     /// The $colour in the name, blurb and in-progress description is matched by a product whose

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 namespace DatabaseSeeder.Seeders{public static partial class Recipes17Stock{
 /// <summary>
 /// Builds a new definition on every call, so a caller can change the returned object without
