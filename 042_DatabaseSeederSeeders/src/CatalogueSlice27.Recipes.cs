@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System;
 
 namespace DatabaseSeeder.Seeders;
@@ -47,7 +46,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3234, MaterialTags: @"mild steel", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3234 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3234, Material: @"mild steel", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3234 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0059_folding_satchel", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a folding mild steel satchel for domestic administration (@industrialised_office_school_mail_payment_0059_folding_satchel)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),
@@ -96,7 +95,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3275, MaterialTags: @"leather", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3275 grams of leather", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3275, Material: @"leather", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3275 grams of leather", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0060_folding_register", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a folding leather register for domestic administration (@industrialised_office_school_mail_payment_0060_folding_register)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),
@@ -144,7 +143,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3315, MaterialTags: @"paper", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3315 grams of paper", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3315, Material: @"paper", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3315 grams of paper", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0061_portable_wastepaper", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a portable paper wastepaper for domestic administration (@industrialised_office_school_mail_payment_0061_portable_wastepaper)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),
@@ -193,7 +192,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3356, MaterialTags: @"oak", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3356 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3356, Material: @"oak", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3356 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0062_portable_ledger", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a portable oak ledger for domestic administration (@industrialised_office_school_mail_payment_0062_portable_ledger)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),
@@ -242,7 +241,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3397, MaterialTags: @"mild steel", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3397 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3397, Material: @"mild steel", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3397 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0063_portable_notebook", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a portable mild steel notebook for domestic administration (@industrialised_office_school_mail_payment_0063_portable_notebook)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),
@@ -291,7 +290,7 @@ public static partial class Recipes21Stock
                 new CatalogueRecipePhase(20, @"$0 measure|measures and prepare|prepares $i1 for the work.", @"$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
                 new CatalogueRecipePhase(30, @"$0 finish|finishes the assembly and set|sets aside $p1.", @"$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0.0),
             },
-            Inputs = new[] { new CatalogueCommodityRecipeInput(Amount: 3438, MaterialTags: @"leather", MaterialDefiningInputIndex: null, CharacteristicMode: CatalogueCharacteristicMode.Any, CharacteristicRequirements: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3438 grams of leather", Array.Empty<string>()), QualityWeight = 1.0 } },
+            Inputs = new[] { new CatalogueCommodityRecipeInput(Grams: 3438, Material: @"leather", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"3438 grams of leather", Array.Empty<string>()), QualityWeight = 1.0 } },
             Tools = Array.Empty<CatalogueRecipeTool>(),
             Products = new[] { new CatalogueItemRecipeProduct(@"industrialised_office_school_mail_payment_0064_portable_envelope", 1, null) { Compatibility = new CatalogueImportProjection(@"1x a portable leather envelope for domestic administration (@industrialised_office_school_mail_payment_0064_portable_envelope)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
             FailProducts = Array.Empty<CatalogueRecipeProduct>(),

@@ -50,7 +50,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0068_workshop_junction", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x a workshop ceramic junction for domestic power service (@industrialised_electrical_power_lighting_0068_workshop_junction)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0068_workshop_junction", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a workshop ceramic junction for domestic power service (@industrialised_electrical_power_lighting_0068_workshop_junction)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;
@@ -102,7 +102,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0069_workshop_meter", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x a workshop natural rubber meter for domestic power service (@industrialised_electrical_power_lighting_0069_workshop_meter)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0069_workshop_meter", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a workshop natural rubber meter for domestic power service (@industrialised_electrical_power_lighting_0069_workshop_meter)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;
@@ -154,7 +154,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0070_workshop_transformer", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x a workshop copper transformer for domestic power service (@industrialised_electrical_power_lighting_0070_workshop_transformer)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0070_workshop_transformer", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a workshop copper transformer for domestic power service (@industrialised_electrical_power_lighting_0070_workshop_transformer)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;
@@ -206,7 +206,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0071_institutional_scrap", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x an institutional mild steel scrap for domestic power service (@industrialised_electrical_power_lighting_0071_institutional_scrap)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0071_institutional_scrap", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x an institutional mild steel scrap for domestic power service (@industrialised_electrical_power_lighting_0071_institutional_scrap)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;
@@ -258,7 +258,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0072_institutional_lamp", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x an institutional glass lamp for domestic power service (@industrialised_electrical_power_lighting_0072_institutional_lamp)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0072_institutional_lamp", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x an institutional glass lamp for domestic power service (@industrialised_electrical_power_lighting_0072_institutional_lamp)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;
@@ -310,7 +310,7 @@ public static partial class Recipes21Stock
         };
         result.Tools = Array.Empty<CatalogueRecipeTool>();
         result.Products = new CatalogueRecipeProduct[] {
-            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0073_institutional_socket", Quantity: 1, MaterialCode: null) { Compatibility = new CatalogueImportProjection("1x an institutional ceramic socket for domestic power service (@industrialised_electrical_power_lighting_0073_institutional_socket)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_electrical_power_lighting_0073_institutional_socket", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x an institutional ceramic socket for domestic power service (@industrialised_electrical_power_lighting_0073_institutional_socket)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
         };
         result.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return result;

@@ -6,7 +6,6 @@ using MudSharp.GameItems.Inventory;
 using System;
 using System.Collections.Immutable;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -29,7 +28,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop glass lamp for domestic power service from prepared glass stock.";
         definition.Action = "making workshop glass lamp for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop glass lamp for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         // FailPhase 2 lines up with the second phase, the only phase whose failure echo differs
         // from its success echo. These check settings are the same in all six recipes, so a change
@@ -70,7 +69,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop ceramic socket for domestic power service from prepared ceramic stock.";
         definition.Action = "making workshop ceramic socket for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop ceramic socket for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         definition.Difficulty = MudSharp.RPG.Checks.Difficulty.Normal; definition.Threshold = MudSharp.RPG.Checks.Outcome.MinorFail; definition.FreeChecks = 5; definition.FailPhase = 2; definition.Interruptable = false;
         definition.Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0d) };
@@ -98,7 +97,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop natural rubber switch for domestic power service from prepared natural rubber stock.";
         definition.Action = "making workshop natural rubber switch for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop natural rubber switch for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         definition.Difficulty = MudSharp.RPG.Checks.Difficulty.Normal; definition.Threshold = MudSharp.RPG.Checks.Outcome.MinorFail; definition.FreeChecks = 5; definition.FailPhase = 2; definition.Interruptable = false;
         definition.Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0d) };
@@ -126,7 +125,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop copper fuse for domestic power service from prepared copper stock.";
         definition.Action = "making workshop copper fuse for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop copper fuse for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         definition.Difficulty = MudSharp.RPG.Checks.Difficulty.Normal; definition.Threshold = MudSharp.RPG.Checks.Outcome.MinorFail; definition.FreeChecks = 5; definition.FailPhase = 2; definition.Interruptable = false;
         definition.Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0d) };
@@ -153,7 +152,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop mild steel lantern for domestic power service from prepared mild steel stock.";
         definition.Action = "making workshop mild steel lantern for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop mild steel lantern for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         definition.Difficulty = MudSharp.RPG.Checks.Difficulty.Normal; definition.Threshold = MudSharp.RPG.Checks.Outcome.MinorFail; definition.FreeChecks = 5; definition.FailPhase = 2; definition.Interruptable = false;
         definition.Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0d) };
@@ -181,7 +180,7 @@ public static partial class Recipes21Stock
         definition.Blurb = "Make a workshop glass lead for domestic power service from prepared glass stock.";
         definition.Action = "making workshop glass lead for domestic power service";
         definition.ActiveCraftItemSdesc = "an in-progress workshop glass lead for domestic power service craft";
-        definition.Gate = DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates.TraitLabouring0;
+        definition.Gate = DatabaseSeeder.Seeders.CatalogueRecipeGates.TraitLabouring0;
         definition.Trait = null; definition.AppearProg = null; definition.CanUseProg = null; definition.WhyCannotUseProg = null; definition.OnStartProg = null; definition.OnFinishProg = null; definition.OnCancelProg = null;
         definition.Difficulty = MudSharp.RPG.Checks.Difficulty.Normal; definition.Threshold = MudSharp.RPG.Checks.Outcome.MinorFail; definition.FreeChecks = 5; definition.FailPhase = 2; definition.Interruptable = false;
         definition.Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, 0d), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, 0d) };

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// All six recipes share the same gate, Normal difficulty with a MinorPass threshold, 5 free
 /// checks, no interruption and no progs. They differ only in material, gram amount and item key.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the mild steel lantern recipe, which takes 3445 grams of mild steel and yields one

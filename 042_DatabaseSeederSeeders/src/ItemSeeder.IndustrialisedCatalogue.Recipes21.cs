@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// fail-product lists are the same in all six. Each method builds a new definition on every call,
 /// so no two callers share an instance.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the junction recipe, which turns 2713 grams of ceramic into one junction. The product

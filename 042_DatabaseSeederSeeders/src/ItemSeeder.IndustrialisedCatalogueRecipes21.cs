@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// input weight. All use the same gate, difficulty, threshold, five free checks and two-phase
 /// script.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
   /// <summary>
   /// Each call builds a new definition, so a caller can change the result without affecting later

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// the next, from 2746 up to 2949 across the six. Every call builds a new definition with new
 /// arrays, so a caller that edits the returned object does not affect later calls.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
         /// <summary>
         /// Heavy-duty satchel from 2746 grams of mild steel, reference number 0047. This is the

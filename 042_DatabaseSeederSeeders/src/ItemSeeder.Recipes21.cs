@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// five free checks, no tools, and one commodity input that yields one item. Each runs two phases
 /// of 20 and 30 seconds, 50 seconds in all, and is staged disabled.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Economy saw. Its metadata lists four eras, where the lined recipes list only "industrial",
@@ -26,14 +26,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make economy tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0140_economy_saw]",
-                Category: "crafts",
-                Eras: new[] { "industrial", "information", "modern", "nuclear" },
-                Tags: new[] { "item:industrialised_tools_repair_machinery_0140_economy_saw" },
+                StableKey: "Tools, repair and machinery/make economy tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0140_economy_saw]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                Dependencies: new[] { "item:industrialised_tools_repair_machinery_0140_economy_saw" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make economy tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0140_economy_saw]",
             Category = "Tools, repair and machinery",
             Blurb = "Make an economy tool steel saw for domestic maintenance from prepared tool steel stock.",
@@ -60,8 +60,8 @@ public static class Recipes21Stock
                     // The summary repeats the amount as whole grams, so 1641.0 is written "1641".
                     // It is a separate literal, so change it whenever the amount changes.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1641 grams of tool steel",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1641 grams of tool steel",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -72,12 +72,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -88,8 +88,8 @@ public static class Recipes21Stock
                     // The summary repeats the quantity as "1x" and the product key after "@". Keep
                     // both in line with the constructor arguments above.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x an economy tool steel saw for domestic maintenance (@industrialised_tools_repair_machinery_0140_economy_saw)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x an economy tool steel saw for domestic maintenance (@industrialised_tools_repair_machinery_0140_economy_saw)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }
@@ -115,14 +115,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make economy mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0141_economy_press]",
-                Category: "crafts",
-                Eras: new[] { "industrial", "information", "modern", "nuclear" },
-                Tags: new[] { "item:industrialised_tools_repair_machinery_0141_economy_press" },
+                StableKey: "Tools, repair and machinery/make economy mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0141_economy_press]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                Dependencies: new[] { "item:industrialised_tools_repair_machinery_0141_economy_press" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make economy mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0141_economy_press]",
             Category = "Tools, repair and machinery",
             Blurb = "Make an economy mild steel press for domestic maintenance from prepared mild steel stock.",
@@ -148,8 +148,8 @@ public static class Recipes21Stock
                 {
                     // This restates the 1682.0 amount above as "1682"; update the two together.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1682 grams of mild steel",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1682 grams of mild steel",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -160,12 +160,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -176,8 +176,8 @@ public static class Recipes21Stock
                     // The quantity "1x" and the key after "@" must match the product constructor
                     // above.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x an economy mild steel press for domestic maintenance (@industrialised_tools_repair_machinery_0141_economy_press)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x an economy mild steel press for domestic maintenance (@industrialised_tools_repair_machinery_0141_economy_press)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }
@@ -203,14 +203,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make lined oak plane for workshop maintenance [craft_industrial_tools_repair_machinery_0001_lined_plane]",
-                Category: "crafts",
-                Eras: new[] { "industrial" },
-                Tags: new[] { "item:industrial_tools_repair_machinery_0001_lined_plane" },
+                StableKey: "Tools, repair and machinery/make lined oak plane for workshop maintenance [craft_industrial_tools_repair_machinery_0001_lined_plane]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_tools_repair_machinery_0001_lined_plane" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make lined oak plane for workshop maintenance [craft_industrial_tools_repair_machinery_0001_lined_plane]",
             Category = "Tools, repair and machinery",
             Blurb = "Make a lined oak plane for workshop maintenance from prepared oak stock.",
@@ -236,8 +236,8 @@ public static class Recipes21Stock
                 {
                     // The 1429.0 amount above is repeated here as "1429"; change both at once.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1429 grams of oak",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1429 grams of oak",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -248,12 +248,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -264,8 +264,8 @@ public static class Recipes21Stock
                     // The key after "@" is the "industrial_" form used by the lined recipes; it
                     // must equal the product key and the tag.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x a lined oak plane for workshop maintenance (@industrial_tools_repair_machinery_0001_lined_plane)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x a lined oak plane for workshop maintenance (@industrial_tools_repair_machinery_0001_lined_plane)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }
@@ -290,14 +290,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make lined tool steel saw for workshop maintenance [craft_industrial_tools_repair_machinery_0002_lined_saw]",
-                Category: "crafts",
-                Eras: new[] { "industrial" },
-                Tags: new[] { "item:industrial_tools_repair_machinery_0002_lined_saw" },
+                StableKey: "Tools, repair and machinery/make lined tool steel saw for workshop maintenance [craft_industrial_tools_repair_machinery_0002_lined_saw]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_tools_repair_machinery_0002_lined_saw" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make lined tool steel saw for workshop maintenance [craft_industrial_tools_repair_machinery_0002_lined_saw]",
             Category = "Tools, repair and machinery",
             Blurb = "Make a lined tool steel saw for workshop maintenance from prepared tool steel stock.",
@@ -323,8 +323,8 @@ public static class Recipes21Stock
                 {
                     // The 1470.0 amount is repeated here as "1470"; update the two together.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1470 grams of tool steel",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1470 grams of tool steel",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -335,12 +335,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -350,8 +350,8 @@ public static class Recipes21Stock
                 {
                     // The "1x" and the key after "@" must follow the product constructor above.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x a lined tool steel saw for workshop maintenance (@industrial_tools_repair_machinery_0002_lined_saw)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x a lined tool steel saw for workshop maintenance (@industrial_tools_repair_machinery_0002_lined_saw)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }
@@ -374,14 +374,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make lined mild steel press for workshop maintenance [craft_industrial_tools_repair_machinery_0003_lined_press]",
-                Category: "crafts",
-                Eras: new[] { "industrial" },
-                Tags: new[] { "item:industrial_tools_repair_machinery_0003_lined_press" },
+                StableKey: "Tools, repair and machinery/make lined mild steel press for workshop maintenance [craft_industrial_tools_repair_machinery_0003_lined_press]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_tools_repair_machinery_0003_lined_press" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make lined mild steel press for workshop maintenance [craft_industrial_tools_repair_machinery_0003_lined_press]",
             Category = "Tools, repair and machinery",
             Blurb = "Make a lined mild steel press for workshop maintenance from prepared mild steel stock.",
@@ -407,8 +407,8 @@ public static class Recipes21Stock
                 {
                     // The 1510.0 amount is repeated here as "1510"; change both at once.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1510 grams of mild steel",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1510 grams of mild steel",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -419,12 +419,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -434,8 +434,8 @@ public static class Recipes21Stock
                 {
                     // The key after "@" must equal the product key and the "item:" tag.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x a lined mild steel press for workshop maintenance (@industrial_tools_repair_machinery_0003_lined_press)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x a lined mild steel press for workshop maintenance (@industrial_tools_repair_machinery_0003_lined_press)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }
@@ -458,14 +458,14 @@ public static class Recipes21Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                Identity: "Tools, repair and machinery/make lined cast iron gauge for workshop maintenance [craft_industrial_tools_repair_machinery_0004_lined_gauge]",
-                Category: "crafts",
-                Eras: new[] { "industrial" },
-                Tags: new[] { "item:industrial_tools_repair_machinery_0004_lined_gauge" },
+                StableKey: "Tools, repair and machinery/make lined cast iron gauge for workshop maintenance [craft_industrial_tools_repair_machinery_0004_lined_gauge]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_tools_repair_machinery_0004_lined_gauge" },
                 OwnershipPolicy: ItemSeederOwnershipPolicy.Create,
                 Readiness: CatalogueReadiness.StagedDisabled,
-                SourceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
-                Notes: Array.Empty<string>()),
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                Evidence: Array.Empty<string>()),
             Name = "make lined cast iron gauge for workshop maintenance [craft_industrial_tools_repair_machinery_0004_lined_gauge]",
             Category = "Tools, repair and machinery",
             Blurb = "Make a lined cast iron gauge for workshop maintenance from prepared cast iron stock.",
@@ -491,8 +491,8 @@ public static class Recipes21Stock
                 {
                     // The 1551.0 amount is repeated here as "1551"; update the two together.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1551 grams of cast iron",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1551 grams of cast iron",
+                        Options: System.Array.Empty<string>()),
                     QualityWeight = 1.0
                 }
             },
@@ -503,12 +503,12 @@ public static class Recipes21Stock
             Phases = new CatalogueRecipePhase[] {
                 new CatalogueRecipePhase(
                     Seconds: 20,
-                    EmoteText: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    TargetEmoteText: "$0 measure|measures and prepare|prepares $i1 for the work."),
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work."),
                 new CatalogueRecipePhase(
                     Seconds: 30,
-                    EmoteText: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    TargetEmoteText: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.")
             },
             Products = new CatalogueRecipeProduct[] {
                 new CatalogueItemRecipeProduct(
@@ -518,8 +518,8 @@ public static class Recipes21Stock
                 {
                     // The "1x" and the key after "@" must follow the product constructor above.
                     Compatibility = new CatalogueImportProjection(
-                        Summary: "1x a lined cast iron gauge for workshop maintenance (@industrial_tools_repair_machinery_0004_lined_gauge)",
-                        Notes: System.Array.Empty<string>()),
+                        Details: "1x a lined cast iron gauge for workshop maintenance (@industrial_tools_repair_machinery_0004_lined_gauge)",
+                        Options: System.Array.Empty<string>()),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
                 }

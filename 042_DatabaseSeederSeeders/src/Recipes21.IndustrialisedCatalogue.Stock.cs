@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// and era rules are copied word for word, so an edit to one recipe should be repeated in the rest
 /// unless a difference is intended.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// The phase echoes use emote syntax. $0 is the crafter, and each "verb|verbs" pair gives the

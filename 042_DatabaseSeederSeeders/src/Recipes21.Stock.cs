@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// the item key and the texts differ, so a change to a shared setting must be repeated in every
 /// method.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the satchel recipe, item 0035, from 2257 grams of mild steel. A new definition is

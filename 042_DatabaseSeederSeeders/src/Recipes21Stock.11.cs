@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// its material and the input weight. Each method builds a new definition on every call, so a
 /// caller that edits the returned lists does not change what the next call returns.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Mild steel satchel, made from 3722 grams of input. The product key is written out three

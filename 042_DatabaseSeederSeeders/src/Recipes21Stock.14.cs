@@ -1,3 +1,6 @@
+using MudSharp.Body;
+using MudSharp.RPG.Checks;
+
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -7,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method is expression-bodied, so every call returns a new definition, and changing one
 /// caller's copy leaves the others untouched.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Paper in, one wastepaper item out. The phases run 20 then 30, 50 in all. FailPhase = 2

@@ -1,6 +1,5 @@
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue.Recipes;
 
 namespace DatabaseSeeder.Seeders;
 

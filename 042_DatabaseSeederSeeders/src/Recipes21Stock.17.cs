@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// of that list means matching that era exactly. No recipe lists tools or fail products, and every
 /// program hook is left null.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds a new definition on each call, so callers never share one instance. The method name

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// material, weight and wording differ between them. Difficulty, threshold, checks, phases, gate
 /// and tags are the same in all six.
 /// </summary>
-public static class Recipes21Stock {
+public static partial class Recipes21Stock {
 	/// <summary>
 	/// Mild steel switch from 2735 grams of stock. The other five methods follow this layout, and
 	/// the notes here apply to each of them.

@@ -1,7 +1,6 @@
 using System;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Seeders.CatalogueSeederRuntime;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// the material, the input weight and the product key differ, so a change to the shared shape
     /// has to be repeated in every method.
     /// </summary>
-    public static class Recipes21Stock
+    public static partial class Recipes21Stock
     {
         /// <summary>
         /// Cotton broom, key 0047. The stable key appears in four places: the bracketed suffix of

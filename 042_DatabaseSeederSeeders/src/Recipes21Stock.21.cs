@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate with no trait or progs. A change to any of these shared values has to be repeated in each
 /// factory to keep them alike.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the glass terminal recipe from 3467 grams of glass. The weight appears twice, as the

@@ -8,10 +8,8 @@ using MudSharp.Body.Needs;
 using MudSharp.Body.PartProtos;
 using MudSharp.Body.Position;
 using MudSharp.Body.Traits;
-using CharacterBody = MudSharp.Body.Body;
 using MudSharp.Character;
 using MudSharp.Character.Heritage;
-using Microsoft.EntityFrameworkCore;
 using MudSharp.Effects;
 using MudSharp.Effects.Concrete;
 using MudSharp.Form.Characteristics;
@@ -32,11 +30,6 @@ using MudSharp.RPG.Checks;
 using MudSharp.RPG.Merits;
 using MudSharp.Models;
 using DatabaseSchema = MudSharp.Models;
-using ItemModel = MudSharp.Models.GameItem;
-using ItemProtoModel = MudSharp.Models.GameItemProto;
-using ShopModel = MudSharp.Models.Shop;
-using ShopStockItemModel = MudSharp.Models.ShopStockItem;
-using ShopDescriptionModel = MudSharp.Models.ShopDescription;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// matches. MaterialDefiningInputIndex is null, so no input is named as setting the product's
 /// material.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 	/// <summary>
 	/// The input weight is written twice, as the number 1665 and inside the projection text "1665

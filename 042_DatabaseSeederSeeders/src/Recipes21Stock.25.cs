@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder.Seeders;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

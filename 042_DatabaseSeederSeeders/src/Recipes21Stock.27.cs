@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// setting is identical, so a change to a shared value such as Difficulty, FreeChecks or the phases
 /// has to be made in all six.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 /// <summary>
 /// Builds a new definition on every call, so a caller can change the result without affecting later

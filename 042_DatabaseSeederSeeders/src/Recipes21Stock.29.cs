@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using System;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// products are identical in all six. A change to any shared setting has to be repeated in every
 /// method.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Turns 3375 grams of glass into one portable recorder. This is the lightest input in the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// the gram amount and the item key differ. Every method builds a new definition on each call,
     /// so a caller that edits the returned object does not affect later calls.
     /// </summary>
-    public static class Recipes21Stock
+    public static partial class Recipes21Stock
     {
         /// <summary>
         /// Comb recipe: one input of 2879 grams of ceramic makes one comb, with no tools. FailPhase

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// call returns a fresh definition. A caller that edits one result cannot change what a later call
 /// returns.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 	/// <summary>
 	/// The key industrialised_telecom_media_photography_0063_workshop_receiver appears in five

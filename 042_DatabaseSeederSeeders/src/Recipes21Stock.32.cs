@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 
 namespace DatabaseSeeder.Seeders;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// noun and input mass. Each call builds a new definition, so a caller can change the result
 /// without affecting later calls.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
         /// <summary>
         /// Glass in (1096 grams), one compact scrap out. The key 0001 appears in the method name,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and item key. The weights rise from 1247 to 1451 grams in steps of 41, except 40 between
 /// the fuse and the lantern.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Glass lamp recipe. 1247 grams of glass make one lamp. The single input carries QualityWeight

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// no state, so the methods can be called in any order and any number of times. Input weights rise
 /// from 1492.0 to 1695.0 across the file, in steps of 40 or 41.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Every call builds a new definition and its arrays. A caller that edits the result therefore

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using MudSharp.RPG.Checks;
 using MudSharp.Body;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders {
     public static partial class Recipes21Stock {

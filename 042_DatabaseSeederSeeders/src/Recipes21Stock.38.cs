@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders
     /// returned recipe cannot affect another. The CS0618 suppression above has no matching restore,
     /// so obsolete-member warnings stay hidden for the rest of this file.
     /// </summary>
-    public static class Recipes21Stock
+    public static partial class Recipes21Stock
     {
         /// <summary>
         /// Compact lantern recipe: 2224 g of mild steel, no tools and one product, in two phases.

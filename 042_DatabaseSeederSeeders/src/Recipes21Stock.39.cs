@@ -21,12 +21,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty glass lamp for domestic power service [craft_industrialised_electrical_power_lighting_0032_heavy_duty_lamp]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0032_heavy_duty_lamp" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty glass lamp for domestic power service [craft_industrialised_electrical_power_lighting_0032_heavy_duty_lamp]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0032_heavy_duty_lamp" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -70,12 +70,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty ceramic socket for domestic power service [craft_industrialised_electrical_power_lighting_0033_heavy_duty_socket]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0033_heavy_duty_socket" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty ceramic socket for domestic power service [craft_industrialised_electrical_power_lighting_0033_heavy_duty_socket]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0033_heavy_duty_socket" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -117,12 +117,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty natural rubber switch for domestic power service [craft_industrialised_electrical_power_lighting_0034_heavy_duty_switch]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0034_heavy_duty_switch" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty natural rubber switch for domestic power service [craft_industrialised_electrical_power_lighting_0034_heavy_duty_switch]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0034_heavy_duty_switch" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -167,12 +167,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty copper fuse for domestic power service [craft_industrialised_electrical_power_lighting_0035_heavy_duty_fuse]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0035_heavy_duty_fuse" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty copper fuse for domestic power service [craft_industrialised_electrical_power_lighting_0035_heavy_duty_fuse]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0035_heavy_duty_fuse" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -213,12 +213,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty mild steel lantern for domestic power service [craft_industrialised_electrical_power_lighting_0036_heavy_duty_lantern]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0036_heavy_duty_lantern" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty mild steel lantern for domestic power service [craft_industrialised_electrical_power_lighting_0036_heavy_duty_lantern]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0036_heavy_duty_lantern" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -263,12 +263,12 @@ public static partial class Recipes21Stock {
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(
-                id: "Electrical power and lighting/make heavy-duty glass lead for domestic power service [craft_industrialised_electrical_power_lighting_0037_heavy_duty_lead]",
-                source: "crafts",
-                packs: new[] { "industrial", "information", "modern", "nuclear" },
-                tags: new[] { "item:industrialised_electrical_power_lighting_0037_heavy_duty_lead" }, ownership: ItemSeederOwnershipPolicy.AllowDualOwnership,
+                stableKey: "Electrical power and lighting/make heavy-duty glass lead for domestic power service [craft_industrialised_electrical_power_lighting_0037_heavy_duty_lead]",
+                module: "crafts",
+                eraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                dependencies: new[] { "item:industrialised_electrical_power_lighting_0037_heavy_duty_lead" }, ownershipPolicy: ItemSeederOwnershipPolicy.AllowDualOwnership,
                 readiness: CatalogueReadiness.Faithful,
-                sourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

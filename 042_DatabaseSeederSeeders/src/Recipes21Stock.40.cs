@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// initialisers, so a caller may change the returned object without affecting any other recipe or
 /// any later call to the same method.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the copper transformer recipe. The method name repeats the category, the recipe name

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// key and the wording built from them. Each call builds a new definition, so a caller can change
 /// the result without affecting later calls.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Natural rubber switch from 4178 grams. It is the lightest input in this class, and every

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// Each recipe makes one plain domestic site control component from a
     /// fixed weight of prepared commodity stock (mild steel, copper or glass).
     /// </summary>
-    public static class Recipes21Stock
+    public static partial class Recipes21Stock
     {
         /// <summary>
         /// Makes one plain mild steel relay from 1440 grams of mild steel, the lightest input of

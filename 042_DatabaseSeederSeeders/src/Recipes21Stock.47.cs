@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// a MinorPass threshold, five free checks and no fail products. The input masses run 2172, 2213,
 /// 2254, 2295, 2335 and 2376 grams, a step of 41 except 40 between the alarm and the sensor.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 
     /// <summary>

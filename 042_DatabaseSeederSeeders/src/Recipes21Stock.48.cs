@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// name texts, the category, the input commodity and weight, the product reference and the metadata
 /// era list. A change to any shared setting has to be made in all six.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// The metadata path, Name, Blurb, Action and ActiveCraftItemSdesc all spell out the same item

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting later calls. The six recipes differ only in material, input weight and product key.
 /// Input weights rise by 40 or 41 grams from each recipe to the next, from 1470 up to 1673.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     public static CatalogueRecipeDefinition ToolsRepairAndMachineryMakePlainCastIronHammerForDomesticMaintenanceCraftIndustrialisedToolsRepairMachinery0002PlainHammer()
     {

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// free checks, phase timing and messages. They differ only in text, material, input weight,
 /// product key and the era list in Metadata.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Several strings repeat one key and must change together. Category, then "/", then Name gives

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// interrupted. Only the material, its gram amount and the finished item change from one recipe to
 /// the next.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Each of the six factories in this class has this same shape, so a change to shared fields

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every method builds its recipe anew on each call, with fresh collections, so no two callers
 /// share a definition or its lists.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 	/// <summary>
 	/// Compact saw from 2691 grams of tool steel. The "0032_compact_saw" stem appears in the

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// material and gram amount. The amounts rise by 41 grams per entry, except 3790 to 3830, which is
 /// 40.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     public static CatalogueRecipeDefinition ToolsRepairAndMachineryMakeFoldingToolSteelSawForDomesticMaintenanceCraftIndustrialisedToolsRepairMachinery0056FoldingSaw()
     {

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders
     /// checks, phase timings and echo texts. Only the name, material, weight and product key
     /// differ.
     /// </summary>
-    public static class Recipes21Stock
+    public static partial class Recipes21Stock
     {
         public static CatalogueRecipeDefinition ToolsRepairAndMachineryMakePortableToolSteelSawForDomesticMaintenanceCraftIndustrialisedToolsRepairMachinery0068PortableSaw()
         {

@@ -6,7 +6,7 @@ using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Authored industrialised tools recipes 21.</summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the hammer recipe, which turns 4400 g of cast iron into one workshop hammer. It is

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// method is expression-bodied with new(), so every call builds a fresh definition and fresh
 /// arrays. A caller that edits one result leaves the other recipes and later calls unchanged.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and item key, so a change to a shared setting has to be made in all six. The input
 /// weights rise by 40 or 41 grams from one recipe to the next, from 4888 up to 5092.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// The key "industrialised_tools_repair_machinery_0086_institutional_hammer" appears in several

@@ -20,7 +20,7 @@ public static partial class Recipes21Stock
         // or they will no longer agree.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0104_weatherproof_saw]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0104_weatherproof_saw"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0104_weatherproof_saw]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0104_weatherproof_saw"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make weatherproof tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0104_weatherproof_saw]",
@@ -58,7 +58,7 @@ public static partial class Recipes21Stock
         // removing phases without updating FailPhase would leave it pointing at a different step.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0105_weatherproof_press]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0105_weatherproof_press"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0105_weatherproof_press]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0105_weatherproof_press"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make weatherproof mild steel press for domestic maintenance [craft_industrialised_tools_repair_machinery_0105_weatherproof_press]",
@@ -96,7 +96,7 @@ public static partial class Recipes21Stock
         // names.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof cast iron gauge for domestic maintenance [craft_industrialised_tools_repair_machinery_0106_weatherproof_gauge]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0106_weatherproof_gauge"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof cast iron gauge for domestic maintenance [craft_industrialised_tools_repair_machinery_0106_weatherproof_gauge]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0106_weatherproof_gauge"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make weatherproof cast iron gauge for domestic maintenance [craft_industrialised_tools_repair_machinery_0106_weatherproof_gauge]",
@@ -134,7 +134,7 @@ public static partial class Recipes21Stock
         // change meant for all of them has to be repeated in each method.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof oak anvil for domestic maintenance [craft_industrialised_tools_repair_machinery_0107_weatherproof_anvil]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0107_weatherproof_anvil"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof oak anvil for domestic maintenance [craft_industrialised_tools_repair_machinery_0107_weatherproof_anvil]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0107_weatherproof_anvil"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make weatherproof oak anvil for domestic maintenance [craft_industrialised_tools_repair_machinery_0107_weatherproof_anvil]",
@@ -171,7 +171,7 @@ public static partial class Recipes21Stock
         // only requirement named here besides the gate.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof tool steel grinder for domestic maintenance [craft_industrialised_tools_repair_machinery_0108_weatherproof_grinder]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0108_weatherproof_grinder"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make weatherproof tool steel grinder for domestic maintenance [craft_industrialised_tools_repair_machinery_0108_weatherproof_grinder]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0108_weatherproof_grinder"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make weatherproof tool steel grinder for domestic maintenance [craft_industrialised_tools_repair_machinery_0108_weatherproof_grinder]",
@@ -209,7 +209,7 @@ public static partial class Recipes21Stock
         // one of these lists does not update the other.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Tools, repair and machinery/make service mild steel scrap for domestic maintenance [craft_industrialised_tools_repair_machinery_0109_service_scrap]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0109_service_scrap"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, ProvenanceReference: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
+            Metadata = new CatalogueMetadata("Tools, repair and machinery/make service mild steel scrap for domestic maintenance [craft_industrialised_tools_repair_machinery_0109_service_scrap]", "crafts", ["industrial", "information", "modern", "nuclear"], ["item:industrialised_tools_repair_machinery_0109_service_scrap"], ItemSeederOwnershipPolicy.ExactRestoration, Readiness: CatalogueReadiness.ReadyStub, Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", []),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
             Name = "make service mild steel scrap for domestic maintenance [craft_industrialised_tools_repair_machinery_0109_service_scrap]",

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// material and input weight. Difficulty, threshold, phases, gate and the empty tool and
 /// fail-product lists are the same in all of them.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 public static CatalogueRecipeDefinition ToolsRepairAndMachineryMakeServiceCastIronHammerForDomesticMaintenanceCraftIndustrialisedToolsRepairMachinery0110ServiceHammer()
 {

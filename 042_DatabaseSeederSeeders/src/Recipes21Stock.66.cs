@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// later calls. The six differ only in product key, material and input weight. Every other setting
 /// is repeated by hand in each method, so a balance change has to be made six times.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Saw made from 664 grams of tool steel. The key

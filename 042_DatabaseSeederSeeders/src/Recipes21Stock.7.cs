@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// MinorPass threshold, five free checks, and two Rest phases of 20 and 30. Weights rise in key
 /// order from 0023 to 0028 by 40 or 41 g a step: 1769, 1810, 1850, 1891, 1932, 1972.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the reinforced mild steel satchel recipe: 1769 g of mild steel, no tools, one satchel

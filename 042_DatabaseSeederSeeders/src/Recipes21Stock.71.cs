@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// changes one result leaves later calls untouched. The input weights rise by 40 or 41 grams from
 /// one recipe to the next: 2110, 2150, 2191, 2232, 2273, 2313.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
 	/// <summary>
 	/// Builds the valve recipe from 2110 grams of mild steel. The first Metadata string must equal

@@ -21,7 +21,7 @@ public static partial class Recipes21Stock
         // no item from this definition.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact oak rubble for domestic building work [craft_industrialised_construction_utilities_0021_compact_rubble]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0021_compact_rubble" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact oak rubble for domestic building work [craft_industrialised_construction_utilities_0021_compact_rubble]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0021_compact_rubble" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -88,7 +88,7 @@ public static partial class Recipes21Stock
         // the rubble recipe. Only the names, material, weight and item tag differ.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact ceramic brick for domestic building work [craft_industrialised_construction_utilities_0022_compact_brick]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0022_compact_brick" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact ceramic brick for domestic building work [craft_industrialised_construction_utilities_0022_compact_brick]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0022_compact_brick" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -152,7 +152,7 @@ public static partial class Recipes21Stock
         // product is defined.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact mild steel tile for domestic building work [craft_industrialised_construction_utilities_0023_compact_tile]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0023_compact_tile" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact mild steel tile for domestic building work [craft_industrialised_construction_utilities_0023_compact_tile]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0023_compact_tile" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -215,7 +215,7 @@ public static partial class Recipes21Stock
         // product is defined.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact cast iron pipe for domestic building work [craft_industrialised_construction_utilities_0024_compact_pipe]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0024_compact_pipe" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact cast iron pipe for domestic building work [craft_industrialised_construction_utilities_0024_compact_pipe]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0024_compact_pipe" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -280,7 +280,7 @@ public static partial class Recipes21Stock
         // product is defined.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact oak valve for domestic building work [craft_industrialised_construction_utilities_0025_compact_valve]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0025_compact_valve" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact oak valve for domestic building work [craft_industrialised_construction_utilities_0025_compact_valve]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0025_compact_valve" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -344,7 +344,7 @@ public static partial class Recipes21Stock
         // product is defined.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Construction and utilities/make compact ceramic fitting for domestic building work [craft_industrialised_construction_utilities_0026_compact_fitting]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0026_compact_fitting" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, ownershipSourcePath: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Construction and utilities/make compact ceramic fitting for domestic building work [craft_industrialised_construction_utilities_0026_compact_fitting]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_construction_utilities_0026_compact_fitting" }, ItemSeederOwnershipPolicy.RequiresCuration, CatalogueReadiness.ReviewReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// to be repeated in all six. In suffix order the amounts are 2013, 2054, 2094, 2135, 2176 and 2216
 /// grams, rising by 40 or 41 grams each step.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Builds the recipe for the 0029 folder. Each call constructs a new definition, so a caller

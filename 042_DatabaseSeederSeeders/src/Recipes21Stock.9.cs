@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each call builds a new definition, so a caller may alter the result without affecting later
 /// calls.
 /// </summary>
-public static class Recipes21Stock
+public static partial class Recipes21Stock
 {
     /// <summary>
     /// Paper folder recipe. The key
