@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "renaissance" era in both Metadata and RequiredAnyEra. The methods hold no state and share no
 /// objects, so every call returns a newly built definition.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds the Mughal egg-centred meatballs recipe from 450 grams of meat and a Hot Fire tool,

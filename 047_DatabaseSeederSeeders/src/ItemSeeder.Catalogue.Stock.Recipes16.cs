@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using MudSharp.Body;
@@ -14,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// any list means checking those references. In the narration, a pair like "sort|sorts" gives the
 /// actor's form first and the onlookers' form second.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Each call builds a fresh definition, so changing the returned object does not affect later

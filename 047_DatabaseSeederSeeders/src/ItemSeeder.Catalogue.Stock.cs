@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -20,7 +19,7 @@ public static partial class Recipes16Stock
         // failed attempt yields no item. The three phases add up to 25 + 40 + 25 = 90.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make copper carpet-sample wax-sealable archive coffer","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_pip_trade_sealable_archive_coffer_02"},Ownership:ItemSeederOwnershipPolicy.CompletePackage,SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("General craftwork/make copper carpet-sample wax-sealable archive coffer","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_pip_trade_sealable_archive_coffer_02"},ownershipPolicy:ItemSeederOwnershipPolicy.CompletePackage,source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -72,7 +71,7 @@ public static partial class Recipes16Stock
         // name the wrong tool. The three phases add up to 30 + 45 + 30 = 105.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build lacquered teak pigment transit trunk","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_pip_trade_transit_trunk_01"},Ownership:ItemSeederOwnershipPolicy.CompletePackage,SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build lacquered teak pigment transit trunk","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_pip_trade_transit_trunk_01"},ownershipPolicy:ItemSeederOwnershipPolicy.CompletePackage,source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -121,7 +120,7 @@ public static partial class Recipes16Stock
         // would have no tool to name.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make burnished copper wine stoppered flask","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_liquid_stoppered_flask_01"},Ownership:ItemSeederOwnershipPolicy.CompletePackage,SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("General craftwork/make burnished copper wine stoppered flask","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_liquid_stoppered_flask_01"},ownershipPolicy:ItemSeederOwnershipPolicy.CompletePackage,source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -171,7 +170,7 @@ public static partial class Recipes16Stock
         // material and tool carry equal weight in quality.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make brass scent-vial sample roll case","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_personal_sample_roll_case_01"},Ownership:ItemSeederOwnershipPolicy.CompletePackage,SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("General craftwork/make brass scent-vial sample roll case","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_personal_sample_roll_case_01"},ownershipPolicy:ItemSeederOwnershipPolicy.CompletePackage,source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -221,7 +220,7 @@ public static partial class Recipes16Stock
         // sentence of phase two, the 13056 grams of cedar and the product id are different.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build cedar salt-sample large trade cask","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_trade_large_trade_cask_02"},Ownership:ItemSeederOwnershipPolicy.CompletePackage,SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build cedar salt-sample large trade cask","crafts",new[]{"renaissance"},new[]{"item:renaissance_container_rse_trade_large_trade_cask_02"},ownershipPolicy:ItemSeederOwnershipPolicy.CompletePackage,source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -44,7 +44,7 @@ public static partial class Recipes16Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // A tool given no DesiredItemState is projected as Held. Only the Hot Fire
                     // tool in the porcelain recipe is given a different state.
@@ -115,7 +115,7 @@ public static partial class Recipes16Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // The hammer is the only tool, so it is $t1 throughout.
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),
@@ -195,7 +195,7 @@ public static partial class Recipes16Stock
                     Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"),
                     QualityWeight = 1, UseToolDuration = true
                 },
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),
                     QualityWeight = 1, UseToolDuration = true
@@ -265,7 +265,7 @@ public static partial class Recipes16Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer")
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // The phase text refers to tools by their place in this list. $t2 is the saw
                     // that cuts the pieces in the first phase, and $t1 is the hammer that secures
@@ -274,7 +274,7 @@ public static partial class Recipes16Stock
                     Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),
                     QualityWeight = 1, UseToolDuration = true
                 },
-                new CatalogueTagRecipeTool("Saw")
+                new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"),
                     QualityWeight = 1, UseToolDuration = true
@@ -342,7 +342,7 @@ public static partial class Recipes16Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Awl Punch")
+                new CatalogueTagRecipeTool("Awl Punch", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     // The awl punch is $t1, used for piercing in the first phase, and the sewing
                     // needle is $t2, drawn through the work in the second. Keep this order in step
@@ -350,7 +350,7 @@ public static partial class Recipes16Stock
                     Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"),
                     QualityWeight = 1, UseToolDuration = true
                 },
-                new CatalogueTagRecipeTool("Sewing Needle")
+                new CatalogueTagRecipeTool("Sewing Needle", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
                 {
                     Compatibility = new CatalogueImportProjection("Held - an item with the Sewing Needle tag"),
                     QualityWeight = 1, UseToolDuration = true

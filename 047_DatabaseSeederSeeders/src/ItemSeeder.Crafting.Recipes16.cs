@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.Framework;
 using MudSharp.GameItems;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method returns a newly built definition on every call. All five recipes share the same
 /// source string in Metadata and require the "renaissance" era.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 	/// <summary>
 	/// The flask takes 608 grams of stoneware and one held Hammer, and passes the Labouring gate at

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity and its weight, the product key, and the flavour sentence that ends the middle phase.
 /// The tamale and the amaranth figure use the same flavour sentence.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     public static CatalogueRecipeDefinition FoodAndDrinkPrepareAndeanRoyalMaizeTamale()
     {

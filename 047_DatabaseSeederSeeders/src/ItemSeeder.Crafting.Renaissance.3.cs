@@ -1,7 +1,6 @@
 #nullable enable
 
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Combat;
 using MudSharp.Database;
 using MudSharp.Framework;
@@ -11,8 +10,6 @@ using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.Health;
 using MudSharp.Models;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Catalogue.CatalogueMetadataDsl;
-using static DatabaseSeeder.Catalogue.CatalogueProgDsl;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -33,7 +30,7 @@ public static partial class Recipes16Stock
         // unless those phases get their own failure text.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare sealed uncooked Mughal rice pot", "crafts", ["renaissance"], ["item:renaissance_food_mughal_sealed_uncooked_rice_pot"], Readiness: CatalogueReadiness.ApprovedOperational, OwnershipSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Food and drink/prepare sealed uncooked Mughal rice pot", "crafts", ["renaissance"], ["item:renaissance_food_mughal_sealed_uncooked_rice_pot"], readiness: CatalogueReadiness.ApprovedOperational, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -92,7 +89,7 @@ public static partial class Recipes16Stock
         // flourish, the input and the product change.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare silvered almond court sweet", "crafts", ["renaissance"], ["item:renaissance_food_mughal_silvered_almond_sweet"], Readiness: CatalogueReadiness.ApprovedOperational, OwnershipSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Food and drink/prepare silvered almond court sweet", "crafts", ["renaissance"], ["item:renaissance_food_mughal_silvered_almond_sweet"], readiness: CatalogueReadiness.ApprovedOperational, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -144,7 +141,7 @@ public static partial class Recipes16Stock
         // the work over" flourish, which the fowl and yakhni recipes share.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal sweet stuffed flatbread", "crafts", ["renaissance"], ["item:renaissance_food_mughal_stuffed_sweet_flatbread"], Readiness: CatalogueReadiness.ApprovedOperational, OwnershipSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal sweet stuffed flatbread", "crafts", ["renaissance"], ["item:renaissance_food_mughal_stuffed_sweet_flatbread"], readiness: CatalogueReadiness.ApprovedOperational, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -194,7 +191,7 @@ public static partial class Recipes16Stock
         // and product differ.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal stuffed whole fowl", "crafts", ["renaissance"], ["item:renaissance_food_mughal_stuffed_whole_fowl"], Readiness: CatalogueReadiness.ApprovedOperational, OwnershipSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal stuffed whole fowl", "crafts", ["renaissance"], ["item:renaissance_food_mughal_stuffed_whole_fowl"], readiness: CatalogueReadiness.ApprovedOperational, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -245,7 +242,7 @@ public static partial class Recipes16Stock
         // because the product name is uncountable.
         var recipe = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal yakhni rice", "crafts", ["renaissance"], ["item:renaissance_food_mughal_yakhni_rice"], Readiness: CatalogueReadiness.ApprovedOperational, OwnershipSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Food and drink/prepare Mughal yakhni rice", "crafts", ["renaissance"], ["item:renaissance_food_mughal_yakhni_rice"], readiness: CatalogueReadiness.ApprovedOperational, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// checks, fail phase, phase timings and the hot fire tool are the same in all five, so a change to
 /// one of these shared values usually needs to be made in every method.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds the turkey galantine recipe: 675 grams of meat worked beside a hot fire give one

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight, the phase-two message tail, and the product key. A change to the shared settings must be
 /// made in every method, or the recipes drift apart.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so callers never share or mutate one instance.

@@ -1,9 +1,6 @@
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Importers;
-using static DatabaseSeeder.Catalogue.CatalogueRecipeInput;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// policy 1, Normal difficulty, a MinorPass threshold, five free checks, FailPhase 3, no progs and
 /// no trait. A change to any shared value has to be repeated in every method.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// This recipe needs one commodity input and one held hammer. It is gated by the labouring gate

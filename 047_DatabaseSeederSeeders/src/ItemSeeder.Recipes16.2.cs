@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.Database;
 using MudSharp.GameItems;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition on every call. Callers may therefore change the returned
 /// object without affecting later calls.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildCloseWovenBambooPorcelainSampleShoulderBasket()
     {

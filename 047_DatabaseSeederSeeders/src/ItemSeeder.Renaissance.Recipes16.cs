@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// expression-bodied over new(), so every call builds a separate instance. A caller can alter one
 /// result without affecting any other.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// The three phases run 30, 45 and 30, which is 105 in total. Only the third phase has its own

@@ -2,7 +2,6 @@
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue;
 using System;
 
 namespace DatabaseSeeder.Seeders;

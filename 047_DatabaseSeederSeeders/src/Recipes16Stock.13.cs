@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// empty lists. All five recipes use Normal difficulty, a MinorPass threshold, 5 free checks and
 /// fail phase 3, and none is interruptible.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 	/// <summary>
 	/// Builds the satchel recipe from one wool input and two held tools, a Sewing Needle and

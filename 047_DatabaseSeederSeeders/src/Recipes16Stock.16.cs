@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using FuturemudPlanCompiler.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

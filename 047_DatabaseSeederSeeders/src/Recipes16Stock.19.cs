@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// any added entries must go after the existing ones to keep those references pointing where they
 /// do now.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Every recipe in this class has three phases of 25, 40 and 25. Only the third phase has two

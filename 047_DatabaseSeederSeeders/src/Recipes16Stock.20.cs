@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Compatibility text repeats the quantity, tag or item id beside it, and the two must be edited
 /// together. The same goes for the item id in the Metadata reference and in the product.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 /// <summary>
 /// $i1, $t1 and $p1 stand for the first input, tool and product. Here that is the willow, the
@@ -37,7 +36,7 @@ FailPhase = 3,
 Interruptable = false,
 Phases = [new(25,"$0 examine|examines $i1 and set|sets up the work with $t1.","$0 examine|examines $i1 and set|sets up the work with $t1."),new(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.","$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on."),new(25,"$0 finish|finishes the work and set|sets aside $p1.","$0 find|finds the work unsound and set|sets the material aside.")],
 Inputs = [new CatalogueCommodityRecipeInput(900,"willow"){Compatibility=new CatalogueImportProjection("900 grams of willow",[]),QualityWeight=1}],
-Tools = [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
 Products = [new CatalogueItemRecipeProduct("renaissance_container_iba_personal_shoulder_basket_01",1){Compatibility=new CatalogueImportProjection("1x a close-woven willow mission-supply shoulder basket (@renaissance_container_iba_personal_shoulder_basket_01)",[])}],
 FailProducts = []
 };
@@ -68,7 +67,7 @@ FailPhase = 3,
 Interruptable = false,
 Phases = [new(25,"$0 examine|examines $i1 and set|sets up the work with $t1.","$0 examine|examines $i1 and set|sets up the work with $t1."),new(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.","$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),new(25,"$0 finish|finishes the work and set|sets aside $p1.","$0 find|finds the work unsound and set|sets the material aside.")],
 Inputs = [new CatalogueCommodityRecipeInput(4320,"wicker"){Compatibility=new CatalogueImportProjection("4320 grams of wicker",[]),QualityWeight=1}],
-Tools = [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
 Products = [new CatalogueItemRecipeProduct("renaissance_container_iba_trade_lidded_trade_basket_01",1){Compatibility=new CatalogueImportProjection("1x a wicker silver-parcel lidded trade basket (@renaissance_container_iba_trade_lidded_trade_basket_01)",[])}],
 FailProducts = []
 };
@@ -98,7 +97,7 @@ FailPhase = 3,
 Interruptable = false,
 Phases = [new(20,"$0 sort|sorts $i1 and cut|cuts away unsuitable material with $t1.","$0 sort|sorts $i1 and cut|cuts away unsuitable material with $t1."),new(35,"$0 grade|grades the prepared material for its intended use. $0 pause|pauses to check the proportions before carrying on.","$0 grade|grades the prepared material for its intended use. $0 pause|pauses to check the proportions before carrying on."),new(20,"$0 bundle|bundles the finished stock and set|sets aside $p1.","$0 reject|rejects the spoiled stock and set|sets the material aside.")],
 Inputs = [new CatalogueCommodityRecipeInput(4696,"canvas"){Compatibility=new CatalogueImportProjection("4696 grams of canvas",[]),QualityWeight=1}],
-Tools = [new CatalogueTagRecipeTool("Shears"){Compatibility=new CatalogueImportProjection("Held - an item with the Shears tag",[]),QualityWeight=1,UseToolDuration=true}],
+Tools = [new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Shears tag",[]),QualityWeight=1,UseToolDuration=true}],
 Products = [new CatalogueItemRecipeProduct("renaissance_container_iba_trade_marked_commodity_sack_03",1){Compatibility=new CatalogueImportProjection("1x a canvas dyestuff marked commodity sack (@renaissance_container_iba_trade_marked_commodity_sack_03)",[])}],
 FailProducts = []
 };
@@ -131,7 +130,7 @@ FailPhase = 3,
 Interruptable = false,
 Phases = [new(30,"$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2.","$0 mark|marks $i1 and cut|cuts the fitted pieces with $t2."),new(45,"$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish.","$0 fit|fits the joins and secure|secures them with $t1. $0 measure|measures the developing form against the intended finish."),new(30,"$0 smooth|smooths the finished piece and set|sets aside $p1.","$0 find|finds the join has opened and set|sets the material aside.")],
 Inputs = [new CatalogueCommodityRecipeInput(11616,"cedar"){Compatibility=new CatalogueImportProjection("11616 grams of cedar",[]),QualityWeight=1}],
-Tools = [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true},new CatalogueTagRecipeTool("Saw"){Compatibility=new CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1,UseToolDuration=true}],
+Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true},new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Saw tag",[]),QualityWeight=1,UseToolDuration=true}],
 Products = [new CatalogueItemRecipeProduct("renaissance_container_iba_trade_strong_trade_chest_02",1){Compatibility=new CatalogueImportProjection("1x a cedar dyestuff strong trade chest (@renaissance_container_iba_trade_strong_trade_chest_02)",[])}],
 FailProducts = []
 };
@@ -161,7 +160,7 @@ FailPhase = 3,
 Interruptable = false,
 Phases = [new(25,"$0 examine|examines $i1 and set|sets up the work with $t1.","$0 examine|examines $i1 and set|sets up the work with $t1."),new(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.","$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),new(25,"$0 finish|finishes the work and set|sets aside $p1.","$0 find|finds the work unsound and set|sets the material aside.")],
 Inputs = [new CatalogueCommodityRecipeInput(2798,"ceramic"){Compatibility=new CatalogueImportProjection("2798 grams of ceramic",[]),QualityWeight=1}],
-Tools = [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
 Products = [new CatalogueItemRecipeProduct("renaissance_container_ind_domestic_serving_tray_01",1){Compatibility=new CatalogueImportProjection("1x an incised ceramic guest-service serving tray (@renaissance_container_ind_domestic_serving_tray_01)",[])}],
 FailProducts = []
 };

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// finished product, an empty FailProducts list, no progs, Normal difficulty with a MinorPass
 /// threshold, five free checks and FailPhase 3.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 	/// <summary>
 	/// The stoneware tray. The first Metadata argument is Category and Name joined by a slash, so a

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// phase's second message differs from its first, which matches FailPhase = 3. FailProducts is
 /// empty in all five recipes, so a failed attempt lists no item to produce.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Phase lengths add to 25 + 40 + 25 = 90. The basin, wallet and scroll case use the same

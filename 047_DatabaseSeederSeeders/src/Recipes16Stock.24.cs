@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts.Contracts;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using MudSharp.Body;

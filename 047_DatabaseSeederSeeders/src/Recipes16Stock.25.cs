@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// appears. All five use Normal difficulty, a MinorPass threshold, five free checks,
 /// uninterruptable work and FailPhase = 3.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
         /// <summary>
         /// This recipe is Carpentry-gated and needs two held tools. FailProducts is empty, so a

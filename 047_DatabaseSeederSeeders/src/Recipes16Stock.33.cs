@@ -12,7 +12,7 @@ using MudSharp.RPG.Checks;
 /// commodity input, tag-matched tools, three phases with the last one as the fail phase, and one
 /// product with no fail products.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// This recipe makes the lidded food basket from willow at a Hot Fire that must be in the room.

@@ -53,8 +53,8 @@ public static partial class Recipes16Stock
             Inputs = new[] { new CatalogueCommodityRecipeInput(12896, "cedar") { Compatibility = new CatalogueImportProjection("12896 grams of cedar"), QualityWeight = 1 } },
             Tools = new CatalogueRecipeTool[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
-                new CatalogueTagRecipeTool("Saw") { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
+                new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
             },
             Products = new[] { new CatalogueItemRecipeProduct("renaissance_container_wer_trade_large_trade_cask_06", 1) { Compatibility = new CatalogueImportProjection("1x a cedar apothecary-stock large trade cask (@renaissance_container_wer_trade_large_trade_cask_06)") } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -104,7 +104,7 @@ public static partial class Recipes16Stock
                 new CatalogueRecipePhase(25, "$0 finish|finishes the work and set|sets aside $p1.", "$0 find|finds the work unsound and set|sets the material aside.", ExertionLevel.None, 0)
             },
             Inputs = new[] { new CatalogueCommodityRecipeInput(1433, "willow") { Compatibility = new CatalogueImportProjection("1433 grams of willow"), QualityWeight = 1 } },
-            Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 } },
+            Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 } },
             Products = new[] { new CatalogueItemRecipeProduct("renaissance_container_wer_trade_lidded_trade_basket_01", 1) { Compatibility = new CatalogueImportProjection("1x a willow cloth-sample lidded trade basket (@renaissance_container_wer_trade_lidded_trade_basket_01)") } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -155,8 +155,8 @@ public static partial class Recipes16Stock
             Inputs = new[] { new CatalogueCommodityRecipeInput(8136, "beech") { Compatibility = new CatalogueImportProjection("8136 grams of beech"), QualityWeight = 1 } },
             Tools = new CatalogueRecipeTool[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
-                new CatalogueTagRecipeTool("Saw") { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
+                new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
             },
             Products = new[] { new CatalogueItemRecipeProduct("renaissance_container_wer_trade_locking_trade_coffer_05", 1) { Compatibility = new CatalogueImportProjection("1x a beech seal-and-weight locking trade coffer (@renaissance_container_wer_trade_locking_trade_coffer_05)") } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -206,7 +206,7 @@ public static partial class Recipes16Stock
                 new CatalogueRecipePhase(20, "$0 bundle|bundles the finished stock and set|sets aside $p1.", "$0 reject|rejects the spoiled stock and set|sets the material aside.", ExertionLevel.None, 0)
             },
             Inputs = new[] { new CatalogueCommodityRecipeInput(2160, "leather") { Compatibility = new CatalogueImportProjection("2160 grams of leather"), QualityWeight = 1 } },
-            Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Shears") { Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), UseToolDuration = true, QualityWeight = 1 } },
+            Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), UseToolDuration = true, QualityWeight = 1 } },
             Products = new[] { new CatalogueItemRecipeProduct("renaissance_container_wer_trade_marked_commodity_sack_02", 1) { Compatibility = new CatalogueImportProjection("1x a leather apothecary-stock marked commodity sack (@renaissance_container_wer_trade_marked_commodity_sack_02)") } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -258,8 +258,8 @@ public static partial class Recipes16Stock
             Inputs = new[] { new CatalogueCommodityRecipeInput(3808, "cedar") { Compatibility = new CatalogueImportProjection("3808 grams of cedar"), QualityWeight = 1 } },
             Tools = new CatalogueRecipeTool[]
             {
-                new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
-                new CatalogueTagRecipeTool("Saw") { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
+                new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), UseToolDuration = true, QualityWeight = 1 },
+                new CatalogueTagRecipeTool("Saw", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag"), UseToolDuration = true, QualityWeight = 1 }
             },
             Products = new[] { new CatalogueItemRecipeProduct("renaissance_container_wer_trade_sealable_archive_coffer_04", 1) { Compatibility = new CatalogueImportProjection("1x a cedar silk-pattern wax-sealable archive coffer (@renaissance_container_wer_trade_sealable_archive_coffer_04)") } },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()

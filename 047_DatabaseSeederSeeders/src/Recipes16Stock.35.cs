@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and FailPhase 3. None of them sets a prog or a fail product, and each has three stages at Stasis
 /// exertion.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Both tools are named by position in the stage echoes. The cutting stage uses $t2 (the Saw)

@@ -1,4 +1,5 @@
 using MudSharp.GameItems.Inventory.Plans;
+using static DatabaseSeeder.Seeders.CatalogueRecipeHelpers;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -23,7 +24,7 @@ public static partial class Recipes16Stock
         FreeChecks = 5,
         FailPhase = 3,
         Interruptable = false,
-        Phases = [Phase(25,"$0 examine|examines $i1 and set|sets up the work with $t1."),Phase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 finish|finishes the work and set|sets aside $p1.",fail:"$0 find|finds the work unsound and set|sets the material aside.")],
+        Phases = [Phase(25,"$0 examine|examines $i1 and set|sets up the work with $t1."),Phase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 finish|finishes the work and set|sets aside $p1.",failEcho:"$0 find|finds the work unsound and set|sets the material aside.")],
         Inputs = [Commodity(900,"wicker")],
         Tools = [Tag("Hammer",reusable:true)],
         Products = [Item("renaissance_domestic_atlantic_contact_cassava_tray")],
@@ -51,7 +52,7 @@ public static partial class Recipes16Stock
         FreeChecks = 5,
         FailPhase = 3,
         Interruptable = false,
-        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",fail:"$0 find|finds the form has cracked and set|sets the material aside.")],
+        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",failEcho:"$0 find|finds the form has cracked and set|sets the material aside.")],
         Inputs = [Commodity(2145,"earthenware")],
         Tools = [Tag("Hot Fire",DesiredItemState.InRoom,reusable:true),Tag("Hammer",reusable:true)],
         Products = [Item("renaissance_domestic_atlantic_contact_colonial_pitcher")],
@@ -76,7 +77,7 @@ public static partial class Recipes16Stock
         FreeChecks = 5,
         FailPhase = 3,
         Interruptable = false,
-        Phases = [Phase(25,"$0 examine|examines $i1 and set|sets up the work with $t1."),Phase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 finish|finishes the work and set|sets aside $p1.",fail:"$0 find|finds the work unsound and set|sets the material aside.")],
+        Phases = [Phase(25,"$0 examine|examines $i1 and set|sets up the work with $t1."),Phase(40,"$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 finish|finishes the work and set|sets aside $p1.",failEcho:"$0 find|finds the work unsound and set|sets the material aside.")],
         Inputs = [Commodity(735,"pewter")],
         Tools = [Tag("Hammer",reusable:true)],
         Products = [Item("renaissance_domestic_atlantic_contact_mission_plate")],
@@ -101,7 +102,7 @@ public static partial class Recipes16Stock
         FreeChecks = 5,
         FailPhase = 3,
         Interruptable = false,
-        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",fail:"$0 find|finds the form has cracked and set|sets the material aside.")],
+        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 turn|turns the work over to judge its balance."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",failEcho:"$0 find|finds the form has cracked and set|sets the material aside.")],
         Inputs = [Commodity(8970,"earthenware")],
         Tools = [Tag("Hot Fire",DesiredItemState.InRoom,reusable:true),Tag("Hammer",reusable:true)],
         Products = [Item("renaissance_domestic_atlantic_contact_storage_jar")],
@@ -127,7 +128,7 @@ public static partial class Recipes16Stock
         FreeChecks = 5,
         FailPhase = 3,
         Interruptable = false,
-        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 measure|measures the developing form against the intended finish."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",fail:"$0 find|finds the form has cracked and set|sets the material aside.")],
+        Phases = [Phase(25,"$0 shape|shapes $i1 and warm|warms it at $t1."),Phase(40,"$0 turn|turns the work carefully, tapping the form true with $t2. $0 measure|measures the developing form against the intended finish."),Phase(25,"$0 anneal|anneals the finished form and set|sets aside $p1.",failEcho:"$0 find|finds the form has cracked and set|sets the material aside.")],
         Inputs = [Commodity(468,"faience")],
         Tools = [Tag("Hot Fire",DesiredItemState.InRoom,reusable:true),Tag("Hammer",reusable:true)],
         Products = [Item("renaissance_domestic_civic_guild_ceramic_salt_cellar")],

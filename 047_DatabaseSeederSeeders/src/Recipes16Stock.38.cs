@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls. Every recipe here needs the renaissance era both in its metadata
 /// tags and in RequiredAnyEra. Each one turns a single commodity input into exactly one item.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// The echoes name tools by their place in the list. $t1 is the Hot Fire tool and $t2 is the

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty and phase layout, and differ only in names, material, weight, product and the tunic's
 /// second-phase echo. Only the sandals use the carpentry gate and the hammer and saw.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Each call builds a new definition, so a caller can alter the result without affecting later

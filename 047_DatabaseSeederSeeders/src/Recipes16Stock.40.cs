@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// recipe requires the renaissance era, uses Threshold MinorPass and five free checks, is not
     /// interruptable, and defines no fail products.
     /// </summary>
-    public static class Recipes16Stock
+    public static partial class Recipes16Stock
     {
         /// <summary>
         /// The Metadata key "item:renaissance_domestic_japanese_ryukyuan_sake_flask" names the same

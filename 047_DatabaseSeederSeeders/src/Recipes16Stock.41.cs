@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, a MinorPass threshold, five free checks, FailPhase 3, a renaissance era requirement
 /// and the same Metadata source path. Only quantities, tools, gate, text and product differ.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds the coffee cup recipe: 156 grams of faience, worked at an in-room Hot Fire with a

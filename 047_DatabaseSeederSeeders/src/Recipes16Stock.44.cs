@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// use $i1 for the first input, $t1 and $t2 for tools in their listed order, and $p1 for the first
 /// product.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds the tray recipe. It matches the galley platter recipe except that it takes generic

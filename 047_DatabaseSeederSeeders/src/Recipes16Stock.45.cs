@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Registration-only authored stock extracted from ItemSeeder.Crafting.Renaissance.cs.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 	/// <summary>
 	/// Each call builds a new definition, so changes made to one returned object never reach later

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// change the returned object without affecting later calls. The bowl, tankard and plate share the
 /// same phase wording apart from the second sentence of the middle phase.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// The product reference appears three times: in Metadata as

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// tailoring recipes share phase text, tools and check settings. They differ only in names, product
 /// reference and cotton weight, so keep the shared values aligned when editing any one of them.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorSleevelessColourStraightCottonTunic()
     {

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders
 	/// tag-matched tools, one product and no fail products. They also share Normal difficulty, a
 	/// MinorPass threshold, five free checks and no interruption.
 	/// </summary>
-	public static class Recipes16Stock
+	public static partial class Recipes16Stock
 	{
 		/// <summary>
 		/// Walnut tray: 1500 grams of walnut and a held Hammer give one tray. The phases last 25,

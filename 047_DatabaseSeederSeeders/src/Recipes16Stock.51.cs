@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// same era, difficulty, threshold, free checks, fail phase and non-interruptible setting. Editing
 /// one of these in one method leaves the other four as they were.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 /// <summary>
 /// A cast brass bowl from one commodity input, worked with a single held Hammer-tagged tool.

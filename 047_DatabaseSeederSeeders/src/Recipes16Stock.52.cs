@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// names, the single commodity input and the second sentence of phase two. Each phase totals 25 +
 /// 35 + 25 = 85.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds a new definition on every call. The guaiacum flask takes 112 grams of glass, the same

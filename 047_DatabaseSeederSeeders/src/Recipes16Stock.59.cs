@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// check settings, fire tool and 25/40/25 phase timing. They differ only in names, the single
 /// commodity input, the closing sentence of the middle phase and the product key.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Fast-day fish pâté, made from 450 grams of fish.
@@ -46,7 +44,7 @@ public static class Recipes16Stock
             Interruptable = false,
             Phases = [new(25, "$0 sort|sorts and prepare|prepares $i1 beside $t1.", "$0 sort|sorts and prepare|prepares $i1 beside $t1."), new(40, "$0 tend|tends the heat and work|works the prepared material into its final form. $0 pause|pauses to check the proportions before carrying on.", "$0 tend|tends the heat and work|works the prepared material into its final form. $0 pause|pauses to check the proportions before carrying on."), new(25, "$0 portion|portions and set|sets aside $p1 for serving or storage.", "$0 find|finds the batch spoiled and set|sets the material aside.")],
             Inputs = [new CatalogueCommodityRecipeInput(450, "fish"){Compatibility = new CatalogueImportProjection("450 grams of fish"), QualityWeight = 1}],
-            Tools = [new CatalogueTagRecipeTool("Hot Fire"){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
+            Tools = [new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
             Products = [new CatalogueItemRecipeProduct("renaissance_food_french_fish_pate_fast_day", 1){Compatibility = new CatalogueImportProjection("1x a fast-day fish pâté (@renaissance_food_french_fish_pate_fast_day)"), IsFailProduct = false, MaterialDefiningInputIndex = null}],
             FailProducts = [],
             IndustrialCaptureOnly = false,
@@ -93,7 +91,7 @@ public static class Recipes16Stock
             Interruptable = false,
             Phases = [new(25, "$0 sort|sorts and prepare|prepares $i1 beside $t1.", "$0 sort|sorts and prepare|prepares $i1 beside $t1."), new(40, "$0 tend|tends the heat and work|works the prepared material into its final form. $0 pause|pauses to check the proportions before carrying on.", "$0 tend|tends the heat and work|works the prepared material into its final form. $0 pause|pauses to check the proportions before carrying on."), new(25, "$0 portion|portions and set|sets aside $p1 for serving or storage.", "$0 find|finds the batch spoiled and set|sets the material aside.")],
             Inputs = [new CatalogueCommodityRecipeInput(263, "vegetable"){Compatibility = new CatalogueImportProjection("263 grams of vegetable"), QualityWeight = 1}],
-            Tools = [new CatalogueTagRecipeTool("Hot Fire"){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
+            Tools = [new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
             Products = [new CatalogueItemRecipeProduct("renaissance_food_french_herb_salad_illusion", 1){Compatibility = new CatalogueImportProjection("1x a jewel-like herb salad (@renaissance_food_french_herb_salad_illusion)"), IsFailProduct = false, MaterialDefiningInputIndex = null}],
             FailProducts = [],
             IndustrialCaptureOnly = false,
@@ -136,7 +134,7 @@ public static class Recipes16Stock
             Interruptable = false,
             Phases = [new(25, "$0 sort|sorts and prepare|prepares $i1 beside $t1.", "$0 sort|sorts and prepare|prepares $i1 beside $t1."), new(40, "$0 tend|tends the heat and work|works the prepared material into its final form. $0 turn|turns the work over to judge its balance.", "$0 tend|tends the heat and work|works the prepared material into its final form. $0 turn|turns the work over to judge its balance."), new(25, "$0 portion|portions and set|sets aside $p1 for serving or storage.", "$0 find|finds the batch spoiled and set|sets the material aside.")],
             Inputs = [new CatalogueCommodityRecipeInput(675, "meat"){Compatibility = new CatalogueImportProjection("675 grams of meat"), QualityWeight = 1}],
-            Tools = [new CatalogueTagRecipeTool("Hot Fire"){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
+            Tools = [new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
             Products = [new CatalogueItemRecipeProduct("renaissance_food_french_raised_pate_en_croute", 1){Compatibility = new CatalogueImportProjection("1x a raised pâté en croûte (@renaissance_food_french_raised_pate_en_croute)"), IsFailProduct = false, MaterialDefiningInputIndex = null}],
             FailProducts = [],
             IndustrialCaptureOnly = false,
@@ -179,7 +177,7 @@ public static class Recipes16Stock
             Interruptable = false,
             Phases = [new(25, "$0 sort|sorts and prepare|prepares $i1 beside $t1.", "$0 sort|sorts and prepare|prepares $i1 beside $t1."), new(40, "$0 tend|tends the heat and work|works the prepared material into its final form. $0 clear|clears the work area before the final steps.", "$0 tend|tends the heat and work|works the prepared material into its final form. $0 clear|clears the work area before the final steps."), new(25, "$0 portion|portions and set|sets aside $p1 for serving or storage.", "$0 find|finds the batch spoiled and set|sets the material aside.")],
             Inputs = [new CatalogueCommodityRecipeInput(75, "honey"){Compatibility = new CatalogueImportProjection("75 grams of honey"), QualityWeight = 1}],
-            Tools = [new CatalogueTagRecipeTool("Hot Fire"){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
+            Tools = [new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
             Products = [new CatalogueItemRecipeProduct("renaissance_food_french_sugared_anise_comfits", 1){Compatibility = new CatalogueImportProjection("1x sugared anise comfits (@renaissance_food_french_sugared_anise_comfits)"), IsFailProduct = false, MaterialDefiningInputIndex = null}],
             FailProducts = [],
             IndustrialCaptureOnly = false,
@@ -223,7 +221,7 @@ public static class Recipes16Stock
             Interruptable = false,
             Phases = [new(25, "$0 sort|sorts and prepare|prepares $i1 beside $t1.", "$0 sort|sorts and prepare|prepares $i1 beside $t1."), new(40, "$0 tend|tends the heat and work|works the prepared material into its final form. $0 turn|turns the work over to judge its balance.", "$0 tend|tends the heat and work|works the prepared material into its final form. $0 turn|turns the work over to judge its balance."), new(25, "$0 portion|portions and set|sets aside $p1 for serving or storage.", "$0 find|finds the batch spoiled and set|sets the material aside.")],
             Inputs = [new CatalogueCommodityRecipeInput(525, "meat"){Compatibility = new CatalogueImportProjection("525 grams of meat"), QualityWeight = 1}],
-            Tools = [new CatalogueTagRecipeTool("Hot Fire"){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
+            Tools = [new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"), QualityWeight = 1, UseToolDuration = true}],
             Products = [new CatalogueItemRecipeProduct("renaissance_food_french_truffled_like_game_pate", 1){Compatibility = new CatalogueImportProjection("1x a fragrant game pâté (@renaissance_food_french_truffled_like_game_pate)"), IsFailProduct = false, MaterialDefiningInputIndex = null}],
             FailProducts = [],
             IndustrialCaptureOnly = false,

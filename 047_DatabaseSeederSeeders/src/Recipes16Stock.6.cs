@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each recipe has exactly one of each, so adding or reordering any of them means the echoes must
 /// be checked again.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Needs 465 grams of camelid wool, the largest input of any recipe in this class.

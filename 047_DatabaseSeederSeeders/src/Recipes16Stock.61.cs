@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// and texts, the input commodity and weight, the second phase's closing sentence and the product
 /// id. A change to any shared value has to be repeated in every method.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// A new definition, with new lists, is built on every call, so a caller that edits the

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Disputed ownership. Nothing is pulled into a shared helper, so a change meant for every recipe
 /// has to be repeated in each method. Each call builds a new definition object.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Phases run 25, 40 and 25, for 90 in all. The first two phases give the same text in both

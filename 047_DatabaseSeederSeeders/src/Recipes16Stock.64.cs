@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// product. Only the phase 2 flavour line, the input and the product differ from one recipe to the
 /// next.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Takes 338 grams of fish and yields one almond fish polpette. The product key appears three

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// phase text refers to $i1, $t1 and $p1, and each recipe lists exactly one input, one tool and one
 /// product.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Builds the buttered macaroni recipe from 375 grams of wheat. The metadata key is Category, a
@@ -28,7 +28,7 @@ public static class Recipes16Stock
         // wheat", so edit both at once.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare Italian buttered macaroni", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_buttered_macaroni" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.Seeders.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
+            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare Italian buttered macaroni", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_buttered_macaroni" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -87,7 +87,7 @@ public static class Recipes16Stock
         // equal.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare candied citrus peel", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_candied_citrus_peel" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.Seeders.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
+            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare candied citrus peel", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_candied_citrus_peel" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -147,7 +147,7 @@ public static class Recipes16Stock
         // FailPhase stays 3, which points at the phase with the spoiled-batch text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare candied green walnuts", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_candied_green_walnuts" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.Seeders.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
+            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare candied green walnuts", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_candied_green_walnuts" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -206,7 +206,7 @@ public static class Recipes16Stock
         // "375 grams of meat" text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare capon polpette with fruit", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_capon_polpette" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.Seeders.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
+            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare capon polpette with fruit", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_capon_polpette" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -265,7 +265,7 @@ public static class Recipes16Stock
         // together.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare capon-and-fruit torta", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_capon_pomegranate_torta" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.Seeders.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
+            Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Food and drink/prepare capon-and-fruit torta", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_food_italian_capon_pomegranate_torta" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AggregateOwnsSharedExplicitReferences, global::DatabaseSeeder.CatalogueReadiness.ImplementationStarted, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", System.Array.Empty<string>()),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// others. All five recipes share the same gate, checks, fire tool and phase timing, and differ
 /// only in name, middle phase text, input and product.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
 /// <summary>
 /// The name, blurb, in-progress description, metadata key and product reference all describe the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold, free checks, phase timings, tool and fail settings. They differ only in names,
 /// middle-phase wording, input commodity and quantity, and product item key.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Sweet rice custard torta: 450 grams of rice make one torta.

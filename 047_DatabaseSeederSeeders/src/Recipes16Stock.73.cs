@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// product. Each recipe differs only in its names, its input commodity and amount, its product
 /// reference and the second sentence of the middle phase.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
         /// <summary>
         /// The recipe needs 75 of "honey" and an item tagged Hot Fire in the room, and it produces

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// and empty fail output. They differ only in names, the second phase's echo, the commodity and its
 /// weight, and the product.
 /// </summary>
-public static class Recipes16Stock {
+public static partial class Recipes16Stock {
 public static CatalogueRecipeDefinition FoodAndDrinkPrepareDuckSkinPancakeService()
 {
   CatalogueRecipeDefinition recipe = new();

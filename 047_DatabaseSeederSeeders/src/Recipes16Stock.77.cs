@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// every call builds a fresh definition, and a caller that edits one result does not change what
 /// the next call returns.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Three phases of 25, 40 and 25, for 90 in total. Only the third phase has a separate failure

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, threshold, free checks and era are identical across all five. A change to any of
 /// these shared settings has to be repeated in every method to keep the recipes consistent.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Turns 525 grams of corn into one lump of wet nixtamal dough.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// other field is set to the same value in each, so a change to shared behaviour has to be made
     /// in all five methods.
     /// </summary>
-    public static class Recipes16Stock
+    public static partial class Recipes16Stock
     {
         /// <summary>
         /// Builds the layered cheese börek recipe. Every call returns a new object, so a caller may
@@ -89,7 +89,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Tools = new List<CatalogueRecipeTool>
                 {
-                    new CatalogueTagRecipeTool("Hot Fire")
+                    new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
                     {
                         // The tool is matched by the "Hot Fire" tag. The text says the fire is
                         // found in the room rather than held, and the tag named in the text must
@@ -183,7 +183,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Tools = new List<CatalogueRecipeTool>
                 {
-                    new CatalogueTagRecipeTool("Hot Fire")
+                    new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
                     {
                         // Same tag and in-room wording as every other recipe here; change them
                         // together.
@@ -274,7 +274,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Tools = new List<CatalogueRecipeTool>
                 {
-                    new CatalogueTagRecipeTool("Hot Fire")
+                    new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
                     {
                         // Same tag and in-room wording as the other recipes.
                         Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()),
@@ -364,7 +364,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Tools = new List<CatalogueRecipeTool>
                 {
-                    new CatalogueTagRecipeTool("Hot Fire")
+                    new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
                     {
                         // Same tag and in-room wording as the other recipes.
                         Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()),
@@ -455,7 +455,7 @@ namespace DatabaseSeeder.Seeders
                 },
                 Tools = new List<CatalogueRecipeTool>
                 {
-                    new CatalogueTagRecipeTool("Hot Fire")
+                    new CatalogueTagRecipeTool("Hot Fire", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
                     {
                         // Same tag and in-room wording as the other recipes.
                         Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()),

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// one product. Only the names, the phase-two wording, the input commodity and weight, and the
 /// product key vary.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// The maize pilav consumes 488 grams of corn and yields one pilav. Its phase-two line about

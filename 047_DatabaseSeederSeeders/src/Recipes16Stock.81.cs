@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// Fire tool. They differ only in the input commodity and weight, the closing sentence of the
 /// middle phase, the blurb and the product.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Stuffed aubergine dolma: 375 grams of vegetable, worked beside a Hot Fire in the room,

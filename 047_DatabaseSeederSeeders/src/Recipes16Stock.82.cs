@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition on every call, so callers never share one instance. The item
 /// token in Metadata names the product prototype, and the two must be changed together.
 /// </summary>
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     /// <summary>
     /// Needs 488 grams of meat and a Hot Fire-tagged item in the room, and yields one stew.

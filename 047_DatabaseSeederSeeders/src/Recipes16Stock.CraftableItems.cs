@@ -20,7 +20,7 @@ public static partial class Recipes16Stock
         // point at those entries.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare part-candied citrus peel", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", references: ["item:renaissance_food_citrus_peel_first_syrup_stage"]),
+            Metadata = new CatalogueMetadata("Food and drink/prepare part-candied citrus peel", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", dependencies: ["item:renaissance_food_citrus_peel_first_syrup_stage"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -51,7 +51,7 @@ public static partial class Recipes16Stock
         // text, so a change to one needs the other.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare bag of unstrained meat-jelly stock", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", references: ["item:renaissance_food_clarifying_meat_jelly_bag"]),
+            Metadata = new CatalogueMetadata("Food and drink/prepare bag of unstrained meat-jelly stock", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", dependencies: ["item:renaissance_food_clarifying_meat_jelly_bag"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -82,7 +82,7 @@ public static partial class Recipes16Stock
         // must stay identical in each place.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare smoked-fish millet balls", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", references: ["item:renaissance_food_coastal_smoked_fish_millet_balls"]),
+            Metadata = new CatalogueMetadata("Food and drink/prepare smoked-fish millet balls", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", dependencies: ["item:renaissance_food_coastal_smoked_fish_millet_balls"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -112,7 +112,7 @@ public static partial class Recipes16Stock
         // in play. The figure 675 appears both in the input and in its Compatibility text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare turkey joint in contact-era brine", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", references: ["item:renaissance_food_contact_turkey_brining_joint"]),
+            Metadata = new CatalogueMetadata("Food and drink/prepare turkey joint in contact-era brine", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", dependencies: ["item:renaissance_food_contact_turkey_brining_joint"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -143,7 +143,7 @@ public static partial class Recipes16Stock
         // the "675 grams of fish" text and must follow the input weight.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Food and drink/prepare filled unbaked empanada round", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", references: ["item:renaissance_food_empanada_filled_raw_round"]),
+            Metadata = new CatalogueMetadata("Food and drink/prepare filled unbaked empanada round", "crafts", ["renaissance"], source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", dependencies: ["item:renaissance_food_empanada_filled_raw_round"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

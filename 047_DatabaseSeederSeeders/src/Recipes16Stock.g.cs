@@ -9,11 +9,10 @@ using MudSharp.GameItems;
 using MudSharp.Effects.Interfaces;
 using MudSharp.Framework;
 using MudSharp.Character;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes16Stock
+public static partial class Recipes16Stock
 {
     public static CatalogueRecipeDefinition GeneralCraftworkMakeWickerSealAndWeightSegmentedPackingCrate() => new()
     {
