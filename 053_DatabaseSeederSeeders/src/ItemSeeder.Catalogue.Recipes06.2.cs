@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
 /// the names, the single commodity input with its weight, and the product differ. The five cotton
 /// recipes take 180 + 128 + 41 + 143 + 270 = 762 grams between them.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 /// <summary>
 /// Turns 180 grams of any cotton into one $colour cotton uttariya, using a held hammer.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipes have the same shape: one tagged 1000-unit input, one tool found by tag, and one amphora
 /// filled with 10 litres, made over three phases.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// The phase times add up to 15 + 25 + 20 = 60. Only phase 3 has a separate fail echo, which
@@ -52,7 +52,7 @@ public static class Recipes06Stock
                 Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Fruit", new[]{"piletag Seeded Yield"}),
                 QualityWeight = 1.0,
             }},
-            Tools = new[]{new CatalogueTagRecipeTool("Cooking")
+            Tools = new[]{new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
             {
                 // The tag here must match the "Cooking" argument of the tool. UseToolDuration is
                 // true, so this tool's entry takes part in how long the craft runs.
@@ -109,7 +109,7 @@ public static class Recipes06Stock
                 Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[]{"piletag Seeded Yield"}),
                 QualityWeight = 1.0,
             }},
-            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper")
+            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
             {
                 // The tag named here must equal the argument of the tool, "Brew Copper".
                 Compatibility = new CatalogueImportProjection("InRoom - an item with the Brew Copper tag", Array.Empty<string>()),
@@ -165,7 +165,7 @@ public static class Recipes06Stock
                 Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[]{"piletag Seeded Yield"}),
                 QualityWeight = 1.0,
             }},
-            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper")
+            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
             {
                 // The tag text must match the "Brew Copper" argument of the tool.
                 Compatibility = new CatalogueImportProjection("InRoom - an item with the Brew Copper tag", Array.Empty<string>()),
@@ -220,7 +220,7 @@ public static class Recipes06Stock
                 Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[]{"piletag Seeded Yield"}),
                 QualityWeight = 1.0,
             }},
-            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper")
+            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
             {
                 // The tag text must match the "Brew Copper" argument of the tool.
                 Compatibility = new CatalogueImportProjection("InRoom - an item with the Brew Copper tag", Array.Empty<string>()),
@@ -274,7 +274,7 @@ public static class Recipes06Stock
                 Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[]{"piletag Seeded Yield"}),
                 QualityWeight = 1.0,
             }},
-            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper")
+            Tools = new[]{new CatalogueTagRecipeTool("Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom)
             {
                 // The tag text must match the "Brew Copper" argument of the tool.
                 Compatibility = new CatalogueImportProjection("InRoom - an item with the Brew Copper tag", Array.Empty<string>()),

@@ -1,5 +1,4 @@
 using MudSharp.Body;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// input commodity and weight, and product key. A change to any shared value has to be repeated in
 /// every method to keep the recipes alike. Each call builds and returns a new definition.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Corner cupboard from 8850 grams (8.85 kg) of beech. That is the heavier of the two beech

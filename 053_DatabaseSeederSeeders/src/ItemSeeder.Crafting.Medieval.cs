@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Services;
 using MudSharp.Body;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Inventory.Plans;

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, check settings and cooking tool. They differ only in input, gate, echo wording and
 /// finished dish.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Meat dumplings are the only recipe here that takes a counted tagged item rather than a

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// text, gate, input tag, messages and product key differ. Every other field is copied in each
 /// method, so a change to one of those shared fields has to be made in all five.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// The three phases last 15 + 25 + 20 = 60 in the phase duration unit. Phases 1 and 2 use the

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// never affects another. The three spirit recipes differ only in name and liquid. The two tea
 /// recipes also change the gate, difficulty, tool and phase text.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	public static CatalogueRecipeDefinition PreIndustrialFoodmakingFillCatalogueLiquidEarlymodernFoodLiquidJuniperCorianderCordial()
 	{

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// change one result without touching the others or later calls. The five recipes share one layout
 /// and differ only in names, texts, gate, input tags and product.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// The sweet recipes all share the same three phase texts. Only the Blurb, gate, input tags and

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts.Recipes;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -32,11 +31,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_brooched_market_mantle"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -127,11 +126,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_brooched_wool_mantle"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -216,11 +215,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_buddhist_altar_table"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -304,11 +303,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_buddhist_black_monastic_robe"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -392,11 +391,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_buddhist_formal_kesa"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -481,11 +480,11 @@ public static partial class Recipes06Stock
                     "medieval",
                     "renaissance"
                 },
-                metadata: new[]
+                dependencies: new[]
                 {
                     "item:medieval_buddhist_incense_box"
                 },
-                sourceArea: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+                source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// are identical in all six. Change any of those shared settings in every method, or the set
     /// drifts apart.
     /// </summary>
-    public static class Recipes06Stock
+    public static partial class Recipes06Stock
     {
         /// <summary>
         /// Builds a new definition on every call, so no two callers receive the same instance. The

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// timings, checks, tool, input weight and metadata source. They differ in name, blurb, action,
 /// gate, input tag, phase wording and product.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Grain-to-rice recipe. It takes one kilogram of commodity tagged Food Crop from a pile tagged

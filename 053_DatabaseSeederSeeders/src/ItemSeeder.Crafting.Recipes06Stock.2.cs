@@ -1,4 +1,3 @@
-using DatabaseSeeder.Compatibility;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Cooking tool, difficulty, free checks and fail phase. They differ only in gate, input and
 /// product, so a change to the shared shape has to be made in all five.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 #pragma warning disable CS8602
     /// <summary>

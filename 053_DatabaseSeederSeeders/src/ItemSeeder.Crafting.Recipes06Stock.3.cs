@@ -3,7 +3,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Stable Residual Stock CRAFT workflow 06; owns six carpentry catalogue identities.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Builds the bedding shelf recipe, in which 5100 g of oak and a held hammer yield one

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Normal difficulty, Pass threshold and five free checks. A change to any of those has to be
 /// copied into each method by hand, because nothing is shared between them.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Wheat stock recipe. It takes one kilogram of Food Crop material with the Seeded Yield pile

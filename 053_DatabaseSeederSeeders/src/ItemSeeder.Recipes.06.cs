@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// quality weight of 1.0 on the input and the tool. A change meant to apply across the set has to
 /// be made in each method.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// The first Metadata argument is Category, "/", then Name, as in every recipe here. Renaming

@@ -9,21 +9,21 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls. The sweet and condiment recipes differ only in input tag, texts,
 /// gate and product. The drink recipe alone fills a container.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	public static CatalogueRecipeDefinition PreIndustrialFoodmakingMakeRenaissancePreparedSweetDoughCatalogueStock()
 	{
 		CatalogueRecipeDefinition recipe = new()
 		{
 			Metadata = new(
-				Name: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet dough catalogue stock",
-				Category: "crafts",
-				EraTags: ["earlymodern", "medieval", "renaissance"],
-				SourceSurfaces: [],
+				StableKey: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet dough catalogue stock",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
 				OwnershipPolicy: ItemSeederOwnershipPolicy.Exclusive,
 				Readiness: CatalogueReadiness.Importable,
-				SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
-				AttributionTags: []
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
+				Evidence: []
 			)
 		};
 		// The metadata tags three eras, but only renaissance is required here. The two lists are
@@ -95,14 +95,14 @@ public static class Recipes06Stock
 		CatalogueRecipeDefinition recipe = new()
 		{
 			Metadata = new(
-				Name: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet vegetable catalogue stock",
-				Category: "crafts",
-				EraTags: ["earlymodern", "medieval", "renaissance"],
-				SourceSurfaces: [],
+				StableKey: "Pre-Industrial Foodmaking/make Renaissance Prepared sweet vegetable catalogue stock",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
 				OwnershipPolicy: ItemSeederOwnershipPolicy.Exclusive,
 				Readiness: CatalogueReadiness.Importable,
-				SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
-				AttributionTags: []
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
+				Evidence: []
 			)
 		};
 		recipe.RequiredAnyEra = [
@@ -159,14 +159,14 @@ public static class Recipes06Stock
 		CatalogueRecipeDefinition recipe = new()
 		{
 			Metadata = new(
-				Name: "Pre-Industrial Foodmaking/make Renaissance Prepared condiment food catalogue stock",
-				Category: "crafts",
-				EraTags: ["earlymodern", "medieval", "renaissance"],
-				SourceSurfaces: [],
+				StableKey: "Pre-Industrial Foodmaking/make Renaissance Prepared condiment food catalogue stock",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
 				OwnershipPolicy: ItemSeederOwnershipPolicy.Exclusive,
 				Readiness: CatalogueReadiness.Importable,
-				SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
-				AttributionTags: []
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
+				Evidence: []
 			)
 		};
 		recipe.RequiredAnyEra = [
@@ -223,14 +223,14 @@ public static class Recipes06Stock
 		CatalogueRecipeDefinition recipe = new()
 		{
 			Metadata = new(
-				Name: "Pre-Industrial Foodmaking/make Renaissance Prepared condiment vegetable catalogue stock",
-				Category: "crafts",
-				EraTags: ["earlymodern", "medieval", "renaissance"],
-				SourceSurfaces: [],
+				StableKey: "Pre-Industrial Foodmaking/make Renaissance Prepared condiment vegetable catalogue stock",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: [],
 				OwnershipPolicy: ItemSeederOwnershipPolicy.Exclusive,
 				Readiness: CatalogueReadiness.Importable,
-				SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
-				AttributionTags: []
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
+				Evidence: []
 			)
 		};
 		recipe.RequiredAnyEra = [
@@ -286,14 +286,14 @@ public static class Recipes06Stock
 		CatalogueRecipeDefinition recipe = new()
 		{
 			Metadata = new(
-				Name: "Pre-Industrial Foodmaking/fill catalogue liquid renaissance_food_liquid_mughal_saffron_almond_sharbat",
-				Category: "crafts",
-				EraTags: ["earlymodern", "medieval", "renaissance"],
-				SourceSurfaces: ["item:preindustrial_food_catalogue_liquid_amphora"],
+				StableKey: "Pre-Industrial Foodmaking/fill catalogue liquid renaissance_food_liquid_mughal_saffron_almond_sharbat",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+				Dependencies: ["item:preindustrial_food_catalogue_liquid_amphora"],
 				OwnershipPolicy: ItemSeederOwnershipPolicy.Exclusive,
 				Readiness: CatalogueReadiness.Importable,
-				SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
-				AttributionTags: []
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219",
+				Evidence: []
 			)
 		};
 		recipe.RequiredAnyEra = [

@@ -1,5 +1,4 @@
 using System.IO;
-using DatabaseSeeder.Catalogue.ProgLibrary;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;

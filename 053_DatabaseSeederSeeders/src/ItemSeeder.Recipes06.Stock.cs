@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// If shared stage text or timings change in one method but not the others, that recipe drifts from
 /// the rest of the set.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Bronze incense burner, made from 975 grams of bronze. This is the only recipe of the six
@@ -50,7 +50,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(975.0, "bronze") { Compatibility = new CatalogueImportProjection("975 grams of bronze"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_incense_burner", 1) { Compatibility = new CatalogueImportProjection("1x a bronze incense burner (@medieval_buddhist_incense_burner)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };
@@ -94,7 +94,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(863.0, "bronze") { Compatibility = new CatalogueImportProjection("863 grams of bronze"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_lotus_oil_lamp", 1) { Compatibility = new CatalogueImportProjection("1x a lotus-shaped oil lamp (@medieval_buddhist_lotus_oil_lamp)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };
@@ -138,7 +138,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(2700.0, "cypress") { Compatibility = new CatalogueImportProjection("2700 grams of cypress"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_meditation_bench", 1) { Compatibility = new CatalogueImportProjection("1x a meditation bench (@medieval_buddhist_meditation_bench)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };
@@ -181,7 +181,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(638.0, "brass") { Compatibility = new CatalogueImportProjection("638 grams of brass"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_memorial_lamp", 1) { Compatibility = new CatalogueImportProjection("1x a memorial oil lamp (@medieval_buddhist_memorial_lamp)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };
@@ -224,7 +224,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(2700.0, "cedar") { Compatibility = new CatalogueImportProjection("2700 grams of cedar"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_memorial_tablet_shelf", 1) { Compatibility = new CatalogueImportProjection("1x a memorial tablet shelf (@medieval_buddhist_memorial_tablet_shelf)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };
@@ -268,7 +268,7 @@ public static class Recipes06Stock
                 new CatalogueRecipePhase(45, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
             Inputs = [new CatalogueCommodityRecipeInput(420.0, "hemp") { Compatibility = new CatalogueImportProjection("420 grams of hemp"),QualityWeight=1.0 }],
-            Tools = [new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
+            Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"),QualityWeight=1.0,UseToolDuration=true }],
             Products = [new CatalogueItemRecipeProduct("medieval_buddhist_nun_robe", 1) { Compatibility = new CatalogueImportProjection("1x a dark hemp nun robe (@medieval_buddhist_nun_robe)"),IsFailProduct=false,MaterialDefiningInputIndex=null }],
             FailProducts = [],
         };

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// This class holds five recipe factories that turn a Food Crop pile into a liquid filled into
     /// the shared amphora item.
     /// </summary>
-    public static class Recipes06Stock
+    public static partial class Recipes06Stock
     {
         /// <summary>
         /// The five factories in this class share one shape and differ in only a few places: the

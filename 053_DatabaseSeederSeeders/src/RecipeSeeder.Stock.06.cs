@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// result without affecting another. The six methods differ only in name, item key, timber kind and
 /// weight. Every other setting is shared, so a change to one should be made in all six.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// This recipe turns 14250 g of oak into a cupboard hutch. Only the writing desk's 18000 g of

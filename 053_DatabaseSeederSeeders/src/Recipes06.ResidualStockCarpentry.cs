@@ -5,7 +5,6 @@ using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.Models;
 using MudSharp.RPG.Checks;
 using MudSharp.Body;
-using DatabaseSeeder.Catalogue;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight, and product prototype. The gate, check, phases and hammer tool are the same in each.
 /// Every method builds a new definition, so a caller can change one without affecting the others.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Paper room divider from 1350 grams of paper. This sets the pattern for the methods below.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// flag, the input commodity and its weight, and the product key. Each call builds new lists and a
 /// new definition, so a caller can change what it gets back without touching later calls.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Thurible: 825 g of bronze. This is the only one of the six whose Metadata readiness is

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 namespace DatabaseSeeder.Seeders;
 public static partial class Recipes06Stock {

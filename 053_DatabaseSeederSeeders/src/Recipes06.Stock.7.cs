@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipes differ only in name and text, input commodity and weight, and product key. Gate, checks,
 /// phases, tool and fail settings are repeated verbatim in each one.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Pine toy chest. This is the first copy of the shared layout, so the notes on it apply to

@@ -2,7 +2,7 @@ using DatabaseSeeder;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	public static CatalogueRecipeDefinition PreIndustrialFoodmakingMakeMedievalPreparedStewMeatCatalogueStock()
 	{

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance. The five recipes share the same phases, difficulty, threshold, free checks and Cooking
 /// tool. They differ only in input tag, pile tag, gate, product and naming text.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// This is the fruit recipe, the only one here that takes the Fruit tag and uses gate 157. The

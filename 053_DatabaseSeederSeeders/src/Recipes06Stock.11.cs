@@ -44,7 +44,7 @@ public static partial class Recipes06Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool(@"Brew Copper") { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool(@"Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -99,7 +99,7 @@ public static partial class Recipes06Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool(@"Brew Copper") { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool(@"Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -152,7 +152,7 @@ public static partial class Recipes06Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool(@"Brew Copper") { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool(@"Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -204,7 +204,7 @@ public static partial class Recipes06Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool(@"Brew Copper") { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool(@"Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {
@@ -257,7 +257,7 @@ public static partial class Recipes06Stock
         },
         Tools = new[]
         {
-            new CatalogueTagRecipeTool(@"Brew Copper") { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool(@"Brew Copper", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection(@"InRoom - an item with the Brew Copper tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new[]
         {

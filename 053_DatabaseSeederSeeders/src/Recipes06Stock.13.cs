@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using System;
 using System.Linq;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// affect later calls. All five share three timed phases of 15, 25 and 20, a total of 60. They
 /// differ in era, gate, difficulty, input and product.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     #region Pre-Industrial Foodmaking/make Renaissance Intermediate intermediate honey catalogue stock
 

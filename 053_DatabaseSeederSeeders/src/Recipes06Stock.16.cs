@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition on every call, so a caller may change one without touching the others. Apart from
 /// their names, blurbs, products, gate and input tag, the five set the same values.
 /// </summary>
-public static class Recipes06Stock {
+public static partial class Recipes06Stock {
 	/// <summary>
 	/// Builds the sweet bread recipe. It has three phases, one tagged food-crop input, one Cooking
 	/// tool in the room and one cooked product, and it is limited to the earlymodern era.

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// name, liquid, input tag, tool tag, gate, difficulty and echo wording. The phase echoes use $i1,
 /// $t1 and $p1, and Inputs, Tools and Products each hold exactly one entry.
 /// </summary>
-public static class Recipes06Stock {
+public static partial class Recipes06Stock {
     /// <summary>
     /// This is a fruit drink made with a Cooking tool at Normal difficulty. FailPhase 3 names the
     /// last of the three phases, the only one whose failure echo differs from its success echo. The

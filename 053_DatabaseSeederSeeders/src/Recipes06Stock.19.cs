@@ -18,7 +18,7 @@ namespace DatabaseSeeder.Seeders;
 /// equally. RequiredAnyEra names only earlymodern, while the metadata lists earlymodern, medieval
 /// and renaissance.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// This recipe takes 1000 of material tagged Vegetable that also carries the Seeded Yield pile

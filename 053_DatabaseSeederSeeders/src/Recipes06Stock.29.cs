@@ -1,4 +1,3 @@
-using DatabaseSeeder.CatalogueFramework;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Hammer-tag tool and one product. Each call allocates new arrays and objects, so a caller can
 /// change a returned definition without affecting later calls.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Checked mantle: 675 grams of wool in, one mantle out. It is the only recipe here with two

@@ -49,7 +49,7 @@ public static partial class Recipes06Stock
 				new CatalogueRecipePhase(20, "$0 set|sets $p1 aside to cool before serving.", "$0 taste|tastes the poor result and reserve|reserves it for a sauce.", MudSharp.Body.ExertionLevel.Stasis, 0.0)
 			},
 			Inputs = new[] {new CatalogueCommodityTagRecipeInput(1000.0, "Egg Product", "Egg Product", CatalogueCharacteristicMode.MustBePresent, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Egg Product", new[] {"piletag Egg Product"}), QualityWeight = 1.0 }},
-			Tools = new[] {new CatalogueTagRecipeTool("Cooking") { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
+			Tools = new[] {new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
 			Products = new[] {new CatalogueProgCookedRecipeProduct("ItemSeederPreIndustrialFood_Medieval_Prepared_Egg_medieval_food_egg_and_fruit_fast_pie", false, Array.Empty<CatalogueIngredientSlot>()) { Compatibility = new CatalogueImportProjection("ItemSeederPreIndustrialFood_Medieval_Prepared_Egg_medieval_food_egg_and_fruit_fast_pie", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
 		};
@@ -97,7 +97,7 @@ public static partial class Recipes06Stock
 				new CatalogueRecipePhase(20, "$0 wrap|wraps $p1 and store|stores it away from damp and vermin.", "$0 inspect|inspects the poor ration and salvage|salvages the sound portion.", MudSharp.Body.ExertionLevel.Stasis, 0.0)
 			},
 			Inputs = new[] {new CatalogueTagRecipeInput("Raw Non-Fish Meat Cut", 1) { Compatibility = new CatalogueImportProjection("1x an item with the Raw Non-Fish Meat Cut tag", Array.Empty<string>()), QualityWeight = 1.0 }},
-			Tools = new[] {new CatalogueTagRecipeTool("Cooking") { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
+			Tools = new[] {new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
 			Products = new[] {new CatalogueProgCookedRecipeProduct("ItemSeederPreIndustrialFood_Medieval_Prepared_Preserved_medieval_food_sahel_royal_roasted_meat_powder", false, Array.Empty<CatalogueIngredientSlot>()) { Compatibility = new CatalogueImportProjection("ItemSeederPreIndustrialFood_Medieval_Prepared_Preserved_medieval_food_sahel_royal_roasted_meat_powder", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
 		};
@@ -146,7 +146,7 @@ public static partial class Recipes06Stock
 				new CatalogueRecipePhase(20, "$0 shape|shapes $p1 and set|sets it aside to cool and firm.", "$0 break|breaks the finished sweet and save|saves the crumbs for porridge.", MudSharp.Body.ExertionLevel.Stasis, 0.0)
 			},
 			Inputs = new[] {new CatalogueCommodityTagRecipeInput(1000.0, "Food Crop", "Seeded Yield", CatalogueCharacteristicMode.MustBePresent, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[] {"piletag Seeded Yield"}), QualityWeight = 1.0 }},
-			Tools = new[] {new CatalogueTagRecipeTool("Cooking") { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
+			Tools = new[] {new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
 			Products = new[] {new CatalogueProgCookedRecipeProduct("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_byzantine_layered_sesame_pastry", false, Array.Empty<CatalogueIngredientSlot>()) { Compatibility = new CatalogueImportProjection("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_byzantine_layered_sesame_pastry", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
 		};
@@ -192,7 +192,7 @@ public static partial class Recipes06Stock
 				new CatalogueRecipePhase(20, "$0 shape|shapes $p1 and set|sets it aside to cool and firm.", "$0 break|breaks the finished sweet and save|saves the crumbs for porridge.", MudSharp.Body.ExertionLevel.Stasis, 0.0)
 			},
 			Inputs = new[] {new CatalogueCommodityTagRecipeInput(1000.0, "Food Crop", "Seeded Yield", CatalogueCharacteristicMode.MustBePresent, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[] {"piletag Seeded Yield"}), QualityWeight = 1.0 }},
-			Tools = new[] {new CatalogueTagRecipeTool("Cooking") { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
+			Tools = new[] {new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
 			Products = new[] {new CatalogueProgCookedRecipeProduct("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_apricot_judhab_pudding", false, Array.Empty<CatalogueIngredientSlot>()) { Compatibility = new CatalogueImportProjection("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_apricot_judhab_pudding", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
 		};
@@ -239,7 +239,7 @@ public static partial class Recipes06Stock
 				new CatalogueRecipePhase(20, "$0 shape|shapes $p1 and set|sets it aside to cool and firm.", "$0 break|breaks the finished sweet and save|saves the crumbs for porridge.", MudSharp.Body.ExertionLevel.Stasis, 0.0)
 			},
 			Inputs = new[] {new CatalogueCommodityTagRecipeInput(1000.0, "Food Crop", "Seeded Yield", CatalogueCharacteristicMode.MustBePresent, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("1 kilogram of a material tagged as Food Crop", new[] {"piletag Seeded Yield"}), QualityWeight = 1.0 }},
-			Tools = new[] {new CatalogueTagRecipeTool("Cooking") { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
+			Tools = new[] {new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Cooking tag", Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }},
 			Products = new[] {new CatalogueProgCookedRecipeProduct("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_jaggery_like_millet_payasa", false, Array.Empty<CatalogueIngredientSlot>()) { Compatibility = new CatalogueImportProjection("ItemSeederPreIndustrialFood_Medieval_Prepared_Sweet_medieval_food_jaggery_like_millet_payasa", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
 		};

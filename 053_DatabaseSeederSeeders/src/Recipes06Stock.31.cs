@@ -1,7 +1,7 @@
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Medieval church residual-stock recipes.</summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Builds the marble stoup recipe. The 6450 passed to the input and the "6450 grams of marble"

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// change to one shared value usually belongs in all six. Each call builds and returns a new
 /// definition.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Lower cloth uses 195 g of cotton for one medieval_cotton_lower_cloth. The phase durations

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// check settings, three phases and held Hammer tool. They differ only in name, wording, one
 /// commodity input and one product.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// The notes in this method apply equally to the five below, which repeat its settings line for

@@ -1,5 +1,5 @@
 using System.Collections.Generic;using MudSharp.Body;using MudSharp.GameItems.Inventory.Plans;using MudSharp.RPG.Checks;
-namespace DatabaseSeeder.Seeders{public static class Recipes06Stock{static CatalogueRecipeDefinition R(CatalogueRecipeDefinition d)
+namespace DatabaseSeeder.Seeders{public static partial class Recipes06Stock{static CatalogueRecipeDefinition R(CatalogueRecipeDefinition d)
 {d.RequiredAnyEra=new[] { "medieval" }; d.PreserveAuthoredText=false; d.QualityPolicyVersion=1; d.Category="Residual Stock";
  // R fills in the fields every recipe here shares and runs after each object initializer, so any
  // of these fields set in the initializer is overwritten. The action text drops the "prepare "

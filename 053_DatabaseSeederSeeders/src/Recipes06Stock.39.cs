@@ -1,3 +1,4 @@
+using static DatabaseSeeder.Seeders.CatalogueRecipeHelpers;
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes06Stock

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// amphora. The four dairy-drink recipes match apart from the liquid name, recipe name, blurb and
 /// metadata key. A change meant for every recipe has to be repeated in each method.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Broth recipe. It consumes 1000.0 of a material tagged Food Crop, and the compatibility text

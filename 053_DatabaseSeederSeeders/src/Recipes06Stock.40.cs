@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -24,13 +23,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare bright wool floor carpet",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_bright_floor_carpet"],
+                StableKey: "Residual Stock/prepare bright wool floor carpet",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_bright_floor_carpet"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -90,13 +89,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare round bronze mirror",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_bronze_round_mirror"],
+                StableKey: "Residual Stock/prepare round bronze mirror",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_bronze_round_mirror"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -155,13 +154,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare linen courtyard curtain",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_linen_courtyard_curtain"],
+                StableKey: "Residual Stock/prepare linen courtyard curtain",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_linen_courtyard_curtain"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -218,13 +217,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare marble relief plaque",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_marble_relief_plaque"],
+                StableKey: "Residual Stock/prepare marble relief plaque",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_marble_relief_plaque"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -282,13 +281,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare mosaic tile panel",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_mosaic_tile_panel"],
+                StableKey: "Residual Stock/prepare mosaic tile panel",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_mosaic_tile_panel"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
@@ -14,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// one of those shared settings has to be made in all six, because nothing here reads them from a
 /// common source.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Canvas room hanging: 1875 grams of canvas and a held Hammer-tagged tool make one finished

@@ -24,7 +24,7 @@ public static partial class Recipes06Stock
         // so the actor and onlookers read different forms.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare plain linen table cover", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_plain_table_cover"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare plain linen table cover", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_plain_table_cover"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -72,7 +72,7 @@ public static partial class Recipes06Stock
         // sourceKeys, in the product and in the product's Compatibility text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare plain wool wall hanging", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_plain_wool_wall_hanging"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare plain wool wall hanging", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_plain_wool_wall_hanging"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -119,7 +119,7 @@ public static partial class Recipes06Stock
         // makes this recipe diverge from the other five.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare plaster wall plaque", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_plaster_wall_plaque"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare plaster wall plaque", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_plaster_wall_plaque"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -166,7 +166,7 @@ public static partial class Recipes06Stock
         // MaterialDefiningInputIndex is null even though there is only one input.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare polished bronze wall mirror", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_polished_bronze_wall_mirror"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare polished bronze wall mirror", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_polished_bronze_wall_mirror"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -213,7 +213,7 @@ public static partial class Recipes06Stock
         // and renaissance. The two lists are set independently of each other in every recipe here.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare portable display screen", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_portable_display_screen"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare portable display screen", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_portable_display_screen"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -260,7 +260,7 @@ public static partial class Recipes06Stock
         // uses underscores (room_divider). The text and key forms are not interchangeable.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare room-divider hanging", "crafts", eras: new[]{"earlymodern","medieval","renaissance"}, sourceKeys: new[]{"item:medieval_decor_room_divider_hanging"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare room-divider hanging", "crafts", eraAdmissions: new[]{"earlymodern","medieval","renaissance"}, dependencies: new[]{"item:medieval_decor_room_divider_hanging"}, DatabaseSeeder.ItemSeederOwnershipPolicy.LegacyExpectedReplacement, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[]{"medieval"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// later calls. All six recipes share the same gate, check settings, phases and held hammer. They
 /// differ only in their names, the input commodity and amount, and the product key.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Turns 60 grams of linen into one alms purse. This is the only recipe here that does not use

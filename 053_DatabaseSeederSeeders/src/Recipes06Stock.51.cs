@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold, free checks, fail phase, phase list and held-Hammer tool. They differ only in name,
 /// input commodity and weight, and product key.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Needs 13500 grams (13.5 kg) of oak to produce one storage bench surface.

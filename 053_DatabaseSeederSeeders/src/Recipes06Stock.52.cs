@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// check settings and three-phase script, and differ only in stock, amount and product. A change to
 /// the shared parts has to be repeated in every method, or the recipes will drift apart.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// Turns 41 grams of bone into one bone needle case.
@@ -21,7 +20,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare bone needle case", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_bone_needle_case"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 41.0, MaterialName: "bone") { Compatibility = new CatalogueImportProjection("41 grams of bone"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 41.0, material: "bone") { Compatibility = new CatalogueImportProjection("41 grams of bone"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_bone_needle_case", 1) { Compatibility = new CatalogueImportProjection("1x a bone needle case (@medieval_domestic_bone_needle_case)"), IsFailProduct = false }],
             UseExplicitStableReference = false,
@@ -64,7 +63,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare plain bookcase", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_bookcase_shelves"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 7350.0, MaterialName: "oak") { Compatibility = new CatalogueImportProjection("7350 grams of oak"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 7350.0, material: "oak") { Compatibility = new CatalogueImportProjection("7350 grams of oak"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_bookcase_shelves", 1) { Compatibility = new CatalogueImportProjection("1x a plain bookcase (@medieval_domestic_bookcase_shelves)"), IsFailProduct = false }],
             UseExplicitStableReference = false,
@@ -107,7 +106,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare book-and-tablet shelves", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_book_and_tablet_shelves"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 5625.0, MaterialName: "walnut") { Compatibility = new CatalogueImportProjection("5625 grams of walnut"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 5625.0, material: "walnut") { Compatibility = new CatalogueImportProjection("5625 grams of walnut"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_book_and_tablet_shelves", 1) { Compatibility = new CatalogueImportProjection("1x book-and-tablet shelves (@medieval_domestic_book_and_tablet_shelves)"), IsFailProduct = false }],
             UseExplicitStableReference = false,
@@ -150,7 +149,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare book satchel", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_book_satchel"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 450.0, MaterialName: "leather") { Compatibility = new CatalogueImportProjection("450 grams of leather"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 450.0, material: "leather") { Compatibility = new CatalogueImportProjection("450 grams of leather"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_book_satchel", 1) { Compatibility = new CatalogueImportProjection("1x a book satchel (@medieval_domestic_book_satchel)"), IsFailProduct = false }],
             UseExplicitStableReference = false,
@@ -195,7 +194,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare boot chest", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_boot_chest"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 12000.0, MaterialName: "pine") { Compatibility = new CatalogueImportProjection("12000 grams of pine"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 12000.0, material: "pine") { Compatibility = new CatalogueImportProjection("12000 grams of pine"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_boot_chest", 1) { Compatibility = new CatalogueImportProjection("1x a boot chest (@medieval_domestic_boot_chest)"), IsFailProduct = false }],
             UseExplicitStableReference = false,
@@ -240,7 +239,7 @@ public static class Recipes06Stock
             Metadata = new CatalogueMetadata("Residual Stock/prepare boxwood pen case pattern 2", "crafts", ["earlymodern", "medieval", "renaissance"], ["item:medieval_domestic_boxwood_pen_case"], ItemSeederOwnershipPolicy.CompleteWithinFamily, CatalogueReadiness.CodeApplyReady, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
-            Inputs = [new CatalogueCommodityRecipeInput(Quantity: 90.0, MaterialName: "boxwood") { Compatibility = new CatalogueImportProjection("90 grams of boxwood"), QualityWeight = 1.0 }],
+            Inputs = [new CatalogueCommodityRecipeInput(grams: 90.0, material: "boxwood") { Compatibility = new CatalogueImportProjection("90 grams of boxwood"), QualityWeight = 1.0 }],
             Tools = [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }],
             Products = [new CatalogueItemRecipeProduct("medieval_domestic_boxwood_pen_case", 1) { Compatibility = new CatalogueImportProjection("1x a boxwood pen case (@medieval_domestic_boxwood_pen_case)"), IsFailProduct = false }],
             UseExplicitStableReference = false,

@@ -1,6 +1,5 @@
 #nullable enable
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;

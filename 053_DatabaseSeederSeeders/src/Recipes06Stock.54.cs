@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// a new definition with new lists, so changes a caller makes to one result do not reach the next
 /// call.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
     /// <summary>
     /// The three phase durations, 30, 45 and 45, add up to 120 per craft, in whatever unit the

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// later calls. The four recipes share the same gate, phases and tool, and differ only in input
 /// stock, amount and product.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Turns 19 grams of linen into one dried-herb sachet. The phases total 30 + 45 + 45 = 120 time

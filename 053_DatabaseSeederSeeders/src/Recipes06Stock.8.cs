@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// five share the same check settings, phase timings, tool and metadata source. They differ only in
 /// name, gate, input, product and echo wording.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Vegetable recipe. It takes a weighed commodity input rather than a counted item.

@@ -17,7 +17,7 @@ namespace DatabaseSeeder.Seeders
 	/// used. RequiredAnyEra lists only "renaissance", even though the metadata tags also carry
 	/// "earlymodern" and "medieval".
 	/// </summary>
-	public static class Recipes06Stock
+	public static partial class Recipes06Stock
 	{
 		/// <summary>
 		/// Builds a three-phase recipe lasting 15 + 25 + 20 = 60 time units. FailPhase = 3 points

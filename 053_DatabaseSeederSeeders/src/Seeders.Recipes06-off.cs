@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// RequiredAnyEra holds only renaissance, while the metadata era tags list three eras. These are
 /// separate fields and must be edited individually.
 /// </summary>
-public static class Recipes06Stock
+public static partial class Recipes06Stock
 {
 	/// <summary>
 	/// Converts 1000 units of a Fruit-tagged commodity into one shared liquid amphora holding 10
