@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
 	/// Holds five recipe factories. Each method builds and returns a new definition on every call,
 	/// so a caller that changes one result leaves the others untouched.
 	/// </summary>
-	public static class Recipes14Stock
+	public static partial class Recipes14Stock
 	{
 		/// <summary>
 		/// Builds the teak screen door recipe. It takes one teak input, needs a held hammer and

@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Packs;
 using MudSharp.Body;
 using MudSharp.Form.Characteristics;
 using MudSharp.Framework;
@@ -19,7 +17,7 @@ namespace DatabaseSeeder.Seeders;
 /// call. The metadata tags list both earlymodern and renaissance, but RequiredAnyEra is set on its
 /// own and lists only renaissance.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// This is the only recipe here gated on scrimshawing instead of silversmithing, and the only

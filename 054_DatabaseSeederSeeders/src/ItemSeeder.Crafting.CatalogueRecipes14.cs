@@ -40,8 +40,8 @@ public static partial class Recipes14Stock
         },
         Inputs = new[]{new CatalogueCommodityRecipeInput(1107, "pewter", null, CatalogueCharacteristicMode.Static, System.Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new CatalogueImportProjection("1107 grams of pewter", System.Array.Empty<string>()), QualityWeight = 1.0 }},
         Tools = new CatalogueRecipeTool[]{
-            new CatalogueTagRecipeTool("Hammer", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
-            new CatalogueTagRecipeTool("Anvil", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){ Compatibility = new CatalogueImportProjection("InRoom - an item with the Anvil tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
+            new CatalogueTagRecipeTool("Anvil", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom){ Compatibility = new CatalogueImportProjection("InRoom - an item with the Anvil tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new CatalogueRecipeProduct[]{new CatalogueItemRecipeProduct("renaissance_door_sem_warded_key_355", 1){ Compatibility = new CatalogueImportProjection("1x a flower-head pewter warded key (@renaissance_door_sem_warded_key_355)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -84,8 +84,8 @@ public static partial class Recipes14Stock
         },
         Inputs = new[]{new CatalogueCommodityRecipeInput(24288, "bronze", null, CatalogueCharacteristicMode.Static, System.Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new CatalogueImportProjection("24288 grams of bronze", System.Array.Empty<string>()), QualityWeight = 1.0 }},
         Tools = new CatalogueRecipeTool[]{
-            new CatalogueTagRecipeTool("Hammer", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
-            new CatalogueTagRecipeTool("Saw", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
+            new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new CatalogueRecipeProduct[]{new CatalogueItemRecipeProduct("renaissance_door_sem_warehouse_gate_345", 1){ Compatibility = new CatalogueImportProjection("1x a cloud bronze warehouse gate (@renaissance_door_sem_warehouse_gate_345)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -126,8 +126,8 @@ public static partial class Recipes14Stock
         },
         Inputs = new[]{new CatalogueCommodityRecipeInput(32208, "bronze", null, CatalogueCharacteristicMode.Static, System.Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new CatalogueImportProjection("32208 grams of bronze", System.Array.Empty<string>()), QualityWeight = 1.0 }},
         Tools = new CatalogueRecipeTool[]{
-            new CatalogueTagRecipeTool("Hammer", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
-            new CatalogueTagRecipeTool("Saw", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
+            new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new CatalogueRecipeProduct[]{new CatalogueItemRecipeProduct("renaissance_door_sem_wicket_350", 1){ Compatibility = new CatalogueImportProjection("1x a knotted bronze wicket gate (@renaissance_door_sem_wicket_350)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -169,8 +169,8 @@ public static partial class Recipes14Stock
         },
         Inputs = new[]{new CatalogueCommodityRecipeInput(27456, "bronze", null, CatalogueCharacteristicMode.Static, System.Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new CatalogueImportProjection("27456 grams of bronze", System.Array.Empty<string>()), QualityWeight = 1.0 }},
         Tools = new CatalogueRecipeTool[]{
-            new CatalogueTagRecipeTool("Hammer", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
-            new CatalogueTagRecipeTool("Saw", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
+            new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new CatalogueRecipeProduct[]{new CatalogueItemRecipeProduct("renaissance_door_stp_barrier_404", 1){ Compatibility = new CatalogueImportProjection("1x a geometric bronze barred barrier (@renaissance_door_stp_barrier_404)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -212,8 +212,8 @@ public static partial class Recipes14Stock
         },
         Inputs = new[]{new CatalogueCommodityRecipeInput(41712, "pine", null, CatalogueCharacteristicMode.Static, System.Array.Empty<CatalogueCharacteristicRequirement>()){ Compatibility = new CatalogueImportProjection("41712 grams of pine", System.Array.Empty<string>()), QualityWeight = 1.0 }},
         Tools = new CatalogueRecipeTool[]{
-            new CatalogueTagRecipeTool("Hammer", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
-            new CatalogueTagRecipeTool("Saw", ToolMode: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
+            new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true },
+            new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){ Compatibility = new CatalogueImportProjection("Held - an item with the Saw tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true }
         },
         Products = new CatalogueRecipeProduct[]{new CatalogueItemRecipeProduct("renaissance_door_stp_braced_door_394", 1){ Compatibility = new CatalogueImportProjection("1x a flower-head pine braced door (@renaissance_door_stp_braced_door_394)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }},
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Metadata tag list name the same two eras in opposite order. The class holds no state, so the
 /// methods can be called in any order.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Builds the checker faience earrings recipe from 27 grams of faience, a held pliers and a

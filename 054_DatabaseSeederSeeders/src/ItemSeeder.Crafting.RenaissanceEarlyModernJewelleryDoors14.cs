@@ -83,7 +83,7 @@ public static partial class Recipes14Stock
         CatalogueRecipeDefinition catalogueRecipeDefinition2 = recipe;
         // The projection text names the Pliers tag that the constructor takes, so edit the two
         // together.
-        CatalogueTagRecipeTool obj2 = new("Pliers")
+        CatalogueTagRecipeTool obj2 = new("Pliers", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
@@ -92,7 +92,7 @@ public static partial class Recipes14Stock
         obj2.UseToolDuration = true;
         // The projection text names the Hammer tag that the constructor takes, so edit the two
         // together.
-        CatalogueTagRecipeTool obj3 = new("Hammer")
+        CatalogueTagRecipeTool obj3 = new("Hammer", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
@@ -169,13 +169,13 @@ public static partial class Recipes14Stock
         obj.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = (System.Collections.Generic.IReadOnlyList<CatalogueRecipeInput>)new CatalogueRecipeInput[1] { obj };
         CatalogueRecipeDefinition catalogueRecipeDefinition2 = recipe;
-        CatalogueTagRecipeTool obj2 = new("Pliers")
+        CatalogueTagRecipeTool obj2 = new("Pliers", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
         obj2.QualityWeight = 1.0;
         obj2.UseToolDuration = true;
-        CatalogueTagRecipeTool obj3 = new("Hammer")
+        CatalogueTagRecipeTool obj3 = new("Hammer", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
@@ -246,13 +246,13 @@ public static partial class Recipes14Stock
         obj.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = (System.Collections.Generic.IReadOnlyList<CatalogueRecipeInput>)new CatalogueRecipeInput[1] { obj };
         CatalogueRecipeDefinition catalogueRecipeDefinition2 = recipe;
-        CatalogueTagRecipeTool obj2 = new("Pliers")
+        CatalogueTagRecipeTool obj2 = new("Pliers", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
         obj2.QualityWeight = 1.0;
         obj2.UseToolDuration = true;
-        CatalogueTagRecipeTool obj3 = new("Hammer")
+        CatalogueTagRecipeTool obj3 = new("Hammer", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
@@ -325,13 +325,13 @@ public static partial class Recipes14Stock
         obj.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = (System.Collections.Generic.IReadOnlyList<CatalogueRecipeInput>)new CatalogueRecipeInput[1] { obj };
         CatalogueRecipeDefinition catalogueRecipeDefinition2 = recipe;
-        CatalogueTagRecipeTool obj2 = new("Pliers")
+        CatalogueTagRecipeTool obj2 = new("Pliers", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
         obj2.QualityWeight = 1.0;
         obj2.UseToolDuration = true;
-        CatalogueTagRecipeTool obj3 = new("Hammer")
+        CatalogueTagRecipeTool obj3 = new("Hammer", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
@@ -401,13 +401,13 @@ public static partial class Recipes14Stock
         obj.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = (System.Collections.Generic.IReadOnlyList<CatalogueRecipeInput>)new CatalogueRecipeInput[1] { obj };
         CatalogueRecipeDefinition catalogueRecipeDefinition2 = recipe;
-        CatalogueTagRecipeTool obj2 = new("Pliers")
+        CatalogueTagRecipeTool obj2 = new("Pliers", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };
         obj2.QualityWeight = 1.0;
         obj2.UseToolDuration = true;
-        CatalogueTagRecipeTool obj3 = new("Hammer")
+        CatalogueTagRecipeTool obj3 = new("Hammer", DesiredItemState.Held)
         {
             Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag", (IReadOnlyList<string>)System.Array.Empty<string>())
         };

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// material and weight, its gate, and its product key. A change to the shared parts has to be made
 /// in all five methods to keep them alike.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Builds the jade belt ornament recipe: 22 grams of jade, held pliers and a held hammer, and

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// total), Stasis exertion, Pliers then Hammer both held, Normal difficulty with a MinorPass
 /// threshold, 5 free checks, not interruptable, and every prog hook null.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Diadem recipe, consuming 44 grams of pearl. It is the only recipe here behind the gemcraft

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// free checks and era list. Only the texts, the input commodity and weight, the gate and the
 /// product differ between them.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 	/// <summary>
 	/// Knotted silver offering bowl: 38 grams of silver, pliers and hammer held, silversmithing

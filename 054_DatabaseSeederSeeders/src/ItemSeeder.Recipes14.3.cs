@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Production recipes for jewellery and devotional work.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>devotional: water-wave pewter pendant</summary>
     public static CatalogueRecipeDefinition JewelleryAndDevotionalWorkMakeWaterWavePewterPendant()

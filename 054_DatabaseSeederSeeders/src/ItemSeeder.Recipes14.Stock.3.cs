@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold and free checks, and differ only in material, weight, gate and product. Nothing here
 /// shares the common parts, so a change to them has to be copied into every method by hand.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Rosette silver devotional medal from 55 grams of silver, behind the silversmithing gate. Its

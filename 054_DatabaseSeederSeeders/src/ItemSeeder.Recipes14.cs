@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -8,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Five factory methods, each building one Renaissance crafting recipe. Every call returns a new
 /// definition, so a caller can change one without affecting later calls.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
  /// <summary> Construct carpentry and joinery/build water-wave oak door leaf pattern 3. </summary>
  public static CatalogueRecipeDefinition CarpentryAndJoineryBuildWaterWaveOakDoorLeafPattern3()

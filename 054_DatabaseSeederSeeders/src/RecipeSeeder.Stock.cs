@@ -2,7 +2,6 @@ namespace DatabaseSeeder.Seeders;
 
 using System;
 
-using global::DatabaseSeeder.Models;
 using MudSharp.GameItems;
 using MudSharp.GameItems.Inventory;
 using MudSharp.GameItems.Interfaces;
@@ -55,14 +54,14 @@ public static partial class Recipes14Stock
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceFile: "Jewellery and devotional work/make sunburst silver diadem pattern 2",
-				discipline: "crafts",
-				eras: ["earlymodern", "renaissance"],
-				targets: ["item:renaissance_jewellery_aca_diadem_464"],
-				ownership: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
-				readiness: CatalogueReadiness.OutputOnly,
-				origin: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
-				blockers: []),
+				StableKey: "Jewellery and devotional work/make sunburst silver diadem pattern 2",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "renaissance"],
+				Dependencies: ["item:renaissance_jewellery_aca_diadem_464"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
+				Readiness: CatalogueReadiness.OutputOnly,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
+				Evidence: []),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -121,14 +120,14 @@ Products = [
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceFile: "Jewellery and devotional work/make rosette quartz earrings pattern 2",
-				discipline: "crafts",
-				eras: ["earlymodern", "renaissance"],
-				targets: ["item:renaissance_jewellery_aca_earrings_459"],
-				ownership: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
-				readiness: CatalogueReadiness.OutputOnly,
-				origin: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
-				blockers: []),
+				StableKey: "Jewellery and devotional work/make rosette quartz earrings pattern 2",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "renaissance"],
+				Dependencies: ["item:renaissance_jewellery_aca_earrings_459"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
+				Readiness: CatalogueReadiness.OutputOnly,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
+				Evidence: []),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -186,14 +185,14 @@ Products = [
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceFile: "Jewellery and devotional work/make radiating copper hairpin pattern 2",
-				discipline: "crafts",
-				eras: ["earlymodern", "renaissance"],
-				targets: ["item:renaissance_jewellery_aca_hairpin_462"],
-				ownership: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
-				readiness: CatalogueReadiness.OutputOnly,
-				origin: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
-				blockers: []),
+				StableKey: "Jewellery and devotional work/make radiating copper hairpin pattern 2",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "renaissance"],
+				Dependencies: ["item:renaissance_jewellery_aca_hairpin_462"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
+				Readiness: CatalogueReadiness.OutputOnly,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
+				Evidence: []),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -249,14 +248,14 @@ Products = [
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceFile: "Jewellery and devotional work/make radiating brass incense holder",
-				discipline: "crafts",
-				eras: ["earlymodern", "renaissance"],
-				targets: ["item:renaissance_jewellery_aca_incense_holder_478"],
-				ownership: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
-				readiness: CatalogueReadiness.OutputOnly,
-				origin: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
-				blockers: []),
+				StableKey: "Jewellery and devotional work/make radiating brass incense holder",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "renaissance"],
+				Dependencies: ["item:renaissance_jewellery_aca_incense_holder_478"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
+				Readiness: CatalogueReadiness.OutputOnly,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
+				Evidence: []),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -314,14 +313,14 @@ Products = [
 		return new CatalogueRecipeDefinition
 		{
 			Metadata = new CatalogueMetadata(
-				sourceFile: "Jewellery and devotional work/make braided bronze offering bowl",
-				discipline: "crafts",
-				eras: ["earlymodern", "renaissance"],
-				targets: ["item:renaissance_jewellery_aca_offering_bowl_477"],
-				ownership: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
-				readiness: CatalogueReadiness.OutputOnly,
-				origin: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
-				blockers: []),
+				StableKey: "Jewellery and devotional work/make braided bronze offering bowl",
+				Module: "crafts",
+				EraAdmissions: ["earlymodern", "renaissance"],
+				Dependencies: ["item:renaissance_jewellery_aca_offering_bowl_477"],
+				OwnershipPolicy: ItemSeederOwnershipPolicy.SharedGeneratedRoster,
+				Readiness: CatalogueReadiness.OutputOnly,
+				Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68",
+				Evidence: []),
 			RequiredAnyEra = ["renaissance"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,

@@ -1,7 +1,6 @@
 namespace DatabaseSeeder.Seeders;
 
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ using MudSharp.RPG.Checks;
 /// Each method builds and returns a new CatalogueRecipeDefinition on every call, so a caller that
 /// edits the result does not affect later calls.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// FailPhase = 3 points at the third and last phase. Only that phase has failure text that

@@ -1,6 +1,5 @@
 #nullable enable
 
-using DatabaseSeeder.Seeders.RecipeCatalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition, with new arrays, on every call. Callers can change a
 /// returned recipe without affecting any other call.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Hard carpentry recipe. Its three phases total 35 + 45 + 35 = 115. It consumes 30624 grams of

@@ -1,3 +1,4 @@
+using MudSharp.GameItems.Inventory.Plans;
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes14Stock

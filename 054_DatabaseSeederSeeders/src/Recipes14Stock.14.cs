@@ -1,6 +1,5 @@
 #nullable enable
 
-using DatabaseSeeder.Catalogue;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;

@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Five recipe factories, three for forged lock fittings and two for built door pieces, each
 /// returning a complete definition for seeding.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 	/// <summary>
 	/// Forge recipe layout shared with the hasp and hinge pair methods. It has phases of 25, 35 and

@@ -25,7 +25,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(30,"$0 finish|finishes the fitting and set|sets aside $p1.","$0 end|ends the unsuccessful fitting and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(759, "brass", null, CatalogueCharacteristicMode.Default, []) { Compatibility = new("759 grams of brass", []), QualityWeight = 1 }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Anvil", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Anvil tag", []), QualityWeight = 1, UseToolDuration = true }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Anvil", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Anvil tag", []), QualityWeight = 1, UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("renaissance_door_stp_hook_latch_418",1,null) { Compatibility = new("1x a star brass hook latch (@renaissance_door_stp_hook_latch_418)", []), IsFailProduct = false, MaterialDefiningInputIndex = null }],
         FailProducts = []
     };
@@ -51,7 +51,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35,"$0 inspect|inspects the finished work and set|sets aside $p1.","$0 find|finds the work has failed to hold together and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(49632, "cedar", null, CatalogueCharacteristicMode.Default, []) { Compatibility = new("49632 grams of cedar", []), QualityWeight = 1 }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("renaissance_door_stp_lattice_gate_399",1,null) { Compatibility = new("1x a braided cedar lattice gate (@renaissance_door_stp_lattice_gate_399)", []), IsFailProduct = false, MaterialDefiningInputIndex = null }],
         FailProducts = []
     };
@@ -75,7 +75,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35,"$0 inspect|inspects the finished work and set|sets aside $p1.","$0 find|finds the work has failed to hold together and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(43296, "cedar", null, CatalogueCharacteristicMode.Default, []) { Compatibility = new("43296 grams of cedar", []), QualityWeight = 1 }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("renaissance_door_stp_lockable_door_395",1,null) { Compatibility = new("1x a bird cedar lockable door (@renaissance_door_stp_lockable_door_395)", []), IsFailProduct = false, MaterialDefiningInputIndex = null }],
         FailProducts = []
     };
@@ -99,7 +99,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35,"$0 inspect|inspects the finished work and set|sets aside $p1.","$0 find|finds the work has failed to hold together and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(35376, "pine", null, CatalogueCharacteristicMode.Default, []) { Compatibility = new("35376 grams of pine", []), QualityWeight = 1 }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Saw", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Saw tag", []), QualityWeight = 1, UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("renaissance_door_stp_lockable_door_409",1,null) { Compatibility = new("1x a water-wave pine lockable door (@renaissance_door_stp_lockable_door_409)", []), IsFailProduct = false, MaterialDefiningInputIndex = null }],
         FailProducts = []
     };
@@ -123,7 +123,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(30,"$0 finish|finishes the fitting and set|sets aside $p1.","$0 end|ends the unsuccessful fitting and set|sets the material aside.",MudSharp.Body.ExertionLevel.Stasis,0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(201, "pewter", null, CatalogueCharacteristicMode.Default, []) { Compatibility = new("201 grams of pewter", []), QualityWeight = 1 }],
-        Tools = [new CatalogueTagRecipeTool("Hammer", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Anvil", Status: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Anvil tag", []), QualityWeight = 1, UseToolDuration = true }],
+        Tools = [new CatalogueTagRecipeTool("Hammer", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag", []), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Anvil", State: MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Anvil tag", []), QualityWeight = 1, UseToolDuration = true }],
         Products = [new CatalogueItemRecipeProduct("renaissance_door_stp_master_warded_lock_410",1,null) { Compatibility = new("1x a checker pewter master warded lock (@renaissance_door_stp_master_warded_lock_410)", []), IsFailProduct = false, MaterialDefiningInputIndex = null }],
         FailProducts = []
     };

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// has to be copied into every method by hand, because nothing here holds those values in one
 /// place.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildCloudTeakWicketGatePattern2() => new()
     {

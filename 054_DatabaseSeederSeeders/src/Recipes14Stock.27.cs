@@ -19,7 +19,7 @@ public static partial class Recipes14Stock
         string action,
         string blurb,
         string activeCraftItemSdesc,
-        string? gate,
+        CatalogueRecipeGate gate,
         Difficulty difficulty,
         Outcome threshold,
         int freeChecks,
@@ -41,7 +41,7 @@ public static partial class Recipes14Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata(source, "crafts", new[] { "earlymodern", "renaissance" },
-                products.Select(p => $"item:{p.StableReference}").Distinct().ToArray(), default, default,
+                products.Select(p => $"item:{((CatalogueItemRecipeProduct)p).ItemStableReference}").Distinct().ToArray(), default, default,
                 "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", Array.Empty<string>()),
             RequiredAnyEra = requiredAnyEra ?? new[] { "renaissance" },
             IndustrialCaptureOnly = false,
@@ -91,7 +91,7 @@ public static partial class Recipes14Stock
             Difficulty.Normal, Outcome.MinorPass, 5, 3, false,
             new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", ExertionLevel.Stasis, 0.0), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0) },
             new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(61.0, "pewter") { Compatibility = new CatalogueImportProjection("61 grams of pewter"), QualityWeight = 1.0 } },
-            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers") { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
             new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_and_pendant_603", 1) { Compatibility = new CatalogueImportProjection("1x a rosette pewter pendant (@renaissance_jewellery_and_pendant_603)"), IsFailProduct = false, MaterialDefiningInputIndex = null } });
     }
 
@@ -107,7 +107,7 @@ public static partial class Recipes14Stock
             Difficulty.Normal, Outcome.MinorPass, 5, 3, false,
             new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", ExertionLevel.Stasis, 0.0), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0) },
             new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(44.0, "shell") { Compatibility = new CatalogueImportProjection("44 grams of shell"), QualityWeight = 1.0 } },
-            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers") { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
             new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_and_pin_611", 1) { Compatibility = new CatalogueImportProjection("1x a flower-head shell pin (@renaissance_jewellery_and_pin_611)"), IsFailProduct = false, MaterialDefiningInputIndex = null } });
     }
 
@@ -123,7 +123,7 @@ public static partial class Recipes14Stock
             Difficulty.Normal, Outcome.MinorPass, 5, 3, false,
             new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", ExertionLevel.Stasis, 0.0), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0) },
             new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(22.0, "wood") { Compatibility = new CatalogueImportProjection("22 grams of wood"), QualityWeight = 1.0 } },
-            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers") { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
             new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_and_portable_panel_629", 1) { Compatibility = new CatalogueImportProjection("1x a bird wood small devotional panel (@renaissance_jewellery_and_portable_panel_629)"), IsFailProduct = false, MaterialDefiningInputIndex = null } });
     }
 
@@ -139,7 +139,7 @@ public static partial class Recipes14Stock
             Difficulty.Normal, Outcome.MinorPass, 5, 3, false,
             new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", ExertionLevel.Stasis, 0.0), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0) },
             new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(38.0, "jade") { Compatibility = new CatalogueImportProjection("38 grams of jade"), QualityWeight = 1.0 } },
-            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers") { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
             new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_and_prayer_beads_621", 1) { Compatibility = new CatalogueImportProjection("1x a braided jade prayer bead strand (@renaissance_jewellery_and_prayer_beads_621)"), IsFailProduct = false, MaterialDefiningInputIndex = null } });
     }
 
@@ -155,7 +155,7 @@ public static partial class Recipes14Stock
             Difficulty.Normal, Outcome.MinorPass, 5, 3, false,
             new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", ExertionLevel.Stasis, 0.0), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0) },
             new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(55.0, "linen") { Compatibility = new CatalogueImportProjection("55 grams of linen"), QualityWeight = 1.0 } },
-            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers") { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer") { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
+            new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Pliers", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
             new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_and_prayer_cord_624", 1) { Compatibility = new CatalogueImportProjection("1x a sunburst linen prayer cord (@renaissance_jewellery_and_prayer_cord_624)"), IsFailProduct = false, MaterialDefiningInputIndex = null } });
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// script, tool pair and gate, and the building recipes share another; within each group only
 /// names, item ids, commodity and weight differ.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 
 	public static CatalogueRecipeDefinition LocksmithingForgeWaterWaveWroughtIronIronHasp()

@@ -15,7 +15,7 @@ namespace DatabaseSeeder.Seeders;
  /// RequiredAnyEra lists only renaissance. The two lists are set separately, so keep them in step
  /// deliberately.
  /// </summary>
- public static class Recipes14Stock
+ public static partial class Recipes14Stock
  {
   /// <summary>
   /// This bone brooch recipe sets the pattern that the other four repeat: one commodity input

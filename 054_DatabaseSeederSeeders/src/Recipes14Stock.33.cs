@@ -1,5 +1,4 @@
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// three phases and no fail products. They differ only in name, material, grams, skill gate and
 /// product key, so a change to the shared layout has to be made in all five.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Each call builds a new definition with new arrays, so a caller that edits the result changes

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// only in name, gate, material, weight and product. Each call builds a new definition, so a caller
 /// may change the result without touching later calls.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 
     /// <summary>

@@ -38,7 +38,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0),
             new CatalogueRecipePhase(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0)
         },
-        Inputs = new[] { new CatalogueCommodityRecipeInput(Quantity: 50.0, Material: "lapis lazuli") { Compatibility = new("50 grams of lapis lazuli") } },
+        Inputs = new[] { new CatalogueCommodityRecipeInput(grams: 50.0, material: "lapis lazuli") { Compatibility = new("50 grams of lapis lazuli") } },
         Tools = new CatalogueRecipeTool[]
         {
             new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), UseToolDuration = true },
@@ -87,7 +87,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0),
             new CatalogueRecipePhase(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0)
         },
-        Inputs = new[] { new CatalogueCommodityRecipeInput(Quantity: 22.0, Material: "copper") { Compatibility = new("22 grams of copper") } },
+        Inputs = new[] { new CatalogueCommodityRecipeInput(grams: 22.0, material: "copper") { Compatibility = new("22 grams of copper") } },
         Tools = new CatalogueRecipeTool[]
         {
             new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), UseToolDuration = true },
@@ -136,7 +136,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0),
             new CatalogueRecipePhase(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0)
         },
-        Inputs = new[] { new CatalogueCommodityRecipeInput(Quantity: 27.0, Material: "coral") { Compatibility = new("27 grams of coral") } },
+        Inputs = new[] { new CatalogueCommodityRecipeInput(grams: 27.0, material: "coral") { Compatibility = new("27 grams of coral") } },
         Tools = new CatalogueRecipeTool[]
         {
             new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), UseToolDuration = true },
@@ -183,7 +183,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0),
             new CatalogueRecipePhase(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0)
         },
-        Inputs = new[] { new CatalogueCommodityRecipeInput(Quantity: 55.0, Material: "turquoise") { Compatibility = new("55 grams of turquoise") } },
+        Inputs = new[] { new CatalogueCommodityRecipeInput(grams: 55.0, material: "turquoise") { Compatibility = new("55 grams of turquoise") } },
         Tools = new CatalogueRecipeTool[]
         {
             new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), UseToolDuration = true },
@@ -231,7 +231,7 @@ public static partial class Recipes14Stock
             new CatalogueRecipePhase(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", ExertionLevel.Stasis, 0.0),
             new CatalogueRecipePhase(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.", ExertionLevel.Stasis, 0.0)
         },
-        Inputs = new[] { new CatalogueCommodityRecipeInput(Quantity: 22.0, Material: "pewter") { Compatibility = new("22 grams of pewter") } },
+        Inputs = new[] { new CatalogueCommodityRecipeInput(grams: 22.0, material: "pewter") { Compatibility = new("22 grams of pewter") } },
         Tools = new CatalogueRecipeTool[]
         {
             new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), UseToolDuration = true },

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and differ only in name, material, weight, gate and product. A change to a shared setting has to
 /// be made in all five to keep them in step.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Builds a new definition on each call and keeps nothing between calls, so a caller may alter

@@ -1,6 +1,3 @@
-using DatabaseSeeder.Commands;
-using DatabaseSeeder.RecipeImport.Import;
-using DatabaseSeeder.RecipeImport.Import.Schema;
 
 using MudSharp.Body;
 using MudSharp.Database;
@@ -51,7 +48,7 @@ public static partial class Recipes14Stock
         FailPhase = 3,
         Interruptable = false,
         Phases = new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1."), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops."), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.") },
-        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(Quantity: 22.0, MaterialText: "amber") { Compatibility = new("22 grams of amber"), QualityWeight = 1.0 } },
+        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(grams: 22.0, material: "amber") { Compatibility = new("22 grams of amber"), QualityWeight = 1.0 } },
         Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool(Tag: "Hammer", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
         Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_cen_torc_79", 1) { Compatibility = new("1x a braided amber torc (@renaissance_jewellery_cen_torc_79)"), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -91,7 +88,7 @@ public static partial class Recipes14Stock
         FailPhase = 3,
         Interruptable = false,
         Phases = new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1."), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops."), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.") },
-        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(Quantity: 55.0, MaterialText: "turquoise") { Compatibility = new("55 grams of turquoise"), QualityWeight = 1.0 } },
+        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(grams: 55.0, material: "turquoise") { Compatibility = new("55 grams of turquoise"), QualityWeight = 1.0 } },
         Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool(Tag: "Hammer", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
         Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_cen_votive_token_85", 1) { Compatibility = new("1x a flower-head turquoise votive token (@renaissance_jewellery_cen_votive_token_85)"), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -130,7 +127,7 @@ public static partial class Recipes14Stock
         FailPhase = 3,
         Interruptable = false,
         Phases = new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1."), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops."), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.") },
-        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(Quantity: 61.0, MaterialText: "bone") { Compatibility = new("61 grams of bone"), QualityWeight = 1.0 } },
+        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(grams: 61.0, material: "bone") { Compatibility = new("61 grams of bone"), QualityWeight = 1.0 } },
         Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool(Tag: "Hammer", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
         Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_cen_waist_chain_75", 1) { Compatibility = new("1x a shell bone waist chain (@renaissance_jewellery_cen_waist_chain_75)"), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -169,7 +166,7 @@ public static partial class Recipes14Stock
         FailPhase = 3,
         Interruptable = false,
         Phases = new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1."), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops."), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.") },
-        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(Quantity: 27.0, MaterialText: "coral") { Compatibility = new("27 grams of coral"), QualityWeight = 1.0 } },
+        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(grams: 27.0, material: "coral") { Compatibility = new("27 grams of coral"), QualityWeight = 1.0 } },
         Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool(Tag: "Hammer", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
         Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_cen_wreath_80", 1) { Compatibility = new("1x a radiating coral wreath (@renaissance_jewellery_cen_wreath_80)"), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -208,7 +205,7 @@ public static partial class Recipes14Stock
         FailPhase = 3,
         Interruptable = false,
         Phases = new CatalogueRecipePhase[] { new(25, "$0 select|selects $i1 and begin|begins to lay out the work with $t1.", "$0 select|selects $i1 and begin|begins to lay out the work with $t1."), new(35, "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops.", "$0 shape|shapes the material with $t1 and $t2, checking the joins and fit as the work develops."), new(30, "$0 finish|finishes the visible form and set|sets aside $p1 for inspection.", "$0 end|ends the unsuccessful work and set|sets the spoiled material aside.") },
-        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(Quantity: 38.0, MaterialText: "copper") { Compatibility = new("38 grams of copper"), QualityWeight = 1.0 } },
+        Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(grams: 38.0, material: "copper") { Compatibility = new("38 grams of copper"), QualityWeight = 1.0 } },
         Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool(Tag: "Pliers", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Pliers tag"), QualityWeight = 1.0, UseToolDuration = true }, new CatalogueTagRecipeTool(Tag: "Hammer", State: DesiredItemState.Held) { Compatibility = new("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true } },
         Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_jewellery_col_anklet_698", 1) { Compatibility = new("1x a rosette copper anklet (@renaissance_jewellery_col_anklet_698)"), IsFailProduct = false, MaterialDefiningInputIndex = null } },
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// and no scripted progs. The values are written out in each method, though, so a change meant for
 /// all five has to be made five times.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     public static CatalogueRecipeDefinition JewelleryAndDevotionalWorkMakeBraidedSilverBrooch() => new CatalogueRecipeDefinition
         {

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// with a MinorPass threshold, and an empty FailProducts list, so a failed craft declares no
 /// product. Input amounts are in grams, as each projection text states.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 	/// <summary>
 	/// Coral torc: 38 grams of coral, gated by scrimshawing. The key

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Factory methods for five anklet recipes. Each call builds a new definition with new arrays, so a
 /// caller can change one result without touching the next.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Lapis lazuli anklet behind the gemcraft gate, using 50 grams of lapis lazuli to make one

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// tools, difficulty and flags are the same in all of them, so a change to one usually belongs in
 /// all five.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// This is the template the other four follow. It uses the gemcraft gate and 55 grams of lapis

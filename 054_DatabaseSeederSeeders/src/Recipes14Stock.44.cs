@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// era list, difficulty, free checks, phase texts and tool pair. Only the name, gate, material,
 /// weight and product differ, so a change to a shared setting usually belongs in every method.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 /// <summary>
 /// Builds a new definition on every call. A caller may change the result without affecting later

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the non-interruptable flag. They differ only in names and texts, skill gate, input material and
 /// grams, and product key. Each call returns a new definition.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 	/// <summary>
 	/// Ivory necklace, gated on scrimshawing rather than gemcraft. The quantity is written twice:

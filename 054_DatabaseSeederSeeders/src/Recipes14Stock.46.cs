@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using static DatabaseSeeder.Seeders.RecipeSeederAutomatedArt.AutomatedArtCatalogueFactory;
 
 namespace DatabaseSeeder.Seeders;
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// metadata, name, blurb, in-progress description, gate, input and product. Tools, phases and their
 /// messages therefore come from that recipe, and changing it changes all five.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// The "item:" entry in the metadata outputs must name the same item as Products, so edit both
@@ -19,8 +18,8 @@ public static class Recipes14Stock
         {
             Metadata = new(
                 "Jewellery and devotional work/make water-wave carnelian belt ornament", "crafts",
-                metadataTags: ["earlymodern", "renaissance"], outputs: ["item:renaissance_jewellery_common_belt_ornament_106"],
-                evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
+                EraAdmissions: ["earlymodern", "renaissance"], Dependencies: ["item:renaissance_jewellery_common_belt_ornament_106"], OwnershipPolicy: default, Readiness: default, Source: null,
+                Evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
             Name = "make water-wave carnelian belt ornament",
             Blurb = "make a water-wave carnelian belt ornament",
             ActiveCraftItemSdesc = "an in-progress water-wave carnelian belt ornament craft",
@@ -38,8 +37,8 @@ public static class Recipes14Stock
         {
             Metadata = new(
                 "Jewellery and devotional work/make leaf-scroll silver belt ornament", "crafts",
-                metadataTags: ["earlymodern", "renaissance"], outputs: ["item:renaissance_jewellery_common_belt_ornament_136"],
-                evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
+                EraAdmissions: ["earlymodern", "renaissance"], Dependencies: ["item:renaissance_jewellery_common_belt_ornament_136"], OwnershipPolicy: default, Readiness: default, Source: null,
+                Evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
             Name = "make leaf-scroll silver belt ornament",
             Blurb = "make a leaf-scroll silver belt ornament",
             ActiveCraftItemSdesc = "an in-progress leaf-scroll silver belt ornament craft",
@@ -56,8 +55,8 @@ public static class Recipes14Stock
         {
             Metadata = new(
                 "Jewellery and devotional work/make geometric ivory belt ornament", "crafts",
-                metadataTags: ["earlymodern", "renaissance"], outputs: ["item:renaissance_jewellery_common_belt_ornament_16"],
-                evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
+                EraAdmissions: ["earlymodern", "renaissance"], Dependencies: ["item:renaissance_jewellery_common_belt_ornament_16"], OwnershipPolicy: default, Readiness: default, Source: null,
+                Evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
             Name = "make geometric ivory belt ornament",
             Blurb = "make a geometric ivory belt ornament",
             ActiveCraftItemSdesc = "an in-progress geometric ivory belt ornament craft",
@@ -75,8 +74,8 @@ public static class Recipes14Stock
         {
             Metadata = new(
                 "Jewellery and devotional work/make braided coral belt ornament", "crafts",
-                metadataTags: ["earlymodern", "renaissance"], outputs: ["item:renaissance_jewellery_common_belt_ornament_166"],
-                evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
+                EraAdmissions: ["earlymodern", "renaissance"], Dependencies: ["item:renaissance_jewellery_common_belt_ornament_166"], OwnershipPolicy: default, Readiness: default, Source: null,
+                Evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
             Name = "make braided coral belt ornament",
             Blurb = "make a braided coral belt ornament",
             ActiveCraftItemSdesc = "an in-progress braided coral belt ornament craft",
@@ -94,8 +93,8 @@ public static class Recipes14Stock
         {
             Metadata = new(
                 "Jewellery and devotional work/make rosette pewter belt ornament", "crafts",
-                metadataTags: ["earlymodern", "renaissance"], outputs: ["item:renaissance_jewellery_common_belt_ornament_196"],
-                evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
+                EraAdmissions: ["earlymodern", "renaissance"], Dependencies: ["item:renaissance_jewellery_common_belt_ornament_196"], OwnershipPolicy: default, Readiness: default, Source: null,
+                Evidence: ["DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"]),
             Name = "make rosette pewter belt ornament",
             Blurb = "make a rosette pewter belt ornament",
             ActiveCraftItemSdesc = "an in-progress rosette pewter belt ornament craft",

@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders
 	/// listed, and the single product. Reordering the Tools array or adding an input changes what
 	/// those tokens refer to.
 	/// </summary>
-	public static class Recipes14Stock
+	public static partial class Recipes14Stock
 	{
 		/// <summary>
 		/// The key renaissance_jewellery_common_brooch_220 appears in three places. It is in the

@@ -23,7 +23,7 @@ namespace DatabaseSeeder.Seeders;
 /// other order in RequiredAnyEra. Both lists name the same two eras, so adding or removing an era
 /// means changing both.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     public static CatalogueRecipeDefinition JewelleryAndDevotionalWorkMakeVineGoldNecklace() => new()
     {

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// touches another. All five share phases, tools, checks and timing. They differ only in name,
 /// gate, material, weight and product pendant.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 	/// <summary>
 	/// Faience pendant from 66 grams of faience, gated on glassworking.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Metadata and RequiredAnyEra, in opposite order, so any change to eras has to be made in both
 /// places.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Pattern for the other four recipes. All five share these phases, tools, checks and flags,

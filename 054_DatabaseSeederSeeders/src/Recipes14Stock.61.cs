@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// checks, FailPhase 3 and no interruption. They need a held Pliers tool followed by a held Hammer
 /// tool. Only the name, gate, input weight and material, and product item differ between them.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// In the phase messages, $i1 stands for the single input, $t1 and $t2 for the tools in array

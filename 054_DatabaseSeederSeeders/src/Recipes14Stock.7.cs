@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Character;
 using MudSharp.Framework;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// Factory methods for five catalogue recipes. Each call builds a new definition, so a caller
     /// can change the result without affecting the other recipes.
     /// </summary>
-    public static class Recipes14Stock
+    public static partial class Recipes14Stock
     {
         /// <summary>
         /// Forging recipe that turns 549 grams of wrought iron into one warded lock, using a hammer

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// tools, phases, difficulty and check settings, and differ only in name, material, mass and
 /// product key, so a change to the shared parts has to be made in all five.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Warehouse gate built from 21120 grams of teak with a held Hammer and Saw over three phases.

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System;
 using System.Linq;
 using MudSharp.Body;

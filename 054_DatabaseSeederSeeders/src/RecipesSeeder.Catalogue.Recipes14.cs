@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// another. All five share phases, tools, difficulty, threshold and free checks. They differ only
 /// in name, gate, input material and weight, and product key.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
     /// <summary>
     /// Brass ring: 44 grams of brass in, one temple_ring_138 out, behind the silversmithing gate.

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls. The methods sit between #nullable restore and #nullable disable,
 /// so they use the project's nullable setting.
 /// </summary>
-public static class Recipes14Stock
+public static partial class Recipes14Stock
 {
 #nullable restore
 	/// <summary>
