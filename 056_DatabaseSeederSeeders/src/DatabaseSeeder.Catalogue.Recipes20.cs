@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting another. The six recipes differ only in material, weight, item key and wording. A
 /// change to the shared settings has to be repeated in all six.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds the mild steel pot recipe. It takes 662 grams of mild steel, needs no tools and

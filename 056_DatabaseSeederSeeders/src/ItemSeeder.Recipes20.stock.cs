@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Seeders.CatalogueDefinitions;
 using MudSharp.Body;
 using MudSharp.Framework;
 using MudSharp.RPG.Checks;

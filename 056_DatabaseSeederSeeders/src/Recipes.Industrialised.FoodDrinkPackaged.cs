@@ -71,7 +71,7 @@ public static partial class Recipes20Stock
         // The amount is in grams, as the compatibility text on the next line spells out: 4192 is
         // about 4.2 kg of paper. The two values are written separately, so change them together.
         // Across the six recipes the amounts run from 4192 to 4396, rising by 40 or 41 each time.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4192, materialReferenceOrAlias: @"paper", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4192, Material: @"paper", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4192 grams of paper", []);
         // This is the only input, so it carries all of the quality weight.
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
@@ -148,7 +148,7 @@ public static partial class Recipes20Stock
         CatalogueCommodityRecipeInput block;
         // 4233 grams, about 4.2 kg of cotton; the compatibility text repeats this figure and must
         // change with it.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4233, materialReferenceOrAlias: @"cotton", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4233, Material: @"cotton", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4233 grams of cotton", []);
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = [block];
@@ -217,7 +217,7 @@ public static partial class Recipes20Stock
         CatalogueCommodityRecipeInput block;
         // 4274 grams, about 4.3 kg of ceramic; the compatibility text repeats this figure and must
         // change with it.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4274, materialReferenceOrAlias: @"ceramic", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4274, Material: @"ceramic", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4274 grams of ceramic", []);
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = [block];
@@ -288,7 +288,7 @@ public static partial class Recipes20Stock
         CatalogueCommodityRecipeInput block;
         // 4314 grams, about 4.3 kg of paper, which is 122 grams more than the preserve recipe; the
         // compatibility text repeats this figure.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4314, materialReferenceOrAlias: @"paper", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4314, Material: @"paper", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4314 grams of paper", []);
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = [block];
@@ -358,7 +358,7 @@ public static partial class Recipes20Stock
         CatalogueCommodityRecipeInput block;
         // 4355 grams, about 4.4 kg of cotton, which is 122 grams more than the loaf recipe; the
         // compatibility text repeats this figure.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4355, materialReferenceOrAlias: @"cotton", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4355, Material: @"cotton", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4355 grams of cotton", []);
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = [block];
@@ -428,7 +428,7 @@ public static partial class Recipes20Stock
         CatalogueCommodityRecipeInput block;
         // 4396 grams, about 4.4 kg of ceramic, the largest amount of the six; the compatibility
         // text repeats this figure.
-        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(amount: 4396, materialReferenceOrAlias: @"ceramic", materialClassReference: (string?)null, materialCharacteristicMode: default, materialCharacteristics: []);
+        CatalogueCommodityRecipeInput catalogueCommodityRecipeInput = block = new CatalogueCommodityRecipeInput(Grams: 4396, Material: @"ceramic", PileTag: (string?)null, CharacteristicMode: default, Characteristics: []);
         block.Compatibility = new CatalogueImportProjection(@"4396 grams of ceramic", []);
         catalogueCommodityRecipeInput.QualityWeight = 1.0;
         catalogueRecipeDefinition.Inputs = [block];

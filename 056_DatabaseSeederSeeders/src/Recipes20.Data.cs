@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// 3663. Every call builds a new definition, so changing one returned object leaves the others
     /// untouched.
     /// </summary>
-    public static class Recipes20Stock
+    public static partial class Recipes20Stock
     {
         /// <summary>
         /// The method name joins Category, Name and id in PascalCase. "Food, drink and packaged

@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight. The weight rises by 40 or 41 grams per item as the numbering goes from 0106 to 0111,
 /// from 4814 to 5017 grams.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
 	/// <summary>
 	/// Turns 4814 grams of copper into one weatherproof mixer over two phases, lasting 20 and 30.

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity input and one catalogue product. Only the category, key, material, mass and wording
 /// change between them.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Each call builds a new definition object, so a caller that alters the result does not affect

@@ -5,7 +5,6 @@ using MudSharp.Economy;
 using MudSharp.Framework;
 using MudSharp.Health;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

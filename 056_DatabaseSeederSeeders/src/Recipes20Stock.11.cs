@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// definition with new arrays, so a caller that edits the result does not change what later
     /// calls return.
     /// </summary>
-    public static class Recipes20Stock
+    public static partial class Recipes20Stock
     {
         /// <summary>
         /// Builds the mild steel table recipe: 3482 grams of mild steel in, one table out. The key

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition, so a caller that edits the result does not change what the next call returns. Input
 /// masses rise by 40 or 41 grams per recipe, from 3970 up to 4173.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
         /// <summary>
         /// Mild steel table. The method name, the bracketed key in Name, the "item:" reference in

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// caller can change what it gets back without affecting later calls. The recipes differ only in
 /// material, gram weight, catalogue number, item key and wording.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Mild steel table, catalogue number 0100, made from 4458 g of mild steel.

@@ -1,8 +1,7 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Catalogue.Contracts.CatalogueRecipeGates;
+using static DatabaseSeeder.Seeders.CatalogueRecipeGates;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// 41 grams each time (429, 470, 510, 551, 592, 632), and the materials repeat in the order mild
 /// steel, cast iron, oak.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Mild steel bedstead from 429 grams, product 0001. The other five methods follow this layout.

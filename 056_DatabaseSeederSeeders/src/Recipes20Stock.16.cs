@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// same gate, difficulty, threshold, free checks, phase timings and messages. They differ only in
 /// material, weight, item id, category and metadata era tags.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeVentilatedMildSteelScrapForWorkshopFurnishingCraftIndustrialHouseholdFurnitureStorage0007VentilatedScrap()
     {

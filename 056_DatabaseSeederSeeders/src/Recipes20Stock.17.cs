@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// the order shown, the input masses rise by 40 or 41 grams each: 1151, 1191, 1232, 1273, 1313,
 /// 1354.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     public static CatalogueRecipeDefinition KitchenAndAppliancesMakeReinforcedMildSteelPotForDomesticCookeryCraftIndustrialisedKitchenAppliances0016ReinforcedPot()
         => new()

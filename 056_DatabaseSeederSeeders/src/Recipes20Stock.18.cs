@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// differ. Metadata lists four eras, but RequiredAnyEra holds only "industrial". The two are set
 /// separately, so editing one leaves the other as it was.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Copper mixer from 1395 grams of copper. The product id is written three times: in the

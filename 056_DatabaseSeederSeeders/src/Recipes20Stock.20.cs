@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipe, from 2616 to 2819. This file does not compute that step, so a new entry needs its own
 /// figure.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// The method name is Category followed by Name in PascalCase, with spaces, brackets and

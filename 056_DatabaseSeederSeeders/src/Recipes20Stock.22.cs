@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// 40 or 41 grams from one recipe to the next, from 3348 grams of copper up to 3552 grams of
     /// ceramic.
     /// </summary>
-    public static class Recipes20Stock
+    public static partial class Recipes20Stock
     {
         /// <summary>
         /// Builds the copper mixer recipe. Each call constructs a new definition, so a caller can

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// weight, product key and the text derived from these, so a change meant for all of them has
     /// to be made six times. Renaming a method breaks every caller that refers to it by name.
     /// </summary>
-    public static class Recipes20Stock
+    public static partial class Recipes20Stock
     {
         /// <summary>
         /// Each recipe states its input weight twice: once as the number passed to

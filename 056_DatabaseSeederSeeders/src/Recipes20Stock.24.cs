@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// checks and 20 + 30 phase timings. Only the material, the weight, the item key and the wording
 /// differ. The numbered keys 0094 to 0099 follow the order of the methods.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Turns 4325 grams of copper into one institutional mixer. The work runs in two phases, 20 and

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// result leaves later calls untouched. The metadata lists four era tags while RequiredAnyEra holds
 /// only "industrial". The two are set independently here, so editing one does not update the other.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds the plain paper sweet recipe, the first of the set; the other five follow it field

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// new arrays, so a caller may change what it gets without affecting later calls. Only the
 /// Array.Empty instances are shared, and being empty they hold nothing that could change.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// The stable id industrialised_food_drink_packaged_0052_folding_preserve is written in several

@@ -2,7 +2,6 @@
 
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Rebuild-source craft stock generated from the implemented C# catalogue model.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds the recipe that turns 1946 grams of mild steel into one folding liner. The item id

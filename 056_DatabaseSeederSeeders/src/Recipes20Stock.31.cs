@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and the packaged item key. Each call builds a new definition and new arrays, so a caller
 /// can change the returned object without affecting later calls.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds the 0076 preserve recipe, which turns 3704 grams of paper into one preserve item over

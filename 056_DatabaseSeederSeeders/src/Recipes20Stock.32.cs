@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// change to any shared setting has to be repeated in every method. Input weights rise through the
 /// file from 4925 to 5128 grams, in steps of 40 or 41.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
 	/// <summary>
 	/// Turns 4925 grams of paper into one weatherproof paper sweet. The Metadata path is Category,

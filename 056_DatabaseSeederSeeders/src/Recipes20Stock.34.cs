@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// difficulty, threshold, phases and era rules are identical in all six, so a change to any of
     /// these belongs in all six.
     /// </summary>
-    public static class Recipes20Stock
+    public static partial class Recipes20Stock
     {
         /// <summary>
         /// Builds recipe 0124, which turns 212 grams of paper into one precision preserve. The gram

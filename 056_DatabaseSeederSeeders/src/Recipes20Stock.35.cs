@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// differ. Materials run paper, cotton, ceramic twice: "precision" items first, then "economy"
 /// ones.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Turns 457 grams of paper into one sweet over two phases of 20 and 30, 50 in all. The amount

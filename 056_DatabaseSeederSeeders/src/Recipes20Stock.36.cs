@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// the material and the grams differ between them. The materials cycle paper, cotton, ceramic. The
 /// grams rise from 945 to 1148 in steps of 40 or 41, for example 945, 986, 1026.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
 	/// <summary>
 	/// Builds a new definition with new arrays on every call, so two results never share state. The
@@ -29,7 +29,7 @@ public static class Recipes20Stock
 		// bracketed Name tag, the product id and the "(@...)" product text. Change each set
 		// together so the data and the player-facing text agree.
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy paper sweet for domestic provisioning [craft_industrialised_food_drink_packaged_0142_economy_sweet]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0142_economy_sweet" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy paper sweet for domestic provisioning [craft_industrialised_food_drink_packaged_0142_economy_sweet]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0142_economy_sweet" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -74,7 +74,7 @@ public static class Recipes20Stock
 		// them to refer to, so neither array can be left empty without those references losing
 		// their target.
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy cotton cracker for domestic provisioning [craft_industrialised_food_drink_packaged_0143_economy_cracker]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0143_economy_cracker" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy cotton cracker for domestic provisioning [craft_industrialised_food_drink_packaged_0143_economy_cracker]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0143_economy_cracker" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -117,7 +117,7 @@ public static class Recipes20Stock
 		// RequiredAnyEra lists only "industrial", which is narrower than the four era tags in the
 		// metadata. Treat the two lists as separate settings and edit them separately.
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy ceramic packet for domestic provisioning [craft_industrialised_food_drink_packaged_0144_economy_packet]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0144_economy_packet" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make economy ceramic packet for domestic provisioning [craft_industrialised_food_drink_packaged_0144_economy_packet]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0144_economy_packet" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -161,7 +161,7 @@ public static class Recipes20Stock
 		// The "some" from the name carries into Blurb, Action and ActiveCraftItemSdesc. Any
 		// wording change has to be made in all three and in the product text.
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make some lined paper crumbs for domestic provisioning [craft_industrialised_food_drink_packaged_0145_lined_crumbs]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0145_lined_crumbs" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make some lined paper crumbs for domestic provisioning [craft_industrialised_food_drink_packaged_0145_lined_crumbs]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0145_lined_crumbs" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -203,7 +203,7 @@ public static class Recipes20Stock
 	public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeLinedCottonBiscuitForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0146LinedBiscuit ()
 	{
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make lined cotton biscuit for domestic provisioning [craft_industrialised_food_drink_packaged_0146_lined_biscuit]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0146_lined_biscuit" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make lined cotton biscuit for domestic provisioning [craft_industrialised_food_drink_packaged_0146_lined_biscuit]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0146_lined_biscuit" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -245,7 +245,7 @@ public static class Recipes20Stock
 	public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeLinedCeramicRationForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0147LinedRation ()
 	{
 		return new CatalogueRecipeDefinition {
-			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make lined ceramic ration for domestic provisioning [craft_industrialised_food_drink_packaged_0147_lined_ration]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0147_lined_ration" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
+			Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make lined ceramic ration for domestic provisioning [craft_industrialised_food_drink_packaged_0147_lined_ration]", "crafts", new[] { "industrial", "information", "modern", "nuclear"}, new[] { "item:industrialised_food_drink_packaged_0147_lined_ration" }, ItemSeederOwnershipPolicy.SeederOwned, CatalogueReadiness.Ready, Source: @"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>()),
 			RequiredAnyEra = new[] { "industrial" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,

@@ -60,7 +60,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0178_stackable_sweet")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0178_stackable_sweet")
 			{
 				Compatibility = new CatalogueImportProjection("1x a stackable paper sweet for domestic provisioning (@industrialised_food_drink_packaged_0178_stackable_sweet)"),
 				IsFailProduct = false
@@ -115,7 +115,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0179_stackable_cracker")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0179_stackable_cracker")
 			{
 				Compatibility = new CatalogueImportProjection("1x a stackable cotton cracker for domestic provisioning (@industrialised_food_drink_packaged_0179_stackable_cracker)"),
 				IsFailProduct = false
@@ -170,7 +170,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0180_stackable_packet")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0180_stackable_packet")
 			{
 				Compatibility = new CatalogueImportProjection("1x a stackable ceramic packet for domestic provisioning (@industrialised_food_drink_packaged_0180_stackable_packet)"),
 				IsFailProduct = false
@@ -227,7 +227,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0181_field_crumbs")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0181_field_crumbs")
 			{
 				Compatibility = new CatalogueImportProjection("1x some field paper crumbs for domestic provisioning (@industrialised_food_drink_packaged_0181_field_crumbs)"),
 				IsFailProduct = false
@@ -281,7 +281,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0182_field_biscuit")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0182_field_biscuit")
 			{
 				Compatibility = new CatalogueImportProjection("1x a field cotton biscuit for domestic provisioning (@industrialised_food_drink_packaged_0182_field_biscuit)"),
 				IsFailProduct = false
@@ -336,7 +336,7 @@ public static partial class Recipes20Stock
 		c.Tools = [];
 		c.Products =
 		[
-			new CatalogueItemRecipeProduct(template: "industrialised_food_drink_packaged_0183_field_ration")
+			new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0183_field_ration")
 			{
 				Compatibility = new CatalogueImportProjection("1x a field ceramic ration for domestic provisioning (@industrialised_food_drink_packaged_0183_field_ration)"),
 				IsFailProduct = false

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Compatibility text. The input weight appears both as the number and in the input's Compatibility
 /// text, for example 3387.0 and "3387 grams of paper".
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds a new definition on every call because the expression body runs new() each time, so a

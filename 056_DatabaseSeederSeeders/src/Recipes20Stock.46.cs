@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// amount, product name and texts. The materials repeat in the order paper, cotton, ceramic. The
 /// gram amounts rise by 40 or 41 per recipe: 3631, 3672, 3713, 3753, 3794, 3835.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds recipe 0208, which turns 3631 grams of paper into one preserve. Every call returns a
@@ -43,17 +43,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3631.0, MaterialName: "paper", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3631 grams of paper", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3631.0, Material: "paper", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3631 grams of paper", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0208_wall_mounted_preserve", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted paper preserve for domestic provisioning (@industrialised_food_drink_packaged_0208_wall_mounted_preserve)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0208_wall_mounted_preserve", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted paper preserve for domestic provisioning (@industrialised_food_drink_packaged_0208_wall_mounted_preserve)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -95,17 +95,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3672.0, MaterialName: "cotton", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3672 grams of cotton", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3672.0, Material: "cotton", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3672 grams of cotton", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0209_wall_mounted_loaf", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted cotton loaf for domestic provisioning (@industrialised_food_drink_packaged_0209_wall_mounted_loaf)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0209_wall_mounted_loaf", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted cotton loaf for domestic provisioning (@industrialised_food_drink_packaged_0209_wall_mounted_loaf)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -147,17 +147,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3713.0, MaterialName: "ceramic", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3713 grams of ceramic", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3713.0, Material: "ceramic", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3713 grams of ceramic", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0210_wall_mounted_cake", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted ceramic cake for domestic provisioning (@industrialised_food_drink_packaged_0210_wall_mounted_cake)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0210_wall_mounted_cake", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted ceramic cake for domestic provisioning (@industrialised_food_drink_packaged_0210_wall_mounted_cake)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -199,17 +199,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3753.0, MaterialName: "paper", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3753 grams of paper", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3753.0, Material: "paper", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3753 grams of paper", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0211_wall_mounted_pudding", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted paper pudding for domestic provisioning (@industrialised_food_drink_packaged_0211_wall_mounted_pudding)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0211_wall_mounted_pudding", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted paper pudding for domestic provisioning (@industrialised_food_drink_packaged_0211_wall_mounted_pudding)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -251,17 +251,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3794.0, MaterialName: "cotton", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3794 grams of cotton", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3794.0, Material: "cotton", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3794 grams of cotton", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0212_wall_mounted_sausage", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted cotton sausage for domestic provisioning (@industrialised_food_drink_packaged_0212_wall_mounted_sausage)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0212_wall_mounted_sausage", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted cotton sausage for domestic provisioning (@industrialised_food_drink_packaged_0212_wall_mounted_sausage)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };
@@ -303,17 +303,17 @@ public static class Recipes20Stock
             Interruptable = false,
             Phases = new[]
             {
-                new CatalogueRecipePhase(Time: 20, Emote: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEmote: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
-                new CatalogueRecipePhase(Time: 30, Emote: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEmote: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
+                new CatalogueRecipePhase(Seconds: 20, Echo: "$0 measure|measures and prepare|prepares $i1 for the work.", FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+                new CatalogueRecipePhase(Seconds: 30, Echo: "$0 finish|finishes the assembly and set|sets aside $p1.", FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", Exertion: MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0)
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(GramsValue: 3835.0, MaterialName: "ceramic", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3835 grams of ceramic", System.Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(Grams: 3835.0, Material: "ceramic", null, default, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("3835 grams of ceramic", System.Array.Empty<string>()), QualityWeight = 1.0 }
             },
             Tools = System.Array.Empty<CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct(ProtoName: "industrialised_food_drink_packaged_0213_wall_mounted_pickle", Quantity: 1, Finish: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted ceramic pickle for domestic provisioning (@industrialised_food_drink_packaged_0213_wall_mounted_pickle)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct(ItemStableReference: "industrialised_food_drink_packaged_0213_wall_mounted_pickle", Quantity: 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a wall-mounted ceramic pickle for domestic provisioning (@industrialised_food_drink_packaged_0213_wall_mounted_pickle)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
             FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
         };

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// input weight. The weights rise 4120, 4160, 4201, 4242, 4282 and 4323 grams, in steps of 40 or
 /// 41.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
 	/// <summary>
 	/// Paper to one travel preserve, item key 0220.

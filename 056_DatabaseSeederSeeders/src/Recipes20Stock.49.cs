@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the wording differ. A change to any shared setting has to be made in all six methods, because
 /// each one spells out the full definition rather than calling a common helper.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeStackableCeramicCakeForFieldProvisioningCraftIndustrialFoodDrinkPackaged0004StackableCake() => new()
     {

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// one recipe to the next. Every call builds a new definition with new arrays, so a caller that
 /// edits one result does not change what later calls return.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// The input quantity is written twice: 1284 as the number and "1284 grams of mild steel" in

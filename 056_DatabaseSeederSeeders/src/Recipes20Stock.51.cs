@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// settings: the TraitLabouring0 gate, Normal difficulty, a MinorPass threshold, 5 free checks, no
 /// tools, no fail products and two phases of 20 and 30, which total 50.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
 	/// <summary>
 	/// Field cake recipe: 1262 grams of ceramic make one cake. Metadata and RequiredAnyEra both

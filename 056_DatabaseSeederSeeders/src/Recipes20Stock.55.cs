@@ -1,13 +1,12 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>
 /// Holds recipe factories only and keeps no state.
 /// </summary>
-public static class Recipes20Stock
+public static partial class Recipes20Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so a caller may change the result without affecting

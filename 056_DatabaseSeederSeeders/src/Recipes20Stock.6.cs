@@ -1,18 +1,17 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 namespace DatabaseSeeder.Seeders;
 public static partial class Recipes20Stock
 {
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactMildSteelTableForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0028CompactTable() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact mild steel table for domestic furnishing [craft_industrialised_household_furniture_storage_0028_compact_table]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0028_compact_table"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact mild steel table for domestic furnishing [craft_industrialised_household_furniture_storage_0028_compact_table]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0028_compact_table"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -39,8 +38,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact mild steel table for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1528.0, "mild steel", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1528 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),
@@ -56,13 +55,13 @@ public static partial class Recipes20Stock
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactCastIronCabinetForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0029CompactCabinet() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact cast iron cabinet for domestic furnishing [craft_industrialised_household_furniture_storage_0029_compact_cabinet]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0029_compact_cabinet"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact cast iron cabinet for domestic furnishing [craft_industrialised_household_furniture_storage_0029_compact_cabinet]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0029_compact_cabinet"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -89,8 +88,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact cast iron cabinet for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1569.0, "cast iron", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1569 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),
@@ -107,13 +106,13 @@ public static partial class Recipes20Stock
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactOakShelfForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0030CompactShelf() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact oak shelf for domestic furnishing [craft_industrialised_household_furniture_storage_0030_compact_shelf]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0030_compact_shelf"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact oak shelf for domestic furnishing [craft_industrialised_household_furniture_storage_0030_compact_shelf]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0030_compact_shelf"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -140,8 +139,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact oak shelf for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1609.0, "oak", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1609 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),
@@ -157,13 +156,13 @@ public static partial class Recipes20Stock
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactMildSteelBedsteadForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0031CompactBedstead() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact mild steel bedstead for domestic furnishing [craft_industrialised_household_furniture_storage_0031_compact_bedstead]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0031_compact_bedstead"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact mild steel bedstead for domestic furnishing [craft_industrialised_household_furniture_storage_0031_compact_bedstead]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0031_compact_bedstead"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -190,8 +189,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact mild steel bedstead for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1650.0, "mild steel", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1650 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),
@@ -207,13 +206,13 @@ public static partial class Recipes20Stock
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactCastIronWashstandForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0032CompactWashstand() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact cast iron washstand for domestic furnishing [craft_industrialised_household_furniture_storage_0032_compact_washstand]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0032_compact_washstand"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact cast iron washstand for domestic furnishing [craft_industrialised_household_furniture_storage_0032_compact_washstand]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0032_compact_washstand"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -240,8 +239,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact cast iron washstand for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1691.0, "cast iron", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1691 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),
@@ -258,13 +257,13 @@ public static partial class Recipes20Stock
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactOakScreenForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0033CompactScreen() => new()
     {
         Metadata = new CatalogueMetadata(
-            sourceId: "Household furniture and storage/make compact oak screen for domestic furnishing [craft_industrialised_household_furniture_storage_0033_compact_screen]",
-            sourceKind: "crafts",
-            inheritedGroups: new[] {"industrial", "information", "modern", "nuclear"},
-            blockedBy: new[] {"item:industrialised_household_furniture_storage_0033_compact_screen"},
-            ownershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
-            readiness: CatalogueReadiness.Blocked,
-            sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            StableKey: "Household furniture and storage/make compact oak screen for domestic furnishing [craft_industrialised_household_furniture_storage_0033_compact_screen]",
+            Module: "crafts",
+            EraAdmissions: new[] {"industrial", "information", "modern", "nuclear"},
+            Dependencies: new[] {"item:industrialised_household_furniture_storage_0033_compact_screen"},
+            OwnershipPolicy: ItemSeederOwnershipPolicy.ImporterMarkerAdoption,
+            Readiness: CatalogueReadiness.Blocked,
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()),
         RequiredAnyEra = new[] {"industrial"},
         IndustrialCaptureOnly = false,
@@ -291,8 +290,8 @@ public static partial class Recipes20Stock
         ActiveCraftItemSdesc = "an in-progress compact oak screen for domestic furnishing craft",
         Phases = new[]
         {
-            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
-            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, DurationSeconds: 0.0),
+            new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", MudSharp.Body.ExertionLevel.Stasis, Stamina: 0.0),
         },
         Inputs = new[] {new CatalogueCommodityRecipeInput(1731.0, "oak", null, default, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection(@"1731 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 } },
         Tools = Array.Empty<CatalogueRecipeTool>(),

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
 	/// builds a new definition on every call. All six share one shape: one commodity input by
 	/// weight, no tools, one item product, two phases and the same labouring gate.
 	/// </summary>
-	public static class Recipes20Stock
+	public static partial class Recipes20Stock
 	{
 		/// <summary>
 		/// Rack recipe, entry 0046. The bracketed tag in Metadata and Name, the "item:" reference

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using ExertionLevel = MudSharp.Body.ExertionLevel;
@@ -51,9 +50,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(551.000000D, "mild steel", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("551 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(551.000000D, "mild steel", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("551 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0004_plain_table", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain mild steel table for domestic furnishing (@industrialised_household_furniture_storage_0004_plain_table)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0004_plain_table", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain mild steel table for domestic furnishing (@industrialised_household_furniture_storage_0004_plain_table)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }
@@ -96,9 +95,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(592.000000D, "cast iron", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("592 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(592.000000D, "cast iron", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("592 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0005_plain_cabinet", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain cast iron cabinet for domestic furnishing (@industrialised_household_furniture_storage_0005_plain_cabinet)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0005_plain_cabinet", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain cast iron cabinet for domestic furnishing (@industrialised_household_furniture_storage_0005_plain_cabinet)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }
@@ -143,9 +142,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(632.000000D, "oak", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("632 grams of oak", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(632.000000D, "oak", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("632 grams of oak", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0006_plain_shelf", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain oak shelf for domestic furnishing (@industrialised_household_furniture_storage_0006_plain_shelf)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0006_plain_shelf", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain oak shelf for domestic furnishing (@industrialised_household_furniture_storage_0006_plain_shelf)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }
@@ -188,9 +187,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(673.000000D, "mild steel", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("673 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(673.000000D, "mild steel", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("673 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0007_plain_bedstead", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain mild steel bedstead for domestic furnishing (@industrialised_household_furniture_storage_0007_plain_bedstead)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0007_plain_bedstead", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain mild steel bedstead for domestic furnishing (@industrialised_household_furniture_storage_0007_plain_bedstead)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }
@@ -234,9 +233,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(714.000000D, "cast iron", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("714 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(714.000000D, "cast iron", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("714 grams of cast iron", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0008_plain_washstand", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain cast iron washstand for domestic furnishing (@industrialised_household_furniture_storage_0008_plain_washstand)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0008_plain_washstand", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain cast iron washstand for domestic furnishing (@industrialised_household_furniture_storage_0008_plain_washstand)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }
@@ -280,9 +279,9 @@ public static partial class Recipes20Stock
                 new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Rest),
                 new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Rest)
             ],
-            Inputs = [new CatalogueCommodityRecipeInput(755.000000D, "oak", MaterialName: null, Mode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("755 grams of oak", Array.Empty<string>()), QualityWeight = 1.000000D }],
+            Inputs = [new CatalogueCommodityRecipeInput(755.000000D, "oak", PileTag: null, CharacteristicMode: CatalogueCharacteristicMode.Any, Characteristics: Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("755 grams of oak", Array.Empty<string>()), QualityWeight = 1.000000D }],
             Tools = Array.Empty<CatalogueRecipeTool>(),
-            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0009_plain_screen", 1, sdesc: null) { Compatibility = new CatalogueImportProjection("1x a plain oak screen for domestic furnishing (@industrialised_household_furniture_storage_0009_plain_screen)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
+            Products = [new CatalogueItemRecipeProduct("industrialised_household_furniture_storage_0009_plain_screen", 1, SkinStableReference: null) { Compatibility = new CatalogueImportProjection("1x a plain oak screen for domestic furnishing (@industrialised_household_furniture_storage_0009_plain_screen)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }],
             FailProducts = Array.Empty<CatalogueRecipeProduct>()
         };
     }

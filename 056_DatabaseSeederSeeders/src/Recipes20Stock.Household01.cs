@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.RecipeSeeding;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

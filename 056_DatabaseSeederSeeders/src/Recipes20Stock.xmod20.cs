@@ -1,4 +1,5 @@
 using System;
+using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 
