@@ -467,7 +467,7 @@ public static partial class Recipes06Stock
     /// </summary>
     public static CatalogueRecipeDefinition ResidualStockPrepareSandalwoodIncenseBox()
     {
-        // All six recipes give the same sourceArea in their metadata, so that field does not tell
+        // All six recipes give the same source in their metadata, so that field does not tell
         // them apart. Use the "Residual Stock/..." key for that.
         return new CatalogueRecipeDefinition
         {

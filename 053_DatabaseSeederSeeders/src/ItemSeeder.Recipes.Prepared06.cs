@@ -278,7 +278,7 @@ public static partial class Recipes06Stock
 	}
 
 	/// <summary>
-	/// Only this recipe lists an item in SourceSurfaces. It is the amphora the product below fills,
+	/// Only this recipe lists an item in Dependencies. It is the amphora the product below fills,
 	/// so the key must agree in both places.
 	/// </summary>
 	public static CatalogueRecipeDefinition PreIndustrialFoodmakingFillCatalogueLiquidRenaissanceFoodLiquidMughalSaffronAlmondSharbat()
@@ -337,7 +337,7 @@ public static partial class Recipes06Stock
 			new CatalogueTagRecipeTool("Cooking", MudSharp.GameItems.Inventory.Plans.DesiredItemState.InRoom) { Compatibility = new("InRoom - an item with the Cooking tag", []), QualityWeight = 1.0, UseToolDuration = true }
 		];
 		// One amphora is filled with 10.0 litres, as the compatibility text spells out. The
-		// amphora key here must match the one in SourceSurfaces.
+		// amphora key here must match the one in Dependencies.
 		recipe.Products = [
 			new CatalogueLiquidRecipeProduct("preindustrial_food_catalogue_liquid_amphora", 1, null, "Mughal saffron-almond sharbat", 10.0) { Compatibility = new("1x a shared catalogue liquid amphora (@preindustrial_food_catalogue_liquid_amphora) filled with 10 litres of Mughal saffron-almond sharbat", []), IsFailProduct = false, MaterialDefiningInputIndex = null }
 		];

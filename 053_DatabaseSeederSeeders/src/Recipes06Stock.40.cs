@@ -19,7 +19,7 @@ public static partial class Recipes06Stock
         // or fails. FailProducts is empty, so a failure hands back no listed item. Each
         // Compatibility string restates the value beside it, such as 3525.0 with "3525 grams of
         // wool". Any change to a mass, tag or product key has to be made in both places. The
-        // product key is the SourceKeys entry with its "item:" prefix removed.
+        // product key is the Dependencies entry with its "item:" prefix removed.
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
@@ -149,7 +149,7 @@ public static partial class Recipes06Stock
     public static CatalogueRecipeDefinition ResidualStockPrepareLinenCourtyardCurtain()
     {
         // As in the carpet recipe, the "975 grams of linen" text and the 975.0 quantity must stay
-        // equal. The product key must equal the SourceKeys entry without "item:". The Metadata era
+        // equal. The product key must equal the Dependencies entry without "item:". The Metadata era
         // list has three eras, but RequiredAnyEra holds only medieval, and each is set on its own.
         return new CatalogueRecipeDefinition
         {
@@ -276,7 +276,7 @@ public static partial class Recipes06Stock
     public static CatalogueRecipeDefinition ResidualStockPrepareMosaicTilePanel()
     {
         // The material here is "ceramic", not a name taken from the product. The "4650 grams of
-        // ceramic" text has to track the 4650.0 quantity. The product key equals the SourceKeys
+        // ceramic" text has to track the 4650.0 quantity. The product key equals the Dependencies
         // entry without its "item:" prefix.
         return new CatalogueRecipeDefinition
         {

@@ -11,7 +11,7 @@ public static partial class Recipes14Stock
     /// Builds a Renaissance locksmithing recipe that turns 1246 grams of bronze into one bird
     /// bronze door latch. The first Metadata argument is Category and Name joined by a slash. The
     /// 1246 in the Compatibility text repeats the 1246.0 input amount, so the two must change
-    /// together. The product id appears in sourceRefs after the "item:" prefix and again in the
+    /// together. The product id appears in dependencies after the "item:" prefix and again in the
     /// product's Compatibility text.
     /// </summary>
     public static CatalogueRecipeDefinition LocksmithingForgeBirdBronzeDoorLatchPattern2()
@@ -85,7 +85,7 @@ public static partial class Recipes14Stock
     /// <summary>
     /// Builds a Carpentry and joinery recipe that turns 25872 grams of oak into one reed oak garden
     /// gate. The amount is repeated in the Compatibility string, and the product id is repeated in
-    /// sourceRefs.
+    /// dependencies.
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildReedOakGardenGatePattern2()
     {
@@ -157,7 +157,7 @@ public static partial class Recipes14Stock
     /// <summary>
     /// Builds a locksmithing recipe that forges 131 grams of brass into one vine brass gate drop
     /// bar. The gram figure appears both as the 131.0 input amount and in the "131 grams of brass"
-    /// Compatibility string. The product id also appears in sourceRefs and in the product
+    /// Compatibility string. The product id also appears in dependencies and in the product
     /// description, so all of these must be renamed together.
     /// </summary>
     public static CatalogueRecipeDefinition LocksmithingForgeVineBrassGateDropBarPattern2()
@@ -230,7 +230,7 @@ public static partial class Recipes14Stock
     /// Builds a Carpentry and joinery recipe for one checker brass metal grille from 27456 grams of
     /// brass. It is gated by RenaissanceAndEarlyModernJoineryCarpentry15 rather than the
     /// locksmithing gate, even though the material is a metal. The Compatibility text and
-    /// sourceRefs repeat the amount and the product id.
+    /// dependencies repeat the amount and the product id.
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildCheckerBrassMetalGrillePattern2()
     {

@@ -41,8 +41,8 @@ public static partial class Recipes14Stock
 	/// <summary>
 	/// Builds a new definition on every call, so a caller can change the returned object without
 	/// affecting any other recipe or any later call. Several values here are copies of each other
-	/// and must be edited together. The Name equals the tail of sourceFile. The product key appears
-	/// in Metadata.targets after the "item:" prefix, in the product itself, and in the product's
+	/// and must be edited together. The Name equals the tail of StableKey. The product key appears
+	/// in Metadata.Dependencies after the "item:" prefix, in the product itself, and in the product's
 	/// compatibility text after the "@".
 	/// </summary>
 	public static CatalogueRecipeDefinition JewelleryAndDevotionalWorkMakeSunburstSilverDiademPattern2()
@@ -236,7 +236,7 @@ Products = [
 		};
 	}
 	/// <summary>
-	/// This recipe has no "pattern 2" suffix, and its Name and sourceFile tail still match each
+	/// This recipe has no "pattern 2" suffix, and its Name and StableKey tail still match each
 	/// other. Any rename must keep that match, and the method name should follow it, because
 	/// callers reach each recipe through its method name.
 	/// </summary>

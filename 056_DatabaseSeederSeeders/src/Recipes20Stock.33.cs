@@ -17,7 +17,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeServicePaperSweetForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0118ServiceSweet()
         {
             // The bracketed craft key in Name and in the metadata path, the "item:" entry in
-            // generatedReferenceKeys, the product key and the "@" key in the product text all
+            // Dependencies, the product key and the "@" key in the product text all
             // spell the same 0118 identifier. Change them together, or the product stops matching
             // its generated reference key.
             return new CatalogueRecipeDefinition()

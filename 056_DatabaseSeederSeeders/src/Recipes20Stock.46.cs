@@ -65,7 +65,7 @@ public static partial class Recipes20Stock
     /// </summary>
     public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeWallMountedCottonLoafForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0209WallMountedLoaf()
     {
-        // This has the same shape as 0208. The gram amount and ProtoName show up again in the
+        // This has the same shape as 0208. The gram amount and ItemStableReference show up again in the
         // Compatibility texts and the Metadata item reference, so change them in every place.
         return new CatalogueRecipeDefinition
         {
@@ -169,8 +169,8 @@ public static partial class Recipes20Stock
     /// </summary>
     public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeWallMountedPaperPuddingForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0211WallMountedPudding()
     {
-        // This has the same shape as 0208. Keep "3753 grams of paper" in step with GramsValue and
-        // MaterialName below.
+        // This has the same shape as 0208. Keep "3753 grams of paper" in step with Grams and
+        // Material below.
         return new CatalogueRecipeDefinition
         {
             Metadata = new CatalogueMetadata("Food, drink and packaged consumables/make wall-mounted paper pudding for domestic provisioning [craft_industrialised_food_drink_packaged_0211_wall_mounted_pudding]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_food_drink_packaged_0211_wall_mounted_pudding" }, ItemSeederOwnershipPolicy.Seeded, CatalogueReadiness.Exact, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", System.Array.Empty<string>()),
@@ -221,7 +221,7 @@ public static partial class Recipes20Stock
     /// </summary>
     public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeWallMountedCottonSausageForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0212WallMountedSausage()
     {
-        // This has the same shape as 0208. The product line's ProtoName appears three times: in
+        // This has the same shape as 0208. The product line's ItemStableReference appears three times: in
         // the constructor, in its Compatibility text and in the Metadata item reference.
         return new CatalogueRecipeDefinition
         {

@@ -49,7 +49,7 @@ public static partial class Recipes20Stock
     /// <summary>
     /// Same shape as the table recipe; only the keys, the texts and the input change. It takes 1569
     /// grams of cast iron, 41 more than the table's 1528. The 1569.0 amount and the "1569 grams of
-    /// cast iron" text must stay equal. The blockedBy key and the product reference both end in
+    /// cast iron" text must stay equal. The Dependencies key and the product reference both end in
     /// 0029_compact_cabinet, so the recipe unblocks only once that item is seeded.
     /// </summary>
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactCastIronCabinetForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0029CompactCabinet() => new()
@@ -251,7 +251,7 @@ public static partial class Recipes20Stock
     /// Same shape as the table recipe, using 1731 grams of oak, 40 more than the washstand's 1691.
     /// Across the six recipes the weight rises from 1528 to 1731, which is 203 grams over five
     /// steps of 40 or 41. A new recipe inserted into this run would shift that progression. The
-    /// 1731.0 amount and the "1731 grams of oak" text must agree. The blockedBy key must match the
+    /// 1731.0 amount and the "1731 grams of oak" text must agree. The Dependencies key must match the
     /// product reference 0033_compact_screen.
     /// </summary>
     public static CatalogueRecipeDefinition HouseholdFurnitureAndStorageMakeCompactOakScreenForDomesticFurnishingCraftIndustrialisedHouseholdFurnitureStorage0033CompactScreen() => new()
