@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -20,17 +19,17 @@ public static partial class Recipes06Stock
         // or fails. FailProducts is empty, so a failure hands back no listed item. Each
         // Compatibility string restates the value beside it, such as 3525.0 with "3525 grams of
         // wool". Any change to a mass, tag or product key has to be made in both places. The
-        // product key is the SourceKeys entry with its "item:" prefix removed.
+        // product key is the Dependencies entry with its "item:" prefix removed.
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare bright wool floor carpet",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_bright_floor_carpet"],
+                StableKey: "Residual Stock/prepare bright wool floor carpet",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_bright_floor_carpet"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -90,13 +89,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare round bronze mirror",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_bronze_round_mirror"],
+                StableKey: "Residual Stock/prepare round bronze mirror",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_bronze_round_mirror"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -150,18 +149,18 @@ public static partial class Recipes06Stock
     public static CatalogueRecipeDefinition ResidualStockPrepareLinenCourtyardCurtain()
     {
         // As in the carpet recipe, the "975 grams of linen" text and the 975.0 quantity must stay
-        // equal. The product key must equal the SourceKeys entry without "item:". The Metadata era
+        // equal. The product key must equal the Dependencies entry without "item:". The Metadata era
         // list has three eras, but RequiredAnyEra holds only medieval, and each is set on its own.
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare linen courtyard curtain",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_linen_courtyard_curtain"],
+                StableKey: "Residual Stock/prepare linen courtyard curtain",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_linen_courtyard_curtain"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -218,13 +217,13 @@ public static partial class Recipes06Stock
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare marble relief plaque",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_marble_relief_plaque"],
+                StableKey: "Residual Stock/prepare marble relief plaque",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_marble_relief_plaque"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,
@@ -277,18 +276,18 @@ public static partial class Recipes06Stock
     public static CatalogueRecipeDefinition ResidualStockPrepareMosaicTilePanel()
     {
         // The material here is "ceramic", not a name taken from the product. The "4650 grams of
-        // ceramic" text has to track the 4650.0 quantity. The product key equals the SourceKeys
+        // ceramic" text has to track the 4650.0 quantity. The product key equals the Dependencies
         // entry without its "item:" prefix.
         return new CatalogueRecipeDefinition
         {
             Metadata = new(
-                Canonical: "Residual Stock/prepare mosaic tile panel",
-                Category: "crafts",
-                Eras: ["earlymodern", "medieval", "renaissance"],
-                SourceKeys: ["item:medieval_decor_mediterranean_mosaic_tile_panel"],
+                StableKey: "Residual Stock/prepare mosaic tile panel",
+                Module: "crafts",
+                EraAdmissions: ["earlymodern", "medieval", "renaissance"],
+                Dependencies: ["item:medieval_decor_mediterranean_mosaic_tile_panel"],
                 OwnershipPolicy: global::DatabaseSeeder.ItemSeederOwnershipPolicy.NewSeederOwned,
                 Readiness: CatalogueReadiness.Complete,
-                SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
+                Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893",
                 System.Array.Empty<string>()),
             RequiredAnyEra = ["medieval"],
             IndustrialCaptureOnly = false,

@@ -3,7 +3,6 @@ using System;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -18,7 +17,7 @@ namespace DatabaseSeeder.Seeders
         public static CatalogueRecipeDefinition FoodDrinkAndPackagedConsumablesMakeServicePaperSweetForDomesticProvisioningCraftIndustrialisedFoodDrinkPackaged0118ServiceSweet()
         {
             // The bracketed craft key in Name and in the metadata path, the "item:" entry in
-            // generatedReferenceKeys, the product key and the "@" key in the product text all
+            // Dependencies, the product key and the "@" key in the product text all
             // spell the same 0118 identifier. Change them together, or the product stops matching
             // its generated reference key.
             return new CatalogueRecipeDefinition()
@@ -26,11 +25,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make service paper sweet for domestic provisioning [craft_industrialised_food_drink_packaged_0118_service_sweet]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0118_service_sweet" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0118_service_sweet" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
@@ -105,11 +104,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make service cotton cracker for domestic provisioning [craft_industrialised_food_drink_packaged_0119_service_cracker]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0119_service_cracker" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0119_service_cracker" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
@@ -183,11 +182,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make service ceramic packet for domestic provisioning [craft_industrialised_food_drink_packaged_0120_service_packet]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0120_service_packet" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0120_service_packet" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
@@ -261,11 +260,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make some precision paper crumbs for domestic provisioning [craft_industrialised_food_drink_packaged_0121_precision_crumbs]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0121_precision_crumbs" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0121_precision_crumbs" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
@@ -340,11 +339,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make precision cotton biscuit for domestic provisioning [craft_industrialised_food_drink_packaged_0122_precision_biscuit]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0122_precision_biscuit" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0122_precision_biscuit" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
@@ -417,11 +416,11 @@ namespace DatabaseSeeder.Seeders
                 Metadata = new CatalogueMetadata(
                     "Food, drink and packaged consumables/make precision ceramic ration for domestic provisioning [craft_industrialised_food_drink_packaged_0123_precision_ration]",
                     "crafts",
-                    tags: new[] { "industrial", "information", "modern", "nuclear" },
-                    generatedReferenceKeys: new[] { "item:industrialised_food_drink_packaged_0123_precision_ration" },
-                    ownershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
-                    readiness: CatalogueReadiness.PlaceholderPendingRework,
-                    provenance: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                    EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                    Dependencies: new[] { "item:industrialised_food_drink_packaged_0123_precision_ration" },
+                    OwnershipPolicy: ItemSeederOwnershipPolicy.UpdateExisting,
+                    Readiness: CatalogueReadiness.PlaceholderPendingRework,
+                    Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                     Array.Empty<string>()),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
