@@ -1,5 +1,4 @@
 using MudSharp.GameItems.Inventory.Plans;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, threshold, phase timings, hammer tool and empty fail products. They differ only in
 /// material, weight, names and product id.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Turns 1125 grams of linen into one linen caravan bale.

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// shared between the methods, so a change to the template has to be repeated in all six. Weights
 /// run from 90 g (the brass escutcheon) to 735 g (the iron hasp lock).
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Builds the iron hasp latch recipe from 315 g of wrought iron. Every call returns a new

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each call builds a new definition with its own arrays, so editing one result affects neither
 /// later calls nor the other recipes.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// The three phases last 30 + 45 + 45 = 120 in total, and all six recipes use this same script.

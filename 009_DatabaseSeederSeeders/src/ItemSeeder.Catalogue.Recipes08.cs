@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// without touching the others. The recipes differ only in name, texts, material, amount and
 /// product. Phases, gate, tool and check settings are the same in all six.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Leather boots: 675 g of leather in, one pair of boots out.

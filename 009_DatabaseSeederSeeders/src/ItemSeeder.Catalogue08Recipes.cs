@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders
 	/// Each method builds a new definition and new arrays on every call. A caller can change one
 	/// result without affecting another result or a later call.
 	/// </summary>
-	public static class Recipes08Stock
+	public static partial class Recipes08Stock
 	{
 		/// <summary>
 		/// Sets out the shared pattern for this class: three fixed phases, one commodity input, one

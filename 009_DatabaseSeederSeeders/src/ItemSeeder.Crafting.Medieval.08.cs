@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

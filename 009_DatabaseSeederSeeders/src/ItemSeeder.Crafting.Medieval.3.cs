@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// six. Each method is expression-bodied with new(), so every call returns a fresh definition, and
 /// callers may alter one without affecting another.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 
 	/// <summary>

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// to keep the set uniform. The linen weights run from 60 grams for sleeve guards to 315 grams for
 /// the qamis.
 /// </summary>
-public static class Recipes08Stock {
+public static partial class Recipes08Stock {
     /// <summary>
     /// The qamis is the heaviest input at 315 grams, over five times the 60 grams used for sleeve
     /// guards. The product key "medieval_linen_qamis" appears three times: in the metadata as

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// amount and material, and the product key, all six share the same gate, checks, phases and
     /// tool.
     /// </summary>
-    public static class Recipes08Stock
+    public static partial class Recipes08Stock
     {
         /// <summary>
         /// Hood recipe. Takes 195 grams of wool and yields one merchants_wool_hood. The $colour

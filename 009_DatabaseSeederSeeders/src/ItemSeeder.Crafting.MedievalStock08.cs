@@ -1,4 +1,3 @@
-using DatabaseSeeder.CatalogueRecipes;
 using MudSharp.Character;
 using MudSharp.Construction;
 using MudSharp.Economy.Currency;
@@ -13,8 +12,6 @@ using MudSharp.Models;
 using MudSharp.PerceptionEngine;
 using MudSharp.RPG.Checks;
 using MudSharp.Version;
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.Contracts.Models;
 using MudSharp.Body;
 using System;
 
@@ -64,11 +61,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_light_wrought_iron_oil_lantern", compatibility: CatalogueImportProjection.ImportedLiteral("1x a wrought-iron oil lantern (@medieval_light_wrought_iron_oil_lantern)"))
+                new CatalogueItemRecipeProduct("medieval_light_wrought_iron_oil_lantern") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a wrought-iron oil lantern (@medieval_light_wrought_iron_oil_lantern)") }
             ],
             FailProducts = []
         };
@@ -116,11 +113,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_light_wrought_iron_wall_sconce", compatibility: CatalogueImportProjection.ImportedLiteral("1x a wrought-iron wall sconce (@medieval_light_wrought_iron_wall_sconce)"))
+                new CatalogueItemRecipeProduct("medieval_light_wrought_iron_wall_sconce") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a wrought-iron wall sconce (@medieval_light_wrought_iron_wall_sconce)") }
             ],
             FailProducts = []
         };
@@ -166,11 +163,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_lined_kosode", compatibility: CatalogueImportProjection.ImportedLiteral("1x a lined $colour kosode robe (@medieval_lined_kosode)"))
+                new CatalogueItemRecipeProduct("medieval_lined_kosode") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a lined $colour kosode robe (@medieval_lined_kosode)") }
             ],
             FailProducts = []
         };
@@ -215,11 +212,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_lined_leather_boots", compatibility: CatalogueImportProjection.ImportedLiteral("1x a pair of lined leather boots (@medieval_lined_leather_boots)"))
+                new CatalogueItemRecipeProduct("medieval_lined_leather_boots") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a pair of lined leather boots (@medieval_lined_leather_boots)") }
             ],
             FailProducts = []
         };
@@ -265,11 +262,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_lined_scholars_hood", compatibility: CatalogueImportProjection.ImportedLiteral("1x a lined $colour scholar's hood (@medieval_lined_scholars_hood)"))
+                new CatalogueItemRecipeProduct("medieval_lined_scholars_hood") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a lined $colour scholar's hood (@medieval_lined_scholars_hood)") }
             ],
             FailProducts = []
         };
@@ -315,11 +312,11 @@ public static partial class Recipes08Stock
             ],
             Tools =
             [
-                new CatalogueTagRecipeTool("Hammer", compatibility: CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), qualityWeight: 1.0, toolStatus: DesiredItemState.Held, useToolDuration: true)
+                new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.ImportedLiteral("Held - an item with the Hammer tag"), QualityWeight = 1.0, UseToolDuration = true }
             ],
             Products =
             [
-                new CatalogueItemRecipeProduct("medieval_lined_wool_hose", compatibility: CatalogueImportProjection.ImportedLiteral("1x a pair of thick $colour wool hose (@medieval_lined_wool_hose)"))
+                new CatalogueItemRecipeProduct("medieval_lined_wool_hose") { Compatibility = CatalogueImportProjection.ImportedLiteral("1x a pair of thick $colour wool hose (@medieval_lined_wool_hose)") }
             ],
             FailProducts = []
         };

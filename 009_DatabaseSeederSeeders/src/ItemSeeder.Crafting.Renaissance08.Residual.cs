@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using System;
 
 namespace DatabaseSeeder.Seeders;

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Six recipe factories share one template: the same gate, difficulty, free checks, hammer tool and
 /// three-phase layout. Only the name, the wood, its weight and the product differ between them.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Each call builds a new definition with its own arrays, so changing one returned recipe never

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, MinorPass threshold, five free checks, the three-phase list and the hammer tool.
 /// They differ only in name, material, mass and product key.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Brass coin casket: 1950 grams of brass and a held item with the Hammer tag give one

@@ -2,7 +2,7 @@ using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 
-using S = DatabaseSeeder.Catalogue.CatalogueReadiness;
+using S = DatabaseSeeder.CatalogueReadiness;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate. Only the name, material, weight and product key differ between them. A change to any
 /// shared field has to be repeated in every method.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Turns 195 grams of leather into one broad leather trader's belt. This is the heaviest of the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Residual-stock recipe definitions. Each method is expression-bodied with new(), so every call
 /// returns a fresh definition and callers never share one instance.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Rain cape from 390 of linen. All six recipes here use the same gate, checks and phase

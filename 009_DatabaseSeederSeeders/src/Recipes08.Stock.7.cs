@@ -2,7 +2,7 @@ namespace DatabaseSeeder.Seeders;
 // Seed-only catalogue data for bounded low-tech Europe-to-East stock assemblies.
 // Each archetype owns one container product.
 
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// prepare bronze-mounted saddle crate: this owns only the medieval target.

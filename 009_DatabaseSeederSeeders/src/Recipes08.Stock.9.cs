@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// "medieval" is given as a required era, although the metadata tags also list earlymodern and
 /// renaissance.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 /// <summary>
 /// FailPhase 3 points at the last of the three phases. That is the only phase whose second echo
@@ -32,7 +32,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareSmallCupboardLatch()
             new[] { "item:medieval_shared_cupboard_latch" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -113,7 +113,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareIronCupboardLock()
             new[] { "item:medieval_shared_cupboard_lock" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -190,7 +190,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareIronDoorHaspSet()
             new[] { "item:medieval_shared_door_hasp_set" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -266,7 +266,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareIronDoorLatch()
             new[] { "item:medieval_shared_door_latch" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -342,7 +342,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareIronDrawboltLatch()
             new[] { "item:medieval_shared_drawbolt_latch" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -420,7 +420,7 @@ public static CatalogueRecipeDefinition ResidualStockPrepareDropBarIronLatch()
             new[] { "item:medieval_shared_drop_bar_latch" },
             ItemSeederOwnershipPolicy.RetireOnSourceAbsent,
             CatalogueReadiness.ExecutableAuthored,
-            sourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
         RequiredAnyEra = new[] { "medieval" },
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,

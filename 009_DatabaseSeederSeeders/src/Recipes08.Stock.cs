@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Five factory methods for cloth recipes. They share the gate, check settings, phases and held
 /// hammer. Only the fibre, its weight and the product differ.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Builds a new definition and new arrays on each call, so a caller can change the result

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance. All six recipes use the same gate, difficulty, three phases and hammer tool. They
 /// differ only in names, the one material, its mass and the product key.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// Turns 180 grams of leather into one belt. This method is the pattern for the five below, so

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders;
 /// one commodity input, a held Hammer-tag tool, one product, an empty fail-product list and the
 /// same three phases.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// The metadata key is Category, a slash, then Name. The Compatibility strings restate the

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// the Implicit ownership policy with FullyRepresentableActive readiness. Each recipe has exactly
 /// one commodity input, one tool and one product of quantity 1.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so a caller can change the returned object without

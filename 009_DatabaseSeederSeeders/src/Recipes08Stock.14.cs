@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// fibre, amount and product, so a change to a shared value belongs in all six to keep them
 /// uniform.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Makes one cotton shoulder wrap from 120 grams of cotton. The text carries a $colour

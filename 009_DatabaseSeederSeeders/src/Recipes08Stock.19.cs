@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// another. All six share the same gate, difficulty, tool and phase script. They differ only in
 /// name, item key and wool weight.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// Gown recipe: 585 grams of wool in, one clerical gown out.

@@ -1,8 +1,6 @@
 #nullable enable
 using System.Linq;
 using System.Text.Json;
-using DatabaseSeeder.CatalogueAdapters;
-using DatabaseSeeder.CatalogueContracts;
 
 using MudSharp.Body;
 using MudSharp.Combat;
@@ -27,7 +25,7 @@ namespace DatabaseSeeder.Seeders;
 /// Recipe helpers for medieval-era residual stock.
 /// Legacy source: FutureMUD_repository DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// Builds a new definition on every call, so a caller that edits the returned object does not

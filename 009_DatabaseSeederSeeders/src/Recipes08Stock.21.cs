@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// and weight, and product key. Gate, checks, tool and phase script are the same in all of them, so
 /// a change to any shared value normally belongs in all six. The class holds no state.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 /// <summary>
 /// Makes the dark wool nun's habit recipe from 615 grams of wool. A new definition is built on

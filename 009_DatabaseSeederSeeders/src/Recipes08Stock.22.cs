@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Era;
 using MudSharp.Body;
 using MudSharp.Combat;
 using MudSharp.Construction;
@@ -9,7 +7,6 @@ using MudSharp.Framework;
 using MudSharp.GameItems;
 using MudSharp.Models;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Catalogue.Era.CatalogueAssertionRoles;
 
 namespace DatabaseSeeder.Seeders;
 

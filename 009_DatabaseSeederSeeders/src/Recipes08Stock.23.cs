@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// exertion with a final argument of 0. Metadata tags three eras, but RequiredAnyEra admits
     /// each recipe under "medieval" alone.
     /// </summary>
-    public static class Recipes08Stock
+    public static partial class Recipes08Stock
     {
         /// <summary>
         /// This recipe sets the pattern the five below repeat. They differ only in name, input

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// and its weight in grams, and in their single product. A change to a shared setting has to be
 /// repeated in all six methods.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Glazed ceramic oil lamp: 293 grams of glazed ceramic go in and one lamp comes out, with a

@@ -22,7 +22,7 @@ public static partial class Recipes08Stock
 		// edit.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare linen-wick night-light", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_linen_wick_night_light"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare linen-wick night-light", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_linen_wick_night_light"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -78,7 +78,7 @@ public static partial class Recipes08Stock
 		// product's Compatibility text. If the token is renamed or removed, keep all five in step.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare light $colour linen work camisa", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_linen_work_camisa"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare light $colour linen work camisa", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_linen_work_camisa"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -134,7 +134,7 @@ public static partial class Recipes08Stock
 		// the "@" part of the product text.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare long beeswax taper", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_long_beeswax_taper"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare long beeswax taper", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_long_beeswax_taper"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -189,7 +189,7 @@ public static partial class Recipes08Stock
 		// that weight, the texts and the product, the two recipes are identical.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare long-burning watch candle", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_long_watch_candle"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare long-burning watch candle", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_long_watch_candle"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -246,7 +246,7 @@ public static partial class Recipes08Stock
 		// goods.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare pierced brass lantern", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_mediterranean_brass_pierced_lantern"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare pierced brass lantern", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_mediterranean_brass_pierced_lantern"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -303,7 +303,7 @@ public static partial class Recipes08Stock
 		// success echo. The first two phases repeat the same text for both outcomes.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Residual Stock/prepare bronze hanging oil lamp", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_mediterranean_bronze_hanging_lamp"], ItemSeederOwnershipPolicy.SeederOwned, legacySourceReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+			Metadata = new CatalogueMetadata("Residual Stock/prepare bronze hanging oil lamp", "crafts", ["earlymodern","medieval","renaissance"], ["item:medieval_light_mediterranean_bronze_hanging_lamp"], ItemSeederOwnershipPolicy.SeederOwned, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
 			RequiredAnyEra = ["medieval"],
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,

@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// and renaissance. The echoes name the tool and product through $t1 and $p1, and each of those
 /// lists has exactly one entry.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// The first Metadata argument is Category and Name joined by a slash, "Residual Stock/prepare

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.Catalogue.ItemSeederRecipeSupport;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// product. The gate, the checks, the three phases and the hammer tool are the same in all six. A
 /// change to a shared value has to be repeated in every method, or the recipes will drift apart.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Linen work sirwal made from 248 grams of linen. $colour stays a literal placeholder in every

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// hammer tool are the same in each method, so a change to a shared value has to be repeated in all
 /// six.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Uses 12000 g (12 kg) of oak to make one locking footlocker, the smallest of the three oak
@@ -48,14 +48,14 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:12000,materialTag:"oak")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:12000,material:"oak")
             {
                 // This text is a fixed literal, not built from quantityGrams or materialTag. If
                 // either of those changes, this text has to be edited by hand to match.
                 Compatibility=CatalogueRecipeDefinition.Literal("12000 grams of oak"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 // The tag text here is separate from the "Hammer" passed to the constructor.
                 // Renaming the tag in one place leaves the other unchanged.
@@ -110,13 +110,13 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:9750,materialTag:"cedar")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:9750,material:"cedar")
             {
                 // Must state the same 9750 and "cedar" given to the input constructor just above.
                 Compatibility=CatalogueRecipeDefinition.Literal("9750 grams of cedar"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility=CatalogueRecipeDefinition.Literal("Held - an item with the Hammer tag"),
                 QualityWeight=1.0,
@@ -170,14 +170,14 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:21000,materialTag:"cypress")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:21000,material:"cypress")
             {
                 // Must state the same 21000 and "cypress" given to the input constructor just
                 // above.
                 Compatibility=CatalogueRecipeDefinition.Literal("21000 grams of cypress"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility=CatalogueRecipeDefinition.Literal("Held - an item with the Hammer tag"),
                 QualityWeight=1.0,
@@ -231,13 +231,13 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:12750,materialTag:"pine")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:12750,material:"pine")
             {
                 // Must state the same 12750 and "pine" given to the input constructor just above.
                 Compatibility=CatalogueRecipeDefinition.Literal("12750 grams of pine"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility=CatalogueRecipeDefinition.Literal("Held - an item with the Hammer tag"),
                 QualityWeight=1.0,
@@ -291,13 +291,13 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:24000,materialTag:"oak")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:24000,material:"oak")
             {
                 // Must state the same 24000 and "oak" given to the input constructor just above.
                 Compatibility=CatalogueRecipeDefinition.Literal("24000 grams of oak"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility=CatalogueRecipeDefinition.Literal("Held - an item with the Hammer tag"),
                 QualityWeight=1.0,
@@ -350,13 +350,13 @@ public static class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 shape|shapes and fit|fits the prepared pieces with $t1.","$0 shape|shapes and fit|fits the prepared pieces with $t1."),
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly.")
             ],
-            Inputs=[new CatalogueCommodityRecipeInput(quantityGrams:16500,materialTag:"oak")
+            Inputs=[new CatalogueCommodityRecipeInput(grams:16500,material:"oak")
             {
                 // Must state the same 16500 and "oak" given to the input constructor just above.
                 Compatibility=CatalogueRecipeDefinition.Literal("16500 grams of oak"),
                 QualityWeight=1.0
             }],
-            Tools=[new CatalogueTagRecipeTool("Hammer")
+            Tools=[new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held)
             {
                 Compatibility=CatalogueRecipeDefinition.Literal("Held - an item with the Hammer tag"),
                 QualityWeight=1.0,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// product key differ, so a change to the shared parts must be copied into all six. The metadata
 /// era tags list earlymodern, medieval and renaissance, while RequiredAnyEra admits only medieval.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// The bronze casket takes 2100 g of bronze for one casket. It sits behind the same carpentry

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// and product key. Several values are repeated as literals in every method, so a change to one
 /// recipe usually has to be copied into the other five.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Turns 1950 grams of cedar into one spice-sample lockbox. Each call builds a new definition

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.Framework;
 using MudSharp.GameItems.Inventory.Plans;

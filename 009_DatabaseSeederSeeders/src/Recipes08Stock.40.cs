@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// name in their texts. Phases, tool, gate, difficulty and check settings are the same in all six,
 /// so a change to any of these should be made in every method to keep the set uniform.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Turns 638 grams of wool into one belted riding coat. The name keeps the $colour token, and

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using ExternalCatalogueOwnershipPolicy = global::DatabaseSeeder.ItemSeederOwnershipPolicy;
@@ -12,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// tool and outcome settings. They differ only in their texts, the input commodity and amount, and
 /// the product key.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 
 	/// <summary>

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// same three phases. Only the input, the product and the names differ. To keep the recipes alike,
 /// a change to a shared setting has to be made in all six methods.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// Builds the tea crate recipe: 1200 grams of bamboo and a held hammer give one tea crate. Each
@@ -26,7 +26,7 @@ public static class Recipes08Stock
 			// provided reference is "item:" + the product key, and it must name the same item as
 			// the product below. The era tags list three eras, but RequiredAnyEra accepts only
 			// "medieval".
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bamboo tea crate", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_regional_song_bamboo_tea_crate" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bamboo tea crate", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_regional_song_bamboo_tea_crate" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -97,7 +97,7 @@ public static class Recipes08Stock
 			// The key is "Residual Stock" + "/" + "prepare felt-wrapped cargo bundle", and the
 			// hyphen is part of the match with Name. The "item:" reference must stay equal to the
 			// product key below.
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare felt-wrapped cargo bundle", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_regional_steppe_felt_wrapped_cargo_bundle" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare felt-wrapped cargo bundle", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_regional_steppe_felt_wrapped_cargo_bundle" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -164,7 +164,7 @@ public static class Recipes08Stock
 		{
 			// The key is "Residual Stock" + "/" + "prepare angled scripture lectern". The "item:"
 			// reference uses the religious item key that also appears in the product below.
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare angled scripture lectern", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_angled_scripture_lectern" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare angled scripture lectern", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_angled_scripture_lectern" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -232,7 +232,7 @@ public static class Recipes08Stock
 			// Readiness here is NoIndustrialProduct, while the other five recipes use
 			// ReadyGenerated. The key carries "pattern 2" from Name, which keeps it apart from any
 			// other key built for the same product reference.
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bronze incense burner pattern 2", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_bronze_incense_burner" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.NoIndustrialProduct, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bronze incense burner pattern 2", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_bronze_incense_burner" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.NoIndustrialProduct, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -298,7 +298,7 @@ public static class Recipes08Stock
 		{
 			// The key is "Residual Stock" + "/" + "prepare bronze offering tray". Readiness is
 			// ReadyGenerated, unlike the bronze burner recipe above.
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bronze offering tray", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_bronze_offering_tray" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare bronze offering tray", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_bronze_offering_tray" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -363,7 +363,7 @@ public static class Recipes08Stock
 		{
 			// The key is "Residual Stock" + "/" + "prepare glass relic case". The "item:"
 			// reference must match the product key below.
-			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare glass relic case", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_glass_relic_case" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.Seeders.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
+			Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Residual Stock/prepare glass relic case", "crafts", (global::System.Collections.Generic.IReadOnlyList<string>)new string[3] { "earlymodern", "medieval", "renaissance" }, (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "item:medieval_religious_glass_relic_case" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.Feature, global::DatabaseSeeder.CatalogueReadiness.ReadyGenerated, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893", (global::System.Collections.Generic.IReadOnlyList<string>)global::System.Array.Empty<string>()),
 			RequiredAnyEra = (global::System.Collections.Generic.IReadOnlyList<string>)new string[1] { "medieval" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,

@@ -16,7 +16,7 @@ public static partial class Recipes08Stock
         // what later calls return.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare long congregation bench", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_long_congregation_bench" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare long congregation bench", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_long_congregation_bench" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -69,10 +69,10 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_long_congregation_bench", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_long_congregation_bench", Quantity: 1)
                 {
                     // The key after @ must match the product key above. The "1x" must match
-                    // pieces: 1.
+                    // Quantity: 1.
                     Compatibility = new CatalogueImportProjection("1x a long congregation bench (@medieval_religious_long_congregation_bench)"),
                     IsFailProduct = false,
                     MaterialDefiningInputIndex = null
@@ -92,7 +92,7 @@ public static partial class Recipes08Stock
         // A new definition is built on each call, like the others in this class.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare low offering stand", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_low_offering_stand" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare low offering stand", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_low_offering_stand" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -143,7 +143,7 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_low_offering_stand", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_low_offering_stand", Quantity: 1)
                 {
                     // Must name the same item key as the product and the Metadata entry.
                     Compatibility = new CatalogueImportProjection("1x a low offering stand (@medieval_religious_low_offering_stand)"),
@@ -164,7 +164,7 @@ public static partial class Recipes08Stock
         // A new definition is built on each call.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare lustral water bucket", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_lustral_water_bucket" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare lustral water bucket", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_lustral_water_bucket" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -215,7 +215,7 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_lustral_water_bucket", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_lustral_water_bucket", Quantity: 1)
                 {
                     // Must name the same item key as the product and the Metadata entry.
                     Compatibility = new CatalogueImportProjection("1x a lustral water bucket (@medieval_religious_lustral_water_bucket)"),
@@ -236,7 +236,7 @@ public static partial class Recipes08Stock
         // A new definition is built on each call.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare oak offering table", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_oak_offering_table" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare oak offering table", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_oak_offering_table" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -287,7 +287,7 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_oak_offering_table", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_oak_offering_table", Quantity: 1)
                 {
                     // Must name the same item key as the product and the Metadata entry.
                     Compatibility = new CatalogueImportProjection("1x an oak offering table (@medieval_religious_oak_offering_table)"),
@@ -309,7 +309,7 @@ public static partial class Recipes08Stock
         // A new definition is built on each call.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare bronze offering bowl pattern 2", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_offering_bowl" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare bronze offering bowl pattern 2", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_offering_bowl" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -360,7 +360,7 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_offering_bowl", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_offering_bowl", Quantity: 1)
                 {
                     // The displayed name here is "a bronze offering bowl", while the key is
                     // medieval_religious_offering_bowl. Both must match the product entry and the
@@ -386,7 +386,7 @@ public static partial class Recipes08Stock
         // failed craft yields no item.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Residual Stock/prepare small ritual oil cruet", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_oil_cruet" }, ItemSeederOwnershipPolicy.Required, ItemSeederSource: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
+            Metadata = new CatalogueMetadata("Residual Stock/prepare small ritual oil cruet", "crafts", new[] { "earlymodern", "medieval", "renaissance" }, new[] { "item:medieval_religious_oil_cruet" }, ItemSeederOwnershipPolicy.Required, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Medieval.cs:893"),
             RequiredAnyEra = new[] { "medieval" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -437,7 +437,7 @@ public static partial class Recipes08Stock
             },
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("medieval_religious_oil_cruet", pieces: 1)
+                new CatalogueItemRecipeProduct("medieval_religious_oil_cruet", Quantity: 1)
                 {
                     // Must name the same item key as the product and the Metadata entry.
                     Compatibility = new CatalogueImportProjection("1x a small ritual oil cruet (@medieval_religious_oil_cruet)"),

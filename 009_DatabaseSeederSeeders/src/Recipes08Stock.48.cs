@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the same gate, check settings, tool and three-phase script. They differ only in name, input
 /// commodity and weight, and product key.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Makes one shelf from 1725 grams of cedar. The first Metadata argument is Category, a slash,

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Stock/prepare heavy oak wardrobe". Renaming Name or Category without updating that key leaves
 /// the two out of step.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Each recipe here repeats one shared template: three phases of 30, 45 and 45, a held

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate. They differ only in their name text, the metal and its weight, and the product key. A
 /// change to the shared parts has to be repeated in every method, or the recipes drift apart.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// The expression body builds a new definition on each call, so a caller that edits the

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Residual medieval stock crafting recipes.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
 	/// <summary>
 	/// Slippers take 225 grams of leather. The Compatibility text repeats "225 grams of leather",

@@ -24,7 +24,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(675,"felt"){Compatibility=new CatalogueImportProjection("675 grams of felt",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_felt_sheet",1){Compatibility=new CatalogueImportProjection("1x a sheet of pressed felt (@medieval_industry_stock_felt_sheet)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };
@@ -51,7 +51,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(1650,"sand"){Compatibility=new CatalogueImportProjection("1650 grams of sand",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_glass_batch",1){Compatibility=new CatalogueImportProjection("1x a batch of prepared glass mix (@medieval_industry_stock_glass_batch)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };
@@ -78,7 +78,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(135,"glass"){Compatibility=new CatalogueImportProjection("135 grams of glass",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_glass_bead_blanks",1){Compatibility=new CatalogueImportProjection("1x a packet of glass bead blanks (@medieval_industry_stock_glass_bead_blanks)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };
@@ -103,7 +103,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(563,"glass"){Compatibility=new CatalogueImportProjection("563 grams of glass",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_glass_pane_blank",1){Compatibility=new CatalogueImportProjection("1x a rough glass pane blank (@medieval_industry_stock_glass_pane_blank)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };
@@ -129,7 +129,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(1050,"leather"){Compatibility=new CatalogueImportProjection("1050 grams of leather",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_hardened_leather_panel",1){Compatibility=new CatalogueImportProjection("1x a hardened leather panel (@medieval_industry_stock_hardened_leather_panel)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };
@@ -155,7 +155,7 @@ public static partial class Recipes08Stock
                 new CatalogueRecipePhase(45,"$0 finish|finishes the assembly and set|sets aside $p1.","$0 botch|botches the finishing work and spoil|spoils the assembly."),
             ],
             Inputs =      [new CatalogueCommodityRecipeInput(26,"charcoal"){Compatibility=new CatalogueImportProjection("26 grams of charcoal",[]),QualityWeight=1}],
-            Tools =     [new CatalogueTagRecipeTool("Hammer"){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
+            Tools =     [new CatalogueTagRecipeTool("Hammer", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held){Compatibility=new CatalogueImportProjection("Held - an item with the Hammer tag",[]),QualityWeight=1,UseToolDuration=true}],
             Products=      [new CatalogueItemRecipeProduct("medieval_industry_stock_ink_cake",1){Compatibility=new CatalogueImportProjection("1x a black ink cake (@medieval_industry_stock_ink_cake)",[]),IsFailProduct=false,MaterialDefiningInputIndex=null}],
             FailProducts=[],
         };

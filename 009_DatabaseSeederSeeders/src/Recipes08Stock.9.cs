@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders
     /// shared field, such as Gate, Difficulty, Threshold, FreeChecks, the phase list or the Hammer
     /// tool, has to be made in all six to keep them alike.
     /// </summary>
-    public static class Recipes08Stock
+    public static partial class Recipes08Stock
     {
         /// <summary>
         /// Turns 120 grams of bronze into one packet of jewellery settings. The Metadata name joins

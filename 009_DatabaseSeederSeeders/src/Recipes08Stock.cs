@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// checks, three phases and held Hammer tool. They differ only in name, input commodity and mass,
 /// and product key, so a change to the shared settings has to be made in every method.
 /// </summary>
-public static class Recipes08Stock
+public static partial class Recipes08Stock
 {
     /// <summary>
     /// Clay charcoal brazier, 2400 grams of clay. The mass appears twice, as 2400.0 and inside the
