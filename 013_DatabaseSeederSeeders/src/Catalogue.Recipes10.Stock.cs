@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Stock recipe definitions, one factory per recipe. Each call builds a new definition with its own
 /// arrays, so a caller can change the result without touching another caller's copy.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
         /// <summary>
         /// Copper lock recipe. It differs from the four door recipes below in its gate, difficulty

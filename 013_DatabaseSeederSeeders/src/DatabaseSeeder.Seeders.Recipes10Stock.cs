@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// carpentry recipes differ only in names, input commodity and weight, and product key. Any change
 /// to their shared fields (gate, difficulty, phases, tools) has to be repeated in each of them.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 #region CarpentryAndJoinery/BuildCheckerPineDoorLeaf langserver
     /// <summary>

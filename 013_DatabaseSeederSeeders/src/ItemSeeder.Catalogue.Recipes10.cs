@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// restates the number beside it: the gram amount, the tool tag and state, and the product count
 /// and reference. Changing a value without its paired text leaves the two out of step.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds a fresh definition on every call, so a caller that edits the result never changes

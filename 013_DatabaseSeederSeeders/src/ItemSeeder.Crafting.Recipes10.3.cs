@@ -6,7 +6,7 @@ using D=MudSharp.RPG.Checks.Difficulty;using O=MudSharp.RPG.Checks.Outcome;using
 /// the metadata tags list both earlymodern and renaissance. The two lists are set separately and
 /// can differ.
 /// </summary>
-public static class Recipes10Stock{
+public static partial class Recipes10Stock{
 /// <summary>
 /// The three phases run 35, 45 and 35, so 115 in total. Only the third phase has a separate failure
 /// echo, which is why FailPhase is 3. The first two phases use the same text for both outcomes. The

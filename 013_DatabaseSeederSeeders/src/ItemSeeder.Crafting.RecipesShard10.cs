@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -18,7 +17,7 @@ namespace DatabaseSeeder.Seeders;
 /// in each method: in Metadata, in the product constructor and inside the product's Compatibility
 /// text. Renaming a product means changing all three.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 	/// <summary>
 	/// The three phases run 35, 45 and 35, for a total of 115, against 90 for each locksmithing

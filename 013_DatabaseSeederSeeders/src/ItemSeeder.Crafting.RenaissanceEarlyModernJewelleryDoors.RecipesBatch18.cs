@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// arguments. Across recipes they share only the gate constants and the literal values repeated in
 /// each body.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// The three phases take 25 + 35 + 30 = 90. Only the third phase has its own failure echo, and

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds and returns a new definition, and the class holds no state. Every recipe sets the same
 /// list of properties, which keeps them comparable line by line.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds the rosette teak warehouse gate recipe. Phase one's text names $t2 and phase two's

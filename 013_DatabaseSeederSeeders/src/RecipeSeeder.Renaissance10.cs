@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

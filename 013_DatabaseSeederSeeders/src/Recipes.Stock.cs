@@ -20,7 +20,7 @@ public static partial class Recipes10Stock
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildReedCedarLatticeGate() => new()
     {
-        Metadata = new CatalogueMetadata("Carpentry and joinery/build reed cedar lattice gate", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_lattice_gate_425"}, ItemSeederOwnershipPolicy.Replace, definitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
+        Metadata = new CatalogueMetadata("Carpentry and joinery/build reed cedar lattice gate", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_lattice_gate_425"}, ItemSeederOwnershipPolicy.Replace, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
         RequiredAnyEra = new[]{"earlymodern"},
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -44,7 +44,7 @@ public static partial class Recipes10Stock
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildKnottedCedarLockableDoor() => new()
     {
-        Metadata = new CatalogueMetadata("Carpentry and joinery/build knotted cedar lockable door", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_lockable_door_421"}, ItemSeederOwnershipPolicy.Replace, definitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
+        Metadata = new CatalogueMetadata("Carpentry and joinery/build knotted cedar lockable door", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_lockable_door_421"}, ItemSeederOwnershipPolicy.Replace, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
         RequiredAnyEra = new[]{"earlymodern"},
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -71,7 +71,7 @@ public static partial class Recipes10Stock
     /// </summary>
     public static CatalogueRecipeDefinition LocksmithingForgeCloudWroughtIronMasterWardedLock() => new()
     {
-        Metadata = new CatalogueMetadata("Locksmithing/forge cloud wrought iron master warded lock", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_master_warded_lock_436"}, ItemSeederOwnershipPolicy.Replace, definitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
+        Metadata = new CatalogueMetadata("Locksmithing/forge cloud wrought iron master warded lock", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_master_warded_lock_436"}, ItemSeederOwnershipPolicy.Replace, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
         RequiredAnyEra = new[]{"earlymodern"},
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -97,7 +97,7 @@ public static partial class Recipes10Stock
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildRadiatingOakDoorLeaf() => new()
     {
-        Metadata = new CatalogueMetadata("Carpentry and joinery/build radiating oak door leaf", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_panel_door_419"}, ItemSeederOwnershipPolicy.Replace, definitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
+        Metadata = new CatalogueMetadata("Carpentry and joinery/build radiating oak door leaf", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_panel_door_419"}, ItemSeederOwnershipPolicy.Replace, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
         RequiredAnyEra = new[]{"earlymodern"},
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,
@@ -122,7 +122,7 @@ public static partial class Recipes10Stock
     /// </summary>
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildCloudCedarScreenDoorPattern2() => new()
     {
-        Metadata = new CatalogueMetadata("Carpentry and joinery/build cloud cedar screen door pattern 2", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_screen_424"}, ItemSeederOwnershipPolicy.Replace, definitionReference: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
+        Metadata = new CatalogueMetadata("Carpentry and joinery/build cloud cedar screen door pattern 2", "crafts", new[]{"earlymodern","renaissance"}, new[]{"item:earlymodern_door_ias_screen_424"}, ItemSeederOwnershipPolicy.Replace, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68"),
         RequiredAnyEra = new[]{"earlymodern"},
         IndustrialCaptureOnly = false,
         UseExplicitStableReference = false,

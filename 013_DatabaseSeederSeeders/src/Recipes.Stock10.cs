@@ -20,7 +20,7 @@ public static partial class Recipes10Stock
         // failed build gives no item.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(@"Carpentry and joinery/build braided oak shuttered opening", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_shutter_24" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", [], ShelfLifeSeconds: null),
+            Metadata = new CatalogueMetadata(@"Carpentry and joinery/build braided oak shuttered opening", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_shutter_24" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", []),
             RequiredAnyEra = new[] { @"earlymodern" },
       IndustrialCaptureOnly = false,
       UseExplicitStableReference = false,
@@ -50,22 +50,22 @@ public static partial class Recipes10Stock
                     35,
           "$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
           "$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     45,
           "$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
           "$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     35,
           "$0 inspect|inspects the finished work and set|sets aside $p1.",
           "$0 find|finds the work has failed to hold together and set|sets the material aside.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
       },
       Inputs = new[]
@@ -100,9 +100,9 @@ public static partial class Recipes10Stock
       Products = new CatalogueRecipeProduct[]
       {
         new CatalogueItemRecipeProduct(
-                    ParentStableReference: @"earlymodern_door_nl_shutter_24",
-                    Count: 1,
-                    OneOfGroup: null
+                    ItemStableReference: @"earlymodern_door_nl_shutter_24",
+                    Quantity: 1,
+                    SkinStableReference: null
         )
         {
         // The bracketed reference must match ParentStableReference and the "item:" entry in
@@ -128,7 +128,7 @@ public static partial class Recipes10Stock
         // is Easy here rather than the Normal used for doors and gates.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(@"Locksmithing/forge braided wrought iron strike plate pattern 2", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_strike_plate_31" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", [], ShelfLifeSeconds: null),
+            Metadata = new CatalogueMetadata(@"Locksmithing/forge braided wrought iron strike plate pattern 2", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_strike_plate_31" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", []),
             RequiredAnyEra = new[] { @"earlymodern" },
       IndustrialCaptureOnly = false,
       UseExplicitStableReference = false,
@@ -158,22 +158,22 @@ public static partial class Recipes10Stock
                     25,
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     35,
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     30,
           "$0 finish|finishes the fitting and set|sets aside $p1.",
           "$0 end|ends the unsuccessful fitting and set|sets the material aside.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
       },
       Inputs = new[]
@@ -207,9 +207,9 @@ public static partial class Recipes10Stock
       Products = new CatalogueRecipeProduct[]
       {
         new CatalogueItemRecipeProduct(
-                    ParentStableReference: @"earlymodern_door_nl_strike_plate_31",
-                    Count: 1,
-                    OneOfGroup: null
+                    ItemStableReference: @"earlymodern_door_nl_strike_plate_31",
+                    Quantity: 1,
+                    SkinStableReference: null
         )
         {
         // This must name the same reference as ParentStableReference and the Metadata item entry,
@@ -232,7 +232,7 @@ public static partial class Recipes10Stock
         // empty FailProducts means a failed forging yields nothing.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(@"Locksmithing/forge star brass warded key", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warded_key_38" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", [], ShelfLifeSeconds: null),
+            Metadata = new CatalogueMetadata(@"Locksmithing/forge star brass warded key", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warded_key_38" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", []),
             RequiredAnyEra = new[] { @"earlymodern" },
       IndustrialCaptureOnly = false,
       UseExplicitStableReference = false,
@@ -262,22 +262,22 @@ public static partial class Recipes10Stock
                     25,
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     35,
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     30,
           "$0 finish|finishes the fitting and set|sets aside $p1.",
           "$0 end|ends the unsuccessful fitting and set|sets the material aside.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
       },
       Inputs = new[]
@@ -309,9 +309,9 @@ public static partial class Recipes10Stock
       Products = new CatalogueRecipeProduct[]
       {
         new CatalogueItemRecipeProduct(
-                    ParentStableReference: @"earlymodern_door_nl_warded_key_38",
-                    Count: 1,
-                    OneOfGroup: null
+                    ItemStableReference: @"earlymodern_door_nl_warded_key_38",
+                    Quantity: 1,
+                    SkinStableReference: null
         )
         {
         // This must agree with ParentStableReference and the Metadata item entry,
@@ -335,7 +335,7 @@ public static partial class Recipes10Stock
         // three-phase order, with failure text in the last phase, is shared.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(@"Locksmithing/forge water-wave pewter warded lock pattern 2", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warded_lock_35" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", [], ShelfLifeSeconds: null),
+            Metadata = new CatalogueMetadata(@"Locksmithing/forge water-wave pewter warded lock pattern 2", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warded_lock_35" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", []),
             RequiredAnyEra = new[] { @"earlymodern" },
       IndustrialCaptureOnly = false,
       UseExplicitStableReference = false,
@@ -365,22 +365,22 @@ public static partial class Recipes10Stock
                     25,
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
           "$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     35,
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
           "$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     30,
           "$0 finish|finishes the fitting and set|sets aside $p1.",
           "$0 end|ends the unsuccessful fitting and set|sets the material aside.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
       },
       Inputs = new[]
@@ -411,9 +411,9 @@ public static partial class Recipes10Stock
       Products = new CatalogueRecipeProduct[]
       {
         new CatalogueItemRecipeProduct(
-                    ParentStableReference: @"earlymodern_door_nl_warded_lock_35",
-                    Count: 1,
-                    OneOfGroup: null
+                    ItemStableReference: @"earlymodern_door_nl_warded_lock_35",
+                    Quantity: 1,
+                    SkinStableReference: null
         )
         {
         // This must match ParentStableReference and the Metadata item entry,
@@ -438,7 +438,7 @@ public static partial class Recipes10Stock
         // final phase and the only one with a failure message, and FailProducts is empty.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata(@"Carpentry and joinery/build bird bronze warehouse gate", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warehouse_gate_28" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", [], ShelfLifeSeconds: null),
+            Metadata = new CatalogueMetadata(@"Carpentry and joinery/build bird bronze warehouse gate", @"crafts", new[] { @"earlymodern", @"renaissance" }, new[] { @"item:earlymodern_door_nl_warehouse_gate_28" }, ItemSeederOwnershipPolicy.InclusiveSelection, CatalogueReadiness.Runnable, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", []),
             RequiredAnyEra = new[] { @"earlymodern" },
       IndustrialCaptureOnly = false,
       UseExplicitStableReference = false,
@@ -468,22 +468,22 @@ public static partial class Recipes10Stock
                     35,
           "$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
           "$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     45,
           "$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
           "$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
         new CatalogueRecipePhase(
                     35,
           "$0 inspect|inspects the finished work and set|sets aside $p1.",
           "$0 find|finds the work has failed to hold together and set|sets the material aside.",
-                    ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                    AddedToolWear: 0.0
+                    Exertion: MudSharp.Body.ExertionLevel.Rest,
+                    Stamina: 0.0
         ),
       },
       Inputs = new[]
@@ -515,9 +515,9 @@ public static partial class Recipes10Stock
       Products = new CatalogueRecipeProduct[]
       {
         new CatalogueItemRecipeProduct(
-                    ParentStableReference: @"earlymodern_door_nl_warehouse_gate_28",
-                    Count: 1,
-                    OneOfGroup: null
+                    ItemStableReference: @"earlymodern_door_nl_warehouse_gate_28",
+                    Quantity: 1,
+                    SkinStableReference: null
         )
         {
         // This must agree with ParentStableReference and the Metadata item entry,

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// share one phase script, tool pair, difficulty and gate, and the two locksmithing recipes share
 /// another, so a change to one recipe in a family usually belongs in its siblings too.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds the wrought iron courtyard gate. The phases run 35 + 45 + 35 = 115. Phase one's text

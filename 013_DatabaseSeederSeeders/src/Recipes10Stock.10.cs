@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// builds a new definition on every call, so a caller can change the result without affecting later
 /// calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Sunburst gate: the heaviest carpentry input here, 30624 grams of teak, with the hammer and

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// definition do not reach another caller. Every recipe requires the "earlymodern" era, takes a
 /// single commodity input with quality weight 1 and yields exactly one item.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
         /// <summary>
         /// The item key earlymodern_door_fr_garden_gate_10 is written three times: in the Metadata

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// MinorPass as its threshold with five free checks, and cannot be interrupted. Echo verbs come in
 /// pairs such as heat|heats, so one string reads for both the crafter and onlookers.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds a new pewter lock definition on each call. The two forge recipes below share its

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.CatalogueSeeder;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -7,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Recipe definitions for early-modern doors and a lock. Each method builds a new definition on
 /// every call, so callers never share one instance.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 	/// <summary>
 	/// This and the other three carpentry recipes share the same gate, difficulty, tool pair and

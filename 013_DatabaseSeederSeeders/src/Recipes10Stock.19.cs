@@ -1,11 +1,10 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Every call to a method here builds a new definition, so a caller can change one result without
 /// affecting later calls. The methods share no state.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 /// <summary>
 /// Builds the grille from wrought iron at Hard difficulty, using a held hammer and saw. The other

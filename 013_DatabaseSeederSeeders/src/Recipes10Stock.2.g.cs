@@ -1,6 +1,6 @@
 #pragma warning disable CS8603
 namespace DatabaseSeeder.Seeders;
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 public static CatalogueRecipeDefinition CarpentryAndJoineryBuildReedOakBracedDoor()
 {

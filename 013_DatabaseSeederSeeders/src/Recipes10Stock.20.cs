@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new recipe definition on every call. No instance is shared, so a caller can
 /// change the result without affecting later calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 /// <summary>
 /// A hard carpentry recipe. It needs 36960 grams of brass, a held hammer and a held saw, and yields

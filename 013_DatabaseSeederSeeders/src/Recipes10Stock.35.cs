@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// does not affect later calls. All five recipes require the "earlymodern" era. They share the same
 /// Metadata source reference string, and each produces exactly one item.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// The phase texts name tools by position: $t1 is the first entry in Tools (Hammer) and $t2 is

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// share the same phases, the Hammer-and-Saw tools, Hard difficulty and the joinery gate. Within
 /// each group, recipes differ only in name, material, gram amount and product id.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 	/// <summary>
 	/// Vine copper keyring from 1246 grams of copper, gated at Normal difficulty with a Pass

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// 25/35/30. Each method is expression-bodied with new(), so every call builds a separate
 /// definition and callers never share an instance.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Garden gate recipe. The item key earlymodern_door_mca_garden_gate_618 appears in Metadata

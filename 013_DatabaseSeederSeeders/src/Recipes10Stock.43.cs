@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Seeders.RecipeCatalogueHelpers;
 using MudSharp.Body;
 using MudSharp.Communication.Language;
 using MudSharp.GameItems.Inventory.Plans;
@@ -11,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Ready-made recipe definitions for early modern locksmithing and carpentry crafts. Each method
 /// builds a new definition, with new arrays, on every call, so nothing is shared between calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Warded key made from 828 grams of wrought iron at Normal difficulty. Its three phase lengths

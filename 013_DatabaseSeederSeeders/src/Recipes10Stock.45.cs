@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -6,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new recipe definition, so calls share no state and callers may
 /// alter what they receive.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Forges one warded lock from 549 grams of pewter, with a held hammer and an anvil in the

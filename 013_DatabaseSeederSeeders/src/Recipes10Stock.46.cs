@@ -1,5 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using DatabaseSeeder.Catalogue.Recipes;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -9,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// recipes share gate, difficulty, phases and tools. The three locksmithing recipes share theirs as
 /// well. Within each group the recipes differ only in names, input and product.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Carpentry recipe at Hard difficulty with a MinorPass threshold. Its phases last 35, 45 and

@@ -1,6 +1,5 @@
 #nullable enable
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static catalogue of five recipe definitions. Every method builds and returns a new definition on
 /// each call, so a caller can change one result without affecting later calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Teak lockable door. The three phases of 35, 45 and 35 (115 in all), the Hard difficulty and

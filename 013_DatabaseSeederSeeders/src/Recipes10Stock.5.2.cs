@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Infrastructure;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Holds one factory per seeded recipe. Each method builds a new CatalogueRecipeDefinition on every
 /// call and keeps no state, so a caller that edits the returned object does not affect later calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
 /// <summary>
 /// Builds the brass grille recipe. Several values are written twice and must be kept in step by

@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.Collections.Immutable;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders
     /// can change one without affecting later calls. All methods share one layout. Only names,
     /// materials, amounts, tools, gate, difficulty, phase lengths and product keys differ.
     /// </summary>
-    public static class Recipes10Stock
+    public static partial class Recipes10Stock
     {
         public static CatalogueRecipeDefinition LocksmithingForgeRadiatingBronzeWardedKey()
         {

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// Normal, Threshold MinorPass, FreeChecks 5, FailPhase 3, no progs, no Trait and Interruptable
 /// false. A change meant for all of them must be repeated in each method.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Phase texts use positional tokens: $i1 is the copper input, $t1 the held Hammer, $t2 the

@@ -2,7 +2,7 @@ using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
-using static DatabaseSeeder.Catalogue.RecipeTranslation.CatalogueRecipeDefinitionHelpers;
+using static DatabaseSeeder.Seeders.CatalogueRecipeHelpers;
 using static DatabaseSeeder.Seeders.EarlyModernRecipeFamilyHelpers;
 namespace DatabaseSeeder.Seeders;
 public static partial class Recipes10Stock

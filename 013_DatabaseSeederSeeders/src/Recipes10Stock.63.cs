@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// pattern, a Hammer and Anvil pair and Normal difficulty. Every entry takes a single commodity
 /// input, yields one item and has no fail products.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds the knotted oak shuttered opening. Its tags list both eras, but RequiredAnyEra lists

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// changes another. All five recipes share FreeChecks 5, Threshold MinorPass, FailPhase 3 and three
 /// phases. They differ in material, tools, difficulty and product.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// This is a Hard carpentry recipe that turns 25872 grams of pine into one checker pine secure

@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Both recipes share gate, difficulty, checks, phases and tools and differ only in name, wood, its
 /// mass and the product, so a change to the shared settings usually belongs in both.
 /// </summary>
-public static class Recipes10Stock {
+public static partial class Recipes10Stock {
 public static CatalogueRecipeDefinition CarpentryAndJoineryBuildVineCedarWarehouseGate()
 {
   var r = new CatalogueRecipeDefinition();

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Recipes;
 using MudSharp.Body;
 using MudSharp.Framework;
 using MudSharp.GameItems.Inventory;

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
 	/// Each member is expression-bodied with new(), so every call builds a fresh definition. A
 	/// caller that edits the result does not change what later calls return.
 	/// </summary>
-	public static class Recipes10Stock
+	public static partial class Recipes10Stock
 	{
 		/// <summary>
 		/// The first Metadata string is Category and Name joined by "/". Its item list carries the
@@ -23,7 +23,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition CarpentryAndJoineryBuildVineOakGardenGate() => new()
 		{
-			Metadata = new(@"Carpentry and joinery/build vine oak garden gate", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_garden_gate_352" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.Seeders.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
+			Metadata = new(@"Carpentry and joinery/build vine oak garden gate", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_garden_gate_352" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
 			RequiredAnyEra = new global::System.Collections.Generic.List<global::System.String> { @"earlymodern" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -55,24 +55,24 @@ namespace DatabaseSeeder.Seeders
 				// 45 + 35 = 115 seconds.
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
-					FailEmoteText: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
+					Echo: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
+					FailEcho: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 45,
-					EmoteText: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
-					FailEmoteText: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
+					Echo: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
+					FailEcho: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 inspect|inspects the finished work and set|sets aside $p1.",
-					FailEmoteText: @"$0 find|finds the work has failed to hold together and set|sets the material aside.",
+					Echo: @"$0 inspect|inspects the finished work and set|sets aside $p1.",
+					FailEcho: @"$0 find|finds the work has failed to hold together and set|sets the material aside.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				)
 			},
 			Inputs = new global::System.Collections.Generic.List<global::DatabaseSeeder.Seeders.CatalogueRecipeInput>
@@ -80,11 +80,11 @@ namespace DatabaseSeeder.Seeders
 				// Weight is in grams, as the matching EngineSyntax text shows. 35376.0 is about
 				// 35.4 kg of oak.
 				new CatalogueCommodityRecipeInput(
-					Weight: 35376.0,
+					Grams: 35376.0,
 					Material: @"oak",
-					Tag: null,
+					PileTag: null,
 					CharacteristicMode: CatalogueCharacteristicMode.None,
-					CharacteristicRequirements: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
+					Characteristics: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
 				)
 				{
 					// EngineSyntax restates this input as text and must stay in step with Weight
@@ -92,8 +92,8 @@ namespace DatabaseSeeder.Seeders
 					// decimal dropped. No loss reasons are listed, so the projection records
 					// nothing for this input that it cannot express.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"35376 grams of oak",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"35376 grams of oak",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 				}
@@ -106,26 +106,26 @@ namespace DatabaseSeeder.Seeders
 				// names.
 				new CatalogueTagRecipeTool(
 					Tag: @"Hammer",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					// The text mirrors Tag and DesiredState, so "Held" and "Hammer" must change
 					// with them.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Hammer tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Hammer tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
 				},
 				new CatalogueTagRecipeTool(
 					Tag: @"Saw",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Saw tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Saw tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
@@ -136,17 +136,17 @@ namespace DatabaseSeeder.Seeders
 				// IsFailProduct is false and FailProducts is empty, so a failed craft yields no
 				// item at all.
 				new CatalogueItemRecipeProduct(
-					TargetItemStableReference: @"earlymodern_door_edo_garden_gate_352",
+					ItemStableReference: @"earlymodern_door_edo_garden_gate_352",
 					Quantity: 1,
-					RequiredKeyword: null
+					SkinStableReference: null
 				)
 				{
 					// This text must agree with the product above. "1x" matches Quantity 1, and
 					// the "@" reference matches TargetItemStableReference and the "item:" entry in
 					// Metadata.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1x a vine oak garden gate (@earlymodern_door_edo_garden_gate_352)",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1x a vine oak garden gate (@earlymodern_door_edo_garden_gate_352)",
+						Options: new global::System.String[] { }
 					),
 					IsFailProduct = false,
 					MaterialDefiningInputIndex = null,
@@ -163,7 +163,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition LocksmithingForgeGeometricCopperFineWardedLock() => new()
 		{
-			Metadata = new(@"Locksmithing/forge geometric copper fine warded lock", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_good_warded_lock_359" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.Seeders.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
+			Metadata = new(@"Locksmithing/forge geometric copper fine warded lock", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_good_warded_lock_359" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
 			RequiredAnyEra = new global::System.Collections.Generic.List<global::System.String> { @"earlymodern" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -194,41 +194,41 @@ namespace DatabaseSeeder.Seeders
 				// seconds.
 				new CatalogueRecipePhase(
 					Seconds: 25,
-					EmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-					FailEmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					Echo: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					FailEcho: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-					FailEmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					Echo: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					FailEcho: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 30,
-					EmoteText: @"$0 finish|finishes the fitting and set|sets aside $p1.",
-					FailEmoteText: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
+					Echo: @"$0 finish|finishes the fitting and set|sets aside $p1.",
+					FailEcho: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				)
 			},
 			Inputs = new global::System.Collections.Generic.List<global::DatabaseSeeder.Seeders.CatalogueRecipeInput>
 			{
 				// This weight is in grams; 201.0 is the smallest input among these five recipes.
 				new CatalogueCommodityRecipeInput(
-					Weight: 201.0,
+					Grams: 201.0,
 					Material: @"copper",
-					Tag: null,
+					PileTag: null,
 					CharacteristicMode: CatalogueCharacteristicMode.None,
-					CharacteristicRequirements: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
+					Characteristics: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
 				)
 				{
 					// "201 grams of copper" mirrors Weight 201.0 and Material. Edit both together.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"201 grams of copper",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"201 grams of copper",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 				}
@@ -240,25 +240,25 @@ namespace DatabaseSeeder.Seeders
 				// is swapped.
 				new CatalogueTagRecipeTool(
 					Tag: @"Hammer",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					// "Held - an item with the Hammer tag" mirrors Tag and DesiredState above.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Hammer tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Hammer tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
 				},
 				new CatalogueTagRecipeTool(
 					Tag: @"Anvil",
-					DesiredState: DesiredItemState.InRoom
+					State: DesiredItemState.InRoom
 				)
 				{
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"InRoom - an item with the Anvil tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"InRoom - an item with the Anvil tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
@@ -268,17 +268,17 @@ namespace DatabaseSeeder.Seeders
 			{
 				// The lock reference is shared with Metadata, so change the two together.
 				new CatalogueItemRecipeProduct(
-					TargetItemStableReference: @"earlymodern_door_edo_good_warded_lock_359",
+					ItemStableReference: @"earlymodern_door_edo_good_warded_lock_359",
 					Quantity: 1,
-					RequiredKeyword: null
+					SkinStableReference: null
 				)
 				{
 					// "1x" and the "@" reference must match Quantity and
 					// TargetItemStableReference. The reference also appears as an "item:" entry in
 					// Metadata.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1x a geometric copper fine warded lock (@earlymodern_door_edo_good_warded_lock_359)",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1x a geometric copper fine warded lock (@earlymodern_door_edo_good_warded_lock_359)",
+						Options: new global::System.String[] { }
 					),
 					IsFailProduct = false,
 					MaterialDefiningInputIndex = null,
@@ -294,7 +294,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition CarpentryAndJoineryBuildCloudBronzeMetalGrille() => new()
 		{
-			Metadata = new(@"Carpentry and joinery/build cloud bronze metal grille", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_grille_353" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.Seeders.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
+			Metadata = new(@"Carpentry and joinery/build cloud bronze metal grille", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_grille_353" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
 			RequiredAnyEra = new global::System.Collections.Generic.List<global::System.String> { @"earlymodern" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -324,42 +324,42 @@ namespace DatabaseSeeder.Seeders
 				// has distinct fail text. The phases total 115 seconds.
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
-					FailEmoteText: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
+					Echo: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
+					FailEcho: @"$0 mark|marks and prepare|prepares $i1 with $t2, laying out the fitted edges.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 45,
-					EmoteText: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
-					FailEmoteText: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
+					Echo: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
+					FailEcho: @"$0 shape|shapes the material and secure|secures its fitted parts with $t1.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 inspect|inspects the finished work and set|sets aside $p1.",
-					FailEmoteText: @"$0 find|finds the work has failed to hold together and set|sets the material aside.",
+					Echo: @"$0 inspect|inspects the finished work and set|sets aside $p1.",
+					FailEcho: @"$0 find|finds the work has failed to hold together and set|sets the material aside.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				)
 			},
 			Inputs = new global::System.Collections.Generic.List<global::DatabaseSeeder.Seeders.CatalogueRecipeInput>
 			{
 				// This weight is in grams and is restated in the EngineSyntax text below.
 				new CatalogueCommodityRecipeInput(
-					Weight: 36960.0,
+					Grams: 36960.0,
 					Material: @"bronze",
-					Tag: null,
+					PileTag: null,
 					CharacteristicMode: CatalogueCharacteristicMode.None,
-					CharacteristicRequirements: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
+					Characteristics: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
 				)
 				{
 					// "36960 grams of bronze" mirrors Weight 36960.0. A change to either needs the
 					// other.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"36960 grams of bronze",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"36960 grams of bronze",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 				}
@@ -369,26 +369,26 @@ namespace DatabaseSeeder.Seeders
 				// The hammer is $t1 and the saw $t2 in this recipe's emotes.
 				new CatalogueTagRecipeTool(
 					Tag: @"Hammer",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					// This must match Tag and DesiredState. Both tools here are Held, so both must
 					// be in hand rather than merely in the room.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Hammer tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Hammer tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
 				},
 				new CatalogueTagRecipeTool(
 					Tag: @"Saw",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Saw tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Saw tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
@@ -398,16 +398,16 @@ namespace DatabaseSeeder.Seeders
 			{
 				// The target reference also appears in Metadata. Both must name the same item.
 				new CatalogueItemRecipeProduct(
-					TargetItemStableReference: @"earlymodern_door_edo_grille_353",
+					ItemStableReference: @"earlymodern_door_edo_grille_353",
 					Quantity: 1,
-					RequiredKeyword: null
+					SkinStableReference: null
 				)
 				{
 					// The product text restates Quantity 1 and the stable reference. It must be
 					// updated with TargetItemStableReference.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1x a cloud bronze metal grille (@earlymodern_door_edo_grille_353)",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1x a cloud bronze metal grille (@earlymodern_door_edo_grille_353)",
+						Options: new global::System.String[] { }
 					),
 					IsFailProduct = false,
 					MaterialDefiningInputIndex = null,
@@ -423,7 +423,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition LocksmithingForgeFlowerHeadPewterHingePair() => new()
 		{
-			Metadata = new(@"Locksmithing/forge flower-head pewter hinge pair", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_hinge_pair_355" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.Seeders.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
+			Metadata = new(@"Locksmithing/forge flower-head pewter hinge pair", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_hinge_pair_355" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
 			RequiredAnyEra = new global::System.Collections.Generic.List<global::System.String> { @"earlymodern" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -453,41 +453,41 @@ namespace DatabaseSeeder.Seeders
 				// phase, the one FailPhase names.
 				new CatalogueRecipePhase(
 					Seconds: 25,
-					EmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-					FailEmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					Echo: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					FailEcho: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-					FailEmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					Echo: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					FailEcho: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 30,
-					EmoteText: @"$0 finish|finishes the fitting and set|sets aside $p1.",
-					FailEmoteText: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
+					Echo: @"$0 finish|finishes the fitting and set|sets aside $p1.",
+					FailEcho: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				)
 			},
 			Inputs = new global::System.Collections.Generic.List<global::DatabaseSeeder.Seeders.CatalogueRecipeInput>
 			{
 				// This weight is in grams; 1107.0 is about 1.1 kg of pewter.
 				new CatalogueCommodityRecipeInput(
-					Weight: 1107.0,
+					Grams: 1107.0,
 					Material: @"pewter",
-					Tag: null,
+					PileTag: null,
 					CharacteristicMode: CatalogueCharacteristicMode.None,
-					CharacteristicRequirements: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
+					Characteristics: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
 				)
 				{
 					// "1107 grams of pewter" must track Weight 1107.0 and Material.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1107 grams of pewter",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1107 grams of pewter",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 				}
@@ -497,26 +497,26 @@ namespace DatabaseSeeder.Seeders
 				// The hammer is $t1, the anvil $t2. Reordering them changes the emote wording.
 				new CatalogueTagRecipeTool(
 					Tag: @"Hammer",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					// The text mirrors the Hammer tag and Held state. The anvil entry below says
 					// InRoom instead.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Hammer tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Hammer tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
 				},
 				new CatalogueTagRecipeTool(
 					Tag: @"Anvil",
-					DesiredState: DesiredItemState.InRoom
+					State: DesiredItemState.InRoom
 				)
 				{
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"InRoom - an item with the Anvil tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"InRoom - an item with the Anvil tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
@@ -526,16 +526,16 @@ namespace DatabaseSeeder.Seeders
 			{
 				// The product reference must equal the "item:" entry in Metadata.
 				new CatalogueItemRecipeProduct(
-					TargetItemStableReference: @"earlymodern_door_edo_hinge_pair_355",
+					ItemStableReference: @"earlymodern_door_edo_hinge_pair_355",
 					Quantity: 1,
-					RequiredKeyword: null
+					SkinStableReference: null
 				)
 				{
 					// The text mirrors Quantity 1 and the hinge pair reference. Keep it equal to
 					// the product's stable reference and the Metadata "item:" entry.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1x a flower-head pewter hinge pair (@earlymodern_door_edo_hinge_pair_355)",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1x a flower-head pewter hinge pair (@earlymodern_door_edo_hinge_pair_355)",
+						Options: new global::System.String[] { }
 					),
 					IsFailProduct = false,
 					MaterialDefiningInputIndex = null,
@@ -550,7 +550,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition LocksmithingForgeStarWroughtIronKeyring() => new()
 		{
-			Metadata = new(@"Locksmithing/forge star wrought iron keyring", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_keyring_356" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.Seeders.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
+			Metadata = new(@"Locksmithing/forge star wrought iron keyring", @"crafts", new global::System.Collections.Generic.List<global::System.String> { @"earlymodern", @"renaissance" }, new global::System.Collections.Generic.List<global::System.String> { @"item:earlymodern_door_edo_keyring_356" }, global::DatabaseSeeder.ItemSeederOwnershipPolicy.AssetOwned, global::DatabaseSeeder.CatalogueReadiness.Supported, @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.RenaissanceEarlyModernJewelleryDoors.cs:68", new string[] { }),
 			RequiredAnyEra = new global::System.Collections.Generic.List<global::System.String> { @"earlymodern" },
 			IndustrialCaptureOnly = false,
 			UseExplicitStableReference = false,
@@ -580,42 +580,42 @@ namespace DatabaseSeeder.Seeders
 				// of the tool list below.
 				new CatalogueRecipePhase(
 					Seconds: 25,
-					EmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
-					FailEmoteText: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					Echo: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
+					FailEcho: @"$0 heat|heats and prepare|prepares $i1 at the work area with $t1.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 35,
-					EmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
-					FailEmoteText: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					Echo: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
+					FailEcho: @"$0 work|works the fitting with $t1, checking its accessible moving surfaces, using $t2.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				),
 				new CatalogueRecipePhase(
 					Seconds: 30,
-					EmoteText: @"$0 finish|finishes the fitting and set|sets aside $p1.",
-					FailEmoteText: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
+					Echo: @"$0 finish|finishes the fitting and set|sets aside $p1.",
+					FailEcho: @"$0 end|ends the unsuccessful fitting and set|sets the material aside.",
 					Exertion: ExertionLevel.Stasis,
-					ConcentrationIntensity: 0.0
+					Stamina: 0.0
 				)
 			},
 			Inputs = new global::System.Collections.Generic.List<global::DatabaseSeeder.Seeders.CatalogueRecipeInput>
 			{
 				// This weight is in grams and must match the "1177 grams" text below.
 				new CatalogueCommodityRecipeInput(
-					Weight: 1177.0,
+					Grams: 1177.0,
 					Material: @"wrought iron",
-					Tag: null,
+					PileTag: null,
 					CharacteristicMode: CatalogueCharacteristicMode.None,
-					CharacteristicRequirements: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
+					Characteristics: new global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement[] { }
 				)
 				{
 					// "1177 grams of wrought iron" restates Weight and Material together. Keep the
 					// spacing of the material name identical in both.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1177 grams of wrought iron",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1177 grams of wrought iron",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 				}
@@ -625,25 +625,25 @@ namespace DatabaseSeeder.Seeders
 				// The hammer must be held. It is $t1 in every phase emote that names a tool.
 				new CatalogueTagRecipeTool(
 					Tag: @"Hammer",
-					DesiredState: DesiredItemState.Held
+					State: DesiredItemState.Held
 				)
 				{
 					// This mirrors Tag and DesiredState, and is kept in step with them.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"Held - an item with the Hammer tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"Held - an item with the Hammer tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
 				},
 				new CatalogueTagRecipeTool(
 					Tag: @"Anvil",
-					DesiredState: DesiredItemState.InRoom
+					State: DesiredItemState.InRoom
 				)
 				{
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"InRoom - an item with the Anvil tag",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"InRoom - an item with the Anvil tag",
+						Options: new global::System.String[] { }
 					),
 					QualityWeight = 1.0,
 					UseToolDuration = true,
@@ -654,16 +654,16 @@ namespace DatabaseSeeder.Seeders
 				// A Quantity of 1 yields one keyring per successful craft. Nothing is produced on
 				// failure, because FailProducts is empty.
 				new CatalogueItemRecipeProduct(
-					TargetItemStableReference: @"earlymodern_door_edo_keyring_356",
+					ItemStableReference: @"earlymodern_door_edo_keyring_356",
 					Quantity: 1,
-					RequiredKeyword: null
+					SkinStableReference: null
 				)
 				{
 					// "1x" and the reference must stay equal to Quantity and
 					// TargetItemStableReference above.
 					Compatibility = new CatalogueImportProjection(
-						EngineSyntax: @"1x a star wrought iron keyring (@earlymodern_door_edo_keyring_356)",
-						IrreducibleLossReasonIds: new global::System.String[] { }
+						Details: @"1x a star wrought iron keyring (@earlymodern_door_edo_keyring_356)",
+						Options: new global::System.String[] { }
 					),
 					IsFailProduct = false,
 					MaterialDefiningInputIndex = null,

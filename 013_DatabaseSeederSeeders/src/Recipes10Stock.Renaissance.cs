@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new definition on every call and reads no shared state. A
 /// caller can therefore change what it gets back without affecting later calls.
 /// </summary>
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     /// <summary>
     /// Builds the carpentry recipe for one shuttered opening made from oak. It has three phases of

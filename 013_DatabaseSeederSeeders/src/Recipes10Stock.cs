@@ -1,7 +1,6 @@
 #nullable enable
 
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue.Contracts.Models;
 using MudSharp.FutureProg;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;

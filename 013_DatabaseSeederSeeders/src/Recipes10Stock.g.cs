@@ -6,7 +6,7 @@ using System;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes10Stock
+public static partial class Recipes10Stock
 {
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildShellCedarScreenDoor()
     {

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// this class. The four carpentry recipes share checks, phases and tools; only the commodity,
     /// its gram amount and the product differ.
     /// </summary>
-    public static class Recipes10Stock
+    public static partial class Recipes10Stock
     {
         /// <summary>
         /// Hard carpentry recipe that turns 33792 g of bronze into one gate, using a held hammer
