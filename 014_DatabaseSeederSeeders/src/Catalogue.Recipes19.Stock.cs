@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;
@@ -9,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method returns a new definition on every call. Nothing here is cached or shared between the
 /// five recipes.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// A single forging recipe, gated on blacksmithing, unlike the four carpentry recipes below it.

@@ -1,7 +1,6 @@
 using System;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {

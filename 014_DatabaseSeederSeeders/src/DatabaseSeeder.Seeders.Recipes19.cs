@@ -1,6 +1,5 @@
 using System.Linq;
 using System.IO;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Seeders.Catalogue;
 using MudSharp.GameItems.Inventory;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance is shared between callers. All five carry the same era, difficulty, threshold, free
 /// checks and fail phase. They differ in gate, phase texts, wood, tools and product key.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// This is a hammer-only labouring recipe. The cash chest takes 12750 grams of walnut (12.75

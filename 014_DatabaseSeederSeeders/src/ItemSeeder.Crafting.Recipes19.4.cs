@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// name, product reference, input commodity and weight, and the closing sentence of the second
 /// phase.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// The heaviest recipe here uses 14400 g of cedar, 3200 g more than the customs seal chest or

@@ -75,11 +75,11 @@ public static partial class Recipes19Stock
             Inputs = new[]
             {
                 new CatalogueCommodityRecipeInput(
-                    amount: 915,
-                    commodity: "broadcloth",
-                    requiredMaterialName: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requiredCharacteristics: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 915,
+                    Material: "broadcloth",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // This projection text restates the 915 and broadcloth passed to the
                     // constructor above. When the amount or commodity changes, change this string
@@ -91,8 +91,8 @@ public static partial class Recipes19Stock
             Tools = new[]
             {
                 new CatalogueTagRecipeTool(
-                    tag: "Hammer",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Hammer",
+                    State: DesiredItemState.Held)
                 {
                     // This text repeats the Hammer tag and the Held state from the constructor, so
                     // a change to either argument needs the same change here.
@@ -104,9 +104,9 @@ public static partial class Recipes19Stock
             Products = new[]
             {
                 new CatalogueItemRecipeProduct(
-                    protoStableId: "renaissance_western_front_opening_gown",
-                    amount: 1,
-                    material: null)
+                    ItemStableReference: "renaissance_western_front_opening_gown",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The id in brackets repeats protoStableId and the item reference in the
                     // metadata. All three must name the same prototype, and the amount of 1 must
@@ -187,11 +187,11 @@ public static partial class Recipes19Stock
             Inputs = new[]
             {
                 new CatalogueCommodityRecipeInput(
-                    amount: 735,
-                    commodity: "broadcloth",
-                    requiredMaterialName: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requiredCharacteristics: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 735,
+                    Material: "broadcloth",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // This projection text restates the 735 grams of broadcloth given above. Keep
                     // it in step with the amount and commodity arguments.
@@ -202,8 +202,8 @@ public static partial class Recipes19Stock
             Tools = new[]
             {
                 new CatalogueTagRecipeTool(
-                    tag: "Hammer",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Hammer",
+                    State: DesiredItemState.Held)
                 {
                     // This text repeats the Hammer tag and the Held state from the constructor, so
                     // a change to either argument needs the same change here.
@@ -215,9 +215,9 @@ public static partial class Recipes19Stock
             Products = new[]
             {
                 new CatalogueItemRecipeProduct(
-                    protoStableId: "renaissance_western_front_opening_kirtle",
-                    amount: 1,
-                    material: null)
+                    ItemStableReference: "renaissance_western_front_opening_kirtle",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The id in brackets repeats protoStableId and the item reference in the
                     // metadata. All three must name the same prototype, and the amount of 1 must
@@ -298,11 +298,11 @@ public static partial class Recipes19Stock
             Inputs = new[]
             {
                 new CatalogueCommodityRecipeInput(
-                    amount: 788,
-                    commodity: "broadcloth",
-                    requiredMaterialName: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requiredCharacteristics: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 788,
+                    Material: "broadcloth",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // This projection text restates the 788 grams of broadcloth given above. Keep
                     // it in step with the amount and commodity arguments.
@@ -313,8 +313,8 @@ public static partial class Recipes19Stock
             Tools = new[]
             {
                 new CatalogueTagRecipeTool(
-                    tag: "Hammer",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Hammer",
+                    State: DesiredItemState.Held)
                 {
                     // This text repeats the Hammer tag and the Held state from the constructor, so
                     // a change to either argument needs the same change here.
@@ -326,9 +326,9 @@ public static partial class Recipes19Stock
             Products = new[]
             {
                 new CatalogueItemRecipeProduct(
-                    protoStableId: "renaissance_western_full_circle_cloak",
-                    amount: 1,
-                    material: null)
+                    ItemStableReference: "renaissance_western_full_circle_cloak",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The id in brackets repeats protoStableId and the item reference in the
                     // metadata. All three must name the same prototype, and the amount of 1 must
@@ -409,11 +409,11 @@ public static partial class Recipes19Stock
             Inputs = new[]
             {
                 new CatalogueCommodityRecipeInput(
-                    amount: 510,
-                    commodity: "wool",
-                    requiredMaterialName: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requiredCharacteristics: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 510,
+                    Material: "wool",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // This projection text restates the 510 grams of wool given above. Keep it in
                     // step with the amount and commodity arguments.
@@ -424,8 +424,8 @@ public static partial class Recipes19Stock
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
-                    tag: "Sewing Needle",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Sewing Needle",
+                    State: DesiredItemState.Held)
                 {
                     // The first phase marks the working lines with $t1, which is this Sewing
                     // Needle entry. The second phase names $t1 and $t2 together, so it is the
@@ -436,8 +436,8 @@ public static partial class Recipes19Stock
                 }
                 ,
                 new CatalogueTagRecipeTool(
-                    tag: "Shears",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Shears",
+                    State: DesiredItemState.Held)
                 {
                     Compatibility = ExactProjection("Held - an item with the Shears tag"),
                     QualityWeight = 1.0,
@@ -447,9 +447,9 @@ public static partial class Recipes19Stock
             Products = new[]
             {
                 new CatalogueItemRecipeProduct(
-                    protoStableId: "renaissance_western_full_petticoat",
-                    amount: 1,
-                    material: null)
+                    ItemStableReference: "renaissance_western_full_petticoat",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The id in brackets repeats protoStableId and the item reference in the
                     // metadata. All three must name the same prototype, and the amount of 1 must
@@ -530,11 +530,11 @@ public static partial class Recipes19Stock
             Inputs = new[]
             {
                 new CatalogueCommodityRecipeInput(
-                    amount: 518,
-                    commodity: "leather",
-                    requiredMaterialName: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requiredCharacteristics: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 518,
+                    Material: "leather",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // This projection text restates the 518 grams of leather given above. Keep it
                     // in step with the amount and commodity arguments.
@@ -545,8 +545,8 @@ public static partial class Recipes19Stock
             Tools = new CatalogueRecipeTool[]
             {
                 new CatalogueTagRecipeTool(
-                    tag: "Awl Punch",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Awl Punch",
+                    State: DesiredItemState.Held)
                 {
                     // The phase echoes open the stitch points with $t1 and cut the leather with
                     // $t2. That matches this array's order of Awl Punch first and Shears second,
@@ -557,8 +557,8 @@ public static partial class Recipes19Stock
                 }
                 ,
                 new CatalogueTagRecipeTool(
-                    tag: "Shears",
-                    desiredState: DesiredItemState.Held)
+                    Tag: "Shears",
+                    State: DesiredItemState.Held)
                 {
                     Compatibility = ExactProjection("Held - an item with the Shears tag"),
                     QualityWeight = 1.0,
@@ -568,9 +568,9 @@ public static partial class Recipes19Stock
             Products = new[]
             {
                 new CatalogueItemRecipeProduct(
-                    protoStableId: "renaissance_western_furlined_lowshoes",
-                    amount: 1,
-                    material: null)
+                    ItemStableReference: "renaissance_western_furlined_lowshoes",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The id in brackets repeats protoStableId and the item reference in the
                     // metadata. All three must name the same prototype, and the amount of 1 must

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds a new definition on every call, so no two callers share an instance and
 /// changing one returned object leaves the others alone.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// The first Metadata argument is Category and Name joined by a slash. The item reference must

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// each recipe, the quantity, tag or item key in a Compatibility projection repeats a value set
 /// beside it, so change the two together or the projection text will no longer match.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Doublet: 420 grams of broadcloth, one held Hammer-tagged tool and the Labouring gate. The

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// no interruption, Stasis exertion in every phase and a QualityWeight of 1.0 on every input and
 /// tool. Each reads a gram quantity of one commodity, which the projection text restates in words.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     // Source representation: ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80.
     public static CatalogueRecipeDefinition GeneralCraftworkMakeBrassHorizontalSundial()

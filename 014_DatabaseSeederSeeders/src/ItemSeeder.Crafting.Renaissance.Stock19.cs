@@ -11,7 +11,7 @@ public static partial class Recipes19Stock {
 	/// Phase durations total 25 + 40 + 25 = 90. Each call returns a new definition instance.
 	/// </summary>
 	public static CatalogueRecipeDefinition GeneralCraftworkMakeColourFineVelvetSlippers() => new() {
-		Metadata = new("General craftwork/make $colour fine velvet slippers", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_fine_velvet_slippers" }, ItemSeederOwnershipPolicy.ImportLegacy, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new("General craftwork/make $colour fine velvet slippers", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_fine_velvet_slippers" }, ItemSeederOwnershipPolicy.ImportLegacy, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = new[] { "renaissance" },
 		Name = "make $colour fine velvet slippers",
 		Category = "General craftwork",
@@ -39,7 +39,7 @@ public static partial class Recipes19Stock {
 	/// string.
 	/// </summary>
 	public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourFoldedBrimPilgrimHat() => new() {
-		Metadata = new("Textile and leather work/tailor $colour folded-brim pilgrim hat", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_folded_pilgrimhat" }, ItemSeederOwnershipPolicy.ImportLegacy, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new("Textile and leather work/tailor $colour folded-brim pilgrim hat", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_folded_pilgrimhat" }, ItemSeederOwnershipPolicy.ImportLegacy, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = new[] { "renaissance" },
 		Name = "tailor $colour folded-brim pilgrim hat",
 		Category = "Textile and leather work",
@@ -65,7 +65,7 @@ public static partial class Recipes19Stock {
 	/// grams of wood is repeated in the Compatibility text, so both must change together.
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildColourFoldingHandFan() => new() {
-		Metadata = new("Carpentry and joinery/build $colour folding hand fan", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_folding_hand_fan" }, ItemSeederOwnershipPolicy.ImportLegacy, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new("Carpentry and joinery/build $colour folding hand fan", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_folding_hand_fan" }, ItemSeederOwnershipPolicy.ImportLegacy, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = new[] { "renaissance" },
 		Name = "build $colour folding hand fan",
 		Category = "Carpentry and joinery",
@@ -91,7 +91,7 @@ public static partial class Recipes19Stock {
 	/// key must match the product id renaissance_shared_clothing_footed_stockings.
 	/// </summary>
 	public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourFootedWoolStockings() => new() {
-		Metadata = new("Textile and leather work/tailor $colour footed wool stockings", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_footed_stockings" }, ItemSeederOwnershipPolicy.ImportLegacy, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new("Textile and leather work/tailor $colour footed wool stockings", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_footed_stockings" }, ItemSeederOwnershipPolicy.ImportLegacy, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = new[] { "renaissance" },
 		Name = "tailor $colour footed wool stockings",
 		Category = "Textile and leather work",
@@ -116,7 +116,7 @@ public static partial class Recipes19Stock {
 	/// with both the Metadata key and the "@" reference in the product's Compatibility text.
 	/// </summary>
 	public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourClothFootwraps() => new() {
-		Metadata = new("Textile and leather work/tailor $colour cloth footwraps", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_footwraps" }, ItemSeederOwnershipPolicy.ImportLegacy, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new("Textile and leather work/tailor $colour cloth footwraps", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_shared_clothing_footwraps" }, ItemSeederOwnershipPolicy.ImportLegacy, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = new[] { "renaissance" },
 		Name = "tailor $colour cloth footwraps",
 		Category = "Textile and leather work",

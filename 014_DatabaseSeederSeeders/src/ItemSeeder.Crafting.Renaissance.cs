@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// no interruption, and three phases at Stasis exertion. If you change one of these shared values,
 /// look at the other four too.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Robe recipe: 735 g of cotton, a needle and shears, one robe out. The phases take 25 + 45 +

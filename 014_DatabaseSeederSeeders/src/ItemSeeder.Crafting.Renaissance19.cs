@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// tools. They differ in name, cloth, amount and product item, and the sleeves recipe also has its
 /// own middle-phase sentence.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Returns a new definition on every call, so a caller can alter its copy without affecting

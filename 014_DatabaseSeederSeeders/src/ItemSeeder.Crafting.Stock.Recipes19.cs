@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// group, three phases, fail phase 3, a MinorPass threshold, five free checks, no interruption and
 /// no fail products. They differ only in gate, difficulty, material, tools and echo wording.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Hard blacksmithing recipe that uses 2952 grams of bronze with an anvil, a hammer and tongs.
@@ -78,9 +77,9 @@ public static class Recipes19Stock
             },
             Tools = new CatalogueRecipeTool[]
             {
-                new CatalogueTagRecipeTool("Anvil")
+                new CatalogueTagRecipeTool("Anvil", DesiredItemState.InRoom)
                 {
-                    // The anvil has no DesiredItemState argument, and its projection reads InRoom.
+                    // The anvil is wanted InRoom, and its projection reads InRoom.
                     // The hammer and tongs pass Held, and their projections read Held. Phase
                     // echoes refer to tools by position: $t1 is the anvil, $t2 the hammer and $t3
                     // the tongs. Reordering this array changes which tool each message names.
@@ -355,10 +354,10 @@ public static class Recipes19Stock
             },
             Tools = new CatalogueRecipeTool[]
             {
-                new CatalogueTagRecipeTool("Hot Fire")
+                new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom)
                 {
                     // Hot Fire is the only tool, so $t1 in the first echo always names it. Like
-                    // the anvil, it has no DesiredItemState argument, and its projection reads
+                    // the anvil, it is wanted InRoom, and its projection reads
                     // InRoom.
                     Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag"),
                     QualityWeight = 1.0,

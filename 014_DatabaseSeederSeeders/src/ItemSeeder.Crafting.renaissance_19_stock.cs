@@ -18,7 +18,7 @@ public static partial class Recipes19Stock
         // changes, that failure text has to move with it.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor close $colour cotton loin drawers", SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Owner: "crafts", RequestingDialects: ["renaissance"], StableIdentities: ["item:renaissance_southasian_stitched_loindrawers"]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor close $colour cotton loin drawers", source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_southasian_stitched_loindrawers"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -76,7 +76,7 @@ public static partial class Recipes19Stock
         // list would make the messages name the wrong tool.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build $colour toe-post wooden sandals", SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Owner: "crafts", RequestingDialects: ["renaissance"], StableIdentities: ["item:renaissance_southasian_toepost_woodensandals"]),
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build $colour toe-post wooden sandals", source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_southasian_toepost_woodensandals"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -135,7 +135,7 @@ public static partial class Recipes19Stock
         // lengths total 25 + 40 + 25 = 90.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make furred ear-flap hat", SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Owner: "crafts", RequestingDialects: ["renaissance"], StableIdentities: ["item:renaissance_steppe_fur_earflaphat"]),
+            Metadata = new CatalogueMetadata("General craftwork/make furred ear-flap hat", source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_steppe_fur_earflaphat"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -191,7 +191,7 @@ public static partial class Recipes19Stock
         // felt), the names and the product differ. Phase lengths total 25 + 45 + 25 = 95.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor pointed $colour felt riding cap", SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Owner: "crafts", RequestingDialects: ["renaissance"], StableIdentities: ["item:renaissance_steppe_pointed_feltcap"]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor pointed $colour felt riding cap", source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_steppe_pointed_feltcap"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -251,7 +251,7 @@ public static partial class Recipes19Stock
         // of cotton is a little over five times the 113 grams used for the loin drawers.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor quilted side-fastened $colour riding robe", SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Owner: "crafts", RequestingDialects: ["renaissance"], StableIdentities: ["item:renaissance_steppe_quilted_ridingrobe"]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor quilted side-fastened $colour riding robe", source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", module: "crafts", eraAdmissions: ["renaissance"], dependencies: ["item:renaissance_steppe_quilted_ridingrobe"]),
             RequiredAnyEra = ["renaissance"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// the leather boots take 4643 while the leather gloves take 4806. A new entry placed in this run
 /// would need its own amount, as none is computed here.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     public static CatalogueRecipeDefinition ClothingFootwearAndUniformsMakeSomeInstitutionalLeatherBootsForDomesticWearCraftIndustrialisedClothingFootwearUniforms0110InstitutionalBoots() => new()
     {

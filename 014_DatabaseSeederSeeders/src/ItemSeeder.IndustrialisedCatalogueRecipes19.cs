@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// fail-product list. They differ only in keys, wording, material and input weight, so a change to
 /// the shared settings has to be repeated in all six.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Builds the hat recipe. The layout described on its body applies to every method in this

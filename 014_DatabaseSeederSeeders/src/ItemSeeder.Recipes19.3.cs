@@ -1,5 +1,4 @@
-using DatabaseSeeder.Catalogue.Contracts;
-using CatalogueReadiness = DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness;
+using CatalogueReadiness = DatabaseSeeder.CatalogueReadiness;
 using ExertionLevel = MudSharp.Body.ExertionLevel;
 
 namespace DatabaseSeeder.Seeders

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// caller can edit one result without touching another. Only FailProducts is shared, as the common
 /// empty array instance.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 /// <summary>
 /// $colour appears in the name, the blurb, the in-progress description and the product projection

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// be repeated by hand in every method. The input weights rise by 40 or 41 grams per item: 5132,
 /// 5172, 5213, 5254, 5294 and 5335.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Makes one weatherproof leather apron for domestic wear from 5132 grams of leather. It is the

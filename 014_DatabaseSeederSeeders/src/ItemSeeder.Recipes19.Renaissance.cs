@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, threshold, five free checks, FailPhase 3 and an empty FailProducts, so a failed
 /// craft yields no item.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// The wool weight is written twice, as 540 in the constructor and in the text "540 grams of
@@ -36,7 +36,7 @@ public static class Recipes19Stock
             new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.")
         },
         Inputs = new[] { new CatalogueCommodityRecipeInput(540, "wool") { Compatibility = new(@"540 grams of wool"), QualityWeight = 1 } },
-        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle") { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears") { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
+        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
         Products = new[] { new CatalogueItemRecipeProduct("renaissance_steppe_short_split_ridingcoat") { Compatibility = new(@"1x a short split-skirt $colour riding coat (@renaissance_steppe_short_split_ridingcoat)") } },
         QualityPolicyVersion = 1,
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -68,7 +68,7 @@ public static class Recipes19Stock
             new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.")
         },
         Inputs = new[] { new CatalogueCommodityRecipeInput(743, "wool") { Compatibility = new(@"743 grams of wool"), QualityWeight = 1 } },
-        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle") { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears") { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
+        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
         Products = new[] { new CatalogueItemRecipeProduct("renaissance_steppe_sidefastened_furcoat") { Compatibility = new(@"1x a side-fastened $colour fur-lined long coat (@renaissance_steppe_sidefastened_furcoat)") } },
         QualityPolicyVersion = 1,
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -102,7 +102,7 @@ public static class Recipes19Stock
             new CatalogueRecipePhase(25, "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.", "$0 split|splits the leatherwork and set|sets the material aside.")
         },
         Inputs = new[] { new CatalogueCommodityRecipeInput(338, "leather") { Compatibility = new(@"338 grams of leather"), QualityWeight = 1 } },
-        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Awl Punch") { Compatibility = new(@"Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears") { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
+        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Awl Punch", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
         Products = new[] { new CatalogueItemRecipeProduct("renaissance_steppe_sleeveless_ridingvest") { Compatibility = new(@"1x a sleeveless leather riding vest (@renaissance_steppe_sleeveless_ridingvest)") } },
         QualityPolicyVersion = 1,
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -133,7 +133,7 @@ public static class Recipes19Stock
             new CatalogueRecipePhase(25, "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.", "$0 split|splits the leatherwork and set|sets the material aside.")
         },
         Inputs = new[] { new CatalogueCommodityRecipeInput(915, "leather") { Compatibility = new(@"915 grams of leather"), QualityWeight = 1 } },
-        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Awl Punch") { Compatibility = new(@"Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears") { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
+        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Awl Punch", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
         Products = new[] { new CatalogueItemRecipeProduct("renaissance_steppe_soft_highboots") { Compatibility = new(@"1x a pair of soft high leather boots (@renaissance_steppe_soft_highboots)") } },
         QualityPolicyVersion = 1,
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
@@ -165,7 +165,7 @@ public static class Recipes19Stock
             new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.")
         },
         Inputs = new[] { new CatalogueCommodityRecipeInput(465, "wool") { Compatibility = new(@"465 grams of wool"), QualityWeight = 1 } },
-        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle") { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears") { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
+        Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Sewing Needle", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", MudSharp.GameItems.Inventory.Plans.DesiredItemState.Held) { Compatibility = new(@"Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true } },
         Products = new[] { new CatalogueItemRecipeProduct("renaissance_steppe_wide_ridingtrousers") { Compatibility = new(@"1x a pair of wide $colour wool riding trousers (@renaissance_steppe_wide_ridingtrousers)") } },
         QualityPolicyVersion = 1,
         FailProducts = System.Array.Empty<CatalogueRecipeProduct>()

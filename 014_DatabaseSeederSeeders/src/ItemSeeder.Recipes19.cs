@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Renaissance textile and leather finished item tailoring.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Every recipe here has three phases, and FailPhase = 3 points at the last one. That is the
@@ -23,16 +23,16 @@ public static class Recipes19Stock
     /// </summary>
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorBroadFlatWoundColourCottonTurban() => new()
     {
-        Metadata = new CatalogueMetadata("Textile and leather work/tailor broad flat-wound $colour cotton turban", "crafts", ["renaissance"], ["item:renaissance_southasian_flat_wound_turban"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+        Metadata = new CatalogueMetadata("Textile and leather work/tailor broad flat-wound $colour cotton turban", "crafts", ["renaissance"], ["item:renaissance_southasian_flat_wound_turban"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
         RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
         Name = "tailor broad flat-wound $colour cotton turban", Category = "Textile and leather work", Blurb = "tailor a broad flat-wound $colour cotton turban", Action = "tailoring a textile or leather item",
         ActiveCraftItemSdesc = "an in-progress broad flat-wound $colour cotton turban craft", Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingTailoring15,
         Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
         Difficulty = Difficulty.Normal, Threshold = Outcome.MinorPass, FreeChecks = 5, FailPhase = 3, Interruptable = false,
         Phases = [
-            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, DurationInSeconds: 0.0)
+            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, Stamina: 0.0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(165.0, "cotton", null, CatalogueCharacteristicMode.AllowCompatible, []) { Compatibility = new CatalogueImportProjection(@"165 grams of cotton", []), QualityWeight = 1.0 }],
         Tools = [
@@ -51,16 +51,16 @@ public static class Recipes19Stock
     /// </summary>
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorFullGatheredColourCottonSkirt() => new()
     {
-        Metadata = new CatalogueMetadata("Textile and leather work/tailor full gathered $colour cotton skirt", "crafts", ["renaissance"], ["item:renaissance_southasian_gathered_longskirt"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+        Metadata = new CatalogueMetadata("Textile and leather work/tailor full gathered $colour cotton skirt", "crafts", ["renaissance"], ["item:renaissance_southasian_gathered_longskirt"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
         RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
         Name = "tailor full gathered $colour cotton skirt", Category = "Textile and leather work", Blurb = "tailor a full gathered $colour cotton skirt", Action = "tailoring a textile or leather item",
         ActiveCraftItemSdesc = "an in-progress full gathered $colour cotton skirt craft", Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingTailoring15,
         Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
         Difficulty = Difficulty.Normal, Threshold = Outcome.MinorPass, FreeChecks = 5, FailPhase = 3, Interruptable = false,
         Phases = [
-            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, DurationInSeconds: 0.0)
+            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, Stamina: 0.0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(473.0, "cotton", null, CatalogueCharacteristicMode.AllowCompatible, []) { Compatibility = new CatalogueImportProjection(@"473 grams of cotton", []), QualityWeight = 1.0 }],
         Tools = [
@@ -79,16 +79,16 @@ public static class Recipes19Stock
     /// </summary>
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourHeadbandedLongCourtVeil() => new()
     {
-        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour headbanded long court veil", "crafts", ["renaissance"], ["item:renaissance_southasian_headbanded_courtveil"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour headbanded long court veil", "crafts", ["renaissance"], ["item:renaissance_southasian_headbanded_courtveil"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
         RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
         Name = "tailor $colour headbanded long court veil", Category = "Textile and leather work", Blurb = "tailor a $colour headbanded long court veil", Action = "tailoring a textile or leather item",
         ActiveCraftItemSdesc = "an in-progress $colour headbanded long court veil craft", Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingTailoring15,
         Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
         Difficulty = Difficulty.Normal, Threshold = Outcome.MinorPass, FreeChecks = 5, FailPhase = 3, Interruptable = false,
         Phases = [
-            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, DurationInSeconds: 0.0)
+            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, Stamina: 0.0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(135.0, "silk", null, CatalogueCharacteristicMode.AllowCompatible, []) { Compatibility = new CatalogueImportProjection(@"135 grams of silk", []), QualityWeight = 1.0 }],
         Tools = [
@@ -110,16 +110,16 @@ public static class Recipes19Stock
     /// </summary>
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourHardWearingFieldSandals() => new()
     {
-        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour hard-wearing field sandals", "crafts", ["renaissance"], ["item:renaissance_southasian_leather_fieldsandals"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour hard-wearing field sandals", "crafts", ["renaissance"], ["item:renaissance_southasian_leather_fieldsandals"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
         RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
         Name = "tailor $colour hard-wearing field sandals", Category = "Textile and leather work", Blurb = "tailor a pair of $colour hard-wearing field sandals", Action = "tailoring a textile or leather item",
         ActiveCraftItemSdesc = "an in-progress $colour hard-wearing field sandals craft", Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingLeathermaking15,
         Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
         Difficulty = Difficulty.Normal, Threshold = Outcome.MinorPass, FreeChecks = 5, FailPhase = 3, Interruptable = false,
         Phases = [
-            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and open|opens the stitch points with $t1.", "$0 lay|lays out $i1 and open|opens the stitch points with $t1.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(40, "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(25, "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.", "$0 split|splits the leatherwork and set|sets the material aside.", ExertionLevel.Stasis, DurationInSeconds: 0.0)
+            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and open|opens the stitch points with $t1.", "$0 lay|lays out $i1 and open|opens the stitch points with $t1.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(40, "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(25, "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.", "$0 split|splits the leatherwork and set|sets the material aside.", ExertionLevel.Stasis, Stamina: 0.0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(315.0, "leather", null, CatalogueCharacteristicMode.AllowCompatible, []) { Compatibility = new CatalogueImportProjection(@"315 grams of leather", []), QualityWeight = 1.0 }],
         Tools = [
@@ -138,16 +138,16 @@ public static class Recipes19Stock
     /// </summary>
     public static CatalogueRecipeDefinition TextileAndLeatherWorkTailorColourLongSleevedFittedBodice() => new()
     {
-        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour long-sleeved fitted bodice", "crafts", ["renaissance"], ["item:renaissance_southasian_longsleeve_bodice"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, SourceLocation: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
+        Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour long-sleeved fitted bodice", "crafts", ["renaissance"], ["item:renaissance_southasian_longsleeve_bodice"], ItemSeederOwnershipPolicy.CoreStockEligible, CatalogueReadiness.Ready, Source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", []),
         RequiredAnyEra = ["renaissance"], IndustrialCaptureOnly = false, UseExplicitStableReference = false, PreserveAuthoredText = false, QualityPolicyVersion = 1,
         Name = "tailor $colour long-sleeved fitted bodice", Category = "Textile and leather work", Blurb = "tailor a $colour long-sleeved fitted bodice", Action = "tailoring a textile or leather item",
         ActiveCraftItemSdesc = "an in-progress $colour long-sleeved fitted bodice craft", Gate = CatalogueRecipeGates.RenaissanceFinishedItemCraftingTailoring15,
         Trait = null, AppearProg = null, CanUseProg = null, WhyCannotUseProg = null, OnStartProg = null, OnFinishProg = null, OnCancelProg = null,
         Difficulty = Difficulty.Normal, Threshold = Outcome.MinorPass, FreeChecks = 5, FailPhase = 3, Interruptable = false,
         Phases = [
-            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", ExertionLevel.Stasis, DurationInSeconds: 0.0),
-            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, DurationInSeconds: 0.0)
+            new CatalogueRecipePhase(25, "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", "$0 lay|lays out $i1 and mark|marks the working lines with $t1.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", ExertionLevel.Stasis, Stamina: 0.0),
+            new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, Stamina: 0.0)
         ],
         Inputs = [new CatalogueCommodityRecipeInput(420.0, "silk", null, CatalogueCharacteristicMode.AllowCompatible, []) { Compatibility = new CatalogueImportProjection(@"420 grams of silk", []), QualityWeight = 1.0 }],
         Tools = [

@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static holder for five Renaissance recipe builders. Each method is independent and keeps no
 /// state, so they can be called in any order and more than once.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Builds the lacquer shipping set recipe, in which 1800 grams of lacquer and a held Hammer

@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue.Definitions;
 
 namespace DatabaseSeeder.Seeders;
 

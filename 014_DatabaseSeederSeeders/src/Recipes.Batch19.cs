@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// touches another. All five recipes share the same gate, difficulty, threshold, free checks, tools
 /// and phase lengths. They differ only in wording, commodity, amount and product.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// The first Metadata string is Category, a slash, then Name. The item reference is "item:"

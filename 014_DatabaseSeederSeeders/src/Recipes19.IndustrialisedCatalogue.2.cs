@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight, the material and the product key. Input weights rise from 1254 to 1417 grams in steps of
 /// 40 or 41 from one method to the next.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Boots from 1254 grams of wool. Several strings repeat the same facts and must change

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -25,7 +24,7 @@ public static partial class Recipes19Stock
         // input and one product for them to refer to.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy linen skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0176_economy_skirt]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0176_economy_skirt" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy linen skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0176_economy_skirt]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0176_economy_skirt" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -83,7 +82,7 @@ public static partial class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some economy wool socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0177_economy_socks]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0177_economy_socks" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some economy wool socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0177_economy_socks]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0177_economy_socks" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -132,7 +131,7 @@ public static partial class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy leather vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0178_economy_vest]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0178_economy_vest" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy leather vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0178_economy_vest]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0178_economy_vest" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -179,7 +178,7 @@ public static partial class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy cotton coat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0179_economy_coat]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0179_economy_coat" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy cotton coat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0179_economy_coat]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0179_economy_coat" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -227,7 +226,7 @@ public static partial class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy linen smock for domestic wear [craft_industrialised_clothing_footwear_uniforms_0180_economy_smock]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0180_economy_smock" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make economy linen smock for domestic wear [craft_industrialised_clothing_footwear_uniforms_0180_economy_smock]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0180_economy_smock" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -274,7 +273,7 @@ public static partial class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make lined wool rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0181_lined_rag]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0181_lined_rag" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make lined wool rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0181_lined_rag]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0181_lined_rag" }, ItemSeederOwnershipPolicy.RegistryOwned, CatalogueReadiness.ImportOnly, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// 1102, 1143, 1184). RequiredAnyEra holds only "industrial", while each Metadata tag list names
 /// four eras.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Boots: 980 grams of linen, the lightest input of the six. The key

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// difficulty, a MinorPass threshold and five free checks. They differ only in category, gate,
 /// material, tools, phase text and product.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	public static CatalogueRecipeDefinition GeneralCraftworkMakeShallowCharterPacketChest()
 	{

@@ -1,6 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -12,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting later calls. The basket recipes use the labouring gate and a single Hammer. The wooden
 /// recipes use the carpentry gate and a Hammer followed by a Saw.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// This is a wicker basket recipe behind the labouring gate, needing 3075 grams of wicker and a

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting later calls. All five recipes share the same era, quality policy, free checks,
 /// difficulty and threshold. They differ only in names, gate, phases, materials, tools and product.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Builds the glazed oil merchant's jar from 9375 grams of stoneware with a held hammer, over

@@ -19,7 +19,7 @@ public static partial class Recipes19Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildFittedShipSBottleTallyCase() => new()
 	{
-		Metadata = new CatalogueMetadata("Carpentry and joinery/build fitted ship's bottle-tally case", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_bottle_tally_case"], ready: CatalogueReadiness.Ready, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new CatalogueMetadata("Carpentry and joinery/build fitted ship's bottle-tally case", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_bottle_tally_case"], readiness: CatalogueReadiness.Ready, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = ["renaissance"],
 		IndustrialCaptureOnly = false,
 		UseExplicitStableReference = false,
@@ -56,7 +56,7 @@ public static partial class Recipes19Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildShallowCaptainSChartChest() => new()
 	{
-		Metadata = new CatalogueMetadata("Carpentry and joinery/build shallow captain's chart chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_captains_chart_chest"], ready: CatalogueReadiness.Ready, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new CatalogueMetadata("Carpentry and joinery/build shallow captain's chart chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_captains_chart_chest"], readiness: CatalogueReadiness.Ready, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = ["renaissance"],
 		IndustrialCaptureOnly = false,
 		UseExplicitStableReference = false,
@@ -92,7 +92,7 @@ public static partial class Recipes19Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildPartitionedShipboardMedicineChest() => new()
 	{
-		Metadata = new CatalogueMetadata("Carpentry and joinery/build partitioned shipboard medicine chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_medicine_store_chest"], ready: CatalogueReadiness.Ready, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new CatalogueMetadata("Carpentry and joinery/build partitioned shipboard medicine chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_medicine_store_chest"], readiness: CatalogueReadiness.Ready, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = ["renaissance"],
 		IndustrialCaptureOnly = false,
 		UseExplicitStableReference = false,
@@ -129,7 +129,7 @@ public static partial class Recipes19Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildTarredShipboardProvisionRundlet() => new()
 	{
-		Metadata = new CatalogueMetadata("Carpentry and joinery/build tarred shipboard provision rundlet", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_provision_rundlet"], ready: CatalogueReadiness.Ready, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new CatalogueMetadata("Carpentry and joinery/build tarred shipboard provision rundlet", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_provision_rundlet"], readiness: CatalogueReadiness.Ready, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = ["renaissance"],
 		IndustrialCaptureOnly = false,
 		UseExplicitStableReference = false,
@@ -167,7 +167,7 @@ public static partial class Recipes19Stock
 	/// </summary>
 	public static CatalogueRecipeDefinition CarpentryAndJoineryBuildSeaBracedPurserSTillChest() => new()
 	{
-		Metadata = new CatalogueMetadata("Carpentry and joinery/build sea-braced purser's till chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_pursers_till_chest"], ready: CatalogueReadiness.Ready, sourcePath: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+		Metadata = new CatalogueMetadata("Carpentry and joinery/build sea-braced purser's till chest", "crafts", ["renaissance"], ["item:renaissance_trade_shipboard_purser_pursers_till_chest"], readiness: CatalogueReadiness.Ready, source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
 		RequiredAnyEra = ["renaissance"],
 		IndustrialCaptureOnly = false,
 		UseExplicitStableReference = false,

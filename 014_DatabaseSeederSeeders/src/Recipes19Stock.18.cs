@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// Static holder for five recipe factories. Each method builds a new definition on every call, so a
 /// caller can alter the result without affecting later calls.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// This recipe uses the carpentry gate, 1920 of teak, and a held Hammer and Saw. The phases

@@ -15,14 +15,14 @@ public static partial class Recipes19Stock
 		// product's prototype key. Renaming the recipe, its category or its product means changing
 		// these strings in step.
 		definition.Metadata = new(
-			stableEntryKey: "Carpentry and joinery/build handled dairy seller's pail",
-			stableEntryKeyKind: "crafts",
-			requiredEras: new[] { "renaissance" },
-			relatedReferences: new[] { "item:renaissance_trade_urban_kitchen_dairy_pail" },
-			ownershipPolicy: ItemSeederOwnershipPolicy.CoSource,
-			readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
-			evidence: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
-			requiredMissingOutputs: Array.Empty<string>()
+			StableKey: "Carpentry and joinery/build handled dairy seller's pail",
+			Module: "crafts",
+			EraAdmissions: new[] { "renaissance" },
+			Dependencies: new[] { "item:renaissance_trade_urban_kitchen_dairy_pail" },
+			OwnershipPolicy: ItemSeederOwnershipPolicy.CoSource,
+			Readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
+			Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
+			Evidence: Array.Empty<string>()
 		);
 		// This repeats requiredEras from the metadata, and both lists name the same single era.
 		// Keep them matching when adding or removing an era.
@@ -86,14 +86,14 @@ public static partial class Recipes19Stock
 	{
 		CatalogueRecipeDefinition definition = new();
 		definition.Metadata = new(
-			stableEntryKey: "Carpentry and joinery/build grocer's divided till chest",
-			stableEntryKeyKind: "crafts",
-			requiredEras: new[] { "renaissance" },
-			relatedReferences: new[] { "item:renaissance_trade_urban_kitchen_grocers_till_chest" },
-			ownershipPolicy: ItemSeederOwnershipPolicy.CoSource,
-			readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
-			evidence: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
-			requiredMissingOutputs: Array.Empty<string>()
+			StableKey: "Carpentry and joinery/build grocer's divided till chest",
+			Module: "crafts",
+			EraAdmissions: new[] { "renaissance" },
+			Dependencies: new[] { "item:renaissance_trade_urban_kitchen_grocers_till_chest" },
+			OwnershipPolicy: ItemSeederOwnershipPolicy.CoSource,
+			Readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
+			Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
+			Evidence: Array.Empty<string>()
 		);
 		definition.RequiredAnyEra = new[] { "renaissance" };
 		definition.IndustrialCaptureOnly = false;
@@ -141,14 +141,14 @@ public static partial class Recipes19Stock
 	{
 		CatalogueRecipeDefinition definition = new();
 		definition.Metadata = new(
-			stableEntryKey: "General craftwork/make stoppered oil transport jar",
-			stableEntryKeyKind: "crafts",
-			requiredEras: new[] { "renaissance" },
-			relatedReferences: new[] { "item:renaissance_trade_urban_kitchen_oil_transport_jar" },
-			ownershipPolicy: ItemSeederOwnershipPolicy.CoSource,
-			readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
-			evidence: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
-			requiredMissingOutputs: Array.Empty<string>()
+			StableKey: "General craftwork/make stoppered oil transport jar",
+			Module: "crafts",
+			EraAdmissions: new[] { "renaissance" },
+			Dependencies: new[] { "item:renaissance_trade_urban_kitchen_oil_transport_jar" },
+			OwnershipPolicy: ItemSeederOwnershipPolicy.CoSource,
+			Readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
+			Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
+			Evidence: Array.Empty<string>()
 		);
 		definition.RequiredAnyEra = new[] { "renaissance" };
 		definition.IndustrialCaptureOnly = false;
@@ -202,14 +202,14 @@ public static partial class Recipes19Stock
 	{
 		CatalogueRecipeDefinition definition = new();
 		definition.Metadata = new(
-			stableEntryKey: "General craftwork/make slatted pastry delivery box",
-			stableEntryKeyKind: "crafts",
-			requiredEras: new[] { "renaissance" },
-			relatedReferences: new[] { "item:renaissance_trade_urban_kitchen_pastry_delivery_box" },
-			ownershipPolicy: ItemSeederOwnershipPolicy.CoSource,
-			readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
-			evidence: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
-			requiredMissingOutputs: Array.Empty<string>()
+			StableKey: "General craftwork/make slatted pastry delivery box",
+			Module: "crafts",
+			EraAdmissions: new[] { "renaissance" },
+			Dependencies: new[] { "item:renaissance_trade_urban_kitchen_pastry_delivery_box" },
+			OwnershipPolicy: ItemSeederOwnershipPolicy.CoSource,
+			Readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
+			Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
+			Evidence: Array.Empty<string>()
 		);
 		definition.RequiredAnyEra = new[] { "renaissance" };
 		definition.IndustrialCaptureOnly = false;
@@ -257,14 +257,14 @@ public static partial class Recipes19Stock
 	{
 		CatalogueRecipeDefinition definition = new();
 		definition.Metadata = new(
-			stableEntryKey: "General craftwork/make fitted kitchen spice-measure box",
-			stableEntryKeyKind: "crafts",
-			requiredEras: new[] { "renaissance" },
-			relatedReferences: new[] { "item:renaissance_trade_urban_kitchen_spice_measure_box" },
-			ownershipPolicy: ItemSeederOwnershipPolicy.CoSource,
-			readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
-			evidence: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
-			requiredMissingOutputs: Array.Empty<string>()
+			StableKey: "General craftwork/make fitted kitchen spice-measure box",
+			Module: "crafts",
+			EraAdmissions: new[] { "renaissance" },
+			Dependencies: new[] { "item:renaissance_trade_urban_kitchen_spice_measure_box" },
+			OwnershipPolicy: ItemSeederOwnershipPolicy.CoSource,
+			Readiness: CatalogueReadiness.DraftNeedsEditorLifecycleProofOrReclassification,
+			Source: @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80",
+			Evidence: Array.Empty<string>()
 		);
 		definition.RequiredAnyEra = new[] { "renaissance" };
 		definition.IndustrialCaptureOnly = false;

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
 using System;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// phases, one commodity input by weight, two held tools and one product. Only the texts, weights,
 /// gate and product reference differ between them.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Returns a new definition on every call, so a caller can alter the result without affecting
@@ -23,15 +22,15 @@ public static class Recipes19Stock
         // "tailor $colour front-laced ankle boots". Keep it in step when either of those two
         // changes.
         definition.Metadata = new(
-            Name: "Textile and leather work/tailor $colour front-laced ankle boots",
-            Category: "crafts",
-            Eras: ["renaissance"],
-            SourceItems: [
+            stableKey: "Textile and leather work/tailor $colour front-laced ankle boots",
+            module: "crafts",
+            eraAdmissions: ["renaissance"],
+            dependencies: [
                 "item:renaissance_shared_clothing_frontlaced_ankleboots",
             ],
-            Ownership: ItemSeederOwnershipPolicy.SharedEquivalent,
-            Readiness: CatalogueReadiness.Ready,
-            SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
+            ownershipPolicy: ItemSeederOwnershipPolicy.SharedEquivalent,
+            readiness: CatalogueReadiness.Ready,
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
         // Must hold the same era as Metadata Eras. The two lists are kept as separate copies.
         definition.RequiredAnyEra = ["renaissance"];
         definition.IndustrialCaptureOnly = false;
@@ -71,30 +70,30 @@ public static class Recipes19Stock
         definition.Phases = [
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 lay|lays out $i1 and open|opens the stitch points with $t1.",
-                InterruptMessage: "$0 lay|lays out $i1 and open|opens the stitch points with $t1.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 lay|lays out $i1 and open|opens the stitch points with $t1.",
+                FailEcho: "$0 lay|lays out $i1 and open|opens the stitch points with $t1.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 40,
-                EmoteText: "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.",
-                InterruptMessage: "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.",
+                FailEcho: "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.",
-                InterruptMessage: "$0 split|splits the leatherwork and set|sets the material aside.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.",
+                FailEcho: "$0 split|splits the leatherwork and set|sets the material aside.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
         ];
         definition.Inputs = [
             new CatalogueCommodityRecipeInput(
-                GramsRequired: 788.0,
-                MaterialTag: "leather",
-                SubstanceReference: null,
+                Grams: 788.0,
+                Material: "leather",
+                PileTag: null,
                 CharacteristicMode: CatalogueCharacteristicMode.None,
-                CharacteristicRequirements: [])
+                Characteristics: [])
             {
                 // This text spells out GramsRequired and MaterialTag in words. If 788.0 or
                 // "leather" changes, change it here too, or the shown requirement will disagree
@@ -108,7 +107,7 @@ public static class Recipes19Stock
         definition.Tools = [
             new CatalogueTagRecipeTool(
                 Tag: "Awl Punch",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Awl Punch tag", []),
                 QualityWeight = 1.0,
@@ -116,7 +115,7 @@ public static class Recipes19Stock
             },
             new CatalogueTagRecipeTool(
                 Tag: "Shears",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Shears tag", []),
                 QualityWeight = 1.0,
@@ -125,9 +124,9 @@ public static class Recipes19Stock
         ];
         definition.Products = [
             new CatalogueItemRecipeProduct(
-                ItemSeederReference: "renaissance_shared_clothing_frontlaced_ankleboots",
+                ItemStableReference: "renaissance_shared_clothing_frontlaced_ankleboots",
                 Quantity: 1,
-                Quality: null)
+                SkinStableReference: null)
             {
                 // The @ reference must equal ItemSeederReference above and the Metadata
                 // SourceItems entry after its "item:" prefix. All three name the same seeded item.
@@ -151,15 +150,15 @@ public static class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition();
         definition.Metadata = new(
-            Name: "Textile and leather work/tailor $colour front-opening long coat",
-            Category: "crafts",
-            Eras: ["renaissance"],
-            SourceItems: [
+            stableKey: "Textile and leather work/tailor $colour front-opening long coat",
+            module: "crafts",
+            eraAdmissions: ["renaissance"],
+            dependencies: [
                 "item:renaissance_shared_clothing_front_opening_long_coat",
             ],
-            Ownership: ItemSeederOwnershipPolicy.SharedEquivalent,
-            Readiness: CatalogueReadiness.Ready,
-            SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
+            ownershipPolicy: ItemSeederOwnershipPolicy.SharedEquivalent,
+            readiness: CatalogueReadiness.Ready,
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
         definition.RequiredAnyEra = ["renaissance"];
         definition.IndustrialCaptureOnly = false;
         definition.UseExplicitStableReference = false;
@@ -190,32 +189,32 @@ public static class Recipes19Stock
         definition.Phases = [
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                InterruptMessage: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                FailEcho: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 45,
-                EmoteText: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 clear|clears the work area before the final steps.",
-                InterruptMessage: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 clear|clears the work area before the final steps.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 clear|clears the work area before the final steps.",
+                FailEcho: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 clear|clears the work area before the final steps.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 finish|finishes the seams and set|sets aside $p1.",
-                InterruptMessage: "$0 find|finds the seams have failed and set|sets the material aside.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 finish|finishes the seams and set|sets aside $p1.",
+                FailEcho: "$0 find|finds the seams have failed and set|sets the material aside.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
         ];
         // At 915 grams this coat is second only to the travelling coat's 923 among the inputs in
         // this class.
         definition.Inputs = [
             new CatalogueCommodityRecipeInput(
-                GramsRequired: 915.0,
-                MaterialTag: "wool",
-                SubstanceReference: null,
+                Grams: 915.0,
+                Material: "wool",
+                PileTag: null,
                 CharacteristicMode: CatalogueCharacteristicMode.None,
-                CharacteristicRequirements: [])
+                Characteristics: [])
             {
                 // Must keep reading "915 grams of wool" to agree with GramsRequired and
                 // MaterialTag above.
@@ -226,7 +225,7 @@ public static class Recipes19Stock
         definition.Tools = [
             new CatalogueTagRecipeTool(
                 Tag: "Sewing Needle",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Sewing Needle tag", []),
                 QualityWeight = 1.0,
@@ -234,7 +233,7 @@ public static class Recipes19Stock
             },
             new CatalogueTagRecipeTool(
                 Tag: "Shears",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Shears tag", []),
                 QualityWeight = 1.0,
@@ -243,9 +242,9 @@ public static class Recipes19Stock
         ];
         definition.Products = [
             new CatalogueItemRecipeProduct(
-                ItemSeederReference: "renaissance_shared_clothing_front_opening_long_coat",
+                ItemStableReference: "renaissance_shared_clothing_front_opening_long_coat",
                 Quantity: 1,
-                Quality: null)
+                SkinStableReference: null)
             {
                 // The @ reference must match ItemSeederReference and the Metadata SourceItems
                 // entry.
@@ -267,15 +266,15 @@ public static class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition();
         definition.Metadata = new(
-            Name: "Textile and leather work/tailor full $colour cotton trousers",
-            Category: "crafts",
-            Eras: ["renaissance"],
-            SourceItems: [
+            stableKey: "Textile and leather work/tailor full $colour cotton trousers",
+            module: "crafts",
+            eraAdmissions: ["renaissance"],
+            dependencies: [
                 "item:renaissance_shared_clothing_full_trousers",
             ],
-            Ownership: ItemSeederOwnershipPolicy.SharedEquivalent,
-            Readiness: CatalogueReadiness.Ready,
-            SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
+            ownershipPolicy: ItemSeederOwnershipPolicy.SharedEquivalent,
+            readiness: CatalogueReadiness.Ready,
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
         definition.RequiredAnyEra = ["renaissance"];
         definition.IndustrialCaptureOnly = false;
         definition.UseExplicitStableReference = false;
@@ -304,31 +303,31 @@ public static class Recipes19Stock
         definition.Phases = [
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                InterruptMessage: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                FailEcho: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 45,
-                EmoteText: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
-                InterruptMessage: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
+                FailEcho: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 finish|finishes the seams and set|sets aside $p1.",
-                InterruptMessage: "$0 find|finds the seams have failed and set|sets the material aside.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 finish|finishes the seams and set|sets aside $p1.",
+                FailEcho: "$0 find|finds the seams have failed and set|sets the material aside.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
         ];
         // 375 grams of cotton, well under half the wool used for either coat.
         definition.Inputs = [
             new CatalogueCommodityRecipeInput(
-                GramsRequired: 375.0,
-                MaterialTag: "cotton",
-                SubstanceReference: null,
+                Grams: 375.0,
+                Material: "cotton",
+                PileTag: null,
                 CharacteristicMode: CatalogueCharacteristicMode.None,
-                CharacteristicRequirements: [])
+                Characteristics: [])
             {
                 // Keep in step with GramsRequired 375.0 and the "cotton" tag.
                 Compatibility = new("375 grams of cotton", []),
@@ -338,7 +337,7 @@ public static class Recipes19Stock
         definition.Tools = [
             new CatalogueTagRecipeTool(
                 Tag: "Sewing Needle",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Sewing Needle tag", []),
                 QualityWeight = 1.0,
@@ -346,7 +345,7 @@ public static class Recipes19Stock
             },
             new CatalogueTagRecipeTool(
                 Tag: "Shears",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Shears tag", []),
                 QualityWeight = 1.0,
@@ -355,9 +354,9 @@ public static class Recipes19Stock
         ];
         definition.Products = [
             new CatalogueItemRecipeProduct(
-                ItemSeederReference: "renaissance_shared_clothing_full_trousers",
+                ItemStableReference: "renaissance_shared_clothing_full_trousers",
                 Quantity: 1,
-                Quality: null)
+                SkinStableReference: null)
             {
                 // The @ reference must match ItemSeederReference and the Metadata SourceItems
                 // entry.
@@ -379,15 +378,15 @@ public static class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition();
         definition.Metadata = new(
-            Name: "Textile and leather work/tailor $colour fur-lined winter hood",
-            Category: "crafts",
-            Eras: ["renaissance"],
-            SourceItems: [
+            stableKey: "Textile and leather work/tailor $colour fur-lined winter hood",
+            module: "crafts",
+            eraAdmissions: ["renaissance"],
+            dependencies: [
                 "item:renaissance_shared_clothing_furlined_winterhood",
             ],
-            Ownership: ItemSeederOwnershipPolicy.SharedEquivalent,
-            Readiness: CatalogueReadiness.Ready,
-            SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
+            ownershipPolicy: ItemSeederOwnershipPolicy.SharedEquivalent,
+            readiness: CatalogueReadiness.Ready,
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
         definition.RequiredAnyEra = ["renaissance"];
         definition.IndustrialCaptureOnly = false;
         definition.UseExplicitStableReference = false;
@@ -415,32 +414,32 @@ public static class Recipes19Stock
         definition.Phases = [
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                InterruptMessage: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                FailEcho: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 45,
-                EmoteText: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
-                InterruptMessage: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
+                FailEcho: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 turn|turns the work over to judge its balance.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 finish|finishes the seams and set|sets aside $p1.",
-                InterruptMessage: "$0 find|finds the seams have failed and set|sets the material aside.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 finish|finishes the seams and set|sets aside $p1.",
+                FailEcho: "$0 find|finds the seams have failed and set|sets the material aside.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
         ];
         // 225 grams is the lightest input in this class, about a quarter of the travelling coat's
         // 923.
         definition.Inputs = [
             new CatalogueCommodityRecipeInput(
-                GramsRequired: 225.0,
-                MaterialTag: "wool",
-                SubstanceReference: null,
+                Grams: 225.0,
+                Material: "wool",
+                PileTag: null,
                 CharacteristicMode: CatalogueCharacteristicMode.None,
-                CharacteristicRequirements: [])
+                Characteristics: [])
             {
                 // Keep in step with GramsRequired 225.0 and the "wool" tag.
                 Compatibility = new("225 grams of wool", []),
@@ -450,7 +449,7 @@ public static class Recipes19Stock
         definition.Tools = [
             new CatalogueTagRecipeTool(
                 Tag: "Sewing Needle",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Sewing Needle tag", []),
                 QualityWeight = 1.0,
@@ -458,7 +457,7 @@ public static class Recipes19Stock
             },
             new CatalogueTagRecipeTool(
                 Tag: "Shears",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Shears tag", []),
                 QualityWeight = 1.0,
@@ -467,9 +466,9 @@ public static class Recipes19Stock
         ];
         definition.Products = [
             new CatalogueItemRecipeProduct(
-                ItemSeederReference: "renaissance_shared_clothing_furlined_winterhood",
+                ItemStableReference: "renaissance_shared_clothing_furlined_winterhood",
                 Quantity: 1,
-                Quality: null)
+                SkinStableReference: null)
             {
                 // The @ reference must match ItemSeederReference and the Metadata SourceItems
                 // entry.
@@ -491,15 +490,15 @@ public static class Recipes19Stock
     {
         var definition = new CatalogueRecipeDefinition();
         definition.Metadata = new(
-            Name: "Textile and leather work/tailor $colour fur-lined travelling coat",
-            Category: "crafts",
-            Eras: ["renaissance"],
-            SourceItems: [
+            stableKey: "Textile and leather work/tailor $colour fur-lined travelling coat",
+            module: "crafts",
+            eraAdmissions: ["renaissance"],
+            dependencies: [
                 "item:renaissance_shared_clothing_fur_lined_coat",
             ],
-            Ownership: ItemSeederOwnershipPolicy.SharedEquivalent,
-            Readiness: CatalogueReadiness.Ready,
-            SourceFile: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
+            ownershipPolicy: ItemSeederOwnershipPolicy.SharedEquivalent,
+            readiness: CatalogueReadiness.Ready,
+            source: "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80");
         definition.RequiredAnyEra = ["renaissance"];
         definition.IndustrialCaptureOnly = false;
         definition.UseExplicitStableReference = false;
@@ -528,31 +527,31 @@ public static class Recipes19Stock
         definition.Phases = [
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                InterruptMessage: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                FailEcho: "$0 lay|lays out $i1 and mark|marks the working lines with $t1.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 45,
-                EmoteText: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.",
-                InterruptMessage: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.",
+                FailEcho: "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
             new CatalogueRecipePhase(
                 Seconds: 25,
-                EmoteText: "$0 finish|finishes the seams and set|sets aside $p1.",
-                InterruptMessage: "$0 find|finds the seams have failed and set|sets the material aside.",
-                ExertionLevel: MudSharp.Body.ExertionLevel.Rest,
-                StaminaCost: 0.0),
+                Echo: "$0 finish|finishes the seams and set|sets aside $p1.",
+                FailEcho: "$0 find|finds the seams have failed and set|sets the material aside.",
+                Exertion: MudSharp.Body.ExertionLevel.Rest,
+                Stamina: 0.0),
         ];
         // 923 grams of wool, 8 more than the front-opening long coat's 915.
         definition.Inputs = [
             new CatalogueCommodityRecipeInput(
-                GramsRequired: 923.0,
-                MaterialTag: "wool",
-                SubstanceReference: null,
+                Grams: 923.0,
+                Material: "wool",
+                PileTag: null,
                 CharacteristicMode: CatalogueCharacteristicMode.None,
-                CharacteristicRequirements: [])
+                Characteristics: [])
             {
                 // Keep in step with GramsRequired 923.0 and the "wool" tag.
                 Compatibility = new("923 grams of wool", []),
@@ -562,7 +561,7 @@ public static class Recipes19Stock
         definition.Tools = [
             new CatalogueTagRecipeTool(
                 Tag: "Sewing Needle",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Sewing Needle tag", []),
                 QualityWeight = 1.0,
@@ -570,7 +569,7 @@ public static class Recipes19Stock
             },
             new CatalogueTagRecipeTool(
                 Tag: "Shears",
-                DesiredState: DesiredItemState.Held)
+                State: DesiredItemState.Held)
             {
                 Compatibility = new("Held - an item with the Shears tag", []),
                 QualityWeight = 1.0,
@@ -579,9 +578,9 @@ public static class Recipes19Stock
         ];
         definition.Products = [
             new CatalogueItemRecipeProduct(
-                ItemSeederReference: "renaissance_shared_clothing_fur_lined_coat",
+                ItemStableReference: "renaissance_shared_clothing_fur_lined_coat",
                 Quantity: 1,
-                Quality: null)
+                SkinStableReference: null)
             {
                 // The @ reference must match ItemSeederReference and the Metadata SourceItems
                 // entry, both "renaissance_shared_clothing_fur_lined_coat".

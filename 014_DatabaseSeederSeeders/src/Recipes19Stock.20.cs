@@ -5,7 +5,7 @@ using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     // Source: DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs
     public static CatalogueRecipeDefinition CarpentryAndJoineryBuildHeavilySecuredBondedCargoCoffer() => new()

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// without affecting what another call returns. Every recipe here requires the renaissance era and
 /// uses the OverlayMerge ownership policy.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Tool order matters here. The second phase cuts and joins "with $t1 and $t2", so the Sewing

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting later calls. All five recipes use the renaissance era and tag, Normal difficulty with
 /// a Pass threshold, five free checks and a non-interruptable three-phase flow.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Leather court shoes, gated on the leathermaking gate rather than tailoring, even though the

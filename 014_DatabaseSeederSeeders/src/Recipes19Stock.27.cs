@@ -25,7 +25,7 @@ public static partial class Recipes19Stock
         // 360.0 amount. All quality weights are 1.0, so no input or tool counts more than another.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour open-neck work shirt", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_open_neck_work_shirt" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", underlyingPublicNames: new string[0]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour open-neck work shirt", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_open_neck_work_shirt" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Evidence: new string[0]),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -85,7 +85,7 @@ public static partial class Recipes19Stock
         // so keep them in step with the values they describe.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour padded fitted doublet", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_padded_doublet" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", underlyingPublicNames: new string[0]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour padded fitted doublet", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_padded_doublet" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Evidence: new string[0]),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -144,7 +144,7 @@ public static partial class Recipes19Stock
         // category. Phases total 25 + 40 + 25 = 90, the shortest in the batch.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("General craftwork/make $colour paned trunk hose", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_paned_trunk_hose" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", underlyingPublicNames: new string[0]),
+            Metadata = new CatalogueMetadata("General craftwork/make $colour paned trunk hose", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_paned_trunk_hose" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Evidence: new string[0]),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -201,7 +201,7 @@ public static partial class Recipes19Stock
         // all name the same reference and must change together.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour shoulder-covering partlet", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_partlet" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", underlyingPublicNames: new string[0]),
+            Metadata = new CatalogueMetadata("Textile and leather work/tailor $colour shoulder-covering partlet", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_partlet" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Evidence: new string[0]),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -262,7 +262,7 @@ public static partial class Recipes19Stock
         // gate.
         var definition = new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Carpentry and joinery/build $colour strapped pattens", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_pattens" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", underlyingPublicNames: new string[0]),
+            Metadata = new CatalogueMetadata("Carpentry and joinery/build $colour strapped pattens", "crafts", new[] { "renaissance" }, new[] { "item:renaissance_western_pattens" }, ItemSeederOwnershipPolicy.AuthoredMixed, CatalogueReadiness.Compatible, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80", Evidence: new string[0]),
             RequiredAnyEra = new[] { "renaissance" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

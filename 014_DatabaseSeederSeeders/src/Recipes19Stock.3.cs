@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// instance. All five leave Trait and every prog hook null, and they differ only in text, gate,
 /// material, weight, tools and product.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 /// <summary>
 /// Tailors one gathered skirt from 578 g of wool, with a sewing needle and shears held.

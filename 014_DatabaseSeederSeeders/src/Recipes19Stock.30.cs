@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Crafting;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// sharing a helper, so a change to the common phase text, gate, tool or check settings has to be
 /// repeated in all five.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Builds a new definition on every call, so no two callers share an instance. The phase times
@@ -59,21 +58,21 @@ public static class Recipes19Stock
 			Interruptable = false,
 			Phases = [
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 examine|examines $i1 and set|sets up the work with $t1.",
-					whenOthers: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					seconds: 25,
+					echo: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					failEcho: "$0 examine|examines $i1 and set|sets up the work with $t1.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 40,
-					whenActing: "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.",
-					whenOthers: "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.",
+					seconds: 40,
+					echo: "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.",
+					failEcho: "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 finish|finishes the work and set|sets aside $p1.",
-					whenOthers: "$0 find|finds the work unsound and set|sets the material aside.",
+					seconds: 25,
+					echo: "$0 finish|finishes the work and set|sets aside $p1.",
+					failEcho: "$0 find|finds the work unsound and set|sets the material aside.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0)
 			],
@@ -157,21 +156,21 @@ public static class Recipes19Stock
 			Interruptable = false,
 			Phases = [
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 examine|examines $i1 and set|sets up the work with $t1.",
-					whenOthers: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					seconds: 25,
+					echo: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					failEcho: "$0 examine|examines $i1 and set|sets up the work with $t1.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 40,
-					whenActing: "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.",
-					whenOthers: "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.",
+					seconds: 40,
+					echo: "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.",
+					failEcho: "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 finish|finishes the work and set|sets aside $p1.",
-					whenOthers: "$0 find|finds the work unsound and set|sets the material aside.",
+					seconds: 25,
+					echo: "$0 finish|finishes the work and set|sets aside $p1.",
+					failEcho: "$0 find|finds the work unsound and set|sets the material aside.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0)
 			],
@@ -253,21 +252,21 @@ public static class Recipes19Stock
 			Interruptable = false,
 			Phases = [
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 examine|examines $i1 and set|sets up the work with $t1.",
-					whenOthers: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					seconds: 25,
+					echo: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					failEcho: "$0 examine|examines $i1 and set|sets up the work with $t1.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 40,
-					whenActing: "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.",
-					whenOthers: "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.",
+					seconds: 40,
+					echo: "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.",
+					failEcho: "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 finish|finishes the work and set|sets aside $p1.",
-					whenOthers: "$0 find|finds the work unsound and set|sets the material aside.",
+					seconds: 25,
+					echo: "$0 finish|finishes the work and set|sets aside $p1.",
+					failEcho: "$0 find|finds the work unsound and set|sets the material aside.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0)
 			],
@@ -349,21 +348,21 @@ public static class Recipes19Stock
 			Interruptable = false,
 			Phases = [
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 examine|examines $i1 and set|sets up the work with $t1.",
-					whenOthers: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					seconds: 25,
+					echo: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					failEcho: "$0 examine|examines $i1 and set|sets up the work with $t1.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 40,
-					whenActing: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
-					whenOthers: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
+					seconds: 40,
+					echo: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
+					failEcho: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 finish|finishes the work and set|sets aside $p1.",
-					whenOthers: "$0 find|finds the work unsound and set|sets the material aside.",
+					seconds: 25,
+					echo: "$0 finish|finishes the work and set|sets aside $p1.",
+					failEcho: "$0 find|finds the work unsound and set|sets the material aside.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0)
 			],
@@ -446,21 +445,21 @@ public static class Recipes19Stock
 			Interruptable = false,
 			Phases = [
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 examine|examines $i1 and set|sets up the work with $t1.",
-					whenOthers: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					seconds: 25,
+					echo: "$0 examine|examines $i1 and set|sets up the work with $t1.",
+					failEcho: "$0 examine|examines $i1 and set|sets up the work with $t1.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 40,
-					whenActing: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
-					whenOthers: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
+					seconds: 40,
+					echo: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
+					failEcho: "$0 shape|shapes the prepared material, checking the form as it develops. $0 turn|turns the work over to judge its balance.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0),
 				new CatalogueRecipePhase(
-					time: 25,
-					whenActing: "$0 finish|finishes the work and set|sets aside $p1.",
-					whenOthers: "$0 find|finds the work unsound and set|sets the material aside.",
+					seconds: 25,
+					echo: "$0 finish|finishes the work and set|sets aside $p1.",
+					failEcho: "$0 find|finds the work unsound and set|sets the material aside.",
 					exertion: ExertionLevel.Rest,
 					stamina: 0)
 			],

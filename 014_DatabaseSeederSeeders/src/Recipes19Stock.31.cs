@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders
     /// methods follow the same layout and differ only in text, cloth, weight, gate, phase length
     /// and tools.
     /// </summary>
-    public static class Recipes19Stock
+    public static partial class Recipes19Stock
     {
         /// <summary>
         /// Velvet bodice behind the labouring gate. It needs one held Hammer-tagged tool and 420 g

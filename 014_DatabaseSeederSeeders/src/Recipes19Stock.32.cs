@@ -1,5 +1,4 @@
 #nullable enable
-using DatabaseSeeder.Seeders.Catalogue;
 using MudSharp.Body;
 using MudSharp.GameItems.Inventory.Plans;
 using MudSharp.RPG.Checks;
@@ -51,9 +50,9 @@ public static partial class Recipes19Stock
 				new CatalogueRecipePhase(40, "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.", "$0 shape|shapes the prepared material, checking the form as it develops. $0 clear|clears the work area before the final steps.", ExertionLevel.Stasis, 0.0),
 				new CatalogueRecipePhase(25, "$0 finish|finishes the work and set|sets aside $p1.", "$0 find|finds the work unsound and set|sets the material aside.", ExertionLevel.Stasis, 0.0)
 			],
-			Inputs = [ new CatalogueCommodityRecipeInput(735, "broadcloth", compatibility: CatalogueMig.Projection("735 grams of broadcloth")) ],
-			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Hammer tag"), useToolDuration: true) ],
-			Products = [ new CatalogueItemRecipeProduct("renaissance_western_square_neck_gown", 1, compatibility: CatalogueMig.Projection("1x a $colour square-necked fitted gown (@renaissance_western_square_neck_gown)")) ],
+			Inputs = [ new CatalogueCommodityRecipeInput(735, "broadcloth") { Compatibility = CatalogueImportProjection.Projection("735 grams of broadcloth") } ],
+			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Hammer tag"), UseToolDuration = true } ],
+			Products = [ new CatalogueItemRecipeProduct("renaissance_western_square_neck_gown", 1) { Compatibility = CatalogueImportProjection.Projection("1x a $colour square-necked fitted gown (@renaissance_western_square_neck_gown)") } ],
 			FailProducts = []
 		};
 	}
@@ -99,9 +98,9 @@ public static partial class Recipes19Stock
 				new CatalogueRecipePhase(40, "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", "$0 cut|cuts the leather to shape with $t2 and work|works its edges true. $0 clear|clears the work area before the final steps.", ExertionLevel.Stasis, 0.0),
 				new CatalogueRecipePhase(25, "$0 burnish|burnishes the finished leatherwork and set|sets aside $p1.", "$0 split|splits the leatherwork and set|sets the material aside.", ExertionLevel.Stasis, 0.0)
 			],
-			Inputs = [ new CatalogueCommodityRecipeInput(518, "leather", compatibility: CatalogueMig.Projection("518 grams of leather")) ],
-			Tools = [ new CatalogueTagRecipeTool("Awl Punch", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Awl Punch tag"), useToolDuration: true), new CatalogueTagRecipeTool("Shears", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Shears tag"), useToolDuration: true) ],
-			Products = [ new CatalogueItemRecipeProduct("renaissance_western_square_toed_shoes", 1, compatibility: CatalogueMig.Projection("1x a pair of $colour broad square-toed shoes (@renaissance_western_square_toed_shoes)")) ],
+			Inputs = [ new CatalogueCommodityRecipeInput(518, "leather") { Compatibility = CatalogueImportProjection.Projection("518 grams of leather") } ],
+			Tools = [ new CatalogueTagRecipeTool("Awl Punch", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Awl Punch tag"), UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Shears tag"), UseToolDuration = true } ],
+			Products = [ new CatalogueItemRecipeProduct("renaissance_western_square_toed_shoes", 1) { Compatibility = CatalogueImportProjection.Projection("1x a pair of $colour broad square-toed shoes (@renaissance_western_square_toed_shoes)") } ],
 			FailProducts = []
 		};
 	}
@@ -146,9 +145,9 @@ public static partial class Recipes19Stock
 				new CatalogueRecipePhase(45, "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", "$0 cut|cuts and join|joins the shaped material with $t1 and $t2. $0 pause|pauses to check the proportions before carrying on.", ExertionLevel.Stasis, 0.0),
 				new CatalogueRecipePhase(25, "$0 finish|finishes the seams and set|sets aside $p1.", "$0 find|finds the seams have failed and set|sets the material aside.", ExertionLevel.Stasis, 0.0)
 			],
-			Inputs = [ new CatalogueCommodityRecipeInput(128, "linen", compatibility: CatalogueMig.Projection("128 grams of linen")) ],
-			Tools = [ new CatalogueTagRecipeTool("Sewing Needle", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Sewing Needle tag"), useToolDuration: true), new CatalogueTagRecipeTool("Shears", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Shears tag"), useToolDuration: true) ],
-			Products = [ new CatalogueItemRecipeProduct("renaissance_western_standing_ruff", 1, compatibility: CatalogueMig.Projection("1x a $colour stiff standing ruff (@renaissance_western_standing_ruff)")) ],
+			Inputs = [ new CatalogueCommodityRecipeInput(128, "linen") { Compatibility = CatalogueImportProjection.Projection("128 grams of linen") } ],
+			Tools = [ new CatalogueTagRecipeTool("Sewing Needle", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Sewing Needle tag"), UseToolDuration = true }, new CatalogueTagRecipeTool("Shears", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Shears tag"), UseToolDuration = true } ],
+			Products = [ new CatalogueItemRecipeProduct("renaissance_western_standing_ruff", 1) { Compatibility = CatalogueImportProjection.Projection("1x a $colour stiff standing ruff (@renaissance_western_standing_ruff)") } ],
 			FailProducts = []
 		};
 	}
@@ -194,9 +193,9 @@ public static partial class Recipes19Stock
 				new CatalogueRecipePhase(40, "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.", "$0 shape|shapes the prepared material, checking the form as it develops. $0 pause|pauses to check the proportions before carrying on.", ExertionLevel.Stasis, 0.0),
 				new CatalogueRecipePhase(25, "$0 finish|finishes the work and set|sets aside $p1.", "$0 find|finds the work unsound and set|sets the material aside.", ExertionLevel.Stasis, 0.0)
 			],
-			Inputs = [ new CatalogueCommodityRecipeInput(420, "canvas", compatibility: CatalogueMig.Projection("420 grams of canvas")) ],
-			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Hammer tag"), useToolDuration: true) ],
-			Products = [ new CatalogueItemRecipeProduct("renaissance_western_stiffened_pair_of_bodies", 1, compatibility: CatalogueMig.Projection("1x a $colour stiffened fitted bodies (@renaissance_western_stiffened_pair_of_bodies)")) ],
+			Inputs = [ new CatalogueCommodityRecipeInput(420, "canvas") { Compatibility = CatalogueImportProjection.Projection("420 grams of canvas") } ],
+			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Hammer tag"), UseToolDuration = true } ],
+			Products = [ new CatalogueItemRecipeProduct("renaissance_western_stiffened_pair_of_bodies", 1) { Compatibility = CatalogueImportProjection.Projection("1x a $colour stiffened fitted bodies (@renaissance_western_stiffened_pair_of_bodies)") } ],
 			FailProducts = []
 		};
 	}
@@ -241,9 +240,9 @@ public static partial class Recipes19Stock
 				new CatalogueRecipePhase(40, "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.", "$0 shape|shapes the prepared material, checking the form as it develops. $0 measure|measures the developing form against the intended finish.", ExertionLevel.Stasis, 0.0),
 				new CatalogueRecipePhase(25, "$0 finish|finishes the work and set|sets aside $p1.", "$0 find|finds the work unsound and set|sets the material aside.", ExertionLevel.Stasis, 0.0)
 			],
-			Inputs = [ new CatalogueCommodityRecipeInput(420, "broadcloth", compatibility: CatalogueMig.Projection("420 grams of broadcloth")) ],
-			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held, compatibility: CatalogueMig.Projection("Held - an item with the Hammer tag"), useToolDuration: true) ],
-			Products = [ new CatalogueItemRecipeProduct("renaissance_western_stomachered_bodice", 1, compatibility: CatalogueMig.Projection("1x a $colour stomacher-fronted bodice (@renaissance_western_stomachered_bodice)")) ],
+			Inputs = [ new CatalogueCommodityRecipeInput(420, "broadcloth") { Compatibility = CatalogueImportProjection.Projection("420 grams of broadcloth") } ],
+			Tools = [ new CatalogueTagRecipeTool("Hammer", DesiredItemState.Held) { Compatibility = CatalogueImportProjection.Projection("Held - an item with the Hammer tag"), UseToolDuration = true } ],
+			Products = [ new CatalogueItemRecipeProduct("renaissance_western_stomachered_bodice", 1) { Compatibility = CatalogueImportProjection.Projection("1x a $colour stomacher-fronted bodice (@renaissance_western_stomachered_bodice)") } ],
 			FailProducts = []
 		};
 	}

@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// in three places: the metadata "item:" reference, the product constructor and the product
 /// projection text. All three must change together.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
         /// <summary>
         /// This tailoring recipe uses the RenaissanceFinishedItemCraftingTailoring15 gate, while

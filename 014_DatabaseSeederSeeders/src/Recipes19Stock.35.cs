@@ -23,7 +23,7 @@ public static partial class Recipes19Stock
         // repeated as "55 grams" in its projection, so change both together.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Writing and administration/bind red sealing-wax stick", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_sealing_wax_stick"}, Readiness: CatalogueReadiness.ReadyHybrid, OwnershipPolicy: ItemSeederOwnershipPolicy.None, SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Writing and administration/bind red sealing-wax stick", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_sealing_wax_stick"}, readiness: CatalogueReadiness.ReadyHybrid, ownershipPolicy: ItemSeederOwnershipPolicy.None, source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -70,7 +70,7 @@ public static partial class Recipes19Stock
         // stay within the phase count.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Writing and administration/bind brass seal matrix", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_seal_matrix"}, Readiness: CatalogueReadiness.ReadyHybrid, OwnershipPolicy: ItemSeederOwnershipPolicy.None, SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Writing and administration/bind brass seal matrix", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_seal_matrix"}, readiness: CatalogueReadiness.ReadyHybrid, ownershipPolicy: ItemSeederOwnershipPolicy.None, source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -116,7 +116,7 @@ public static partial class Recipes19Stock
         // and the "@" reference in the projection text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Writing and administration/bind stitched artist's sketchbook", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_sketchbook"}, Readiness: CatalogueReadiness.ReadyHybrid, OwnershipPolicy: ItemSeederOwnershipPolicy.None, SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Writing and administration/bind stitched artist's sketchbook", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_sketchbook"}, readiness: CatalogueReadiness.ReadyHybrid, ownershipPolicy: ItemSeederOwnershipPolicy.None, source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -163,7 +163,7 @@ public static partial class Recipes19Stock
         // proportions check.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Writing and administration/bind carved printing woodblock", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_woodblock"}, Readiness: CatalogueReadiness.ReadyHybrid, OwnershipPolicy: ItemSeederOwnershipPolicy.None, SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
+            Metadata = new CatalogueMetadata("Writing and administration/bind carved printing woodblock", "crafts", new[]{"renaissance"}, new[]{"item:renaissance_writing_woodblock"}, readiness: CatalogueReadiness.ReadyHybrid, ownershipPolicy: ItemSeederOwnershipPolicy.None, source:"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.Renaissance.cs:80"),
             RequiredAnyEra = new[]{"renaissance"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -213,7 +213,7 @@ public static partial class Recipes19Stock
         // product and its projection.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain wool rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0001_plain_rag]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[]{"item:industrialised_clothing_footwear_uniforms_0001_plain_rag"}, Readiness: CatalogueReadiness.ReadyHybrid, OwnershipPolicy: ItemSeederOwnershipPolicy.None, SourceLocation:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain wool rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0001_plain_rag]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[]{"item:industrialised_clothing_footwear_uniforms_0001_plain_rag"}, readiness: CatalogueReadiness.ReadyHybrid, ownershipPolicy: ItemSeederOwnershipPolicy.None, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

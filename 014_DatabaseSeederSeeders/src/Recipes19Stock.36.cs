@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and product reference. The input weights rise by 40 or 41 grams from one recipe to the
 /// next (248, 288, 329, 370, 410, 451), and every recipe yields exactly one item.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Each call builds a new definition object, so a caller can change what it receives without

@@ -1,3 +1,5 @@
+using MudSharp.Body;
+
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes19Stock
@@ -19,7 +21,7 @@ public static partial class Recipes19Stock
         // message.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain leather coat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0014_plain_coat]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0014_plain_coat" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain leather coat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0014_plain_coat]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0014_plain_coat" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,
@@ -69,7 +71,7 @@ public static partial class Recipes19Stock
         // the other unchanged. Cotton is also the input for the trousers recipe, at 939 grams.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain cotton smock for domestic wear [craft_industrialised_clothing_footwear_uniforms_0015_plain_smock]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0015_plain_smock" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make plain cotton smock for domestic wear [craft_industrialised_clothing_footwear_uniforms_0015_plain_smock]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0015_plain_smock" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,
@@ -120,7 +122,7 @@ public static partial class Recipes19Stock
         // echoes refer to.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced linen rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0016_reinforced_rag]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0016_reinforced_rag" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced linen rag for domestic wear [craft_industrialised_clothing_footwear_uniforms_0016_reinforced_rag]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0016_reinforced_rag" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,
@@ -171,7 +173,7 @@ public static partial class Recipes19Stock
         // need this value revisited.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced wool apron for domestic wear [craft_industrialised_clothing_footwear_uniforms_0017_reinforced_apron]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0017_reinforced_apron" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced wool apron for domestic wear [craft_industrialised_clothing_footwear_uniforms_0017_reinforced_apron]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0017_reinforced_apron" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,
@@ -221,7 +223,7 @@ public static partial class Recipes19Stock
         // FreeChecks, Difficulty and Threshold match the other five recipes.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced leather shirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0018_reinforced_shirt]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0018_reinforced_shirt" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make reinforced leather shirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0018_reinforced_shirt]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0018_reinforced_shirt" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,
@@ -271,7 +273,7 @@ public static partial class Recipes19Stock
         // changing every one of these strings to keep them in agreement.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some reinforced cotton trousers for domestic wear [craft_industrialised_clothing_footwear_uniforms_0019_reinforced_trousers]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0019_reinforced_trousers" }, ItemSeederOwnershipPolicy.CataloguedCandidate, status:CatalogueReadiness.Ready, sourceLine:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some reinforced cotton trousers for domestic wear [craft_industrialised_clothing_footwear_uniforms_0019_reinforced_trousers]", "crafts", new[]{"industrial","information","modern","nuclear"}, new[] { "item:industrialised_clothing_footwear_uniforms_0019_reinforced_trousers" }, ItemSeederOwnershipPolicy.CataloguedCandidate, readiness:CatalogueReadiness.Ready, source:"DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[]{"industrial"},
             IndustrialCaptureOnly=false,
             UseExplicitStableReference=false,

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// and product key. A change to a shared setting has to be repeated in all six to keep them alike.
 /// Every call builds a new definition, so callers never share an instance.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 /// <summary>
 /// Leather skirt, from 1224 grams of leather. The weight and the commodity appear twice: once in

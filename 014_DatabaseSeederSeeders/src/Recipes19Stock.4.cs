@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
 	/// last one as the fail phase, no progs, no fail products and no interruption. Only the gate,
 	/// grams, material, tools, middle-phase wording and product id differ.
 	/// </summary>
-	public static class Recipes19Stock
+	public static partial class Recipes19Stock
 	{
 		/// <summary>
 		/// Echo text names tools by their place in Tools: $t1 is the Awl Punch and $t2 the Shears,
@@ -60,8 +60,8 @@ namespace DatabaseSeeder.Seeders
 			Inputs = [new CatalogueCommodityRecipeInput(165, "leather"){Compatibility = new CatalogueImportProjection("165 grams of leather"), QualityWeight = 1}],
 			Tools =
 			[
-				new CatalogueTagRecipeTool("Awl Punch"){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
-				new CatalogueTagRecipeTool("Shears"){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
+				new CatalogueTagRecipeTool("Awl Punch", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
+				new CatalogueTagRecipeTool("Shears", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
 			],
 			Products = [new CatalogueItemRecipeProduct("renaissance_shared_clothing_leather_gloves", 1){Compatibility = new CatalogueImportProjection("1x a pair of $colour leather gloves (@renaissance_shared_clothing_leather_gloves)"), IsFailProduct = false}],
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -107,8 +107,8 @@ namespace DatabaseSeeder.Seeders
 			Inputs = [new CatalogueCommodityRecipeInput(308, "leather"){Compatibility = new CatalogueImportProjection("308 grams of leather"), QualityWeight = 1}],
 			Tools =
 			[
-				new CatalogueTagRecipeTool("Awl Punch"){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
-				new CatalogueTagRecipeTool("Shears"){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
+				new CatalogueTagRecipeTool("Awl Punch", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
+				new CatalogueTagRecipeTool("Shears", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
 			],
 			Products = [new CatalogueItemRecipeProduct("renaissance_shared_clothing_leather_sandals", 1){Compatibility = new CatalogueImportProjection("1x a pair of $colour leather sandals (@renaissance_shared_clothing_leather_sandals)"), IsFailProduct = false}],
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -153,8 +153,8 @@ namespace DatabaseSeeder.Seeders
 			Inputs = [new CatalogueCommodityRecipeInput(143, "leather"){Compatibility = new CatalogueImportProjection("143 grams of leather"), QualityWeight = 1}],
 			Tools =
 			[
-				new CatalogueTagRecipeTool("Awl Punch"){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
-				new CatalogueTagRecipeTool("Shears"){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
+				new CatalogueTagRecipeTool("Awl Punch", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Awl Punch tag"), QualityWeight = 1, UseToolDuration = true},
+				new CatalogueTagRecipeTool("Shears", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
 			],
 			Products = [new CatalogueItemRecipeProduct("renaissance_shared_clothing_leather_work_skullcap", 1){Compatibility = new CatalogueImportProjection("1x a $colour close leather work skullcap (@renaissance_shared_clothing_leather_work_skullcap)"), IsFailProduct = false}],
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -201,8 +201,8 @@ namespace DatabaseSeeder.Seeders
 			Inputs = [new CatalogueCommodityRecipeInput(270, "wool"){Compatibility = new CatalogueImportProjection("270 grams of wool"), QualityWeight = 1}],
 			Tools =
 			[
-				new CatalogueTagRecipeTool("Sewing Needle"){Compatibility = new CatalogueImportProjection("Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true},
-				new CatalogueTagRecipeTool("Shears"){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
+				new CatalogueTagRecipeTool("Sewing Needle", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true},
+				new CatalogueTagRecipeTool("Shears", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
 			],
 			Products = [new CatalogueItemRecipeProduct("renaissance_shared_clothing_leg_wraps", 1){Compatibility = new CatalogueImportProjection("1x a $colour paired lower-leg wraps (@renaissance_shared_clothing_leg_wraps)"), IsFailProduct = false}],
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()
@@ -248,8 +248,8 @@ namespace DatabaseSeeder.Seeders
 			Inputs = [new CatalogueCommodityRecipeInput(90, "linen"){Compatibility = new CatalogueImportProjection("90 grams of linen"), QualityWeight = 1}],
 			Tools =
 			[
-				new CatalogueTagRecipeTool("Sewing Needle"){Compatibility = new CatalogueImportProjection("Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true},
-				new CatalogueTagRecipeTool("Shears"){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
+				new CatalogueTagRecipeTool("Sewing Needle", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Sewing Needle tag"), QualityWeight = 1, UseToolDuration = true},
+				new CatalogueTagRecipeTool("Shears", DesiredItemState.Held){Compatibility = new CatalogueImportProjection("Held - an item with the Shears tag"), QualityWeight = 1, UseToolDuration = true}
 			],
 			Products = [new CatalogueItemRecipeProduct("renaissance_shared_clothing_long_head_veil", 1){Compatibility = new CatalogueImportProjection("1x a long $colour head veil (@renaissance_shared_clothing_long_head_veil)"), IsFailProduct = false}],
 			FailProducts = Array.Empty<CatalogueRecipeProduct>()

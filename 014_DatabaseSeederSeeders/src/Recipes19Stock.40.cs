@@ -12,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the same two phases of 20 and 30. They differ only in their names and text, commodity,
 /// weight and item key.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Makes a compact coat from 1957 grams of linen, the lightest input of the six. The weights

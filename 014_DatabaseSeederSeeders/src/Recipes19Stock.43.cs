@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// references. Each call builds a new definition with "new", so a caller can change the result
 /// without affecting what later calls return.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// The single input's weight rises by 40 or 41 grams from one recipe to the next: 2690, 2730,

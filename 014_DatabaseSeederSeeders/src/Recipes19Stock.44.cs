@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// grams above the hat. Every method builds a new definition on each call, so changing one returned
 /// object does not affect later calls.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Hat from 2934 grams of linen, the lightest recipe in the set. RequiredAnyEra holds only
@@ -29,7 +29,7 @@ public static class Recipes19Stock
         // together with the weight or product count it restates.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding linen hat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0068_folding_hat]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0068_folding_hat"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding linen hat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0068_folding_hat]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0068_folding_hat"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -76,7 +76,7 @@ public static class Recipes19Stock
         // all of them together.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some folding wool gloves for domestic wear [craft_industrialised_clothing_footwear_uniforms_0069_folding_gloves]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0069_folding_gloves"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some folding wool gloves for domestic wear [craft_industrialised_clothing_footwear_uniforms_0069_folding_gloves]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0069_folding_gloves"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -122,7 +122,7 @@ public static class Recipes19Stock
         // copies of one value.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding leather scarf for domestic wear [craft_industrialised_clothing_footwear_uniforms_0070_folding_scarf]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0070_folding_scarf"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding leather scarf for domestic wear [craft_industrialised_clothing_footwear_uniforms_0070_folding_scarf]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0070_folding_scarf"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -167,7 +167,7 @@ public static class Recipes19Stock
         // The product count of 1 also appears as "1x" in the product's compatibility text.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding cotton skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0071_folding_skirt]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0071_folding_skirt"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding cotton skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0071_folding_skirt]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0071_folding_skirt"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -214,7 +214,7 @@ public static class Recipes19Stock
         // editing the hat and socks inputs together.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some folding linen socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0072_folding_socks]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0072_folding_socks"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some folding linen socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0072_folding_socks]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0072_folding_socks"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -260,7 +260,7 @@ public static class Recipes19Stock
         // has exactly one input.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding wool vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0073_folding_vest]", "crafts", ["industrial", "information", "modern", "nuclear"], tags: ["item:industrialised_clothing_footwear_uniforms_0073_folding_vest"], activationBinding: 0, readiness: CatalogueReadiness.NeedsContentLinking, seederSourceLocation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make folding wool vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0073_folding_vest]", "crafts", ["industrial", "information", "modern", "nuclear"], dependencies: ["item:industrialised_clothing_footwear_uniforms_0073_folding_vest"], readiness: CatalogueReadiness.NeedsContentLinking, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = ["industrial"],
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

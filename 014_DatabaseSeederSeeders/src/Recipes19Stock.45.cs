@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders;
 /// commodity, its mass and the product key differ between them. A change to the shared settings
 /// therefore has to be repeated in all six methods.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Builds the leather coat recipe. It consumes 3178 grams of leather and yields one item keyed

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// input weight and product reference, and the weights rise by 40 or 41 grams per recipe (3666,
 /// 3707, 3748, 3788, 3829, 3870).
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Turns 3666 grams of leather into one skirt. The other five methods follow this layout line

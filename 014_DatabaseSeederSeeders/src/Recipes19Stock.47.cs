@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// the item, the material and its weight. The weights rise by 40 or 41 grams from one item
     /// number to the next, from 3911 at 0092 to 4114 at 0097.
     /// </summary>
-    public static class Recipes19Stock
+    public static partial class Recipes19Stock
     {
         /// <summary>
         /// Linen apron, item 0092. The item id appears five times: in the craft_ tag of the

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -20,7 +19,7 @@ public static partial class Recipes19Stock
 		// edited along with the value.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop leather hat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0098_workshop_hat]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0098_workshop_hat" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop leather hat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0098_workshop_hat]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0098_workshop_hat" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make workshop leather hat for domestic wear [craft_industrialised_clothing_footwear_uniforms_0098_workshop_hat]",
 			Category = "Clothing, footwear and uniforms",
@@ -50,7 +49,7 @@ public static partial class Recipes19Stock
 		// echo that uses these tokens.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some workshop cotton gloves for domestic wear [craft_industrialised_clothing_footwear_uniforms_0099_workshop_gloves]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0099_workshop_gloves" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some workshop cotton gloves for domestic wear [craft_industrialised_clothing_footwear_uniforms_0099_workshop_gloves]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0099_workshop_gloves" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make some workshop cotton gloves for domestic wear [craft_industrialised_clothing_footwear_uniforms_0099_workshop_gloves]",
 			Category = "Clothing, footwear and uniforms",
@@ -79,7 +78,7 @@ public static partial class Recipes19Stock
 		// its success echo, because the first phase repeats its success text as its fail text.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop linen scarf for domestic wear [craft_industrialised_clothing_footwear_uniforms_0100_workshop_scarf]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0100_workshop_scarf" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop linen scarf for domestic wear [craft_industrialised_clothing_footwear_uniforms_0100_workshop_scarf]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0100_workshop_scarf" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make workshop linen scarf for domestic wear [craft_industrialised_clothing_footwear_uniforms_0100_workshop_scarf]",
 			Category = "Clothing, footwear and uniforms",
@@ -108,7 +107,7 @@ public static partial class Recipes19Stock
 		// set separately, so widening one does not widen the other.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop wool skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0101_workshop_skirt]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0101_workshop_skirt" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop wool skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0101_workshop_skirt]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0101_workshop_skirt" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make workshop wool skirt for domestic wear [craft_industrialised_clothing_footwear_uniforms_0101_workshop_skirt]",
 			Category = "Clothing, footwear and uniforms",
@@ -137,7 +136,7 @@ public static partial class Recipes19Stock
 		// and defines no product for a failed attempt.
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some workshop leather socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0102_workshop_socks]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0102_workshop_socks" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make some workshop leather socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0102_workshop_socks]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0102_workshop_socks" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make some workshop leather socks for domestic wear [craft_industrialised_clothing_footwear_uniforms_0102_workshop_socks]",
 			Category = "Clothing, footwear and uniforms",
@@ -167,7 +166,7 @@ public static partial class Recipes19Stock
 		// "measure|measures".
 		return new CatalogueRecipeDefinition
 		{
-			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop cotton vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0103_workshop_vest]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0103_workshop_vest" }, evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+			Metadata = new CatalogueMetadata("Clothing, footwear and uniforms/make workshop cotton vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0103_workshop_vest]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_clothing_footwear_uniforms_0103_workshop_vest" }, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
 			RequiredAnyEra = new[] { "industrial" },
 			Name = "make workshop cotton vest for domestic wear [craft_industrialised_clothing_footwear_uniforms_0103_workshop_vest]",
 			Category = "Clothing, footwear and uniforms",

@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// two phases, lasting 20 and then 30, both at Stasis exertion. Only the material, its weight
     /// and the item key change from one recipe to the next.
     /// </summary>
-    public static class Recipes19Stock
+    public static partial class Recipes19Stock
     {
         /// <summary>
         /// Linen skirt: 4887 grams of linen makes one skirt item. The 0116 key appears in four

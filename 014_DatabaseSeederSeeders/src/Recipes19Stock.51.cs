@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 namespace DatabaseSeeder.Seeders;

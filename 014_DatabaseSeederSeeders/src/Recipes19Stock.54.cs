@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// from Gate through Phases, Tools and FailProducts is identical, so a change meant for all of them
 /// must be repeated six times.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Builds the hat recipe. The two phases run 20 and 30, so 50 in total. The first phase uses

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// item key. Phases, checks, gate and eras are written out in each method, so a change to any
 /// shared setting has to be made in all six to keep them alike.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Builds the coat recipe, which takes 1396 grams of linen. Each call returns a new definition,

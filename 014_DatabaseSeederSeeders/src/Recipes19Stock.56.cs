@@ -13,7 +13,7 @@ namespace DatabaseSeeder.Seeders
     /// and no fail products. Any change to one of these shared settings has to be copied into all
     /// six methods, or the set drifts apart.
     /// </summary>
-    public static class Recipes19Stock
+    public static partial class Recipes19Stock
     {
         /// <summary>
         /// Leather boots, the lightest input of the set at 1640 grams. The product key

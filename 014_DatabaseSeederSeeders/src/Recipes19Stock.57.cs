@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// 41 grams per recipe: 2128, 2169, 2210, 2251, 2291 and 2332. The one step of 40 is from boots to
 /// dress.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Builds the lined leather apron recipe: 2128 grams of leather go in and one apron comes out.

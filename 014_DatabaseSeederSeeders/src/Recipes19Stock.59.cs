@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// and the product key. The stock quantity rises by 40 or 41 grams from one recipe to the next:
 /// 3105, 3146, 3187, 3227, 3268, 3309.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Skirt recipe: 3105 grams of leather into one skirt.

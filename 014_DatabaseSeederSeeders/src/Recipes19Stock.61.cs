@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// material, input weight and item key. Input weights step up by 40 or 41 grams in method order:
 /// 736, 777, 817, 858, 899, 939.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Returns the plain leather coat recipe: 736 grams of leather in, one coat out, gated on

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// lists. Only the material, its weight and the names differ. The weights climb by about 41 grams
 /// per entry: 980, 1021, 1062, 1102, 1143, 1184.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
 	/// <summary>
 	/// Recipe 0020: one pair of boots from 980 grams of linen, the lightest input in the set.

@@ -1,7 +1,6 @@
 #nullable enable
 using System;
 using System.Collections.Generic;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using DatabaseSeeder.Seeders;

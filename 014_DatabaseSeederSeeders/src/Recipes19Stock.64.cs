@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// threshold, phase timings and echoes. Only the material, its weight, the wording and the item key
 /// differ.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Gaiters recipe: 521 grams of leather make one gaiters item. It is the lightest recipe in the

@@ -26,8 +26,6 @@ using MudSharp.Effects;
 using MudSharp.CharacterCreation.Roles;
 using MudSharp.Crafts;
 using MudSharp.Form.Shape;
-using DatabaseSeeder.Catalogue.Contracts;
-using GoalProgress = DatabaseSeeder.Catalogue.Contracts.CatalogueGoalProgress;
 
 namespace DatabaseSeeder.Seeders;
 

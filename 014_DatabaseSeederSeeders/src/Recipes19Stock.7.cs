@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// phases, one commodity input measured in grams, two held tag tools, one finished item and no fail
 /// products. Only the name, gate, phase wording, input and product differ between them.
 /// </summary>
-public static class Recipes19Stock
+public static partial class Recipes19Stock
 {
     /// <summary>
     /// Shoulder shawl recipe. It takes 510 g of wool, a sewing needle and shears, and is gated on
