@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders
     /// written out in every method, so a change to one must be repeated in all six to keep the set
     /// uniform.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Builds the bearing recipe: 1995 grams of mild steel, two phases, one bearing. Each call

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DatabaseSeeder.Seeders;
+using MudSharp.Body;
+using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Definitions;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

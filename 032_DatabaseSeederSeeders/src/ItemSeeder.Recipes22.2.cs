@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every other field is the same in all six, so a change meant for the whole group has to be made
 /// six times.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
   /// <summary>
   /// The jack needs 2972 grams of mild steel, the lightest input of the six. Each later recipe
@@ -59,7 +59,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 2972 given as the input weight, written as whole grams.
 				  // Both must be edited together, or the weight and its description will disagree.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"2972 grams of mild steel", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"2972 grams of mild steel", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -71,7 +71,7 @@ public static class Recipes22Stock
 				  // Here "1x" repeats the product quantity of 1, and the key after "@" repeats the
 				  // product key. The same key also appears as "item:" in the metadata and in
 				  // brackets in the name. All of these must change together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a compact mild steel jack for domestic vehicle servicing (@industrialised_transport_support_spares_0028_compact_jack)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a compact mild steel jack for domestic vehicle servicing (@industrialised_transport_support_spares_0028_compact_jack)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }
@@ -123,7 +123,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 3013 given as the input weight, so both must be edited
 				  // together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"3013 grams of spring steel", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"3013 grams of spring steel", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -134,7 +134,7 @@ public static class Recipes22Stock
 			  {
 				  // Here "1x" repeats the quantity of 1, and the key after "@" repeats the product
 				  // key, its "item:" form in the metadata and the key in brackets in the name.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a compact spring steel chain for domestic vehicle servicing (@industrialised_transport_support_spares_0029_compact_chain)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a compact spring steel chain for domestic vehicle servicing (@industrialised_transport_support_spares_0029_compact_chain)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }
@@ -187,7 +187,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 3054 given as the input weight, so both must be edited
 				  // together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"3054 grams of natural rubber", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"3054 grams of natural rubber", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -198,7 +198,7 @@ public static class Recipes22Stock
 			  {
 				  // Here "1x" and the key after "@" repeat the product quantity and product key.
 				  // They must stay in step with the "item:" reference in the metadata.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a compact natural rubber tyre for domestic vehicle servicing (@industrialised_transport_support_spares_0030_compact_tyre)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a compact natural rubber tyre for domestic vehicle servicing (@industrialised_transport_support_spares_0030_compact_tyre)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }
@@ -251,7 +251,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 3094 given as the input weight, so both must be edited
 				  // together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"3094 grams of oak", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"3094 grams of oak", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -262,7 +262,7 @@ public static class Recipes22Stock
 			  {
 				  // Here "1x" and the key after "@" repeat the product quantity and product key.
 				  // They must stay in step with the "item:" reference in the metadata.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a heavy-duty oak scrap for domestic vehicle servicing (@industrialised_transport_support_spares_0031_heavy_duty_scrap)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a heavy-duty oak scrap for domestic vehicle servicing (@industrialised_transport_support_spares_0031_heavy_duty_scrap)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }
@@ -315,7 +315,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 3135 given as the input weight, so both must be edited
 				  // together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"3135 grams of mild steel", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"3135 grams of mild steel", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -326,7 +326,7 @@ public static class Recipes22Stock
 			  {
 				  // Here "1x" and the key after "@" repeat the product quantity and product key.
 				  // They must stay in step with the "item:" reference in the metadata.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a heavy-duty mild steel wheel for domestic vehicle servicing (@industrialised_transport_support_spares_0032_heavy_duty_wheel)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a heavy-duty mild steel wheel for domestic vehicle servicing (@industrialised_transport_support_spares_0032_heavy_duty_wheel)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }
@@ -379,7 +379,7 @@ public static class Recipes22Stock
 			  {
 				  // This text repeats the 3176 given as the input weight, so both must be edited
 				  // together.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"3176 grams of spring steel", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"3176 grams of spring steel", []),
 				  QualityWeight = 1.0
 			  }
 		  ],
@@ -390,7 +390,7 @@ public static class Recipes22Stock
 			  {
 				  // Here "1x" and the key after "@" repeat the product quantity and product key.
 				  // They must stay in step with the "item:" reference in the metadata.
-				  Compatibility = new DatabaseSeeder.CatalogueImportProjection(@"1x a heavy-duty spring steel axle for domestic vehicle servicing (@industrialised_transport_support_spares_0033_heavy_duty_axle)", []),
+				  Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(@"1x a heavy-duty spring steel axle for domestic vehicle servicing (@industrialised_transport_support_spares_0033_heavy_duty_axle)", []),
 				  IsFailProduct = false,
 				  MaterialDefiningInputIndex = null
 			  }

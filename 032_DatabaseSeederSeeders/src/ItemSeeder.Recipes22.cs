@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// one commodity input and one product, and the phase echoes name only $i1 and $p1. Adding or
 /// reordering inputs or products changes what those tokens can point at.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// This is the pattern for the five recipes below. Only the material, the grams, the item noun

@@ -1,7 +1,6 @@
 #nullable enable
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 using MudSharp.RPG.Checks;
 
 namespace DatabaseSeeder.Seeders;
@@ -43,7 +42,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2310, "cotton") { Compatibility = new CatalogueImportProjection(Surface: "2310 grams of cotton"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2310, "cotton") { Compatibility = new CatalogueImportProjection(details: "2310 grams of cotton"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -51,7 +50,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0009_plain_basket", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a plain cotton basket for domestic husbandry (@industrialised_agriculture_forestry_fishing_0009_plain_basket)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0009_plain_basket", 1) { Compatibility = new CatalogueImportProjection(details: "1x a plain cotton basket for domestic husbandry (@industrialised_agriculture_forestry_fishing_0009_plain_basket)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };
@@ -90,7 +89,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2351, "leather") { Compatibility = new CatalogueImportProjection(Surface: "2351 grams of leather"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2351, "leather") { Compatibility = new CatalogueImportProjection(details: "2351 grams of leather"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -98,7 +97,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0010_plain_yoke", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a plain leather yoke for domestic husbandry (@industrialised_agriculture_forestry_fishing_0010_plain_yoke)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0010_plain_yoke", 1) { Compatibility = new CatalogueImportProjection(details: "1x a plain leather yoke for domestic husbandry (@industrialised_agriculture_forestry_fishing_0010_plain_yoke)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };
@@ -136,7 +135,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2391, "mild steel") { Compatibility = new CatalogueImportProjection(Surface: "2391 grams of mild steel"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2391, "mild steel") { Compatibility = new CatalogueImportProjection(details: "2391 grams of mild steel"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -144,7 +143,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0011_reinforced_scrap", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a reinforced mild steel scrap for domestic husbandry (@industrialised_agriculture_forestry_fishing_0011_reinforced_scrap)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0011_reinforced_scrap", 1) { Compatibility = new CatalogueImportProjection(details: "1x a reinforced mild steel scrap for domestic husbandry (@industrialised_agriculture_forestry_fishing_0011_reinforced_scrap)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };
@@ -182,7 +181,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2432, "oak") { Compatibility = new CatalogueImportProjection(Surface: "2432 grams of oak"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2432, "oak") { Compatibility = new CatalogueImportProjection(details: "2432 grams of oak"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -190,7 +189,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0012_reinforced_hoe", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a reinforced oak hoe for domestic husbandry (@industrialised_agriculture_forestry_fishing_0012_reinforced_hoe)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0012_reinforced_hoe", 1) { Compatibility = new CatalogueImportProjection(details: "1x a reinforced oak hoe for domestic husbandry (@industrialised_agriculture_forestry_fishing_0012_reinforced_hoe)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };
@@ -228,7 +227,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2473, "cotton") { Compatibility = new CatalogueImportProjection(Surface: "2473 grams of cotton"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2473, "cotton") { Compatibility = new CatalogueImportProjection(details: "2473 grams of cotton"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -236,7 +235,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0013_reinforced_rake", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a reinforced cotton rake for domestic husbandry (@industrialised_agriculture_forestry_fishing_0013_reinforced_rake)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0013_reinforced_rake", 1) { Compatibility = new CatalogueImportProjection(details: "1x a reinforced cotton rake for domestic husbandry (@industrialised_agriculture_forestry_fishing_0013_reinforced_rake)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };
@@ -274,7 +273,7 @@ public static partial class Recipes22Stock
         FailPhase = 2,
         Interruptable = false,
         Inputs = [
-            new CatalogueCommodityRecipeInput(2514, "leather") { Compatibility = new CatalogueImportProjection(Surface: "2514 grams of leather"), QualityWeight = 1.0 }
+            new CatalogueCommodityRecipeInput(2514, "leather") { Compatibility = new CatalogueImportProjection(details: "2514 grams of leather"), QualityWeight = 1.0 }
         ],
         Phases = [
             new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."),
@@ -282,7 +281,7 @@ public static partial class Recipes22Stock
         ],
         Tools = [],
         Products = [
-            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0014_reinforced_fork", 1) { Compatibility = new CatalogueImportProjection(Surface: "1x a reinforced leather fork for domestic husbandry (@industrialised_agriculture_forestry_fishing_0014_reinforced_fork)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
+            new CatalogueItemRecipeProduct("industrialised_agriculture_forestry_fishing_0014_reinforced_fork", 1) { Compatibility = new CatalogueImportProjection(details: "1x a reinforced leather fork for domestic husbandry (@industrialised_agriculture_forestry_fishing_0014_reinforced_fork)"), IsFailProduct = false, MaterialDefiningInputIndex = null }
         ],
         FailProducts = []
     };

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// empty tool and fail-product lists. They differ only in item key, material, input weight and
 /// wording, so a change to the shared parts has to be repeated in each entry to keep them alike.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The bracketed craft key is written out in both the metadata path and Name. The item key is

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// the next call. Settings such as the gate, Difficulty, Threshold and FreeChecks are written out
 /// in each method rather than shared, so a change to one must be repeated in all six.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Each method keeps one item stem, here 0006_plain_scale, in five places: the method name, the

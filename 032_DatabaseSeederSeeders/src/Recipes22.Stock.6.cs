@@ -33,7 +33,7 @@ namespace DatabaseSeeder.Seeders;
 /// Six recipe builders that differ only in material, input weight and product. Every other setting
 /// is repeated word for word, so a change meant for all six has to be made in each method.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// Builds a new definition on every call, so a caller can change the result without affecting later

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -8,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// calls. The six recipes differ only in keys, material, weight and wording. Gate, difficulty,
 /// threshold, free checks, phases, exertion and the null progs are the same in all of them.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// FailPhase = 2 picks the second of the two phases, the only one whose fail echo differs from

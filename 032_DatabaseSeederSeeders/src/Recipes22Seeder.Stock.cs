@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// set the same gate, check settings, phases and echoes. They differ only in product id, material,
 /// input mass and the text built from those. Product ids run 0010 to 0015 in method order.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Tyre recipe, product 0010. It takes 2240 grams of natural rubber, the lightest input of the

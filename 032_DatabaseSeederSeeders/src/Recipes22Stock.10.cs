@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate, Normal difficulty with a MinorPass threshold, and two phases. Only the material, the
 /// weight and the item key change between them.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Each call builds a new definition through the expression-bodied "new()", so a caller that

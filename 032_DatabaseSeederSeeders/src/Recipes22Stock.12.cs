@@ -39,7 +39,6 @@ using MudSharp.Character.Heritage;
 using System;
 using MudSharp.Framework.Save;
 using MudSharp.Accounts.NPCShop;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {

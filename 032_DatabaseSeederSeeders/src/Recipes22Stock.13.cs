@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// or 41 grams above the one before. Everything else, including both phase messages, the 20 and 30
 /// phase values and the five free checks, is repeated verbatim and must be edited in every method.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Builds the folding splint recipe from 3361 grams of mild steel. Each call constructs a new

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// affecting another call. All six recipes share the same gate, difficulty, checks, phases and
 /// empty tool list. They differ only in name, material, weight and product key.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// Recipe 0067 turns 4337 grams of linen into one forceps item.

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// material, grams of input and product id. Gate, difficulty, threshold, phases and flags are
 /// written out the same way in each, so a change meant for all six has to be made six times.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// Builds the cotton waste recipe, which turns 5314 grams of cotton into one service cotton waste.

@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 /// Six parameterless factories, each building a new CatalogueRecipeDefinition on every call.
 /// Nothing is cached or shared between calls.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 		/// <summary>
 		/// The first Metadata string is Category, a slash, then Name. Here that is "Medical and

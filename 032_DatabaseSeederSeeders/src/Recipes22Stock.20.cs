@@ -50,14 +50,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1773, "glass", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1773 grams of glass", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1773, "glass", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1773 grams of glass", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0004_service_crutch", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x a service glass crutch for workshop care (@industrial_medical_mobility_0004_service_crutch)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0004_service_crutch", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a service glass crutch for workshop care (@industrial_medical_mobility_0004_service_crutch)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 
@@ -105,14 +105,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1814, "oak", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1814 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1814, "oak", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1814 grams of oak", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0005_service_stretcher", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x a service oak stretcher for workshop care (@industrial_medical_mobility_0005_service_stretcher)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0005_service_stretcher", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a service oak stretcher for workshop care (@industrial_medical_mobility_0005_service_stretcher)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 
@@ -159,14 +159,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1855, "cotton", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1855 grams of cotton", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1855, "cotton", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1855 grams of cotton", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0006_service_syringe", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x a service cotton syringe for workshop care (@industrial_medical_mobility_0006_service_syringe)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0006_service_syringe", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a service cotton syringe for workshop care (@industrial_medical_mobility_0006_service_syringe)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 
@@ -213,14 +213,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1895, "linen", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1895 grams of linen", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1895, "linen", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1895 grams of linen", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0007_service_forceps", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x some service linen forceps for workshop care (@industrial_medical_mobility_0007_service_forceps)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0007_service_forceps", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x some service linen forceps for workshop care (@industrial_medical_mobility_0007_service_forceps)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 
@@ -268,14 +268,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1936, "mild steel", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1936 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1936, "mild steel", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1936 grams of mild steel", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0008_service_thermometer", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x a service mild steel thermometer for workshop care (@industrial_medical_mobility_0008_service_thermometer)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0008_service_thermometer", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a service mild steel thermometer for workshop care (@industrial_medical_mobility_0008_service_thermometer)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 
@@ -322,14 +322,14 @@ public static partial class Recipes22Stock
             },
             Inputs = new[]
             {
-                new CatalogueCommodityRecipeInput(1977, "glass", null, global::DatabaseSeeder.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1977 grams of glass", Array.Empty<string>()), QualityWeight = 1.0 }
+                new CatalogueCommodityRecipeInput(1977, "glass", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.IgnoreCharacteristics, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>()) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1977 grams of glass", Array.Empty<string>()), QualityWeight = 1.0 }
             },
-            Tools = Array.Empty<global::DatabaseSeeder.CatalogueRecipeTool>(),
+            Tools = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeTool>(),
             Products = new[]
             {
-                new CatalogueItemRecipeProduct("industrial_medical_mobility_0009_service_case", 1, null) { Compatibility = new global::DatabaseSeeder.CatalogueImportProjection("1x a service glass case for workshop care (@industrial_medical_mobility_0009_service_case)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
+                new CatalogueItemRecipeProduct("industrial_medical_mobility_0009_service_case", 1, null) { Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a service glass case for workshop care (@industrial_medical_mobility_0009_service_case)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null }
             },
-            FailProducts = Array.Empty<global::DatabaseSeeder.CatalogueRecipeProduct>()
+            FailProducts = Array.Empty<global::DatabaseSeeder.Seeders.CatalogueRecipeProduct>()
         };
     }
 }

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// input quantities rise by 40 or 41 grams from one recipe to the next: 2251, 2291, 2332, 2373,
 /// 2413, 2454.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeReinforcedMildSteelBatonForDomesticSecurityCraftIndustrialisedWeaponsPoliceMilitary0013ReinforcedBaton() => new()
     {

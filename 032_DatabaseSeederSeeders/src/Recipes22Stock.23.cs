@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Metadata lists four era tags while RequiredAnyEra holds only "industrial", and the two lists are
 /// set separately.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Each call builds a new definition, so a caller that changes the returned object does not

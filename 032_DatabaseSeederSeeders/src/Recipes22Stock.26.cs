@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

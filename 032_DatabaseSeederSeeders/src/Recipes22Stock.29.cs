@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// calls. All six recipes follow the same pattern and differ only in their material, gram weight,
 /// item key and wording. An edit to one usually belongs in all of them.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Several values in this recipe must stay in step by hand, because nothing here derives one

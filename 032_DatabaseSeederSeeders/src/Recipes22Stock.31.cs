@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// edits the returned object does not affect later calls. Method names join the Category with the
 /// Name and take no parameters, so each one must stay unique within the class.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// The bracketed tag in Name and in the Metadata path, the product key and the "item:" reference in
@@ -36,9 +36,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeInstitutiona
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(4937.0, "cotton", Compatibility: new CatalogueImportProjection("4937 grams of cotton"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(4937.0, "cotton") { Compatibility = new CatalogueImportProjection("4937 grams of cotton"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0079_institutional_pouch", 1, Compatibility: new CatalogueImportProjection("1x an institutional cotton pouch for domestic security (@industrialised_weapons_police_military_0079_institutional_pouch)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0079_institutional_pouch", 1) { Compatibility = new CatalogueImportProjection("1x an institutional cotton pouch for domestic security (@industrialised_weapons_police_military_0079_institutional_pouch)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 
@@ -67,9 +67,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeInstitutiona
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(4978.0, "oak", Compatibility: new CatalogueImportProjection("4978 grams of oak"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(4978.0, "oak") { Compatibility = new CatalogueImportProjection("4978 grams of oak"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0080_institutional_signal", 1, Compatibility: new CatalogueImportProjection("1x an institutional oak signal for domestic security (@industrialised_weapons_police_military_0080_institutional_signal)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0080_institutional_signal", 1) { Compatibility = new CatalogueImportProjection("1x an institutional oak signal for domestic security (@industrialised_weapons_police_military_0080_institutional_signal)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 
@@ -99,9 +99,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeWeatherproof
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(5018.0, "mild steel", Compatibility: new CatalogueImportProjection("5018 grams of mild steel"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(5018.0, "mild steel") { Compatibility = new CatalogueImportProjection("5018 grams of mild steel"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0081_weatherproof_scrap", 1, Compatibility: new CatalogueImportProjection("1x a weatherproof mild steel scrap for domestic security (@industrialised_weapons_police_military_0081_weatherproof_scrap)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0081_weatherproof_scrap", 1) { Compatibility = new CatalogueImportProjection("1x a weatherproof mild steel scrap for domestic security (@industrialised_weapons_police_military_0081_weatherproof_scrap)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 
@@ -130,9 +130,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeWeatherproof
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(5059.0, "leather", Compatibility: new CatalogueImportProjection("5059 grams of leather"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(5059.0, "leather") { Compatibility = new CatalogueImportProjection("5059 grams of leather"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0082_weatherproof_holster", 1, Compatibility: new CatalogueImportProjection("1x a weatherproof leather holster for domestic security (@industrialised_weapons_police_military_0082_weatherproof_holster)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0082_weatherproof_holster", 1) { Compatibility = new CatalogueImportProjection("1x a weatherproof leather holster for domestic security (@industrialised_weapons_police_military_0082_weatherproof_holster)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 
@@ -161,9 +161,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeWeatherproof
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(5100.0, "cotton", Compatibility: new CatalogueImportProjection("5100 grams of cotton"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(5100.0, "cotton") { Compatibility = new CatalogueImportProjection("5100 grams of cotton"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0083_weatherproof_baton", 1, Compatibility: new CatalogueImportProjection("1x a weatherproof cotton baton for domestic security (@industrialised_weapons_police_military_0083_weatherproof_baton)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0083_weatherproof_baton", 1) { Compatibility = new CatalogueImportProjection("1x a weatherproof cotton baton for domestic security (@industrialised_weapons_police_military_0083_weatherproof_baton)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 
@@ -193,9 +193,9 @@ public static CatalogueRecipeDefinition WeaponsPoliceAndMilitaryMakeWeatherproof
     FailPhase = 2,
     Interruptable = false,
     Phases = new[] { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work."), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.") },
-    Inputs = new[] { new CatalogueCommodityRecipeInput(5140.0, "oak", Compatibility: new CatalogueImportProjection("5140 grams of oak"), QualityWeight: 1.0) },
+    Inputs = new[] { new CatalogueCommodityRecipeInput(5140.0, "oak") { Compatibility = new CatalogueImportProjection("5140 grams of oak"), QualityWeight = 1.0 } },
     Tools = System.Array.Empty<CatalogueRecipeTool>(),
-    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0084_weatherproof_scabbard", 1, Compatibility: new CatalogueImportProjection("1x a weatherproof oak scabbard for domestic security (@industrialised_weapons_police_military_0084_weatherproof_scabbard)")) },
+    Products = new[] { new CatalogueItemRecipeProduct("industrialised_weapons_police_military_0084_weatherproof_scabbard", 1) { Compatibility = new CatalogueImportProjection("1x a weatherproof oak scabbard for domestic security (@industrialised_weapons_police_military_0084_weatherproof_scabbard)") } },
     FailProducts = System.Array.Empty<CatalogueRecipeProduct>()
 };
 

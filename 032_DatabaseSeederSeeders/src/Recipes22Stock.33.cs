@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.Health;
 using MudSharp.RPG.Checks;

@@ -1,3 +1,5 @@
+using MudSharp.RPG.Checks;
+
 namespace DatabaseSeeder.Seeders;
 
 public static partial class Recipes22Stock

@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders;
 /// Each method builds and returns a new definition, with new arrays, on every call. A caller can
 /// therefore alter a result without affecting later calls, and the class keeps no shared state.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// The input weight 2169.0 appears again in the "2169 grams of mild steel" projection text. The

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders
     /// <summary>
     /// Concrete recipe batch 22 definitions.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Builds the recipe that turns natural rubber into one compact wheel. The same wheel key

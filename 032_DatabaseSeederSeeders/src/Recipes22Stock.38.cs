@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 
@@ -13,7 +12,7 @@ namespace DatabaseSeeder.Seeders;
 /// name, the material and the input weight differ. The weights run 3461, 3501, 3542, 3583, 3623 and
 /// 3664 grams, rising by 40 or 41 each time.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Tyre recipe that turns 3461 grams of mild steel into one heavy-duty tyre. It is the lightest
@@ -70,13 +69,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -84,7 +83,7 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3461,
                                         "mild steel"
                                 )
@@ -94,7 +93,7 @@ public static class Recipes22Stock
                                         // constructor arguments, so a change to the weight or
                                         // material above needs the same edit here, or the two will
                                         // disagree.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3461 grams of mild steel",
                                                 []
                                         ),
@@ -103,8 +102,8 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0040_heavy_duty_tyre",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0040_heavy_duty_tyre",
                                         Quantity: 1
                                 )
                                 {
@@ -113,7 +112,7 @@ public static class Recipes22Stock
                                         // the metadata as "item:" plus the variable, and in the
                                         // Name tag as "craft_" plus the variable. Renaming it
                                         // means editing all four places together.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a heavy-duty mild steel tyre for domestic vehicle servicing (@industrialised_transport_support_spares_0040_heavy_duty_tyre)",
                                                 []
                                         ),
@@ -178,13 +177,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -192,7 +191,7 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3501,
                                         "spring steel"
                                 )
@@ -201,7 +200,7 @@ public static class Recipes22Stock
                                         // the constructor. It must be edited along with them, or
                                         // the projection will show a different amount or material
                                         // than the input.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3501 grams of spring steel",
                                                 []
                                         ),
@@ -210,8 +209,8 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0041_folding_scrap",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0041_folding_scrap",
                                         Quantity: 1
                                 )
                                 {
@@ -219,7 +218,7 @@ public static class Recipes22Stock
                                         // ending in "0041_folding_scrap". The metadata item
                                         // reference and the bracketed Name tag use the same
                                         // variable, so rename all of them together.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a folding spring steel scrap for domestic vehicle servicing (@industrialised_transport_support_spares_0041_folding_scrap)",
                                                 []
                                         ),
@@ -282,13 +281,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -296,7 +295,7 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3542,
                                         "natural rubber"
                                 )
@@ -304,7 +303,7 @@ public static class Recipes22Stock
                                         // This text repeats the 3542 grams and "natural rubber"
                                         // from the input constructor. Change it whenever either of
                                         // those values changes.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3542 grams of natural rubber",
                                                 []
                                         ),
@@ -313,15 +312,15 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0042_folding_wheel",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0042_folding_wheel",
                                         Quantity: 1
                                 )
                                 {
                                         // This text mirrors Quantity 1 and the variable ending in
                                         // "0042_folding_wheel". The same variable appears in the
                                         // metadata item reference and the Name tag.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a folding natural rubber wheel for domestic vehicle servicing (@industrialised_transport_support_spares_0042_folding_wheel)",
                                                 []
                                         ),
@@ -385,13 +384,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -399,14 +398,14 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3583,
                                         "oak"
                                 )
                                 {
                                         // This text repeats the 3583 grams and "oak" from the
                                         // constructor. Keep the two in step.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3583 grams of oak",
                                                 []
                                         ),
@@ -415,15 +414,15 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0043_folding_axle",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0043_folding_axle",
                                         Quantity: 1
                                 )
                                 {
                                         // This text mirrors Quantity 1 and the variable ending in
                                         // "0043_folding_axle". Rename it together with the
                                         // metadata item reference and the Name tag.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a folding oak axle for domestic vehicle servicing (@industrialised_transport_support_spares_0043_folding_axle)",
                                                 []
                                         ),
@@ -486,13 +485,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -500,14 +499,14 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3623,
                                         "mild steel"
                                 )
                                 {
                                         // This text repeats the 3623 grams and "mild steel" from
                                         // the constructor. Edit both together.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3623 grams of mild steel",
                                                 []
                                         ),
@@ -516,15 +515,15 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0044_folding_bearing",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0044_folding_bearing",
                                         Quantity: 1
                                 )
                                 {
                                         // This text mirrors Quantity 1 and the variable ending in
                                         // "0044_folding_bearing". That variable also appears in
                                         // the metadata item reference and the Name tag.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a folding mild steel bearing for domestic vehicle servicing (@industrialised_transport_support_spares_0044_folding_bearing)",
                                                 []
                                         ),
@@ -587,13 +586,13 @@ public static class Recipes22Stock
             FailPhase = 2,
             Interruptable = false,
             Phases = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         20,
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         "$0 measure|measures and prepare|prepares $i1 for the work.",
                                         ExertionLevel.Rest
                                 ),
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueRecipePhase(
+                                new DatabaseSeeder.Seeders.CatalogueRecipePhase(
                                         30,
                                         "$0 finish|finishes the assembly and set|sets aside $p1.",
                                         "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
@@ -601,14 +600,14 @@ public static class Recipes22Stock
                                 )
                         ],
             Inputs = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(
+                                new DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(
                                         3664,
                                         "spring steel"
                                 )
                                 {
                                         // This text repeats the 3664 grams and "spring steel" from
                                         // the constructor. Keep the two in step.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "3664 grams of spring steel",
                                                 []
                                         ),
@@ -617,15 +616,15 @@ public static class Recipes22Stock
                         ],
             Tools = [],
             Products = [
-                                new DatabaseSeeder.Catalogue.Contracts.CatalogueItemRecipeProduct(
-                                        ProductProgVariable: "industrialised_transport_support_spares_0045_folding_spring",
+                                new DatabaseSeeder.Seeders.CatalogueItemRecipeProduct(
+                                        ItemStableReference: "industrialised_transport_support_spares_0045_folding_spring",
                                         Quantity: 1
                                 )
                                 {
                                         // This text mirrors Quantity 1 and the variable ending in
                                         // "0045_folding_spring". Rename it together with the
                                         // metadata item reference and the Name tag.
-                                        Compatibility = new DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection(
+                                        Compatibility = new DatabaseSeeder.Seeders.CatalogueImportProjection(
                                                 "1x a folding spring steel spring for domestic vehicle servicing (@industrialised_transport_support_spares_0045_folding_spring)",
                                                 []
                                         ),

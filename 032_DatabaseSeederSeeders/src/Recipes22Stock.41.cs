@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// other setting is repeated word for word, so a change to shared behaviour has to be made in all
 /// six methods or the recipes drift apart.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 	/// <summary>
 	/// Builds the bearing recipe from 4437 g of mild steel. Each call returns a fresh definition,

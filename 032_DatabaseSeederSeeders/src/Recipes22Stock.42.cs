@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// no tools or failure products. Each method body is an expression that builds a new definition, so
 /// every call returns a separate instance.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The 2077 gram input weight is repeated in the compatibility text "2077 grams of mild steel",

@@ -5,7 +5,7 @@ namespace DatabaseSeeder.Seeders;
 /// same two phases, difficulty, threshold, free checks, fail phase and gate. They differ only in
 /// their names, era tags, single commodity input and product.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Builds the recipe for the compact natural rubber wheel from 2321 grams of natural rubber. A

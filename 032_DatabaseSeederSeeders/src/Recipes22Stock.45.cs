@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// list. Input weights rise by 40 or 41 grams from one recipe to the next: 2554, 2595, 2636, 2676,
 /// 2717, 2758 (for example 2595 − 2554 = 41 and 2676 − 2636 = 40).
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Every call builds new objects and arrays, so a caller that alters the returned definition

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// shape. Each has a single commodity input measured by weight, no tools, one product, two phases
 /// and the labouring gate. They differ only in material, weight and product key.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Turns cotton into one compact scrap. The Metadata path is Category, a slash, then Name, so

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue.Contracts;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 using Difficulty = MudSharp.RPG.Checks.Difficulty;

@@ -16,7 +16,7 @@ public static partial class Recipes22Stock
         // reordering inputs or products changes what they point at.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty cotton rake for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty cotton rake for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0033_heavy_duty_rake" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -74,7 +74,7 @@ public static partial class Recipes22Stock
         // rise by 40 or 41 at each step.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty leather fork for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0034_heavy_duty_fork]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0034_heavy_duty_fork" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty leather fork for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0034_heavy_duty_fork]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0034_heavy_duty_fork" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -128,7 +128,7 @@ public static partial class Recipes22Stock
         // The input is 3368 of mild steel, 40 more than the fork's 3328.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty mild steel spade for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0035_heavy_duty_spade]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0035_heavy_duty_spade" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty mild steel spade for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0035_heavy_duty_spade]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0035_heavy_duty_spade" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -181,7 +181,7 @@ public static partial class Recipes22Stock
         // The input is 3409 of oak, 41 more than the spade's 3368.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make some heavy-duty oak shears for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0036_heavy_duty_shears]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0036_heavy_duty_shears" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make some heavy-duty oak shears for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0036_heavy_duty_shears]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0036_heavy_duty_shears" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -234,7 +234,7 @@ public static partial class Recipes22Stock
         // The input is 3450 of cotton, 41 more than the shears' 3409.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty cotton net for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0037_heavy_duty_net]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0037_heavy_duty_net" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty cotton net for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0037_heavy_duty_net]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0037_heavy_duty_net" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,
@@ -286,7 +286,7 @@ public static partial class Recipes22Stock
         // The input is 3490 of leather, 40 more than the net's 3450.
         return new CatalogueRecipeDefinition
         {
-            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty leather trap for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0038_heavy_duty_trap]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0038_heavy_duty_trap" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, Evidence: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+            Metadata = new CatalogueMetadata("Agriculture, forestry and fishing/make heavy-duty leather trap for domestic husbandry [craft_industrialised_agriculture_forestry_fishing_0038_heavy_duty_trap]", "crafts", new[] { "industrial", "information", "modern", "nuclear" }, new[] { "item:industrialised_agriculture_forestry_fishing_0038_heavy_duty_trap" }, ItemSeederOwnershipPolicy.StockAll, CatalogueReadiness.StageZeroReady, source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
             UseExplicitStableReference = false,

@@ -11,7 +11,7 @@ namespace DatabaseSeeder.Seeders;
 /// or 41 grams above the one before. Every call builds a new definition, so a caller can change the
 /// result without affecting later calls.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 /// <summary>
 /// Heavy-duty basket from 3531 grams of mild steel. The bracketed key in Name and Metadata is the

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// weight and the Metadata era list. Gate, checks, phases and prog hooks are the same in all of
 /// them, so a change meant for the whole family has to be repeated in every method.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The portable series 0051 to 0054 steps the input by 41 g each time: 4019, 4060, 4101, 4142.

@@ -14,7 +14,7 @@ namespace DatabaseSeeder.Seeders;
 /// new definition on every call, so a caller that edits the returned object does not affect later
 /// calls.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The key industrial_agriculture_forestry_fishing_0003_field_rake appears four times: in the

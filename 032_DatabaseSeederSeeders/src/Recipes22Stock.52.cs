@@ -1,6 +1,5 @@
 using MudSharp.RPG.Checks;
 using MudSharp.Body;
-using DatabaseSeeder.Catalogue.Contracts;
 
 namespace DatabaseSeeder.Seeders
 {
@@ -10,7 +9,7 @@ namespace DatabaseSeeder.Seeders
     /// commodity input measured by weight, no tools, one product, two phases and an empty
     /// fail-product list. Only the weights, materials, names and eras differ.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Field basket from 2310 grams of mild steel. This is the only recipe here whose metadata
@@ -23,17 +22,17 @@ namespace DatabaseSeeder.Seeders
             // compatibility identity is "item:" plus that same id. Renaming the item means
             // changing these, the product id and the product projection text together.
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Agriculture, forestry and fishing/make field mild steel basket for domestic husbandry [craft_industrial_agriculture_forestry_fishing_0009_field_basket]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Agriculture, forestry and fishing/make field mild steel basket for domestic husbandry [craft_industrial_agriculture_forestry_fishing_0009_field_basket]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrial_agriculture_forestry_fishing_0009_field_basket"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Only the industrial era is required. This list is set separately from
             // canonicalEraTags above, so editing one leaves the other as it is.
@@ -116,17 +115,17 @@ namespace DatabaseSeeder.Seeders
         {
             var recipe = new CatalogueRecipeDefinition();
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Logistics, retail and hospitality/make plain cotton waste for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0001_plain_waste]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Logistics, retail and hospitality/make plain cotton waste for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0001_plain_waste]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial", "information", "modern", "nuclear"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrialised_logistics_retail_hospitality_0001_plain_waste"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Despite the four canonical era tags above, only industrial is required here, as in
             // the basket recipe.
@@ -192,17 +191,17 @@ namespace DatabaseSeeder.Seeders
         {
             var recipe = new CatalogueRecipeDefinition();
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Logistics, retail and hospitality/make plain oak crate for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0002_plain_crate]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Logistics, retail and hospitality/make plain oak crate for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0002_plain_crate]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial", "information", "modern", "nuclear"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrialised_logistics_retail_hospitality_0002_plain_crate"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Only industrial is required, while the metadata lists four eras.
             recipe.RequiredAnyEra = new[]{
@@ -268,17 +267,17 @@ namespace DatabaseSeeder.Seeders
         {
             var recipe = new CatalogueRecipeDefinition();
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Logistics, retail and hospitality/make plain mild steel trolley for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0003_plain_trolley]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Logistics, retail and hospitality/make plain mild steel trolley for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0003_plain_trolley]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial", "information", "modern", "nuclear"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrialised_logistics_retail_hospitality_0003_plain_trolley"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Only industrial is required, while the metadata lists four eras.
             recipe.RequiredAnyEra = new[]{
@@ -343,17 +342,17 @@ namespace DatabaseSeeder.Seeders
         {
             var recipe = new CatalogueRecipeDefinition();
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Logistics, retail and hospitality/make plain paper tray for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0004_plain_tray]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Logistics, retail and hospitality/make plain paper tray for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0004_plain_tray]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial", "information", "modern", "nuclear"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrialised_logistics_retail_hospitality_0004_plain_tray"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Only industrial is required, while the metadata lists four eras.
             recipe.RequiredAnyEra = new[]{
@@ -419,17 +418,17 @@ namespace DatabaseSeeder.Seeders
         {
             var recipe = new CatalogueRecipeDefinition();
             recipe.Metadata = new CatalogueMetadata(
-                externalId: "Logistics, retail and hospitality/make plain cotton counter for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0005_plain_counter]",
-                recordKind: "crafts",
-                canonicalEraTags: new[]{
+                StableKey: "Logistics, retail and hospitality/make plain cotton counter for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0005_plain_counter]",
+                Module: "crafts",
+                EraAdmissions: new[]{
                     "industrial", "information", "modern", "nuclear"
                 },
-                internalCompatibilityIdentities: new[]{
+                Dependencies: new[]{
                     "item:industrialised_logistics_retail_hospitality_0005_plain_counter"
                 },
-                ownershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
-                readiness: CatalogueReadiness.Ready,
-                sourceOwner: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                OwnershipPolicy: ItemSeederOwnershipPolicy.RemoveMissing,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 new string[0]);
             // Only industrial is required, while the metadata lists four eras.
             recipe.RequiredAnyEra = new[]{

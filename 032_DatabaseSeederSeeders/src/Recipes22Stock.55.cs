@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders
     /// repeated in each method. The input weights rise 3276, 3317, 3357, 3398, 3439, 3479 grams,
     /// steps of 40 or 41, so no two recipes here ask for the same amount.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Builds the oak sign recipe. Each call returns a new definition with new arrays, except
@@ -35,7 +35,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0030_compact_sign" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -94,7 +94,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0031_heavy_duty_waste" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -152,7 +152,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0032_heavy_duty_crate" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -210,7 +210,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0033_heavy_duty_trolley" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -269,7 +269,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0034_heavy_duty_tray" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,
@@ -328,7 +328,7 @@ namespace DatabaseSeeder.Seeders
                     new[] { "industrial","information","modern","nuclear" },
                     new[] { "item:industrialised_logistics_retail_hospitality_0035_heavy_duty_counter" },
                     ItemSeederOwnershipPolicy.CommunalDeterministic,
-                    implementationKind: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
+                    source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279"),
                 RequiredAnyEra = new[] { "industrial" },
                 IndustrialCaptureOnly = false,
                 UseExplicitStableReference = false,

@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// Every recipe requires the industrial era, while its metadata lists industrial, information,
 /// modern and nuclear.
 /// </summary>
-public static class Recipes22Stock {
+public static partial class Recipes22Stock {
 
 /// <summary>
 /// Returns a new definition on each call, so a caller can change the result without touching later

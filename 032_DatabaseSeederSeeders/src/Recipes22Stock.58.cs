@@ -1,6 +1,5 @@
 using System;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
 

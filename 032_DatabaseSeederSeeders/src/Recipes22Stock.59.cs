@@ -1,6 +1,6 @@
 using System;
 using DatabaseSeeder;
-using static DatabaseSeeder.Seeders.Recipes22Helpers;
+using static DatabaseSeeder.Seeders.CatalogueRecipeHelpers;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// gate, difficulty, threshold, free checks, phase timings and phase texts. They differ only in
 /// wording, item id, input stock and input weight.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The method name joins Category, the Name text and its bracketed tag in Pascal case, as do

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 using DatabaseSeeder;
-using DatabaseSeeder.Catalogue;
-using DatabaseSeeder.CSharp.Framework;
-using DatabaseSeeder.CSharp.Generation;
-using DatabaseSeeder.ItemSeed;
-using DatabaseSeeder.Models;
 using DatabaseSeeder.Seeders;
-using SeedModel = global::DatabaseSeeder.Models;
 
 namespace DatabaseSeeder.Seeders;
 

@@ -16,7 +16,7 @@ namespace DatabaseSeeder.Seeders
     /// consistent. The class holds no state, and every call returns a newly built definition, so a
     /// caller can change one without affecting later calls.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Builds the paper crate recipe, product 0072, from 4985 grams of paper. The bracketed tag

@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// stands on its own. Editing one never changes another. Apart from the shared settings, the
 /// methods differ only in material, gram weight, product key, wording and era tags.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Recipe for the institutional oak basket. Metadata carries four era tags, but RequiredAnyEra

@@ -4,7 +4,7 @@ namespace DatabaseSeeder.Seeders
 	/// Six independent factory methods with the same layout and no shared state. Each recipe can be
 	/// edited alone, but the fields they share are kept identical on purpose.
 	/// </summary>
-	public static class Recipes22Stock
+	public static partial class Recipes22Stock
 	{
 		/// <summary>
 		/// Builds the paper tray recipe: one paper input, no tools and one tray product, with a

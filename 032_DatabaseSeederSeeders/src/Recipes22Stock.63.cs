@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DatabaseSeeder.Seeders;
 
 /// <summary>Craft recipe definitions for catalogue stock items.</summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Builds the oak sign recipe: 2462 grams of oak become one compact sign over two timed phases.
@@ -23,13 +23,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Logistics, retail and hospitality/make compact oak sign for workshop goods handling [craft_industrial_logistics_retail_hospitality_0010_compact_sign]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial" },
-                mappingKeys: new[] { "item:industrial_logistics_retail_hospitality_0010_compact_sign" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Logistics, retail and hospitality/make compact oak sign for workshop goods handling [craft_industrial_logistics_retail_hospitality_0010_compact_sign]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_logistics_retail_hospitality_0010_compact_sign" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -57,26 +57,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2462d,
-                    commodityName: "oak",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2462d,
+                    Material: "oak",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // The weight is written twice: as the grams argument and again in this text.
                     // Both read 2462, and changing only one leaves the description disagreeing
@@ -89,9 +89,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrial_logistics_retail_hospitality_0010_compact_sign",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrial_logistics_retail_hospitality_0010_compact_sign",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The text after "@" repeats the product code. The same code appears in the
                     // metadata mapping key with an "item:" prefix and inside the bracketed tag of
@@ -117,13 +117,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Logistics, retail and hospitality/make heavy-duty mild steel waste for workshop goods handling [craft_industrial_logistics_retail_hospitality_0011_heavy_duty_waste]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial" },
-                mappingKeys: new[] { "item:industrial_logistics_retail_hospitality_0011_heavy_duty_waste" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Logistics, retail and hospitality/make heavy-duty mild steel waste for workshop goods handling [craft_industrial_logistics_retail_hospitality_0011_heavy_duty_waste]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_logistics_retail_hospitality_0011_heavy_duty_waste" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -151,26 +151,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2502d,
-                    commodityName: "mild steel",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2502d,
+                    Material: "mild steel",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // 2502 here must equal the grams argument above, or the shown description and
                     // the consumed weight differ.
@@ -182,9 +182,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrial_logistics_retail_hospitality_0011_heavy_duty_waste",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrial_logistics_retail_hospitality_0011_heavy_duty_waste",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The code after "@" must match the code argument, the "item:" mapping key and
                     // the tag in Name.
@@ -208,13 +208,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Logistics, retail and hospitality/make heavy-duty paper crate for workshop goods handling [craft_industrial_logistics_retail_hospitality_0012_heavy_duty_crate]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial" },
-                mappingKeys: new[] { "item:industrial_logistics_retail_hospitality_0012_heavy_duty_crate" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Logistics, retail and hospitality/make heavy-duty paper crate for workshop goods handling [craft_industrial_logistics_retail_hospitality_0012_heavy_duty_crate]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_logistics_retail_hospitality_0012_heavy_duty_crate" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -242,26 +242,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2543d,
-                    commodityName: "paper",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2543d,
+                    Material: "paper",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // 2543 here must equal the grams argument above.
                     Compatibility = new("2543 grams of paper", Array.Empty<string>()),
@@ -272,9 +272,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrial_logistics_retail_hospitality_0012_heavy_duty_crate",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrial_logistics_retail_hospitality_0012_heavy_duty_crate",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The code after "@" must match the code argument, the "item:" mapping key and
                     // the tag in Name.
@@ -298,13 +298,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Logistics, retail and hospitality/make heavy-duty cotton trolley for workshop goods handling [craft_industrial_logistics_retail_hospitality_0013_heavy_duty_trolley]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial" },
-                mappingKeys: new[] { "item:industrial_logistics_retail_hospitality_0013_heavy_duty_trolley" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Logistics, retail and hospitality/make heavy-duty cotton trolley for workshop goods handling [craft_industrial_logistics_retail_hospitality_0013_heavy_duty_trolley]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial" },
+                Dependencies: new[] { "item:industrial_logistics_retail_hospitality_0013_heavy_duty_trolley" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -332,26 +332,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2584d,
-                    commodityName: "cotton",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2584d,
+                    Material: "cotton",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // 2584 here must equal the grams argument above.
                     Compatibility = new("2584 grams of cotton", Array.Empty<string>()),
@@ -362,9 +362,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrial_logistics_retail_hospitality_0013_heavy_duty_trolley",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrial_logistics_retail_hospitality_0013_heavy_duty_trolley",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The code after "@" must match the code argument, the "item:" mapping key and
                     // the tag in Name.
@@ -389,13 +389,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Science and education/make plain glass waste for domestic instruction [craft_industrialised_science_education_0001_plain_waste]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial", "information", "modern", "nuclear" },
-                mappingKeys: new[] { "item:industrialised_science_education_0001_plain_waste" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Science and education/make plain glass waste for domestic instruction [craft_industrialised_science_education_0001_plain_waste]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                Dependencies: new[] { "item:industrialised_science_education_0001_plain_waste" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -423,26 +423,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2207d,
-                    commodityName: "glass",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2207d,
+                    Material: "glass",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // 2207 here must equal the grams argument above.
                     Compatibility = new("2207 grams of glass", Array.Empty<string>()),
@@ -453,9 +453,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrialised_science_education_0001_plain_waste",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrialised_science_education_0001_plain_waste",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The code after "@" must match the code argument, the "item:" mapping key and
                     // the tag in Name. This code starts with "industrialised_", unlike the
@@ -480,13 +480,13 @@ public static class Recipes22Stock
         return new()
         {
             Metadata = new(
-                name: "Science and education/make plain paper specimen for domestic instruction [craft_industrialised_science_education_0002_plain_specimen]",
-                category: "crafts",
-                eraAvailability: new[] { "industrial", "information", "modern", "nuclear" },
-                mappingKeys: new[] { "item:industrialised_science_education_0002_plain_specimen" },
-                ownershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
-                readiness: CatalogueReadiness.Ready,
-                sourceCitation: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+                StableKey: "Science and education/make plain paper specimen for domestic instruction [craft_industrialised_science_education_0002_plain_specimen]",
+                Module: "crafts",
+                EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+                Dependencies: new[] { "item:industrialised_science_education_0002_plain_specimen" },
+                OwnershipPolicy: ItemSeederOwnershipPolicy.SeederOwned,
+                Readiness: CatalogueReadiness.Ready,
+                Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
                 Array.Empty<string>()),
             RequiredAnyEra = new[] { "industrial" },
             IndustrialCaptureOnly = false,
@@ -514,26 +514,26 @@ public static class Recipes22Stock
             Phases = new List<CatalogueRecipePhase>
             {
                 new(
-                    beat: 20,
-                    active: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    waiting: "$0 measure|measures and prepare|prepares $i1 for the work.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 20,
+                    Echo: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    FailEcho: "$0 measure|measures and prepare|prepares $i1 for the work.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
                 new(
-                    beat: 30,
-                    active: "$0 finish|finishes the assembly and set|sets aside $p1.",
-                    waiting: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
-                    exertion: MudSharp.Body.ExertionLevel.Stasis,
+                    Seconds: 30,
+                    Echo: "$0 finish|finishes the assembly and set|sets aside $p1.",
+                    FailEcho: "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.",
+                    Exertion: MudSharp.Body.ExertionLevel.Stasis,
                     0d),
             },
             Inputs = new List<CatalogueRecipeInput>
             {
                 new CatalogueCommodityRecipeInput(
-                    grams: 2247d,
-                    commodityName: "paper",
-                    materialProductFilter: null,
-                    characteristicMode: CatalogueCharacteristicMode.Any,
-                    requirements: Array.Empty<CatalogueCharacteristicRequirement>())
+                    Grams: 2247d,
+                    Material: "paper",
+                    PileTag: null,
+                    CharacteristicMode: CatalogueCharacteristicMode.Any,
+                    Characteristics: Array.Empty<CatalogueCharacteristicRequirement>())
                 {
                     // 2247 here must equal the grams argument above.
                     Compatibility = new("2247 grams of paper", Array.Empty<string>()),
@@ -544,9 +544,9 @@ public static class Recipes22Stock
             Products = new List<CatalogueRecipeProduct>
             {
                 new CatalogueItemRecipeProduct(
-                    code: "industrialised_science_education_0002_plain_specimen",
-                    quantity: 1,
-                    nameOverride: null)
+                    ItemStableReference: "industrialised_science_education_0002_plain_specimen",
+                    Quantity: 1,
+                    SkinStableReference: null)
                 {
                     // The code after "@" must match the code argument, the "item:" mapping key and
                     // the tag in Name.

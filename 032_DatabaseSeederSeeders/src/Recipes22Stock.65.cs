@@ -9,7 +9,7 @@ namespace DatabaseSeeder.Seeders;
 /// setting should be made in all six together. Each method is expression-bodied over new(), so
 /// every call builds a fresh definition and no two callers share one instance.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// The item key industrialised_science_education_0009_plain_balance appears four times. It is

@@ -1,5 +1,4 @@
 using System;
-using DatabaseSeeder.Catalogue;
 
 namespace DatabaseSeeder.Seeders;
 
@@ -12,18 +11,18 @@ namespace DatabaseSeeder.Seeders;
 /// Shared fields such as the phase timings, difficulty, threshold and free checks are written out
 /// in full in each method, so any change to them needs the same edit in all six.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedOakBeakerForDomesticInstructionCraftIndustrialisedScienceEducation0015ReinforcedBeaker() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced oak beaker for domestic instruction [craft_industrialised_science_education_0015_reinforced_beaker]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0015_reinforced_beaker" },
+            StableKey: "Science and education/make reinforced oak beaker for domestic instruction [craft_industrialised_science_education_0015_reinforced_beaker]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0015_reinforced_beaker" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },
@@ -63,13 +62,13 @@ public static class Recipes22Stock
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedMildSteelModelForDomesticInstructionCraftIndustrialisedScienceEducation0016ReinforcedModel() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced mild steel model for domestic instruction [craft_industrialised_science_education_0016_reinforced_model]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0016_reinforced_model" },
+            StableKey: "Science and education/make reinforced mild steel model for domestic instruction [craft_industrialised_science_education_0016_reinforced_model]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0016_reinforced_model" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },
@@ -109,13 +108,13 @@ public static class Recipes22Stock
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedGlassChartForDomesticInstructionCraftIndustrialisedScienceEducation0017ReinforcedChart() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced glass chart for domestic instruction [craft_industrialised_science_education_0017_reinforced_chart]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0017_reinforced_chart" },
+            StableKey: "Science and education/make reinforced glass chart for domestic instruction [craft_industrialised_science_education_0017_reinforced_chart]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0017_reinforced_chart" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },
@@ -155,13 +154,13 @@ public static class Recipes22Stock
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedPaperPointerForDomesticInstructionCraftIndustrialisedScienceEducation0018ReinforcedPointer() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced paper pointer for domestic instruction [craft_industrialised_science_education_0018_reinforced_pointer]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0018_reinforced_pointer" },
+            StableKey: "Science and education/make reinforced paper pointer for domestic instruction [craft_industrialised_science_education_0018_reinforced_pointer]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0018_reinforced_pointer" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },
@@ -201,13 +200,13 @@ public static class Recipes22Stock
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedOakBalanceForDomesticInstructionCraftIndustrialisedScienceEducation0019ReinforcedBalance() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced oak balance for domestic instruction [craft_industrialised_science_education_0019_reinforced_balance]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0019_reinforced_balance" },
+            StableKey: "Science and education/make reinforced oak balance for domestic instruction [craft_industrialised_science_education_0019_reinforced_balance]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0019_reinforced_balance" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },
@@ -246,13 +245,13 @@ public static class Recipes22Stock
     public static CatalogueRecipeDefinition ScienceAndEducationMakeReinforcedMildSteelCaseForDomesticInstructionCraftIndustrialisedScienceEducation0020ReinforcedCase() => new()
     {
         Metadata = new CatalogueMetadata(
-            Name: "Science and education/make reinforced mild steel case for domestic instruction [craft_industrialised_science_education_0020_reinforced_case]",
-            Category: "crafts",
-            RequiredAnyEras: new[] { "industrial", "information", "modern", "nuclear" },
-            PreferredReferenceIds: new[] { "item:industrialised_science_education_0020_reinforced_case" },
+            StableKey: "Science and education/make reinforced mild steel case for domestic instruction [craft_industrialised_science_education_0020_reinforced_case]",
+            Module: "crafts",
+            EraAdmissions: new[] { "industrial", "information", "modern", "nuclear" },
+            Dependencies: new[] { "item:industrialised_science_education_0020_reinforced_case" },
             OwnershipPolicy: ItemSeederOwnershipPolicy.CatalogueRecipeExplicitCreate,
             Readiness: CatalogueReadiness.ReadyToSeed,
-            SourceAnchor: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
+            Source: "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279",
             Array.Empty<string>()
         ),
         RequiredAnyEra = new[] { "industrial" },

@@ -1,4 +1,3 @@
-using DatabaseSeeder.Catalogue.Contracts;
 using DatabaseSeeder.Seeders;
 using MudSharp.Body;
 using MudSharp.RPG.Checks;
@@ -11,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// <summary>
 /// Catalogued recipe definitions. Each function returns ONE recipe (as a <see cref="CatalogueRecipeDefinition"/>).
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 	/// <summary>
 	/// Builds the glass recipe that makes item industrialised_science_education_0021_compact_waste.
@@ -25,7 +24,7 @@ public static class Recipes22Stock
 		// followed by the product key used further down. Keep all three in step when renaming. The
 		// four era tags here and RequiredAnyEra below are set separately, and RequiredAnyEra lists
 		// only "industrial".
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact glass waste for domestic instruction [craft_industrialised_science_education_0021_compact_waste]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0021_compact_waste" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact glass waste for domestic instruction [craft_industrialised_science_education_0021_compact_waste]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0021_compact_waste" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -67,12 +66,12 @@ public static class Recipes22Stock
 		// This is the single commodity input, 3021.0 grams of glass, matched through the material
 		// of the item. No characteristic requirements are attached. Across the six recipes the
 		// weight rises by about 40 grams each time: 3021, 3061, 3102, 3143, 3183, 3224.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3021.0, "glass", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3021.0, "glass", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
 			// The import text repeats the weight and material. So 3021.0 above has to read "3021
 			// grams of glass" here, with the fraction dropped, and the two must be changed
 			// together.
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3021 grams of glass", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3021 grams of glass", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		// The recipe requires no tools.
@@ -83,7 +82,7 @@ public static class Recipes22Stock
 			// The import text must repeat the product key after "@" exactly as in the constructor
 			// and the metadata item reference. MaterialDefiningInputIndex is left null, so no
 			// input is named as setting the product's material.
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact glass waste for domestic instruction (@industrialised_science_education_0021_compact_waste)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact glass waste for domestic instruction (@industrialised_science_education_0021_compact_waste)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };
@@ -100,7 +99,7 @@ public static class Recipes22Stock
 	public static CatalogueRecipeDefinition ScienceAndEducationMakeCompactPaperSpecimenForDomesticInstructionCraftIndustrialisedScienceEducation0022CompactSpecimen()
 	{
 		var definition = new CatalogueRecipeDefinition();
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact paper specimen for domestic instruction [craft_industrialised_science_education_0022_compact_specimen]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0022_compact_specimen" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact paper specimen for domestic instruction [craft_industrialised_science_education_0022_compact_specimen]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0022_compact_specimen" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -126,15 +125,15 @@ public static class Recipes22Stock
 		definition.Interruptable = false;
 		definition.Phases = new List<CatalogueRecipePhase> { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Stasis, 0.0), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Stasis, 0.0) };
 		// 3061.0 here and "3061 grams of paper" in the import text below must be edited together.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3061.0, "paper", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3061.0, "paper", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3061 grams of paper", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3061 grams of paper", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		definition.Tools = Array.Empty<CatalogueRecipeTool>();
 		definition.Products = new List<CatalogueRecipeProduct> { new CatalogueItemRecipeProduct("industrialised_science_education_0022_compact_specimen", 1, null)
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact paper specimen for domestic instruction (@industrialised_science_education_0022_compact_specimen)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact paper specimen for domestic instruction (@industrialised_science_education_0022_compact_specimen)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };
@@ -150,7 +149,7 @@ public static class Recipes22Stock
 	public static CatalogueRecipeDefinition ScienceAndEducationMakeCompactOakSlideForDomesticInstructionCraftIndustrialisedScienceEducation0023CompactSlide()
 	{
 		var definition = new CatalogueRecipeDefinition();
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact oak slide for domestic instruction [craft_industrialised_science_education_0023_compact_slide]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0023_compact_slide" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact oak slide for domestic instruction [craft_industrialised_science_education_0023_compact_slide]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0023_compact_slide" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -176,15 +175,15 @@ public static class Recipes22Stock
 		definition.Interruptable = false;
 		definition.Phases = new List<CatalogueRecipePhase> { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Stasis, 0.0), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Stasis, 0.0) };
 		// 3102.0 here and "3102 grams of oak" in the import text below must be edited together.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3102.0, "oak", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3102.0, "oak", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3102 grams of oak", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3102 grams of oak", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		definition.Tools = Array.Empty<CatalogueRecipeTool>();
 		definition.Products = new List<CatalogueRecipeProduct> { new CatalogueItemRecipeProduct("industrialised_science_education_0023_compact_slide", 1, null)
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact oak slide for domestic instruction (@industrialised_science_education_0023_compact_slide)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact oak slide for domestic instruction (@industrialised_science_education_0023_compact_slide)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };
@@ -200,7 +199,7 @@ public static class Recipes22Stock
 	public static CatalogueRecipeDefinition ScienceAndEducationMakeCompactMildSteelFlaskForDomesticInstructionCraftIndustrialisedScienceEducation0024CompactFlask()
 	{
 		var definition = new CatalogueRecipeDefinition();
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact mild steel flask for domestic instruction [craft_industrialised_science_education_0024_compact_flask]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0024_compact_flask" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact mild steel flask for domestic instruction [craft_industrialised_science_education_0024_compact_flask]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0024_compact_flask" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -227,15 +226,15 @@ public static class Recipes22Stock
 		definition.Phases = new List<CatalogueRecipePhase> { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Stasis, 0.0), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Stasis, 0.0) };
 		// The material name "mild steel" contains a space and is repeated word for word in the
 		// import text. Both copies must be spelled the same.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3143.0, "mild steel", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3143.0, "mild steel", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3143 grams of mild steel", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3143 grams of mild steel", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		definition.Tools = Array.Empty<CatalogueRecipeTool>();
 		definition.Products = new List<CatalogueRecipeProduct> { new CatalogueItemRecipeProduct("industrialised_science_education_0024_compact_flask", 1, null)
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact mild steel flask for domestic instruction (@industrialised_science_education_0024_compact_flask)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact mild steel flask for domestic instruction (@industrialised_science_education_0024_compact_flask)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };
@@ -251,7 +250,7 @@ public static class Recipes22Stock
 	public static CatalogueRecipeDefinition ScienceAndEducationMakeCompactGlassBeakerForDomesticInstructionCraftIndustrialisedScienceEducation0025CompactBeaker()
 	{
 		var definition = new CatalogueRecipeDefinition();
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact glass beaker for domestic instruction [craft_industrialised_science_education_0025_compact_beaker]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0025_compact_beaker" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact glass beaker for domestic instruction [craft_industrialised_science_education_0025_compact_beaker]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0025_compact_beaker" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -277,15 +276,15 @@ public static class Recipes22Stock
 		definition.Interruptable = false;
 		definition.Phases = new List<CatalogueRecipePhase> { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Stasis, 0.0), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Stasis, 0.0) };
 		// 3183.0 here and "3183 grams of glass" in the import text below must be edited together.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3183.0, "glass", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3183.0, "glass", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3183 grams of glass", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3183 grams of glass", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		definition.Tools = Array.Empty<CatalogueRecipeTool>();
 		definition.Products = new List<CatalogueRecipeProduct> { new CatalogueItemRecipeProduct("industrialised_science_education_0025_compact_beaker", 1, null)
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact glass beaker for domestic instruction (@industrialised_science_education_0025_compact_beaker)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact glass beaker for domestic instruction (@industrialised_science_education_0025_compact_beaker)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };
@@ -301,7 +300,7 @@ public static class Recipes22Stock
 	public static CatalogueRecipeDefinition ScienceAndEducationMakeCompactPaperModelForDomesticInstructionCraftIndustrialisedScienceEducation0026CompactModel()
 	{
 		var definition = new CatalogueRecipeDefinition();
-		definition.Metadata = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueMetadata("Science and education/make compact paper model for domestic instruction [craft_industrialised_science_education_0026_compact_model]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0026_compact_model" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.Catalogue.Contracts.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
+		definition.Metadata = new global::DatabaseSeeder.Seeders.CatalogueMetadata("Science and education/make compact paper model for domestic instruction [craft_industrialised_science_education_0026_compact_model]", "crafts", new List<string> { "industrial", "information", "modern", "nuclear" }, new List<string> { "item:industrialised_science_education_0026_compact_model" }, default(global::DatabaseSeeder.ItemSeederOwnershipPolicy), global::DatabaseSeeder.CatalogueReadiness.Ready, "DatabaseSeeder/Seeders/ItemSeeder.IndustrialisedCatalogue.cs:279", Array.Empty<string>());
 		definition.RequiredAnyEra = new List<string> { "industrial" };
 		definition.IndustrialCaptureOnly = false;
 		definition.UseExplicitStableReference = false;
@@ -327,15 +326,15 @@ public static class Recipes22Stock
 		definition.Interruptable = false;
 		definition.Phases = new List<CatalogueRecipePhase> { new CatalogueRecipePhase(20, "$0 measure|measures and prepare|prepares $i1 for the work.", "$0 measure|measures and prepare|prepares $i1 for the work.", ExertionLevel.Stasis, 0.0), new CatalogueRecipePhase(30, "$0 finish|finishes the assembly and set|sets aside $p1.", "$0 discover|discovers the work cannot be completed and salvage|salvages what remains.", ExertionLevel.Stasis, 0.0) };
 		// 3224.0 here and "3224 grams of paper" in the import text below must be edited together.
-		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Catalogue.Contracts.CatalogueCommodityRecipeInput(3224.0, "paper", null, global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Catalogue.Contracts.CatalogueCharacteristicRequirement>())
+		definition.Inputs = new List<CatalogueRecipeInput> { new global::DatabaseSeeder.Seeders.CatalogueCommodityRecipeInput(3224.0, "paper", null, global::DatabaseSeeder.Seeders.CatalogueCharacteristicMode.MaterialOfItem, Array.Empty<global::DatabaseSeeder.Seeders.CatalogueCharacteristicRequirement>())
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("3224 grams of paper", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("3224 grams of paper", Array.Empty<string>()),
 			QualityWeight = 1.0
 		} };
 		definition.Tools = Array.Empty<CatalogueRecipeTool>();
 		definition.Products = new List<CatalogueRecipeProduct> { new CatalogueItemRecipeProduct("industrialised_science_education_0026_compact_model", 1, null)
 		{
-			Compatibility = new global::DatabaseSeeder.Catalogue.Contracts.CatalogueImportProjection("1x a compact paper model for domestic instruction (@industrialised_science_education_0026_compact_model)", Array.Empty<string>()),
+			Compatibility = new global::DatabaseSeeder.Seeders.CatalogueImportProjection("1x a compact paper model for domestic instruction (@industrialised_science_education_0026_compact_model)", Array.Empty<string>()),
 			IsFailProduct = false,
 			MaterialDefiningInputIndex = null
 		} };

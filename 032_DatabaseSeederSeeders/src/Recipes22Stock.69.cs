@@ -10,7 +10,7 @@ namespace DatabaseSeeder.Seeders;
 /// setting except the item key, the wording, and the input's weight and material. Input weights run
 /// 3753, 3794, 3835, 3875, 3916 and 3957 grams, a step of 40 or 41 grams per recipe.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// heavy-duty oak balance for domestic instruction

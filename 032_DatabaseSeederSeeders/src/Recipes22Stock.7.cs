@@ -6,7 +6,7 @@ namespace DatabaseSeeder.Seeders
     /// to be repeated in every method. The input weights climb 4348, 4389, 4430, 4470, 4511 and
     /// 4552 grams, a step of 40 or 41 grams each time.
     /// </summary>
-    public static class Recipes22Stock
+    public static partial class Recipes22Stock
     {
         /// <summary>
         /// Builds the conduit recipe: 4348 grams of ceramic become one conduit over two phases of

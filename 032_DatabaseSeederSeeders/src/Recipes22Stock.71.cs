@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// only in names, category, eras, raw material and weight. To keep the set uniform, a change to a
 /// shared setting has to be copied into every method.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Each call builds a fresh definition, so a caller can change the result without touching

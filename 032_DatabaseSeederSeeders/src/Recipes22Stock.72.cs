@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// return. The weights step by 40 or 41 grams from recipe to recipe: 2399, 2440, 2480, 2521, 2562,
 /// 2603.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
 	/// <summary>
 	/// This is the pattern for all six recipes: one commodity input by weight in grams, no tools, a

@@ -8,7 +8,7 @@ namespace DatabaseSeeder.Seeders;
 /// amount. All other fields are identical across the six, so a change meant for every recipe has to
 /// be made six times.
 /// </summary>
-public static class Recipes22Stock
+public static partial class Recipes22Stock
 {
     /// <summary>
     /// Builds a new definition on every call, so a caller that alters the returned object does not

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DatabaseSeeder.Catalogue;
 using MudSharp.Body;
 using MudSharp.Construction;
 using MudSharp.FutureProg;
@@ -15,7 +14,7 @@ namespace DatabaseSeeder.Seeders
         /// so callers never share an instance. The recipes differ only in material, input weight
         /// and item key, while every other field holds the same value in all six.
         /// </summary>
-        public static class Recipes22Stock
+        public static partial class Recipes22Stock
         {
 
         /// <summary>
