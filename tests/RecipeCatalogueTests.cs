@@ -34,6 +34,10 @@ public class RecipeCatalogueTests
 		{ "004", Recipes04Stock.JewelleryAndDevotionalGoodsMakeBlackenedNielloRing, "make blackened niello ring [Jewellery and Devotional Goods] | Goldsmithing 10 | 9 g silver | Hammer Held | 1x medieval_jewellery_ring_blackened_niello_ring | 30/45/45" },
 		{ "005", Recipes07Stock.ResidualStockPrepareFoldedLinenCarrier, "prepare folded linen carrier [Residual Stock] | Carpentry 10 | 195 g linen | Hammer Held | 1x medieval_domestic_folded_linen_carrier | 30/45/45" },
 		{ "006", Recipes23Stock.EmergencyRescueAndCivicMakePlainNaturalRubberSignForDomesticEmergencyResponseCraftIndustrialisedEmergencyRescueCivic0010PlainSign, "make plain natural rubber sign for domestic emergency response [craft_industrialised_emergency_rescue_civic_0010_plain_sign] [Emergency, rescue and civic] | Labouring 0 | 2795 g natural rubber |  | 1x industrialised_emergency_rescue_civic_0010_plain_sign | 20/30" },
+		{ "009", Recipes08Stock.ResidualStockPrepareClayCharcoalBrazier, "prepare clay charcoal brazier [Residual Stock] | Carpentry 10 | 2400 g clay | Hammer Held | 1x medieval_heat_clay_charcoal_brazier | 30/45/45" },
+		{ "013", Recipes10Stock.CarpentryAndJoineryBuildWaterWaveWroughtIronGardenGate, "build water-wave wrought iron garden gate [Carpentry and joinery] | Carpentry 15 | 35376 g wrought iron | Hammer Held, Saw Held | 1x earlymodern_door_rus_garden_gate_162 | 35/45/35" },
+		{ "014", Recipes19Stock.GeneralCraftworkMakeColourFrontOpeningOvergown, "make $colour front-opening overgown [General craftwork] | Labouring 15 | 915 g broadcloth | Hammer Held | 1x renaissance_western_front_opening_gown | 25/40/25" },
+		{ "032", Recipes22Stock.LogisticsRetailAndHospitalityMakePortablePaperSignForDomesticGoodsHandlingCraftIndustrialisedLogisticsRetailHospitality0060PortableSign, "make portable paper sign for domestic goods handling [craft_industrialised_logistics_retail_hospitality_0060_portable_sign] [Logistics, retail and hospitality] | Labouring 0 | 4497 g paper |  | 1x industrialised_logistics_retail_hospitality_0060_portable_sign | 20/30" },
 		{ "033", Recipes17Stock.GeneralCraftworkMakeLinenfoldMarbleUrnStand, "make linenfold marble urn stand [General craftwork] | Labouring 15 | 28425 g marble | Hammer Held | 1x renaissance_furniture_wer_urn_stand_02 | 25/40/25" },
 		{ "042", Recipes21Stock.ToolsRepairAndMachineryMakeEconomyToolSteelSawForDomesticMaintenanceCraftIndustrialisedToolsRepairMachinery0140EconomySaw, "make economy tool steel saw for domestic maintenance [craft_industrialised_tools_repair_machinery_0140_economy_saw] [Tools, repair and machinery] | Labouring 0 | 1641 g tool steel |  | 1x industrialised_tools_repair_machinery_0140_economy_saw | 20/30" },
 		{ "047", Recipes16Stock.CarpentryAndJoineryBuildCedarApothecaryStockLargeTradeCask, "build cedar apothecary-stock large trade cask [Carpentry and joinery] | Carpentry 15 | 12896 g cedar | Hammer Held, Saw Held | 1x renaissance_container_wer_trade_large_trade_cask_06 | 30/45/30" },
@@ -89,6 +93,21 @@ public class RecipeCatalogueTests
 		var vest = Recipes20Stock.PPEAndBallisticProtectionMakeCompactMildSteelVestForDomesticProtectionCraftIndustrialisedPpeBallistic0029CompactVest();
 		Assert.Equal(("1458 grams of mild steel", "PPE and ballistic protection"), (Compatibility(vest.Inputs), vest.Category));
 		Assert.Equal(["item:industrialised_ppe_ballistic_0029_compact_vest"], vest.Metadata.Dependencies);
+
+		var devotionalShelves = Recipes08Stock.ResidualStockPrepareOpenDevotionalShelves();
+		Assert.Equal(("Residual Stock/prepare open devotional shelves", "10875 grams of oak", "1x open devotional shelves (@medieval_religious_open_devotional_shelves)"),
+			(devotionalShelves.Metadata.StableKey, Compatibility(devotionalShelves.Inputs), Compatibility(devotionalShelves.Products)));
+
+		var wardedLock = Recipes10Stock.LocksmithingForgeShellCopperMasterWardedLock();
+		Assert.Equal(("201 grams of copper", "Hammer Held, Anvil InRoom", "25/35/30"),
+			(Compatibility(wardedLock.Inputs), string.Join(", ", wardedLock.Tools.Cast<CatalogueTagRecipeTool>().Select(tool => $"{tool.Tag} {tool.State}")), string.Join("/", wardedLock.Phases.Select(phase => phase.Seconds))));
+
+		var workShoes = Recipes19Stock.TextileAndLeatherWorkTailorColourThickSoledWorkShoes();
+		Assert.Equal(["Awl Punch", "Shears"], workShoes.Tools.Cast<CatalogueTagRecipeTool>().Select(tool => tool.Tag));
+
+		var shield = Recipes22Stock.WeaponsPoliceAndMilitaryMakePlainCottonShieldForDomesticSecurityCraftIndustrialisedWeaponsPoliceMilitary0007PlainShield();
+		Assert.Equal(("Weapons, police and military/make plain cotton shield for domestic security [craft_industrialised_weapons_police_military_0007_plain_shield]", "2006 grams of cotton", 0),
+			(shield.Metadata.StableKey, Compatibility(shield.Inputs), shield.Tools.Count));
 	}
 
 	[Fact]
