@@ -14,7 +14,7 @@ public static class Recipes10Projection
     /// <summary>A number of grams of a material, with no pile tag and no characteristics.</summary>
     public static CatalogueCommodityRecipeInput Commodity(double grams, string material,
         CatalogueImportProjection compatibility, double qualityWeight) =>
-        new(grams, material) { Compatibility = compatibility, QualityWeight = qualityWeight };
+        CatalogueCommodityRecipeInput.FromExactWeight(grams, material, compatibility, qualityWeight);
 
     /// <summary>A tool found by its tag in the given state, its duration counted.</summary>
     public static CatalogueTagRecipeTool Tool(string tag, DesiredItemState state,

@@ -1,17 +1,12 @@
 using DatabaseSeeder.Seeders;
 using Xunit;
+using static Tests.IndustrialCatalogueTests;
 
 namespace Tests;
 
 /// <summary>The job: food, outfit, skin and clothing-source definitions through the aggregates or a factory.</summary>
 public class FoodAndClothingCatalogueTests
 {
-	private static void AssertKeys<T>(IEnumerable<T> rows, Func<T, string> key, int count, string first, string last)
-	{
-		var list = rows.ToList();
-		Assert.Equal((count, first, last), (list.Count, key(list[0]), key(list[^1])));
-	}
-
 	[Fact]
 	public void AggregatesYieldTheirDefinitionsInOrder()
 	{

@@ -9,7 +9,7 @@ namespace Tests;
 /// </summary>
 public class IndustrialCatalogueTests
 {
-	private static void AssertKeys<T>(IEnumerable<T> rows, Func<T, string> key, int count, string first, string last)
+	internal static void AssertKeys<T>(IEnumerable<T> rows, Func<T, string> key, int count, string first, string last)
 	{
 		var list = rows.ToList();
 		Assert.Equal(count, list.Count);
