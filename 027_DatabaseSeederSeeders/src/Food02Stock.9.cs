@@ -598,7 +598,7 @@ public static partial class Food02Stock
                     @"DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353",
                     Array.Empty<string>()
                 ),
-                Noun = "ready",
+                Noun = "fish",
                 ShortDescription = "a cleaned fish ready for stuffing",
                 LongDescription = null,
                 FullDescription = "A whole fish has been scaled, gutted, washed, and opened neatly along the belly for a prepared filling.",
