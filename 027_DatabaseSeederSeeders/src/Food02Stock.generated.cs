@@ -437,7 +437,7 @@ FoodCatalogueKind.Prepared,
 FoodCatalogueFamily.Porridge,
 "It tastes lively, sour, and subtly bread-like.",
 FoodNutritionBand.Standard,
-FoodFreshnessBand.Spoiled,
+FoodFreshnessBand.Fresh,
 FoodAdmissionProfile.Universal,
 "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/porridge-noodle-dumpling.food-items.tsv:108");
     }
