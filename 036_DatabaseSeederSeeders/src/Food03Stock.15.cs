@@ -98,8 +98,8 @@ public static partial class Food03Stock
     }
 
     /// <summary>
-    /// This is the only row in the class given FoodFreshnessBand.Tainted; every other row passes
-    /// Fresh. A bulk edit of freshness bands across the class would change this row too.
+    /// This row passes FoodFreshnessBand.Fresh, as does every other row in the class. A bulk
+    /// edit of freshness bands across the class would change this row too.
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodSourLentilBroth()
     {
@@ -136,7 +136,7 @@ public static partial class Food03Stock
             FoodCatalogueFamily.Pulse,
             "Vinegar brightens the dark lentils, leaving the thin broth tart and appetite-wakening.",
             FoodNutritionBand.Light,
-            FoodFreshnessBand.Tainted,
+            FoodFreshnessBand.Fresh,
             FoodAdmissionProfile.RegionalOldWorld, "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/pulse-vegetable.food-items.tsv:28");
     }
 
