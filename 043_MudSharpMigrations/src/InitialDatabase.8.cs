@@ -383,7 +383,7 @@ public partial class InitialDatabase : Migration
 			.Annotation("MySql:CharSet", "utf8mb4");
 
 		migrationBuilder.CreateTable(
-			"Organs_BodypartProtos",
+			"Organs",
 			table => new
 			{
 				BodypartProtoId = table.Column<long>("bigint", nullable: false),
@@ -401,7 +401,7 @@ public partial class InitialDatabase : Migration
 				table.ForeignKey(
 					"FK_Organs_BodypartProtos_Organs",
 					x => x.OrganId,
-					"Organs",
+					"BodypartProto",
 					"Id",
 					onDelete: ReferentialAction.Cascade);
 			})
@@ -583,7 +583,7 @@ public partial class InitialDatabase : Migration
 
 		migrationBuilder.CreateIndex(
 			"IX_Organs_OrganId",
-			"Organs_BodypartProtos",
+			"Organs",
 			"OrganId");
 
 		// This index serves fetching the special attributes of one race and the cascade on its

@@ -17,7 +17,7 @@ namespace MudSharp.Migrations
                          "Accounts", "DiscordAccountLinks", "Appointments", "ArmourClasses", "ArtificialIntelligences",
                          "Bodies", "BodypartProto", "BodyProtos", "ButcheryProducts", "Cells", "Characters",
                          "CharacteristicValues", "Clans", "Dreams", "EconomicZones", "EditableItems", "FutureProgs",
-                         "GameItems", "ItemGroups", "Languages", "Limbs", "MagicResources", "Organs", "Paygrades",
+                         "GameItems", "ItemGroups", "Languages", "Limbs", "MagicResources", "Paygrades",
                          "RaceButcheryProfiles", "Races", "Ranks", "Scripts", "Shops", "Tags", "TraitDefinitions"
                      })
             {
