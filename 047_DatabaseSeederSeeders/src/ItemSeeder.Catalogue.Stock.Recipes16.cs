@@ -60,7 +60,7 @@ public static partial class Recipes16Stock
                 {
                     new CatalogueCommodityRecipeInput(563.0, "corn", null, CatalogueCharacteristicMode.Exact, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("563 grams of corn", System.Array.Empty<string>()), QualityWeight = 1.0 }
                 },
-                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
+                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("renaissance_food_aztec_hominy_pozole_feast", 1, null) { Compatibility = new CatalogueImportProjection("1x an Aztec hominy feast bowl (@renaissance_food_aztec_hominy_pozole_feast)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>(),
             };
@@ -102,7 +102,7 @@ public static partial class Recipes16Stock
                 {
                     new CatalogueCommodityRecipeInput(90.0, "vegetable", null, CatalogueCharacteristicMode.Exact, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("90 grams of vegetable", System.Array.Empty<string>()), QualityWeight = 1.0 }
                 },
-                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
+                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("renaissance_food_aztec_lake_algae_cake", 1, null) { Compatibility = new CatalogueImportProjection("1x an Aztec lake-algae cake (@renaissance_food_aztec_lake_algae_cake)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>(),
             };
@@ -147,7 +147,7 @@ public static partial class Recipes16Stock
                 {
                     new CatalogueCommodityRecipeInput(135.0, "food", null, CatalogueCharacteristicMode.Exact, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("135 grams of food", System.Array.Empty<string>()), QualityWeight = 1.0 }
                 },
-                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
+                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("renaissance_food_aztec_market_insect_seed_cake", 1, null) { Compatibility = new CatalogueImportProjection("1x an insect-and-seed market cake (@renaissance_food_aztec_market_insect_seed_cake)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>(),
             };
@@ -190,7 +190,7 @@ public static partial class Recipes16Stock
                 {
                     new CatalogueCommodityRecipeInput(300.0, "corn", null, CatalogueCharacteristicMode.Exact, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("300 grams of corn", System.Array.Empty<string>()), QualityWeight = 1.0 }
                 },
-                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
+                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("renaissance_food_aztec_nixtamal_tortilla_stack", 1, null) { Compatibility = new CatalogueImportProjection("1x an Aztec nixtamal tortilla stack (@renaissance_food_aztec_nixtamal_tortilla_stack)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>(),
             };
@@ -236,7 +236,7 @@ public static partial class Recipes16Stock
                 {
                     new CatalogueCommodityRecipeInput(638.0, "meat", null, CatalogueCharacteristicMode.Exact, System.Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("638 grams of meat", System.Array.Empty<string>()), QualityWeight = 1.0 }
                 },
-                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
+                Tools = new[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", System.Array.Empty<string>()), QualityWeight = 1.0, UseToolDuration = true } },
                 Products = new[] { new CatalogueItemRecipeProduct("renaissance_food_aztec_royal_turkey_mole", 1, null) { Compatibility = new CatalogueImportProjection("1x turkey in an Aztec seed sauce (@renaissance_food_aztec_royal_turkey_mole)", System.Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } },
                 FailProducts = System.Array.Empty<CatalogueRecipeProduct>(),
             };
