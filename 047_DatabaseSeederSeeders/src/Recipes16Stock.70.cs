@@ -57,7 +57,7 @@ public static partial class Recipes16Stock
         recipe.Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(450, "rice", null, CatalogueCharacteristicMode.All, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("450 grams of rice", Array.Empty<string>()), QualityWeight = 1 } };
         // Any item carrying the Hot Fire tag meets this requirement. The same tag and settings
         // appear in all five recipes.
-        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
+        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
         recipe.Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_food_italian_rice_custard_torta", 1, null) { Compatibility = new CatalogueImportProjection("1x a sweet rice custard torta (@renaissance_food_italian_rice_custard_torta)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
         // The only product has IsFailProduct false and this list is empty, so no item is defined
         // for a failed attempt.
@@ -99,7 +99,7 @@ public static partial class Recipes16Stock
         // The quantity 338 appears both as the input amount and in the compatibility text. Keep
         // both in step.
         recipe.Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(338, "rice", null, CatalogueCharacteristicMode.All, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("338 grams of rice", Array.Empty<string>()), QualityWeight = 1 } };
-        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
+        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
         recipe.Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_food_italian_rice_flour_gnocchi", 1, null) { Compatibility = new CatalogueImportProjection("1x Renaissance rice-flour gnocchi (@renaissance_food_italian_rice_flour_gnocchi)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
         recipe.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return recipe;
@@ -138,7 +138,7 @@ public static partial class Recipes16Stock
         // The quantity 75 appears both as the input amount and in the compatibility text. Keep
         // both in step.
         recipe.Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(75, "wheat", null, CatalogueCharacteristicMode.All, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("75 grams of wheat", Array.Empty<string>()), QualityWeight = 1 } };
-        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
+        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
         recipe.Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_food_italian_savoiardi_biscuit", 1, null) { Compatibility = new CatalogueImportProjection("1x a fine Savoyard biscuit (@renaissance_food_italian_savoiardi_biscuit)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
         recipe.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return recipe;
@@ -177,7 +177,7 @@ public static partial class Recipes16Stock
         // The quantity 900 appears both as the input amount and in the compatibility text. Keep
         // both in step.
         recipe.Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(900, "meat", null, CatalogueCharacteristicMode.All, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("900 grams of meat", Array.Empty<string>()), QualityWeight = 1 } };
-        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
+        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
         recipe.Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_food_italian_sculpted_pastry_pie", 1, null) { Compatibility = new CatalogueImportProjection("1x a sculpted banquet pie (@renaissance_food_italian_sculpted_pastry_pie)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
         recipe.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return recipe;
@@ -218,7 +218,7 @@ public static partial class Recipes16Stock
         // The quantity 488 appears both as the input amount and in the compatibility text. Keep
         // both in step.
         recipe.Inputs = new CatalogueRecipeInput[] { new CatalogueCommodityRecipeInput(488, "cheese", null, CatalogueCharacteristicMode.All, Array.Empty<CatalogueCharacteristicRequirement>()) { Compatibility = new CatalogueImportProjection("488 grams of cheese", Array.Empty<string>()), QualityWeight = 1 } };
-        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.Held) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
+        recipe.Tools = new CatalogueRecipeTool[] { new CatalogueTagRecipeTool("Hot Fire", DesiredItemState.InRoom) { Compatibility = new CatalogueImportProjection("InRoom - an item with the Hot Fire tag", Array.Empty<string>()), QualityWeight = 1, UseToolDuration = true } };
         recipe.Products = new CatalogueRecipeProduct[] { new CatalogueItemRecipeProduct("renaissance_food_italian_spinach_ricotta_torta", 1, null) { Compatibility = new CatalogueImportProjection("1x a spinach-and-curd torta (@renaissance_food_italian_spinach_ricotta_torta)", Array.Empty<string>()), IsFailProduct = false, MaterialDefiningInputIndex = null } };
         recipe.FailProducts = Array.Empty<CatalogueRecipeProduct>();
         return recipe;
