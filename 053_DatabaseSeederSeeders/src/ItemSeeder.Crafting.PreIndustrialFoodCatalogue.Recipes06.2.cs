@@ -25,7 +25,7 @@ public static partial class Recipes06Stock
 		definition.QualityPolicyVersion = 1;
 		definition.Name = "make Renaissance Prepared dumpling meat catalogue stock";
 		definition.Category = "Pre-Industrial Foodmaking";
-		definition.Blurb = "A catalogue recipe for renaissance_food_italian_meat_ravioli_broth.";
+		definition.Blurb = "A catalogue recipe for renaissance_food_italian_capon_tortellini.";
 		definition.Action = "preparing dumpling food";
 		definition.ActiveCraftItemSdesc = "a dumpling preparation";
 		definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionButchering1510;
