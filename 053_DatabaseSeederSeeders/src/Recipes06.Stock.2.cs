@@ -19,7 +19,7 @@ public static partial class Recipes06Stock
         recipe.QualityPolicyVersion=1;
         recipe.Name="make Medieval Prepared sweet food catalogue stock";
         recipe.Category="Pre-Industrial Foodmaking";
-        recipe.Blurb="A catalogue recipe for medieval_food_sainted_figure_marchpane.";
+        recipe.Blurb="A catalogue recipe for medieval_food_faludhaj_starch_confection.";
         recipe.Action="preparing sweet food";
         recipe.ActiveCraftItemSdesc="a sweet preparation";
         recipe.Gate=CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;
