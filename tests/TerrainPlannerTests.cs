@@ -100,12 +100,14 @@ public class TerrainPlannerTests
     }
 
     [Fact]
-    public void DecodeRefusesATokenWhoseChecksumFails()
+    public void DecodeRefusesATokenWhoseChecksumOrBodyIsBroken()
     {
         var token=PlannerStackExport.Encode(Tower().Export(new HashSet<long>{7},new HashSet<long>{2,5}));
         // Characters just after the prefix hold the hash, so the compressed JSON still decodes.
         var broken=token[..6]+(token[6]=='A'?'B':'A')+token[7..];
         Assert.Contains("checksum",Assert.Throws<InvalidDataException>(()=>TerrainStackCodec.Decode(broken)).Message);
+        // A whole hash followed by bytes that are no Brotli stream.
+        Assert.Throws<InvalidDataException>(()=>TerrainStackCodec.Decode("FMS1:"+new string('A',42)+"D__________w"));
     }
 
     [Fact]

@@ -99,7 +99,7 @@ public static class TerrainStackCodec
             Validate(payload); return payload;
         }
         catch (FormatException ex) { throw new InvalidDataException("Invalid terrain stack encoding.", ex); }
-        catch (Exception ex) when (ex is JsonException or IOException) { throw new InvalidDataException("Invalid terrain stack: " + ex.Message, ex); }
+        catch (Exception ex) when (ex is JsonException or IOException or InvalidOperationException) { throw new InvalidDataException("Invalid terrain stack: " + ex.Message, ex); }
     }
     /// <summary>
     /// Ceiling division: 2,500 characters give lines of 1,000, 1,000 and 500. Decode strips the
