@@ -120,7 +120,7 @@ public static partial class Recipes06Stock
         recipe.UseExplicitStableReference = false;
         recipe.PreserveAuthoredText = false;
         recipe.QualityPolicyVersion = 1;
-        recipe.Name = "make Medieval Prepared grain rice catalogue stock"; recipe.Category = "Pre-Industrial Foodmaking"; recipe.Blurb = "A catalogue recipe for medieval_food_infirmary_almond_rice."; recipe.Action = "preparing grain food"; recipe.ActiveCraftItemSdesc = "a grain preparation";
+        recipe.Name = "make Medieval Prepared grain rice catalogue stock"; recipe.Category = "Pre-Industrial Foodmaking"; recipe.Blurb = "A catalogue recipe for medieval_food_appam_fermented_bowl_cake."; recipe.Action = "preparing grain food"; recipe.ActiveCraftItemSdesc = "a grain preparation";
         recipe.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionMilling15;
         recipe.Trait = null; recipe.AppearProg = null; recipe.CanUseProg = null; recipe.WhyCannotUseProg = null; recipe.OnStartProg = null; recipe.OnFinishProg = null; recipe.OnCancelProg = null;
         recipe.Difficulty = Difficulty.Normal; recipe.Threshold = Outcome.MinorPass; recipe.FreeChecks = 5; recipe.FailPhase = 3; recipe.Interruptable = false;
@@ -146,7 +146,7 @@ public static partial class Recipes06Stock
         recipe.UseExplicitStableReference = false;
         recipe.PreserveAuthoredText = false;
         recipe.QualityPolicyVersion = 1;
-        recipe.Name = "make Medieval Prepared grain wheat catalogue stock"; recipe.Category = "Pre-Industrial Foodmaking"; recipe.Blurb = "A catalogue recipe for medieval_food_saffroned_frumenty_with_meat."; recipe.Action = "preparing grain food"; recipe.ActiveCraftItemSdesc = "a grain preparation";
+        recipe.Name = "make Medieval Prepared grain wheat catalogue stock"; recipe.Category = "Pre-Industrial Foodmaking"; recipe.Blurb = "A catalogue recipe for medieval_food_almond_frumenty_for_lent."; recipe.Action = "preparing grain food"; recipe.ActiveCraftItemSdesc = "a grain preparation";
         recipe.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionMilling15;
         recipe.Trait = null; recipe.AppearProg = null; recipe.CanUseProg = null; recipe.WhyCannotUseProg = null; recipe.OnStartProg = null; recipe.OnFinishProg = null; recipe.OnCancelProg = null;
         recipe.Difficulty = Difficulty.Normal; recipe.Threshold = Outcome.MinorPass; recipe.FreeChecks = 5; recipe.FailPhase = 3; recipe.Interruptable = false;

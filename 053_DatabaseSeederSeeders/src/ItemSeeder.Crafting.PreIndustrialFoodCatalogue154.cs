@@ -124,7 +124,7 @@ namespace DatabaseSeeder.Seeders
 			definition.QualityPolicyVersion = 1;
 			definition.Name = @"make EarlyModern Prepared fish fish catalogue stock";
 			definition.Category = @"Pre-Industrial Foodmaking";
-			definition.Blurb = @"A catalogue recipe for earlymodern_food_french_bechamel_baked_fish.";
+			definition.Blurb = @"A catalogue recipe for earlymodern_food_brazilian_cassava_fish_pirao.";
 			definition.Action = @"preparing fish food";
 			definition.ActiveCraftItemSdesc = @"a fish preparation";
 			// The three fish recipes share this gate value, while the meat and poultry recipes
@@ -208,7 +208,7 @@ namespace DatabaseSeeder.Seeders
 			definition.QualityPolicyVersion = 1;
 			definition.Name = @"make EarlyModern Prepared fish rice catalogue stock";
 			definition.Category = @"Pre-Industrial Foodmaking";
-			definition.Blurb = @"A catalogue recipe for earlymodern_food_tokugawa_sushi_box.";
+			definition.Blurb = @"A catalogue recipe for earlymodern_food_company_kedgeree_predecessor.";
 			definition.Action = @"preparing fish food";
 			definition.ActiveCraftItemSdesc = @"a fish preparation";
 			definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionButchering156;

@@ -32,7 +32,7 @@ public static partial class Recipes06Stock
         // Must stay equal to the text after the "/" in the Metadata key.
         definition.Name = "make EarlyModern Prepared sweet cheese catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for earlymodern_food_french_pistachio_like_ice_cream.";
+        definition.Blurb = "A catalogue recipe for earlymodern_food_british_syllabub_cream.";
         definition.Action = "preparing sweet food";
         definition.ActiveCraftItemSdesc = "a sweet preparation";
         definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;
@@ -99,7 +99,7 @@ public static partial class Recipes06Stock
         definition.QualityPolicyVersion = 1;
         definition.Name = "make EarlyModern Prepared sweet wheat catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for earlymodern_food_french_puff_pastry_cream_slice.";
+        definition.Blurb = "A catalogue recipe for earlymodern_food_british_caraway_seed_cake.";
         definition.Action = "preparing sweet food";
         definition.ActiveCraftItemSdesc = "a sweet preparation";
         // This is the only recipe here on the milling gate. The other sweets use Cooking159.
@@ -153,7 +153,7 @@ public static partial class Recipes06Stock
         definition.QualityPolicyVersion = 1;
         definition.Name = "make EarlyModern Prepared sweet honey catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for earlymodern_food_joseon_gangjeong_confection.";
+        definition.Blurb = "A catalogue recipe for earlymodern_food_caribbean_plantation_sugar_cake.";
         definition.Action = "preparing sweet food";
         definition.ActiveCraftItemSdesc = "a sweet preparation";
         definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;
@@ -206,7 +206,7 @@ public static partial class Recipes06Stock
         definition.QualityPolicyVersion = 1;
         definition.Name = "make EarlyModern Prepared sweet vegetable catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for earlymodern_food_qing_candied_sweet_potato.";
+        definition.Blurb = "A catalogue recipe for earlymodern_food_mexican_candied_sweet_potato.";
         definition.Action = "preparing sweet food";
         definition.ActiveCraftItemSdesc = "a sweet preparation";
         definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;

@@ -178,7 +178,7 @@ public static partial class Recipes06Stock
 		recipe.QualityPolicyVersion = 1;
 		recipe.Name = "make Renaissance Prepared condiment food catalogue stock";
 		recipe.Category = "Pre-Industrial Foodmaking";
-		recipe.Blurb = "A catalogue recipe for renaissance_food_italian_quince_mostarda.";
+		recipe.Blurb = "A catalogue recipe for renaissance_food_italian_fruit_must_mostarda.";
 		recipe.Action = "preparing condiment food";
 		recipe.ActiveCraftItemSdesc = "a condiment preparation";
 		recipe.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking1510;
@@ -242,7 +242,7 @@ public static partial class Recipes06Stock
 		recipe.QualityPolicyVersion = 1;
 		recipe.Name = "make Renaissance Prepared condiment vegetable catalogue stock";
 		recipe.Category = "Pre-Industrial Foodmaking";
-		recipe.Blurb = "A catalogue recipe for renaissance_food_mughal_new_chile_pickle.";
+		recipe.Blurb = "A catalogue recipe for renaissance_food_joseon_new_chile_preserve.";
 		recipe.Action = "preparing condiment food";
 		recipe.ActiveCraftItemSdesc = "a condiment preparation";
 		recipe.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking1510;

@@ -27,7 +27,7 @@ public static partial class Recipes06Stock
         definition.QualityPolicyVersion = 1;
         definition.Name = "make Medieval Prepared dumpling meat catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for medieval_food_shishbarak_meat_dumplings.";
+        definition.Blurb = "A catalogue recipe for medieval_food_manti_yogurt_dumpling_platter.";
         definition.Action = "preparing dumpling food";
         definition.ActiveCraftItemSdesc = "a dumpling preparation";
         // This gate is the butchering one. The pulse recipe and the rice and sorghum recipes use
@@ -88,7 +88,7 @@ public static partial class Recipes06Stock
         definition.QualityPolicyVersion = 1;
         definition.Name = "make Medieval Prepared pulse food catalogue stock";
         definition.Category = "Pre-Industrial Foodmaking";
-        definition.Blurb = "A catalogue recipe for medieval_food_monastic_fasting_pease_pudding.";
+        definition.Blurb = "A catalogue recipe for medieval_food_byzantine_monastic_lentil_paste.";
         definition.Action = "preparing pulse food";
         definition.ActiveCraftItemSdesc = "a pulse preparation";
         definition.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionMilling153;

@@ -265,7 +265,7 @@ public static partial class Recipes06Stock
             QualityPolicyVersion = 1,
             Name = @"make EarlyModern Prepared grain corn catalogue stock",
             Category = @"Pre-Industrial Foodmaking",
-            Blurb = @"A catalogue recipe for earlymodern_food_mediterranean_maize_cheese_porridge.",
+            Blurb = @"A catalogue recipe for earlymodern_food_caribbean_enslaved_cornmeal_ration.",
             Action = @"preparing grain food",
             ActiveCraftItemSdesc = @"a grain preparation",
             Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionMilling15,

@@ -154,7 +154,7 @@ public static partial class Recipes06Stock {
 			QualityPolicyVersion = 1,
 			Name = "make EarlyModern Prepared pulse food catalogue stock",
 			Category = "Pre-Industrial Foodmaking",
-			Blurb = "A catalogue recipe for earlymodern_food_british_naval_pease_pudding.",
+			Blurb = "A catalogue recipe for earlymodern_food_brazilian_enslaved_bean_cake.",
 			Action = "preparing pulse food",
 			ActiveCraftItemSdesc = "a pulse preparation",
 			Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionMilling153,

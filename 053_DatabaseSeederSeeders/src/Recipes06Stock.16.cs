@@ -29,7 +29,7 @@ public static partial class Recipes06Stock {
 		rec.QualityPolicyVersion = 1;
 		rec.Name = "make EarlyModern Prepared sweet bread catalogue stock";
 		rec.Category = "Pre-Industrial Foodmaking";
-		rec.Blurb = @"A catalogue recipe for earlymodern_food_british_cloth_boiled_plum_pudding.";
+		rec.Blurb = @"A catalogue recipe for earlymodern_food_british_bath_sugar_bun.";
 		rec.Action = "preparing sweet food";
 		rec.ActiveCraftItemSdesc = "a sweet preparation";
 		rec.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;
@@ -190,7 +190,7 @@ public static partial class Recipes06Stock {
 		rec.QualityPolicyVersion = 1;
 		rec.Name = "make EarlyModern Prepared sweet food catalogue stock";
 		rec.Category = "Pre-Industrial Foodmaking";
-		rec.Blurb = @"A catalogue recipe for earlymodern_food_french_almond_macaron_pair.";
+		rec.Blurb = @"A catalogue recipe for earlymodern_food_british_chocolate_puff.";
 		rec.Action = "preparing sweet food";
 		rec.ActiveCraftItemSdesc = "a sweet preparation";
 		rec.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;
@@ -239,7 +239,7 @@ public static partial class Recipes06Stock {
 		rec.QualityPolicyVersion = 1;
 		rec.Name = "make EarlyModern Prepared sweet egg catalogue stock";
 		rec.Category = "Pre-Industrial Foodmaking";
-		rec.Blurb = @"A catalogue recipe for earlymodern_food_french_meringue_kisses.";
+		rec.Blurb = @"A catalogue recipe for earlymodern_food_brazilian_sugar_egg_convent_sweet.";
 		rec.Action = "preparing sweet food";
 		rec.ActiveCraftItemSdesc = "a sweet preparation";
 		rec.Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking159;

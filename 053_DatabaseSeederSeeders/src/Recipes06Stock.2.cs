@@ -106,7 +106,7 @@ public static partial class Recipes06Stock
 		// Identity and activity.
 		Name = "make Medieval Prepared bread bread catalogue stock",
 		Category = "Pre-Industrial Foodmaking",
-		Blurb = "A catalogue recipe for medieval_food_spiced_wine_trencher_sops.",
+		Blurb = "A catalogue recipe for medieval_food_castle_shaped_bread_subtlety.",
 		Action = "preparing bread food",
 		ActiveCraftItemSdesc = "a bread preparation",
 		Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionBaking15,
@@ -184,7 +184,7 @@ public static partial class Recipes06Stock
 		// Identity and activity.
 		Name = "make Medieval Prepared noodle wheat catalogue stock",
 		Category = "Pre-Industrial Foodmaking",
-		Blurb = "A catalogue recipe for medieval_food_itriyya_meat_broth_noodles.",
+		Blurb = "A catalogue recipe for medieval_food_buddhist_mushroom_noodle_bowl.",
 		Action = "preparing noodle food",
 		ActiveCraftItemSdesc = "a noodle preparation",
 		Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionBaking152,

@@ -31,7 +31,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition PreIndustrialFoodmakingMakeRenaissancePreparedFishFishCatalogueStock()
 		{
-	// A catalogue recipe for renaissance_food_italian_fish_jelly_medallions.
+	// A catalogue recipe for renaissance_food_andean_sun_dried_fish_maize_cake.
 	return new CatalogueRecipeDefinition
 	{
 		Metadata = new CatalogueMetadata("Pre-Industrial Foodmaking/make Renaissance Prepared fish fish catalogue stock", "crafts", new[]{"earlymodern","medieval","renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.ScenarioOwned, CatalogueReadiness.ExportReadyWhenImportable, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219", Array.Empty<string>()),
@@ -42,7 +42,7 @@ namespace DatabaseSeeder.Seeders
 		QualityPolicyVersion = 1,
 		Name = "make Renaissance Prepared fish fish catalogue stock",
 		Category = "Pre-Industrial Foodmaking",
-		Blurb = "A catalogue recipe for renaissance_food_italian_fish_jelly_medallions.",
+		Blurb = "A catalogue recipe for renaissance_food_andean_sun_dried_fish_maize_cake.",
 		Action = "preparing fish food",
 		ActiveCraftItemSdesc = "a fish preparation",
 		Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionButchering156,
@@ -157,7 +157,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition PreIndustrialFoodmakingMakeRenaissancePreparedPreservedVegetableCatalogueStock()
 		{
-	// A catalogue recipe for renaissance_food_japanese_miso_pickled_tofu.
+	// A catalogue recipe for renaissance_food_andean_freeze_dried_potato_cake.
 	return new CatalogueRecipeDefinition
 	{
 		Metadata = new CatalogueMetadata("Pre-Industrial Foodmaking/make Renaissance Prepared preserved vegetable catalogue stock", "crafts", new[]{"earlymodern","medieval","renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.ScenarioOwned, CatalogueReadiness.ExportReadyWhenImportable, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219", Array.Empty<string>()),
@@ -168,7 +168,7 @@ namespace DatabaseSeeder.Seeders
 		QualityPolicyVersion = 1,
 		Name = "make Renaissance Prepared preserved vegetable catalogue stock",
 		Category = "Pre-Industrial Foodmaking",
-		Blurb = "A catalogue recipe for renaissance_food_japanese_miso_pickled_tofu.",
+		Blurb = "A catalogue recipe for renaissance_food_andean_freeze_dried_potato_cake.",
 		Action = "preparing preserved food",
 		ActiveCraftItemSdesc = "a preserved preparation",
 		Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionCooking156,
@@ -199,7 +199,7 @@ namespace DatabaseSeeder.Seeders
 		/// </summary>
 		public static CatalogueRecipeDefinition PreIndustrialFoodmakingMakeRenaissancePreparedPreservedMeatCatalogueStock()
 		{
-	// A catalogue recipe for renaissance_food_songhai_cavalry_meat_grain_cake.
+	// A catalogue recipe for renaissance_food_andean_army_charqui_ration.
 	return new CatalogueRecipeDefinition
 	{
 		Metadata = new CatalogueMetadata("Pre-Industrial Foodmaking/make Renaissance Prepared preserved meat catalogue stock", "crafts", new[]{"earlymodern","medieval","renaissance"}, Array.Empty<string>(), ItemSeederOwnershipPolicy.ScenarioOwned, CatalogueReadiness.ExportReadyWhenImportable, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.Crafting.PreIndustrialFoodCatalogue.cs:219", Array.Empty<string>()),
@@ -210,7 +210,7 @@ namespace DatabaseSeeder.Seeders
 		QualityPolicyVersion = 1,
 		Name = "make Renaissance Prepared preserved meat catalogue stock",
 		Category = "Pre-Industrial Foodmaking",
-		Blurb = "A catalogue recipe for renaissance_food_songhai_cavalry_meat_grain_cake.",
+		Blurb = "A catalogue recipe for renaissance_food_andean_army_charqui_ration.",
 		Action = "preparing preserved food",
 		ActiveCraftItemSdesc = "a preserved preparation",
 		Gate = CatalogueRecipeGates.PreIndustrialFoodCatalogueProductionButchering158,
