@@ -272,15 +272,14 @@ namespace DatabaseSeeder.Seeders
         /// that must change together. Kind is Intermediate and Family is Miscellaneous. Tags sit
         /// under "Materials / Food Products" rather than "Food and Drink". The components swap the
         /// per-item PreparedFood_Catalogue entry for Stack_Number. The taste argument is left
-        /// empty, nutrition is None and freshness is Unknown. The noun is "ready" as it stands, and
-        /// the tied smokehouse joint shares it.
+        /// empty, nutrition is None and freshness is Unknown.
         /// </summary>
         public static CatalogueFoodDefinition PreindustrialFoodTrimmedMeatForDrying()
         {
             return new CatalogueFoodDefinition(new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata("preindustrial_food_trimmed_meat_for_drying", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueProtected, CatalogueReadiness.OperationalImport, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
-                Noun = "ready",
+                Noun = "meat",
                 ShortDescription = "trimmed meat ready for drying",
                 LongDescription = null,
                 FullDescription = "Lean meat has been stripped of surface fat, sliced evenly, and laid together before salting or hanging.",
@@ -333,16 +332,15 @@ namespace DatabaseSeeder.Seeders
             }, FoodCatalogueScope.Shared, FoodCatalogueKind.Intermediate, FoodCatalogueFamily.Miscellaneous, "", FoodNutritionBand.None, FoodFreshnessBand.Unknown, FoodAdmissionProfile.Universal, "DatabaseSeeder/Seeders/ItemSeeder/FoodCatalogue/Shared/preserved-travel.food-items.tsv:138");
         }
         /// <summary>
-        /// Uses the noun "ready", the same as the trimmed meat row, while the short description
-        /// begins "a tied meat joint". Quality is Good rather than the Standard of the trimmed and
-        /// salted rows, and cost is 24 for 800 g.
+        /// Uses the noun "joint", from the short description "a tied meat joint". Quality is Good
+        /// rather than the Standard of the trimmed and salted rows, and cost is 24 for 800 g.
         /// </summary>
         public static CatalogueFoodDefinition PreindustrialFoodTiedSmokehouseMeatJoint()
         {
             return new CatalogueFoodDefinition(new CatalogueItemDefinition
             {
                 Metadata = new CatalogueMetadata("preindustrial_food_tied_smokehouse_meat_joint", "shared-preindustrial", new[] { "medieval", "renaissance", "earlymodern" }, Array.Empty<string>(), ItemSeederOwnershipPolicy.CatalogueProtected, CatalogueReadiness.OperationalImport, "DatabaseSeeder/Seeders/ItemSeeder/ItemSeeder.PreIndustrialFoodCatalogue.cs:353", Array.Empty<string>()),
-                Noun = "ready",
+                Noun = "joint",
                 ShortDescription = "a tied meat joint ready for smoking",
                 LongDescription = null,
                 FullDescription = "A trimmed meat joint has been cured briefly, wrapped with cord, and prepared for suspension in smoke.",
