@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace MudSharp.Migrations
-{
-    public partial class InitialDatabase : Migration
-    {
-    }
-}
