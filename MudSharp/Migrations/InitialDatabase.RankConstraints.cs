@@ -34,7 +34,7 @@ namespace MudSharp.Migrations
             return Expression.Lambda<Func<TColumns, object>>(Expression.New(constructor, first, second), x);
         }
 
-        private void CreateTable254<TColumns>(CreateTableBuilder<TColumns> table)
+        private void ConfigureRanksAbbreviations<TColumns>(CreateTableBuilder<TColumns> table)
         {
             // MySQL always names a primary key PRIMARY, so this matches the name the server uses.
             table.PrimaryKey("PRIMARY", SelectColumns<TColumns>("RankId", "Abbreviation"));
@@ -44,7 +44,7 @@ namespace MudSharp.Migrations
             table.ForeignKey(name: "FK_Ranks_Abbreviations_Ranks", column: SelectColumn<TColumns>("RankId"), principalTable: "Ranks", principalColumn: "Id", principalSchema: null, onUpdate: ReferentialAction.NoAction, onDelete: ReferentialAction.Cascade);
         }
 
-        private void CreateTable255<TColumns>(CreateTableBuilder<TColumns> table)
+        private void ConfigureRanksPaygrades<TColumns>(CreateTableBuilder<TColumns> table)
         {
             table.PrimaryKey("PRIMARY", SelectColumns<TColumns>("RankId", "PaygradeId"));
             // Deleting either the rank or the pay grade removes this link row.
@@ -52,7 +52,7 @@ namespace MudSharp.Migrations
             table.ForeignKey(name: "FK_Ranks_Paygrades_Ranks", column: SelectColumn<TColumns>("RankId"), principalTable: "Ranks", principalColumn: "Id", principalSchema: null, onUpdate: ReferentialAction.NoAction, onDelete: ReferentialAction.Cascade);
         }
 
-        private void CreateTable256<TColumns>(CreateTableBuilder<TColumns> table)
+        private void ConfigureRanksTitles<TColumns>(CreateTableBuilder<TColumns> table)
         {
             table.PrimaryKey("PRIMARY", SelectColumns<TColumns>("RankId", "Title"));
             table.ForeignKey(name: "FK_Ranks_Titles_FutureProgs", column: SelectColumn<TColumns>("FutureProgId"), principalTable: "FutureProgs", principalColumn: "Id", principalSchema: null, onUpdate: ReferentialAction.NoAction, onDelete: ReferentialAction.SetNull);

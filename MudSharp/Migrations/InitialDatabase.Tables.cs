@@ -138,7 +138,7 @@ namespace MudSharp.Migrations
                                  // Nullable, because deleting the prog sets it to null.
                                  FutureProgId = table.Column<long>("bigint", nullable: true)
                              },
-                    constraints: CreateTable254);
+                    constraints: ConfigureRanksAbbreviations);
             migrationBuilder.CreateTable(
                     "Ranks_Paygrades",
                     table => new
@@ -146,7 +146,7 @@ namespace MudSharp.Migrations
                                  RankId = table.Column<long>("bigint", nullable: false),
                                  PaygradeId = table.Column<long>("bigint", nullable: false)
                              },
-                    constraints: CreateTable255);
+                    constraints: ConfigureRanksPaygrades);
             migrationBuilder.CreateTable(
                     "Ranks_Titles",
                     table => new
@@ -156,7 +156,7 @@ namespace MudSharp.Migrations
                                          .Annotation("MySql:CharSet", "utf8mb4"),
                                  FutureProgId = table.Column<long>("bigint", nullable: true)
                              },
-                    constraints: CreateTable256);
+                    constraints: ConfigureRanksTitles);
 
             var keyBuilders = new aez();
             migrationBuilder.CreateTable(
