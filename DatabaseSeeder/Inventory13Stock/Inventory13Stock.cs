@@ -2,55 +2,135 @@ using System.Collections.Generic;
 
 namespace DatabaseSeeder;
 
-/// <summary>
-/// Generated item seeder manifest entries for inventory 13: prepared food components.
-/// </summary>
 public static partial class Inventory13Stock
 {
     /// <summary>
-    /// Gets the seed batch.
+    /// Streams every batch as one sequence using an iterator. Nothing is built until the result is
+    /// enumerated, and each new enumeration calls every batch method again and allocates fresh
+    /// arrays. A caller that walks the result twice, for example to count it and then seed it, pays
+    /// for two full builds. If a batch method throws partway through, the records already yielded
+    /// have reached the consumer, so the seeder can see a partial catalogue.
     /// </summary>
-    public static IReadOnlyList<ItemSeederManifestEntry> Batch002() => new[]
+    public static IEnumerable<ItemSeederManifestEntry> Entries()
     {
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_millet", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "e2d8bddfd7224604fd8c80be93f757e6d492ba96c9a764bedfedf043c7230e12"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_rye_berries", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "d1fc89399821defb2ef5c96c9f4b5749960fc62ad7ae3d5c40efbc2ae3b0a03f"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_shellfish_platter", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "adc20329607a04ed8f85b4ac90ee09a1c9ebd1af2d0a31221e9785b1704c87a3"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_braised_asparagus_stems", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "1d838f281c3e7421540db7aa3e15d1a796e379f6b0f3643e14be504aa037f149"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_broth_boiled_rice", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "fdc0bf7e49d75d1240f77829291f1eb1f2267e077341aee32e8013c8a0c80342"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_cabbage_and_onion_stew", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "2c94dfddf0638398a0dcc045aa8dc041496e3a29e4c258a8933fce188c9152e2"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_caravan_sesame_grain_bar", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "343e46daadc2edcae69b50ccb1de0130c14bfa616824df38727dba69f33e2a62"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_carrot_and_onion_soup", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "f907d9dd0e5f4d7bd7ed4fd21108c2134d79cdb67985c6d1d628d98e6e599206"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_charred_fish_steak", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "f1f49f364207c744adf2564b3cfa6d3456f9d7a659d5edf92d0157d2e3a282ba"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_cheese_batter_fritter", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "03a7e755209bde76e6095115ce6e5abb802cf0c86795698fc537cb23d1a293c2"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_cheese_fried_eggs", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "fb412db77887a57c473967e0ef5658723e20cb2e4d983f41df7d0376f1f9df0d"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_cheese_lace_cracker", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "b134da2c63a7d606e7c7b946efc7e36904d51557f328c32bd98f242c72fdb709"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_chicken_herb_soup", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "6755f4ab1de4e740f398e3f53fd95bb6d76473489bb2800d2ee22af5a1186a9d"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_chickpea_herb_potage", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "2536bee5721dde8fd5442faeed1f16f9a1e051787624c701ed82fd758d86e6ef"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_clam_fritters", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "ae497b9bc3460fddf86f6ac1a029b6326fa6865ec66ae08245b75763da4487b4"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_coal_grilled_oysters", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "60b5806c2a8f970a7800aaa781019ebd431f1eff4d0107b9a28bbccc0580e88b"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_coarse_maslin_loaf", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "0f3adcd829715decd4e56b4dea5a58eaf20ac818f22090158099cf11516817de"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_crustacean_skewer", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "6dd08bbb9da10f50e7ecb859db1f97ef0a95740df9abde1e6031d990203413e8"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_curd_and_grain_fritter", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "560f7093398c70c04d7a21ea30aa68a0659a5bc172c73e213beff38fed71d006"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_cured_meat_rind", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "e23b1e4403880de87a3417d36d8d7c8ad35376f72109b5a63557417cb4dd4683"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_dressed_fresh_oysters", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "502fb6faf1305f84e15115f7975b16f393e37585986e3349d54e8b0622ca3940"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_dried_onion_braid", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "948112dc58f98c8fc6ecc70585853a61e00bcd96970c0d58e4ca616f5748fd53"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_egg_baked_bread_custard", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "54a89a1d6ae40b3cbb34fce3e2f3a277fb59c98080d5c7d0e233344f6a458b9b"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fig_filled_dumplings", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "c1ec39917903fb598a2f6279b6c8891ef6df905519b919acef707b6f78acc144"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fish_fillet_in_herb_crust", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "10d4f426fd0ad78e06cde3b3923c43b4a485168e3046c3bbe66d01fd1f8e0a6e"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fish_head_broth", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "94980805550e6dd8280a14fdcf1c28be6bb0578b1f41141410ac9b06ae85748f"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fowl_yogurt_stew", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "0aed856fd871ce3e6e5ea6eb094653a34e35fa089f90bde22e3fc7e0e064144b"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fresh_tropical_fruit_plate", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "d3c0708c63395b0eb7728c69b14f52582b9248ce987f985b1c6195503d3af8aa"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fruit_glazed_fowl", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "cc12dac69a4bb85907a6f1db7a77293bd0d6dc9fdf00c84961c95db544dd066b"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_fruit_spice_spread", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "aa9b578bfca88bbbea59835ff868c9dc179201003e9a169ad9946ea30ef8ba86"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_garlic_herb_snails", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "d7b18404369f12be317577a2cf0f04d7665ed31fe323daa7944bb695ed614e25"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_grain_meat_pot", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "0f38db82a7f358aee7f1e74f5cce2d80a8975cf5d9786f4223a5783d111e3919"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_greens_noodles", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "e12b4db433ba946f0392f69b8ebd65d0c31924b36cc20ba9c9fd0e799d49121a"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_grilled_crustacean", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "9cd93a4a1bce5e6a1ce14d4ac93f6e1ed8a15c6aece28ab029059bbe90a59dc8"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_grilled_kidneys", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "47fa243c89d2f0b555b59f1640bfc30e3ffbac8d76d0a3a61a58555769b74d85"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_hearth_wheat_loaf", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "629fbfafeb07cdcf39b46cf089106b1ad0475faccca3fbd906bc825707de8210"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_herbed_chickpea_cakes", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "251c0581a0bca013ae1dc2319775335e281bf7324f92c0fb4fcc24750497dc0c"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_herbed_egg_custard", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "fca1049c47d5299de1ff3476f0df453cbd6bb38e48ed8133548534d94c87e4bc"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_honey_glazed_roast", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "afb1192b5dbf3b8351b23a844c53724654336065623d54d14e8752ce2b00de24"),
-new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_honey_nut_dumplings", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.PreserveExisting, "0c3f2b04a86dddac82ad5861006393811948e3c463787f68e63c49657eaec60f")
+        // The sequence of these lines is the order the seeder receives records in: Batch001 first,
+        // then each later batch strictly by number. Moving a line moves a whole batch relative to
+        // the others.
+        foreach (var entry in Batch001()) yield return entry;
+        foreach (var entry in Batch002()) yield return entry;
+        foreach (var entry in Batch003()) yield return entry;
+        foreach (var entry in Batch004()) yield return entry;
+        foreach (var entry in Batch005()) yield return entry;
+        foreach (var entry in Batch006()) yield return entry;
+        foreach (var entry in Batch007()) yield return entry;
+        foreach (var entry in Batch008()) yield return entry;
+        foreach (var entry in Batch009()) yield return entry;
+        foreach (var entry in Batch010()) yield return entry;
+        foreach (var entry in Batch011()) yield return entry;
+        foreach (var entry in Batch012()) yield return entry;
+        foreach (var entry in Batch013()) yield return entry;
+        foreach (var entry in Batch014()) yield return entry;
+        foreach (var entry in Batch015()) yield return entry;
+        foreach (var entry in Batch016()) yield return entry;
+        foreach (var entry in Batch017()) yield return entry;
+        foreach (var entry in Batch018()) yield return entry;
+        foreach (var entry in Batch019()) yield return entry;
+        foreach (var entry in Batch020()) yield return entry;
+        foreach (var entry in Batch021()) yield return entry;
+        foreach (var entry in Batch022()) yield return entry;
+        foreach (var entry in Batch023()) yield return entry;
+        foreach (var entry in Batch024()) yield return entry;
+        foreach (var entry in Batch025()) yield return entry;
+        foreach (var entry in Batch026()) yield return entry;
+        foreach (var entry in Batch027()) yield return entry;
+        foreach (var entry in Batch028()) yield return entry;
+        foreach (var entry in Batch029()) yield return entry;
+        foreach (var entry in Batch030()) yield return entry;
+        foreach (var entry in Batch031()) yield return entry;
+        foreach (var entry in Batch032()) yield return entry;
+        foreach (var entry in Batch033()) yield return entry;
+        foreach (var entry in Batch034()) yield return entry;
+        foreach (var entry in Batch035()) yield return entry;
+        foreach (var entry in Batch036()) yield return entry;
+        foreach (var entry in Batch037()) yield return entry;
+        foreach (var entry in Batch038()) yield return entry;
+        foreach (var entry in Batch039()) yield return entry;
+        foreach (var entry in Batch040()) yield return entry;
+        foreach (var entry in Batch041()) yield return entry;
+        foreach (var entry in Batch042()) yield return entry;
+        foreach (var entry in Batch043()) yield return entry;
+        foreach (var entry in Batch044()) yield return entry;
+        foreach (var entry in Batch045()) yield return entry;
+        foreach (var entry in Batch046()) yield return entry;
+        foreach (var entry in Batch047()) yield return entry;
+        foreach (var entry in Batch048()) yield return entry;
+        foreach (var entry in Batch049()) yield return entry;
+        foreach (var entry in Batch050()) yield return entry;
+        foreach (var entry in Batch051()) yield return entry;
+        foreach (var entry in Batch052()) yield return entry;
+        foreach (var entry in Batch053()) yield return entry;
+        foreach (var entry in Batch054()) yield return entry;
+        foreach (var entry in Batch055()) yield return entry;
+        foreach (var entry in Batch056()) yield return entry;
+        foreach (var entry in Batch057()) yield return entry;
+        foreach (var entry in Batch058()) yield return entry;
+        foreach (var entry in Batch059()) yield return entry;
+        foreach (var entry in Batch060()) yield return entry;
+        foreach (var entry in Batch061()) yield return entry;
+        foreach (var entry in Batch062()) yield return entry;
+        foreach (var entry in Batch063()) yield return entry;
+        foreach (var entry in Batch064()) yield return entry;
+        foreach (var entry in Batch065()) yield return entry;
+        foreach (var entry in Batch066()) yield return entry;
+        foreach (var entry in Batch067()) yield return entry;
+        foreach (var entry in Batch068()) yield return entry;
+        // Only the batch methods called here reach Entries. A public batch method with no line
+        // here is never yielded, so a new batch needs its own line, placed by number to keep the
+        // order.
+        foreach (var entry in Batch069()) yield return entry;
+    }
+
+    public static IReadOnlyList<ItemSeederManifestEntry> Batch001() => new[]
+    {
+        new ItemSeederManifestEntry("component", "Antiquity_Reed_Pen", "antiquity", new[] { "antiquity" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "645d9ea6adc816b45c2496b7c47ad2238af77c3f7d7408eee17c0b682ba8a671"),
+        new ItemSeederManifestEntry("component", "Antiquity_Wooden_Block_Surface", "shared-preindustrial", new[] { "antiquity", "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "92c02fa0ca9334c288a74ba3960cd373e8addb66b1d8e0e434cc100ecf72b65f"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Antiquity_BrinedFruit", "antiquity", new[] { "antiquity" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "0e35986ca7efd8033aebbfa4d9010df95208c3e1e24b36471617084802ea272d"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Antiquity_LuxuryStew", "antiquity", new[] { "antiquity" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "d8262492c0ae40a3d77775b1020bffcd9f88b6d968933cf01aea2b8eef5dbed7"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_cape_pickled_fish_curry", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "10a82abd61eb0f4224da3d6fc809c1dd4fb55bc2261d84f4bc705e49697ce38b"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_french_almond_macaron_pair", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "14b6ca20f6861e0651bbad51aa2ce95586bccb9d55ccd7901918041722c5e81f"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_german_potato_pancakes", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "c3ba8ca1d408c30f25d80899916dd10967818204bde5e9dfcdf42c76ae9b61c2"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_lowcountry_enslaved_rice_peas", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "61d8ca46371727dab4d2dbc43d47684eefe4ba7f4339b8c16bc9f003a6634e60"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_mexican_candied_sweet_potato", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "ad7219037802e485c1800f0c69bdf97e7dc0f38acff7717ad6dfde55fa743a37"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_mughal_jalebi_yogurt_service", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "577095cd443deab73acf47a4ea94ac8ec43b7fb72856a8dbcded6224419ff28c"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_qing_tea_egg_plate", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "9c39f600342ceb13026feeb357cbd82f9195e66655530c64b04bbbbb68241495"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_safavid_herb_plum_meat_stew", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "3d48a9a146b240ef660809668d53b2e3b01f3449d69037c6c7efb5eec352696e"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_safavid_rose_nut_nougat", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "57156246711c05894582c6d0ef2f9f3562ae83166a6d346b1144d92ab3a1e783"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_earlymodern_food_slave_ship_coarse_bean_ration", "earlymodern", new[] { "earlymodern" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "d6ed6327d04f7cb23ab8522f0a810196656c54da7acc8099fa16494fb56e88bf"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_bread_bound_venison_mortrews", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "0ad44961f0194ea0d9a78a1327f250ad2dcd38fa66bc52c80b4c5ac44a286e2e"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_cameline_sauced_meat", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "fb0326c2be46112d38aaec81ac2c4464cd69f79c79a6bd86e3cb808f3d15576d"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_castle_shaped_bread_subtlety", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "37e9af412a09351ee60f486921c74eb10fdd76a3f4aa250fcae47d793da3d3b2"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_festival_rice_flour_fritter", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "96ad9910c8c0c8444798e3f853e1a45fbbe6565a45c4f4c2b85c3e00fb19fb20"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_garrison_wheat_harisa", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "fc05a0155bdc7394beae39b2926b09c6b29fc2d030b5e2929b747feaa5ec7e58"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_guild_feast_pottage", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "92b66e80bf860bec05b14e0d73448fbd242b122a2b34770e5ce57cef18898252"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_kanem_court_sorghum_meat_pudding", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "6dace833b140ffda808d4571451617e7fa685bc4b644bc3856f7c57cc9fe4a13"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_narbaj_pomegranate_meat", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "da8a51f525bef15ee61307baf81692439d99affedf50b4ed26089763972ade37"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_raised_meat_coffin", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "aa4b807210db6e099116c071b2e7c4956aae1a2c21fb5f95dd4c72d33201d199"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_sahel_royal_roasted_meat_powder", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "f5ab17d7088aa38e4fcd16975e4ec1b56c9c00e5167c37fdf3d39efbcc2b1223"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_sikbaj_fish_fast_variant", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "8460c8e4dc94a187339e7e97e2c7b0a4dd1e8873722ba2f60ea559426b77c3de"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_sultanate_spiced_meat_skewer", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "5be2fa84cf078a24eb40699a6f204d548510e7780c63214bee1a6f88cdf5f374"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_medieval_food_temple_ghee_rice_offering", "medieval", new[] { "medieval" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "3664721ee3ae015cf6aa44ec8d182ab712332a3e1f7970bff0c8d92b268b23fe"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_acrid_burnt_grain_ration", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "0fa80c0ba3cdd4a667e03e9b423fd5153534fb5b881029be353aeb719ea4398a"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_amaranth_porridge", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "a6f046c71dbb18eaf94407a4b3f6ee1433fe14e58f225bea95877f8b493bfc3e"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_anise_porridge", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "1dc20e7016225d601acb66bce373d1c907ff46091b5d6c02b2cfbbe63cf4d844"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_barley_and_leek_soup", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "58d3e834d1e3083cc8046a2c73397ba9247c28a4c0d062319ae6914ce8d0df4a"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_bean_and_cabbage_pottage", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "ec9789e44185172d6dccda091cca934cc2227c90bd02459ce72d84452c366377"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_bean_filled_steamed_bun", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "a4776e5f9664878ac925678e35fdd1c0c8a0774ea8f187d21076f44d64c97736"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_beet_greens_mash", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "fe9ca23b1cacca1fa84395a38444bf55fe28543b9e4728fa8e037cbf56e33fcf"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_beetroot_barley_potage", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "16ac0ee92abd6c6f8eda7d62531f3197ce0e31966cc0491ae57e00d0ff53e40d"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_beetroot_greens_broth", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "6f4a8f30fa9909e8e844e7a04f11b008a4cacc5e52370859a6ad589d967e439d"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_berry_drop_fritter", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "0f18b55d7ca1f72b735362f5585a74b10e9c59a2a7bb88efc228a1bac71e4888"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_chickpeas", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "9dda115f60d9d620380caa2c331401b9f8377d8b78d00c2d1c3d6bd746f68fd9"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_fish_roe", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "aa43338df6ab38852e80c3c0bcec10cd337f926dc7d9ae22bba4a7de04fccd50"),
+        new ItemSeederManifestEntry("component", "PreparedFood_Catalogue_preindustrial_food_boiled_goat", "shared-preindustrial", new[] { "earlymodern", "medieval", "renaissance" }, System.Array.Empty<string>(), ItemSeederOwnershipPolicy.GeneratedDestructiveRebuild, "33606bf7079671e51698e1a661fb5318a9b5c344aef048f0b9adbdf4ded9508d"),
     };
 }
