@@ -7,7 +7,7 @@ namespace DatabaseSeeder.Seeders;
 public static partial class Recipes16Stock
 {
     /// <summary>
-    /// Recipes16Stock.37.cs builds its metadata from one era and the one item the recipe makes.
+    /// Recipes16Stock.ColonialPitchersAndMissionPlates.cs builds its metadata from one era and the one item the recipe makes.
     /// </summary>
     private static CatalogueMetadata Metadata(string stableKey, string module, string era, string dependency) =>
         CatalogueMetadata.StableSource(stableKey, module, era, dependency);
