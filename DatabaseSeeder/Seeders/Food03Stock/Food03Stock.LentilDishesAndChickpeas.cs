@@ -98,8 +98,7 @@ public static partial class Food03Stock
     }
 
     /// <summary>
-    /// This row passes FoodFreshnessBand.Fresh, as does every other row in the class. A bulk
-    /// edit of freshness bands across the class would change this row too.
+    /// This row passes FoodFreshnessBand.Fresh, like every other row in this file.
     /// </summary>
     public static CatalogueFoodDefinition PreindustrialFoodSourLentilBroth()
     {
