@@ -66,5 +66,8 @@ public class FoodAndClothingCatalogueTests
 		Assert.Equal("preindustrial_food_rice_dumpling_wrappers", wrappers.Metadata.StableKey);
 		Assert.Equal(["Holdable", "Destroyable_Misc", "Stack_Number"], wrappers.Item.Components);
 		Assert.EndsWith("tsv:247", wrappers.Source);
+
+		Assert.Equal(FoodFreshnessBand.Fresh, Food02Stock.PreindustrialFoodDressedFreshOysters().Freshness);
+		Assert.Equal(FoodFreshnessBand.Stable, Food01Stock.EarlymodernFoodIberianConventYolkThreads().Freshness);
 	}
 }
