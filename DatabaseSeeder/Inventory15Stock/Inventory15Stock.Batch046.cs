@@ -9,7 +9,7 @@ namespace DatabaseSeeder;
 public static partial class Inventory15Stock
 {
     /// <summary>
-    /// Returns 41 records, all of kind "item": 25 in the "shared-industrialised" group, 14 in
+    /// Returns 40 records, all of kind "item": 25 in the "shared-industrialised" group, 13 in
     /// "antiquity" and 2 in "medieval". Four of them, the 0140 and 0170 transport spares and the
     /// 0010 and 0120 weapons signals, depend on the "0001_plain_scrap" key of their own family.
     /// Each record gives the kind, the key, the group, the eras, the dependency keys, the ownership
